@@ -1,0 +1,15 @@
+using lib.SD.LineAlgorithm.Helper;
+using lib.SD.LineAlgorithm.HelpLines;
+
+namespace lib.SD.LineAlgorithm.Data
+{
+  interface IHelpLineGenerator
+  {
+    /// <summary>
+    /// lineSet lets equal help lines resolve to one shared instance through
+    /// HashSetWhereAddReturnsContaing.Add.
+    /// </summary>
+    IHelpLine GenerateNewHelpLine(HelperCommon.HashSetWhereAddReturnsContaing<IHelpLine> lineSet,
+      EHelpLineDirectionType directionType, int linePos);
+  }
+}

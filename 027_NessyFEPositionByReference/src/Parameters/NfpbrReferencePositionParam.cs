@@ -1,0 +1,160 @@
+namespace NessyFE.PositionByReference.Parameters
+{
+using System;
+using Nessy.Logic;
+using Nessy.Physical;
+using Dorreren.FE;
+using Dorreren.FE.ObjectBuilder;
+using Dorreren.FE.Types;
+using Dorreren.FE.NessyObjects.RangedObjectTags;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Common;
+using NessyFE;
+using NessyFE.Parameters.General;
+using NessyFE.Parameters.General.AnalogIO;
+using NessyFE.Parameters.General.Diagspace.MeasSystem;
+using NessyFE.Backups.Parameter;
+
+/// <summary>
+/// Signed 32-bit reference position, in Digit_Position_Scaled units, exposed as a parameter. The
+/// class name carries an Nfpbr prefix that the file name lacks.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+[global::System.ComponentModel.Category("Parameter")]
+public class NfpbrReferencePositionParam : FENumericType<global::System.Int32>, IFEParameter
+{
+    /// <summary>
+    /// Holds the FE binding and the buffered-value state. Each clone gets its own instance through
+    /// CloneCore.
+    /// </summary>
+    private Dorreren.FE.TypedObjects.FEParameterImpl _impl;
+
+    /// <summary>
+    /// Default and starting value are 0. The range is the full Int32 span, -2147483648..2147483647,
+    /// at 32 bits, so the range itself rejects no Int32 value.
+    /// </summary>
+    public NfpbrReferencePositionParam() : base(0, 0, -2147483648, 2147483647, 32)
+    {
+        Name = "ReferencePosition";
+        Description = "Reference Position in Digit_Position_Scaled";
+        TypeId = NfpbrReferencePositionParam.TypeIdValue;
+        // Constructed after the descriptive fields are set, so the implementation is built against
+        // a fully initialised object.
+        _impl = new Dorreren.FE.TypedObjects.FEParameterImpl(this);
+    }
+
+    #region IFETypedObject Member
+
+    /// <summary><para>
+    /// Gets the hosting FE object, <c>null</c> if not hosted.</para>
+    /// </summary>
+    /// <value>
+    /// The hosting FE object, <c>null</c> if not hosted.
+    /// </value>
+    public IFEBase FE
+    {
+        [global::System.Diagnostics.DebuggerStepThrough]
+        get { return this._impl.FE; }
+    }
+
+    /// <summary><para>
+    /// Gets the offset of the typed object in the FE buffer</para>
+    /// </summary>
+    /// <value>
+    /// The offset.
+    /// </value>
+    public int Offset
+    {
+        [global::System.Diagnostics.DebuggerStepThrough]
+        get { return _impl.Offset; }
+    }
+
+    /// <summary><para>
+    /// Creates a buffer that can get written with new values before it gets transferred to the 
+    /// original value</para>
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThrough]
+    public void CreateBufferedValue()
+    {
+        _impl.CreateBufferedValue();
+    }
+
+    /// <summary><para>
+    /// Transfers the buffered value to the current value. The buffered value is invalidated
+    /// when calling this function</para>
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThrough]
+    public void BufferedToCurrentValue()
+    {
+        _impl.BufferedToCurrentValue();
+    }
+
+    /// <summary><para>
+    /// Releases the buffered value. Any written value to the buffer is lost.</para>
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThrough]
+    public void ReleaseBufferedValue()
+    {
+        _impl.ReleaseBufferedValue();
+    }
+
+    /// <summary>
+    /// Gets the buffered value. (valid after using the CreateBufferedValue function).
+    /// A typesafe buffer.
+    /// </summary>
+    /// <value>
+    /// The buffered value.
+    /// </value>
+    IFEType IFETypedObjectWithBuffering.BufferedValue
+    {
+        [global::System.Diagnostics.DebuggerStepThrough]
+        get { return _impl.BufferedValue; }
+    }
+
+    /// <summary>
+    /// Gets the buffered value. (valid after using the CreateBufferedValue function).
+    /// A typesafe buffer.
+    /// </summary>
+    /// <value>
+    /// The buffered value.
+    /// </value>
+    public FENumericType<global::System.Int32> BufferedValue
+    {
+        // The cast holds because the buffer is built from this FENumericType<Int32>.
+        [global::System.Diagnostics.DebuggerStepThrough]
+        get { return (FENumericType<global::System.Int32>)_impl.BufferedValue; }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThrough]
+    void IFETypedObject.InternalSetFE(IFEBase fe, int offset)
+    {
+       // Binds the parameter to its host buffer at the given offset. FE and Offset read back from
+       // this binding.
+       _impl.InternalSetFE(fe, offset);
+    }
+    #endregion
+
+    /// <summary>
+    /// Rebinds a fresh _impl to the clone so buffering on the copy does not reach the original.
+    /// </summary>
+    protected override object CloneCore()
+    {
+        var result = (NfpbrReferencePositionParam)base.CloneCore();
+        result._impl = this._impl.Clone(result);
+        return result;
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThrough]
+    public override string ToString()
+    {
+        return _impl.ToString();
+    }
+
+
+    /// <summary>
+    /// The new modifier hides the base TypeIdValue. The constructor reads it through this class
+    /// name, so it resolves to this SubType value.
+    /// </summary>
+    public static new readonly FETypeId TypeIdValue = FETypeId.SubType;
+}
+}

@@ -1,0 +1,75 @@
+using Dorreren.FE;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.TypedObjects;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace NessyFE.ValveMonitoring.Parameters {
+	[GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
+	[Category("Parameter")]
+	public class VamModeParam : VamModeType, IFEParameter, IFETypedObjectWithBuffering {
+		public VamModeParam()
+			: base() {
+			this.Name = "Mode";
+			this.Description = "Mode Parameter";
+			this.TypeId = TypeIdValue;
+			this._impl = new FEParameterImpl(this);
+		}
+
+		#region IFETypedObject implementation
+		[Browsable(false)]
+		public IFEBase FE { [DebuggerStepThrough] get { return this._impl.FE; } }
+
+		[Browsable(false)]
+		public int Offset { [DebuggerStepThrough] get { return this._impl.Offset; } }
+		#endregion
+		#region IFETypedObjectWithBuffering implementation
+		[DebuggerStepThrough]
+		public void CreateBufferedValue() {
+			this._impl.CreateBufferedValue();
+		}
+
+		[DebuggerStepThrough]
+		public void BufferedToCurrentValue() {
+			this._impl.BufferedToCurrentValue();
+		}
+
+		[DebuggerStepThrough]
+		public void ReleaseBufferedValue() {
+			this._impl.ReleaseBufferedValue();
+		}
+
+		[Browsable(false)]
+		IFEType IFETypedObjectWithBuffering.BufferedValue { [DebuggerStepThrough] get { return this._impl.BufferedValue; } }
+
+		[Browsable(false)]
+		public new VamModeType BufferedValue { [DebuggerStepThrough] get { return (VamModeType)this._impl.BufferedValue; } }
+		#endregion
+
+		[DebuggerStepThrough]
+		void IFETypedObject.InternalSetFE(IFEBase fe, int offset) {
+			this._impl.InternalSetFE(fe, offset);
+		}
+
+		#region ICloneable implementation
+		protected override object CloneCore() {
+			var o = (VamModeParam)base.CloneCore();
+			o._impl = this._impl.Clone(o);
+			return o;
+		}
+		#endregion
+
+		#region provide access on IFETypedObject internals for implementation-internal use
+		private FEParameterImpl _impl;
+		#endregion
+
+		#region overridden ToString() that forwards to TypedObjectImpl
+		[DebuggerStepThrough]
+		public override string ToString() {
+			return this._impl.ToString();
+		}
+		#endregion
+	} // class
+} // namespace

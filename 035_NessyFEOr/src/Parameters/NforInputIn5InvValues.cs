@@ -1,0 +1,12 @@
+using Dorreren.FE.Common.UIParameters;
+
+namespace NessyFE.Or.Parameters
+{
+    [System.CodeDom.Compiler.GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    public enum NforInputIn5InvValues
+    {
+        Inactive = 0,
+        Active = 1
+    }
+
+}

@@ -1,0 +1,88 @@
+using System.Diagnostics;
+using System.ComponentModel;
+using Dorreren.FE.TypedObjects;
+using Dorreren.FE.Types;
+using Dorreren.FE.Interfaces;
+using System;
+using System.CodeDom.Compiler;
+
+namespace NessyFE.PositionCrossCheck.Parameters
+{
+    [GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [Category("Parameter")]
+    public class NFpccPositionToleranceWarningLevelParam : FENumericType<Int32>, IFEParameter
+    {
+        private FEParameterImpl _impl;
+    
+        public static readonly FETypeId TypeIdValue = FETypeId.SubType;
+    
+        public NFpccPositionToleranceWarningLevelParam()
+            : base(0, 0, 0, 1073741823, 32)
+        {
+            Name = "PositionToleranceWarningLevel";
+            this.Description = "Position Tolerance Warning Level";
+            TypeId = TypeIdValue;
+            _impl = new FEParameterImpl(this);
+        }
+    
+        public IFEBase FE
+        {
+            [DebuggerStepThrough]
+            get { return _impl.FE; }
+        }
+        
+        public int Offset
+        {
+            [DebuggerStepThrough]
+            get { return _impl.Offset; }
+        }
+    
+        [DebuggerStepThrough]
+        public void CreateBufferedValue()
+        {
+            _impl.CreateBufferedValue();
+        }
+    
+        [DebuggerStepThrough]
+        public void BufferedToCurrentValue()
+        {
+            _impl.BufferedToCurrentValue();
+        }
+    
+        [DebuggerStepThrough]
+        public void ReleaseBufferedValue()
+        {
+            _impl.ReleaseBufferedValue();
+        }
+        
+        IFEType IFETypedObjectWithBuffering.BufferedValue
+        {
+            [DebuggerStepThrough]
+            get { return _impl.BufferedValue; }
+        }
+        public FENumericType<Int32> BufferedValue
+        {
+            [DebuggerStepThrough]
+            get { return (FENumericType<Int32>)_impl.BufferedValue; }
+        }
+
+        [DebuggerStepThrough]
+        void IFETypedObject.InternalSetFE(IFEBase fe, int offset)
+        {
+            _impl.InternalSetFE(fe, offset);
+        }
+        
+        protected override object CloneCore()
+        {
+            var obj = (NFpccPositionToleranceWarningLevelParam)base.CloneCore();
+            obj._impl = _impl.Clone(obj);
+            return obj;
+        }
+        
+        [DebuggerStepThrough]
+        public override string ToString()
+        {
+            return _impl.ToString();
+        }
+    }
+}

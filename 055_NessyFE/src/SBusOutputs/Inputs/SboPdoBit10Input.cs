@@ -1,0 +1,4 @@
+namespace NessyFE.SBusOutputs.Inputs
+{
+    // remark: body of this class is in SboPdoBit10Input.designer.cs
+}

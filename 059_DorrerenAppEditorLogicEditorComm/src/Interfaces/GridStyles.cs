@@ -1,0 +1,11 @@
+namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
+{
+    /// <summary>
+    /// No explicit values, so reordering these members changes their underlying numbers.
+    /// </summary>
+    public enum GridStyles
+    {
+        Dotes,
+        Lines
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
+{
+    /// <summary>
+    /// Parameterless; handlers re-read the configuration.
+    /// </summary>
+    public delegate void LogicConfigurationChangedHandler();
+}

@@ -1,0 +1,12 @@
+namespace Dorreren.AppEditor.LogicEditor.Common.Simulation
+{
+    /// <summary>
+    /// Tells whether a dispatch call produced an output.
+    /// </summary>
+    public enum SimulationDispatchResult
+    {
+        DispatchedNothing,
+
+        DispatchedOutput
+    }
+}

@@ -1,0 +1,131 @@
+#region Using Directives
+
+using System.Collections.Generic;
+using System.Collections.Specialized;
+
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.Report;
+using Dorreren.FE.Common.Interfaces;
+
+using NessyFE.SafeStop.BL.V1;
+using NessyFE.SafeStop.Properties.FE_03000;
+
+using NessyFETypes.DMonMotionTypes;
+using NessyFETypes.DMonUIMotionTypes;
+
+using Dorreren.FE.Common.Properties; 
+using Dorreren.FE; 
+
+using Norvatec.Nessy.Misc.Utils;
+
+#endregion
+
+namespace NessyFE.SafeStop.Report
+{
+    /// <summary>
+    /// Report for V1 safe-stop elements: slope and switch-off delay chapters only, with no stop
+    /// types chapter.
+    /// </summary>
+    internal sealed class SsSimpleReport : BaseSimpleReport
+    {
+        #region Fields
+
+        private readonly SSFE _ssfe;
+
+        #endregion
+
+        #region .ctor
+
+        public SsSimpleReport(IFunctionBlock functionBlock, bool useTempData = false) : base(functionBlock)
+        {
+            // Null if the element is not an SSFE, and then every later access to this field fails.
+            _ssfe = useTempData ? functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as SSFE :
+                                  functionBlock.FunctionBlockConfiguration.FunctionElementRI as SSFE;
+        }
+
+        #endregion
+
+        #region Methods
+
+        public override IEnumerable<IChapterReportSnippet> CreateReport()
+        {
+            var snippetList = new List<IChapterReportSnippet>();
+            // The report works on a clone so the helpers cannot change the configured element.
+            SSFE ssfe = _ssfe.Clone() as SSFE;
+            StringsRP strings = SsResourcePackage.Resources.Strings;
+
+            using(var safeStopBl = new SafeStopBL(ssfe))
+            {
+                using(var slopes = new SafeStopSlope(ssfe))
+                {
+                    using(var uiData = new MotionUiParameterAdapter((GlbUI_MotionType) ssfe.MotionUI,
+                                                                    (GlbUI_MotionType) ssfe.MotionUI,
+                                                                    SpeedPositionSync.None))
+                    {
+                        var localized = FeResourcePackage.Resources.Strings;
+
+                        #region Slope
+
+                        var slopeParams = new NameValueCollection
+                        {
+                            {strings.cl0NessyFunctionElementsSafeStopParameterStopSlopeStartDelay,
+                             StringHelper.SafeFormat("{0} {1}", safeStopBl.SlopeStartDelay.Value, safeStopBl.SlopeStartDelay.Label)},
+                            {strings.cl0NessyFunctionElementsSafeStopSlopeStopSlopeStartOffset,
+                             uiData.IsSpeedLinear(uiData.SelectedSpeed) == true ?
+                                StringHelper.SafeFormat(localized.cl0NessyFunctionElementsGeneralReportLinearSpeedValue,
+                                                        safeStopBl.SlopeStartOffset.Value, safeStopBl.SlopeStartOffset.Label, _ssfe.StopSlopeOffset.Value) :
+                                StringHelper.SafeFormat(localized.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue,
+                                                        safeStopBl.SlopeStartOffset.Value, safeStopBl.SlopeStartOffset.Label, _ssfe.StopSlopeOffset.Value)
+                             }
+                        };
+
+                        // The four deceleration slopes are reported in order as ramps 0-0, 0-1,
+                        // 1-0 and 1-1, so DecSlope needs at least four entries.
+                        string formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[0], slopes.SlopeSpeed1.Label.ToString());
+                        string name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "0-0");
+                        slopeParams.Add(name, formattedValue);
+
+                        formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[1], slopes.SlopeSpeed2.Label.ToString());
+                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "0-1");
+                        slopeParams.Add(name, formattedValue);
+
+                        formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[2], slopes.SlopeSpeed3.Label.ToString());
+                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "1-0");
+                        slopeParams.Add(name, formattedValue);
+
+                        formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[3], slopes.SlopeSpeed4.Label.ToString());
+                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "1-1");
+                        slopeParams.Add(name, formattedValue);
+
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopSlopePageTitle, slopeParams));
+                        #endregion
+
+                        #region Switch Off Delays
+
+                        var switchOffParams = new NameValueCollection
+                        {
+                            {strings.cl0NessyFunctionElementsSafeStopParameterBrakeEnableOffDelay,
+                             StringHelper.SafeFormat("{0} {1}", safeStopBl.BrakeEnableOffDelay.Value, safeStopBl.BrakeEnableOffDelay.Label)},
+                            {strings.cl0NessyFunctionElementsSafeStopParameterTorqueEnableOffDelay,
+                             StringHelper.SafeFormat("{0} {1}", safeStopBl.TorqueEnableOffDelay.Value, safeStopBl.TorqueEnableOffDelay.Label)}
+                        };
+
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle,
+                                                                 switchOffParams));
+                        #endregion
+                    }
+                }
+            }
+
+            return snippetList;
+        }
+        #endregion
+
+        public override IMotionScalingType GetFeMotionScaling()
+        {
+            return _ssfe.MotionScaling;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using lib.ResourceManagement;
+using lib.ResourceManagement.WpfExtensions;
+using Dorreren.FE.Common.Views;
+
+namespace NessyFE.SafeStop.View
+{
+    public partial class StopTypesView : FeBasePage
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML; bindings come from its view model.
+        /// </summary>
+        public StopTypesView()
+        {
+            InitializeComponent();
+             
+        }
+    }
+}

@@ -1,0 +1,72 @@
+namespace NessyFE.SafeStopV2.Inputs
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using Dorreren.FE.Interfaces;
+    using Dorreren.FE;
+    using Dorreren.FE.TypedObjects;
+    using Telegrams = Dorreren.FE.Telegrams;
+
+    [GeneratedCode("Examplecorp.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [Category("Inputs")]
+    public partial class Nfssv2SafeStop2BInput : NessyFETypes.Bool8Type.GlbBool8Type, IFEInput
+    {
+        private FEInputImpl _impl;
+
+        public Nfssv2SafeStop2BInput()
+            : base()
+        {
+            this.Name = "SafeStop2b";
+            this.Description = "Safe Stop input 2.2";
+            this.TypeId = NessyFETypes.Bool8Type.GlbBool8Type.TypeIdValue;
+            this.DefaultValue = (byte)1;
+            this.Value = (byte)1;
+            _impl = new FEInputImpl(this, true);
+		}
+
+        public Int16 SourceFunctionElementNumber
+		{
+            [DebuggerStepThrough]
+			get {return _impl.SourceFunctionElementNumber;}
+            [DebuggerStepThrough]
+            set {_impl.SourceFunctionElementNumber = value;}
+		}
+
+        public IOAddress SourceFunctionElementOffset
+        {
+            [DebuggerStepThrough]
+			get {return _impl.SourceFunctionElementOffset;}
+            [DebuggerStepThrough]
+            set { _impl.SourceFunctionElementOffset = value; }
+        }
+
+        public Boolean IsOptional
+        {
+            [DebuggerStepThrough]
+			get {return _impl.IsOptional;}
+        }
+
+		public IFEBase FE {[DebuggerStepThrough]get {return _impl.FE;}}
+		public Int32 Offset {[DebuggerStepThrough]get {return _impl.Offset;}}
+		[DebuggerStepThrough]
+		void IFETypedObject.InternalSetFE(IFEBase fe, Int32 offset)
+		{
+			_impl.InternalSetFE(fe, offset);
+		}
+
+		protected override object CloneCore()
+		{
+            var clone = ((Nfssv2SafeStop2BInput)base.CloneCore());
+            clone._impl = this._impl.Clone(clone);
+            return clone;
+		}
+
+        [DebuggerStepThrough]
+		public override string ToString()
+		{
+			return _impl.ToString();
+		}
+    }
+}

@@ -1,0 +1,13 @@
+namespace NessyFE.BasicEncoder.Diagspace
+{
+    using NessyFE.Generator;
+    
+    [System.CodeDom.Compiler.GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    public enum BEDiagspaceInfoErrorValues
+    {
+        
+        False = 0,
+        
+        True = 1,
+    }
+}

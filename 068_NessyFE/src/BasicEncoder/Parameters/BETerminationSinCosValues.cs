@@ -1,0 +1,13 @@
+namespace NessyFE.BasicEncoder.Parameters
+{
+    using NessyFE.Generator;
+    
+    [System.CodeDom.Compiler.GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    public enum BETerminationSinCosValues
+    {
+        
+        On = 1,
+        
+        Off = 0,
+    }
+}

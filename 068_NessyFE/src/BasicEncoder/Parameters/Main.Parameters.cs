@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+
+using Dorreren.FE.Elements;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using Dorreren.FE.TypedObjects;
+
+namespace NessyFE.BasicEncoder.Parameters
+{
+}

@@ -1,0 +1,13 @@
+namespace NessyFE.BasicEncoderV2.Parameters
+{
+    using NessyFE.Generator;
+    
+    [System.CodeDom.Compiler.GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    public enum Nfbev2SplitIdSplitIdValues
+    {
+        
+        SplitId0 = 0,
+        
+        NoSplitterbox = 7,
+    }
+}

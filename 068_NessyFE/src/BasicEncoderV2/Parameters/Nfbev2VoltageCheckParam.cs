@@ -1,0 +1,93 @@
+using Dorreren.FE.TypedObjects;
+
+namespace NessyFE.BasicEncoderV2.Parameters
+{
+    /// <summary>
+    /// InputVoltageCheck (in inc mode => cable lost check, in sin/cos mode sin/cos vector check, in fast inc mode not supported)
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.ComponentModel.Category("Parameter")]
+    public class Nfbev2VoltageCheckParam :
+        Nfbev2VoltageCheckType, Dorreren.FE.Interfaces.IFEParameter, Dorreren.FE.Interfaces.IFETypedObjectWithBuffering
+    {
+        private FEParameterImpl _impl;
+
+        public Nfbev2VoltageCheckParam()
+        {
+            this.Name = "VoltageCheck";
+            this.Description = "InputVoltageCheck (in inc mode => cable lost check, in sin/cos mode sin/cos vector check, in fast inc mode not supported)";
+            this.TypeId = Nfbev2VoltageCheckType.TypeIdValue;
+            this._impl = new FEParameterImpl(this);
+        }
+
+        public Dorreren.FE.Interfaces.IFEBase FE
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return ((FETypedObjectImpl)this._impl).FE;
+            }
+        }
+
+        public int Offset
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return ((FETypedObjectImpl)this._impl).Offset;
+            }
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        public void CreateBufferedValue()
+        {
+            this._impl.CreateBufferedValue();
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        public void BufferedToCurrentValue()
+        {
+            this._impl.BufferedToCurrentValue();
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        public void ReleaseBufferedValue()
+        {
+            this._impl.ReleaseBufferedValue();
+        }
+
+        Dorreren.FE.Interfaces.IFEType Dorreren.FE.Interfaces.IFETypedObjectWithBuffering.BufferedValue
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return this._impl.BufferedValue;
+            }
+        }
+
+        public Nfbev2VoltageCheckType BufferedValue
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            get
+            {
+                return (Nfbev2VoltageCheckType)this._impl.BufferedValue;
+            }
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        void Dorreren.FE.Interfaces.IFETypedObject.InternalSetFE(Dorreren.FE.Interfaces.IFEBase fe, int offset)
+        {
+            ((FETypedObjectImpl)this._impl).InternalSetFE(fe, offset);
+        }
+
+        protected override object CloneCore()
+        {
+            Nfbev2VoltageCheckParam clone = (Nfbev2VoltageCheckParam)base.CloneCore();
+            clone._impl = this._impl.Clone(clone);
+            return clone;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        public override string ToString() { return this._impl.ToString(); }
+    }
+}

@@ -1,0 +1,22 @@
+using Dorreren.Interfaces.V1.Implementations.PI;
+using FSInterfaces.V1.PI;
+
+namespace Dorreren.Interfaces.V1.Implementations.Hardware
+{
+    /// <summary>
+    /// Provides helper methods to deal with the system status information of the technological safety controller PI.
+    /// </summary>
+    public static class SystemStatusPI
+    {
+        /// <summary>
+        /// Gets the PI ID of the specified bit offset.
+        /// </summary>
+        /// <param name="bitOffset">The bit offset.</param>
+        /// <returns>The PI ID of the specified bit offset.</returns>
+        public static int GetId(int bitOffset)
+        {
+            // Encodes the offset together with the system status source type.
+            return PIBitIdHelper.GetIdCore(bitOffset, SourceType.SystemStatus);
+        }
+    }
+}

@@ -1,0 +1,160 @@
+namespace NessyFE.SpeedCrossCheckV2.Inputs
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using global::Dorreren.FE;
+    using global::Dorreren.FE.Interfaces;
+    using global::NessyFETypes.DMonExtendedMotionTypes;
+    /// <summary>
+    /// Class Nfsccv2MotionIn1Input.
+    /// Implements the <see cref="NessyFETypes.DMonExtendedMotionTypes.GlbXMotionType" />
+    /// Implements the <see cref="global::Nessy.FE.Interfaces.IFEInput" />
+    /// </summary>
+    /// <seealso cref="NessyFETypes.DMonExtendedMotionTypes.GlbXMotionType" />
+    /// <seealso cref="global::Nessy.FE.Interfaces.IFEInput" />
+    [global::System.CodeDom.Compiler.GeneratedCode("Fabrikam.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [Category("Inputs")]
+    public class Nfsccv2MotionIn1Input : GlbXMotionType, global::Dorreren.FE.Interfaces.IFEInput
+    {
+        /// <summary>
+        /// The implementation
+        /// </summary>
+        private Dorreren.FE.TypedObjects.FEInputImpl _impl;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Nfsccv2MotionIn1Input" /> class.
+        /// </summary>
+        public Nfsccv2MotionIn1Input()
+        {
+            // Name, Description and TypeId are set before _impl is created, so they are already in
+            // place when the implementation object receives this instance.
+            this.Name = "MotionIn1";
+            this.Description = "Motion 1 input";
+            this.TypeId = global::NessyFETypes.DMonExtendedMotionTypes.GlbXMotionType.TypeIdValue;
+            // The two motion inputs pass false here and set no default value, while the Bool8
+            // inputs pass true after setting a zero default; keep each class in line with its
+            // group.
+            this._impl = new global::Dorreren.FE.TypedObjects.FEInputImpl(this, false);
+        }
+
+        /// <summary>
+        /// Gets or sets the function element number.
+        /// </summary>
+        /// <value>The function element number.</value>
+        public short SourceFunctionElementNumber
+        {
+            [DebuggerStepThrough]
+            get
+            {
+                return this._impl.SourceFunctionElementNumber;
+            }
+
+            [DebuggerStepThrough]
+            set
+            {
+                // The source element number is stored only in the implementation object, so a
+                // clone carries it through its own _impl.
+                this._impl.SourceFunctionElementNumber = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the function element offset.
+        /// </summary>
+        /// <value>The function element offset.</value>
+        public Dorreren.FE.Interfaces.IOAddress SourceFunctionElementOffset
+        {
+            [DebuggerStepThrough]
+            get
+            {
+                return this._impl.SourceFunctionElementOffset;
+            }
+
+            [DebuggerStepThrough]
+            set
+            {
+                // The source element offset is stored in the implementation object, next to the
+                // element number above.
+                this._impl.SourceFunctionElementOffset = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether this instance is optional.
+        /// </summary>
+        /// <value><c>true</c> if this instance is optional; otherwise, <c>false</c>.</value>
+        public bool IsOptional
+        {
+            [DebuggerStepThrough]
+            get
+            {
+                // The value is fixed by the flag given to the implementation object in the
+                // constructor; there is no setter.
+                return this._impl.IsOptional;
+            }
+        }
+
+        /// <summary>
+        /// Gets the fe.
+        /// </summary>
+        /// <value>The fe.</value>
+        public Dorreren.FE.Interfaces.IFEBase FE
+        {
+            [DebuggerStepThrough]
+            get
+            {
+                return this._impl.FE;
+            }
+        }
+
+        /// <summary>
+        /// Gets the offset.
+        /// </summary>
+        /// <value>The offset.</value>
+        public int Offset
+        {
+            [DebuggerStepThrough]
+            get
+            {
+                return this._impl.Offset;
+            }
+        }
+
+        /// <summary>
+        /// Internals the set fe.
+        /// </summary>
+        /// <param name="fe">The fe.</param>
+        /// <param name="offset">The offset.</param>
+        [DebuggerStepThrough]
+        void global::Dorreren.FE.Interfaces.IFETypedObject.InternalSetFE(Dorreren.FE.Interfaces.IFEBase fe, int offset)
+        {
+            // Explicit interface member; it records the owning block and the offset that FE and
+            // Offset later return.
+            this._impl.InternalSetFE(fe, offset);
+        }
+
+        /// <summary>
+        /// Core implementation of Clone.
+        /// </summary>
+        /// <returns>The cloned object.</returns>
+        protected override object CloneCore()
+        {
+            Nfsccv2MotionIn1Input clone = (Nfsccv2MotionIn1Input)base.CloneCore();
+            // The clone gets its own implementation object, bound to the clone, so the copy and
+            // the source never share one _impl.
+            clone._impl = this._impl.Clone(clone);
+            return clone;
+        }
+
+        /// <summary>
+        /// Returns a <see cref="System.String" /> that represents this instance.
+        /// </summary>
+        /// <returns>A <see cref="System.String" /> that represents this instance.</returns>
+        [DebuggerStepThrough]
+        public override string ToString()
+        {
+            return _impl.ToString();
+        }
+    }
+}

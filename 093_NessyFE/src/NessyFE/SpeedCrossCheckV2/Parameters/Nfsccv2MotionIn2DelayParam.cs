@@ -1,0 +1,136 @@
+#region Using directives
+
+using Dorreren.FE;
+using Dorreren.FE.Helper;
+using Dorreren.FE.Helper.EventProvider;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using Dorreren.FE.TypedObjects;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+#endregion
+namespace NessyFE.SpeedCrossCheckV2.Parameters
+{
+    /// <summary>
+    /// In Digit_Sample_Age
+    /// </summary>
+    [GeneratedCode("Fabrikam.Nessy.CodeGen.CSProject", "1.2.6.0"),
+     Category("Parameter")]
+    public class Nfsccv2MotionIn2DelayParam : FENumericType<ushort>, IFEParameter
+    {
+        public static readonly FETypeId TypeIdValue = FETypeId.SubType;
+
+        private FEParameterImpl _impl;
+
+        public Nfsccv2MotionIn2DelayParam()
+            :
+            base(0, 0, 0, 65535, 16)
+        {
+            Name = "MotionIn2Delay";
+            Description = "In Digit_Sample_Age";
+            TypeId = TypeIdValue;
+            _impl = new FEParameterImpl(this);
+        }
+
+        /// <summary>
+        /// Return type reference to owning FE object. Null if not connected.
+        /// Implementation of IFETypedObject
+        /// </summary>
+        public Dorreren.FE.Interfaces.IFEBase FE
+        {
+            [DebuggerStepThrough]
+            get { return _impl.FE; }
+        }
+
+        /// <summary>
+        /// Get the offset in the 1431 buffer. Returns -1 if it is not fixed.
+        /// Implementation of IFETypedObject
+        /// </summary>
+        public int Offset
+        {
+            [DebuggerStepThrough]
+            get { return _impl.Offset; }
+        }
+
+        /// <summary>
+        /// Create buffered value
+        /// Implementation of IFETypedObjectWithBuffering
+        /// </summary>
+        [DebuggerStepThrough]
+        public void CreateBufferedValue()
+        {
+            _impl.CreateBufferedValue();
+        }
+
+        /// <summary>
+        /// Copies buffered object value to current value
+        /// Implementation of IFETypedObjectWithBuffering
+        /// </summary>
+        [DebuggerStepThrough]
+        public void BufferedToCurrentValue()
+        {
+            _impl.BufferedToCurrentValue();
+        }
+
+        /// <summary>
+        /// Destroy the buffered value
+        /// Implementation of IFETypedObjectWithBuffering
+        /// </summary>
+        [DebuggerStepThrough]
+        public void ReleaseBufferedValue()
+        {
+            _impl.ReleaseBufferedValue();
+        }
+
+        /// <summary>
+        /// Implementation of IFETypedObjectWithBuffering
+        /// </summary>
+        IFEType IFETypedObjectWithBuffering.BufferedValue
+        {
+            [DebuggerStepThrough]
+            get { return _impl.BufferedValue; }
+        }
+
+        /// <summary>
+        /// Buffered value. 
+        /// This is the current value if it is used in an object buffering transaction,
+        /// otherwise it is null
+        /// </summary>
+        public FENumericType<ushort> BufferedValue
+        {
+            [DebuggerStepThrough]
+            get { return (FENumericType<ushort>)_impl.BufferedValue; }
+        }
+
+        [DebuggerStepThrough]
+        void IFETypedObject.InternalSetFE(Dorreren.FE.Interfaces.IFEBase fe, int offset)
+        {
+            _impl.InternalSetFE(fe, offset);
+        }
+
+        /// <summary>
+        /// Return a deep copy of the object.
+        /// </summary>
+        /// <returns></returns>
+        protected override object CloneCore()
+        {
+            Nfsccv2MotionIn2DelayParam ret = (Nfsccv2MotionIn2DelayParam)base.CloneCore();
+            ret._impl = _impl.Clone(ret);
+            return ret;
+        }
+        /// <summary>
+        /// Return the string representation of the object
+        /// </summary>
+        /// <returns>The string representation of the object</returns>
+        [DebuggerStepThrough]
+        public override String ToString()
+        {
+            return _impl.ToString();
+        }
+    }
+}

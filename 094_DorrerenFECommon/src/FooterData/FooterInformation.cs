@@ -1,0 +1,6 @@
+namespace Dorreren.FE.Common.FooterData;
+
+/// <summary>
+/// Handler for footer
+/// </summary>
+public delegate void FooterInformationChangedHandler();

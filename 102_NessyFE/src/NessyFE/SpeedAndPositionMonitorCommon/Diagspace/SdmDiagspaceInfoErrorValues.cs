@@ -1,0 +1,12 @@
+namespace NessyFE.SpeedAndPositionMonitorCommon.Diagspace
+{
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    public enum SdmDiagspaceInfoErrorValues
+    {
+        False,
+
+        True,
+    }
+}

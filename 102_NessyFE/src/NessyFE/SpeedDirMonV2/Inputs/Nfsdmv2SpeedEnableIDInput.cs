@@ -1,0 +1,84 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.TypedObjects;
+using NessyFETypes.CoreTypes;
+
+namespace NessyFE.SpeedDirMonV2.Inputs
+{
+	// The Nessy compiler will set the FE and Offset properties.
+	[GeneratedCode(@"Fabrikam.Nessy.CodeGen.CSProject", @"1.2.6.0")]
+	[Category("Inputs")]
+#pragma warning disable 618
+	public class Nfsdmv2SpeedEnableIDInput : GlbUInt8Type, IFEInput, IFETypedObject
+	{
+		private FEInputImpl _impl;
+
+		public Nfsdmv2SpeedEnableIDInput()
+		{
+			Name = @"SpeedEnableID";
+			Description = @"Input for Speed level 2..30";
+			TypeId = GlbUInt8Type.TypeIdValue;
+			DefaultValue = (byte)31;
+			Value = (byte)31;
+			MinValue = (byte)0;
+			MaxValue = (byte)255;
+			_impl = new FEInputImpl(this, true);
+		}
+
+		public short SourceFunctionElementNumber
+		{
+			[DebuggerStepThrough]
+			get { return _impl.SourceFunctionElementNumber; }
+			[DebuggerStepThrough]
+			set { _impl.SourceFunctionElementNumber = value; }
+		}
+
+		public IOAddress SourceFunctionElementOffset
+		{
+			[DebuggerStepThrough]
+			get { return _impl.SourceFunctionElementOffset; }
+			[DebuggerStepThrough]
+			set { _impl.SourceFunctionElementOffset = value; }
+		}
+
+		public bool IsOptional
+		{
+			[DebuggerStepThrough]
+			get { return _impl.IsOptional; }
+		}
+
+		public IFEBase FE
+		{
+			[DebuggerStepThrough]
+			get { return _impl.FE; }
+		}
+
+		public int Offset
+		{
+			[DebuggerStepThrough]
+			get { return _impl.Offset; }
+		}
+
+		[DebuggerStepThrough]
+		void IFETypedObject.InternalSetFE(IFEBase fe, int offset)
+		{
+			_impl.InternalSetFE(fe, offset);
+		}
+
+		protected override object CloneCore()
+		{
+			Nfsdmv2SpeedEnableIDInput e = (Nfsdmv2SpeedEnableIDInput)base.CloneCore();
+			e._impl = _impl.Clone(e);
+			return e;
+		}
+
+		[DebuggerStepThrough]
+		public override string ToString()
+		{
+			return _impl.ToString();
+		}
+	}
+#pragma warning restore 618
+}

@@ -1,0 +1,98 @@
+namespace NessyFE.SpeedDirMonV2.Parameters
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using Dorreren.FE.Interfaces;
+    using Dorreren.FE.TypedObjects;
+    
+    
+    [GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [Category("Parameter")]
+    public class Nfsdmv2SpeedRampStepWidthParam : Nfsdmv2SpeedRampStepWidthType, IFEParameter, IFETypedObjectWithBuffering
+    {
+        
+        private FEParameterImpl _impl;
+        
+        public Nfsdmv2SpeedRampStepWidthParam()
+        {
+            this.Name = "SpeedRampStepWidth";
+            this.Description = "Deceleration  Ramp - Integer and fraction part";
+            this.TypeId = Nfsdmv2SpeedRampStepWidthType.TypeIdValue;
+            this._impl = new FEParameterImpl(this);
+        }
+        
+        public IFEBase FE
+        {
+            [DebuggerStepThrough()]
+            get
+            {
+                return ((FETypedObjectImpl)(this._impl)).FE;
+            }
+        }
+        
+        public int Offset
+        {
+            [DebuggerStepThrough()]
+            get
+            {
+                return ((FETypedObjectImpl)(this._impl)).Offset;
+            }
+        }
+        
+        [DebuggerStepThrough()]
+        public void CreateBufferedValue()
+        {
+            this._impl.CreateBufferedValue();
+        }
+        
+        [DebuggerStepThrough()]
+        public void BufferedToCurrentValue()
+        {
+            this._impl.BufferedToCurrentValue();
+        }
+        
+        [DebuggerStepThrough()]
+        public void ReleaseBufferedValue()
+        {
+            this._impl.ReleaseBufferedValue();
+        }
+        
+        IFEType IFETypedObjectWithBuffering.BufferedValue
+        {
+            [DebuggerStepThrough()]
+            get
+            {
+                return this._impl.BufferedValue;
+            }
+        }
+        
+        public Nfsdmv2SpeedRampStepWidthType BufferedValue
+        {
+            [DebuggerStepThrough()]
+            get
+            {
+                return ((Nfsdmv2SpeedRampStepWidthType)(this._impl.BufferedValue));
+            }
+        }
+        
+        [DebuggerStepThrough()]
+        void IFETypedObject.InternalSetFE(IFEBase fe, int offset)
+        {
+            ((FETypedObjectImpl)(this._impl)).InternalSetFE(fe, offset);
+        }
+        
+        protected override object CloneCore()
+        {
+            Nfsdmv2SpeedRampStepWidthParam result = ((Nfsdmv2SpeedRampStepWidthParam)(base.CloneCore()));
+            result._impl = this._impl.Clone(result);
+            return result;
+        }
+        
+        [DebuggerStepThrough()]
+        public override string ToString()
+        {
+            return this._impl.ToString();
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.TypedObjects;
+
+namespace NessyFE.SpeedDirPosMon.Parameters
+{
+    [SuppressMessage("Microsoft.StyleCop.CSharp.LayoutRules", "SA1518:FileMustEndWithSingleNewline", Justification = "Generated code.")]
+    [GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [Category("Parameter")]
+
+    public class NfsdpmEnableProfileModeParam : Dorreren.FE.Types.FEBoolType, IFEParameter
+    {
+        #region Constructors
+
+        public NfsdpmEnableProfileModeParam()
+        {
+            Name         = "EnableProfileMode";
+            Description  = "Determines the Speed Limit consideration in dependencie of the Direction.";
+            TypeId       = TypeIdValue;
+            DefaultValue = false;
+            Value        = false;
+            _impl        = new FEParameterImpl(this);
+        }
+
+        #endregion Constructors
+
+        #region Fields
+        private FEParameterImpl _impl;
+        public static readonly FETypeId TypeIdValue = FETypeId.SubType;
+        #endregion Fields
+
+        #region Members
+
+        public IFEBase FE   => ((FETypedObjectImpl)_impl).FE;
+        public   int   Offset => ((FETypedObjectImpl)_impl).Offset;
+        public void CreateBufferedValue() => _impl.CreateBufferedValue();
+        public void BufferedToCurrentValue()  => _impl.BufferedToCurrentValue();
+        public void ReleaseBufferedValue()    => _impl.ReleaseBufferedValue();
+
+        IFEType IFETypedObjectWithBuffering.BufferedValue => _impl.BufferedValue;
+
+        public new Dorreren.FE.Types.FEBoolType BufferedValue => (Dorreren.FE.Types.FEBoolType)_impl.BufferedValue;
+
+        void IFETypedObject.InternalSetFE(IFEBase fe, int offset)
+        {
+            ((FETypedObjectImpl)_impl).InternalSetFE(fe, offset);
+        }
+
+        protected override object CloneCore()
+        {
+            NfsdpmEnableProfileModeParam c = (NfsdpmEnableProfileModeParam)base.CloneCore();
+
+            c._impl = _impl.Clone(c);
+
+            return c;
+        }
+
+        public override string ToString()
+        {
+            return this._impl.ToString();
+        }
+
+        #endregion Members
+    }
+}

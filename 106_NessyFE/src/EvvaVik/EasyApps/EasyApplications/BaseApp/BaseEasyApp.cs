@@ -1,0 +1,113 @@
+using System;
+using EvvaVik.EasyApps.EasyApplications.Contracts;
+using Dorreren.AppEditor.LogicEditor.Common.EasyApps;
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using EvvaVik.Common.FE;
+using EvvaVik.Common.ViewModels;
+using System.Collections.Generic;
+using System.Linq;
+using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
+using EvvaVik.Common.Views;
+using EvvaVik.Common.FeResourcePackage.Resources;
+using EvvaVik.Interfaces;
+
+namespace EvvaVik.EasyApps.EasyApplications.BaseApp
+{
+    internal abstract class BaseEasyApp : FunctionElementDescriptionBase, IEasyApp
+    {
+        public BaseEasyApp(string identifier)
+        {
+            Identifier = identifier;
+        }
+
+        #region IEasyApp Members
+
+        public abstract IFunctionBlockParameter DefaultParameter { get; }
+
+        /// <summary>
+        /// Expert mode callbacks and the cloned temporary element are set up only when a function
+        /// block group is given.
+        /// </summary>
+        public virtual EasyAppResultObject CreateEasyAppDialog(
+            IFunctionBlockGroup functionBlockGroup,
+            IList<IFunctionBlock> functionBlockList, bool readOnly, bool addDebugPagesInDebugMode)
+        {
+            var baseFeConfigUi = new BaseFeConfigUi { MinWidth = 900, MinHeight = 600 };
+
+            // Die Funktion EasyApp wird unterschiedlich beim Anlegen bzw beim Öffnen
+            var configDialog =
+                new BaseFeConfigViewModel(baseFeConfigUi, functionBlockList,
+                                          functionBlockGroup != null ? SetExpertMode : (SetExpertMode)null,
+                                          functionBlockGroup != null ? GetExpertMode : (GetExpertMode)null);
+
+            // The editor works on a clone of FunctionElementRI stored as TempFunctionElementRI, so
+            // the dialog does not change the original directly.
+            if (functionBlockGroup != null)
+            {
+                // Fix Bug #92798
+                functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI =
+                    ((ICloneable)functionBlockGroup.FunctionBlockConfiguration.FunctionElementRI).Clone();
+                configDialog.MetaFe =
+                    functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI as IFEBase;
+
+                if (EditorAreaSettings.UseDebugMode)
+                {
+                    // The returned page is used as the parent of the explorer page inserted below.
+                    object debugPage = configDialog.InsertConfigPage(functionBlockGroup,
+                                                                     null,
+                                                                     new DummyPageViewModel(Strings.cl0DorrerenFunctionElementsGeneralDebugTitle),
+                                                                     null, false, false, false, true);
+
+                    var wpfFeExplorerViewModel = new WpfFeExplorerViewModel();
+
+                    configDialog.InsertConfigPage(functionBlockGroup, null,
+                                                  wpfFeExplorerViewModel,
+                                                  debugPage, false, false, false, false);
+                }
+            }
+
+            // Maps each function block to its in/outputs as they are when the dialog opens.
+            // Duplicate blocks in the list make ToDictionary throw.
+            return new EasyAppResultObject(functionBlockList.ToDictionary(functionBlock => functionBlock,
+                                                                          functionBlock => functionBlock.FunctionBlockInOutputs),
+                                           configDialog);
+        }
+
+        public string Identifier { get; private set; }
+
+        public virtual void SetExpertMode(IFEBase feBase, bool isExpertMode)
+        {
+        }
+
+        public virtual bool GetExpertMode(IFEBase feBase)
+        {
+            return true;
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Base implementation for value merging.
+    /// </summary>
+    public abstract class BaseValueMerger : Contracts.IValueMerger
+    {
+        /// <summary>
+        /// Merges values from UI section into other logic groups.
+        /// </summary>
+        public void Merge()
+        {
+            // Setting a value while merging must not read or set lock state, so lock handling is
+            // switched off during MergeValues.
+            EvvaVik.Common.EasyApps.UiExtenderData.EnableSetLockGettingValue = false;
+            EvvaVik.Common.EasyApps.UiComplexExtenderData.EnableSetLockGettingValue = false;
+
+            // An exception here skips the lines below and leaves lock handling switched off.
+            MergeValues();
+
+            EvvaVik.Common.EasyApps.UiExtenderData.EnableSetLockGettingValue = true;
+            EvvaVik.Common.EasyApps.UiComplexExtenderData.EnableSetLockGettingValue = true;
+        }
+
+        public abstract void MergeValues();
+    }
+}

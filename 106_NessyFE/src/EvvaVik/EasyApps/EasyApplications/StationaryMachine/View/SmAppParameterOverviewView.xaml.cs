@@ -1,0 +1,13 @@
+using EvvaVik.Common.Views;
+
+namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+{
+    public partial class SmAppParameterOverviewView
+    {
+        public SmAppParameterOverviewView()
+        {
+            // Loads the XAML content; this page has no code-behind logic.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using EvvaVik.Common.Views;
+
+namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+{
+    public partial class SmFbParameterOverviewView : FeBasePage
+    {
+        public SmFbParameterOverviewView()
+        {
+            // Loads the XAML for this page; nothing else is wired up in code.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using EvvaVik.Common.Views;
+
+namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+{
+    /// <summary>
+    /// Interaction logic for SmMachineParameterView.xaml
+    /// </summary>
+    public partial class SmMachineParameterView : FeBasePage
+    {
+        public SmMachineParameterView()
+        {
+            // Loads the XAML; the page has no further code-behind.
+            InitializeComponent();
+        }
+    }
+}
