@@ -8,7 +8,7 @@ namespace lib.SD.LineAlgorithm.HelperCommon
     /// Returns X when inXdirection is true, otherwise Y, of the port's coordinate relative to its
     /// block.
     /// </summary>
-    internal static double GetsItsCoordinate(IBlockPortForAssemblyLineAlg blockPort, bool inXdirection)
+    internal static double GetsItsCoordinate(this IBlockPortForAssemblyLineAlg blockPort, bool inXdirection)
     {
       if (inXdirection)
       {
@@ -20,7 +20,7 @@ namespace lib.SD.LineAlgorithm.HelperCommon
     /// <summary>
     /// True only when both X and Y match exactly; doubles are compared with ==, with no tolerance.
     /// </summary>
-    internal static bool ForDebugHasSamePortCoordinate(IBlockPortForAssemblyLineAlg firstPort, IBlockPortForAssemblyLineAlg secondPort)
+    internal static bool ForDebugHasSamePortCoordinate(this IBlockPortForAssemblyLineAlg firstPort, IBlockPortForAssemblyLineAlg secondPort)
     {
       return GetsItsCoordinate(firstPort, true) == GetsItsCoordinate(secondPort, true) && GetsItsCoordinate(firstPort, false) == GetsItsCoordinate(secondPort, false);
     }
