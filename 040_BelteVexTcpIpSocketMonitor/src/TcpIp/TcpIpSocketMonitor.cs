@@ -26,9 +26,12 @@ namespace BelteVex.TcpIpSocketMonitor.TcpIp
 
             try
             {
-                // EndRead returns zero when the peer closes the connection; an empty array is then
-                // raised and another read is started.
+                // EndRead returns zero when the peer closes the connection; the read chain ends then.
                 int read = myNetworkStream.EndRead(ar);
+                if (read == 0)
+                {
+                    return;
+                }
                 byte[] str = new byte[read];
                 Array.Copy(_myReadBuffer, 0, str, 0, read);
                 // Raised on the I/O completion thread, not the UI thread, so handlers must marshal
@@ -219,6 +222,11 @@ namespace BelteVex.TcpIpSocketMonitor.TcpIp
             try
             {
                 int read = myNetworkStream.EndRead(ar);
+                // Zero bytes means the peer closed the connection; the read chain ends then.
+                if (read == 0)
+                {
+                    return;
+                }
                 byte[] str = new byte[read];
                 Array.Copy(_myReadBuffer, 0, str, 0, read);
                 // Raised on the I/O completion thread; a missing handler throws here and stops

@@ -44,7 +44,7 @@ namespace BelteVex.TcpIpSocketMonitor.UI
 
             // A box with any unfilled position comes back shorter than 20, because prompt
             // characters are excluded from Text. That makes the length check fail.
-            if (textBox.Text.Length != maskLength)
+            if (DataOf(textBox).Length != maskLength)
             {
                 // Show error message.
                 _errorProvider.SetError(textBox, "The data length must be 10!");
@@ -62,6 +62,16 @@ namespace BelteVex.TcpIpSocketMonitor.UI
         }
 
         /// <summary>
+        /// The typed data of a set box without the mask's blanks and prompts, as Text gives it with
+        /// ExcludePromptAndLiterals. Mono returns the displayed text from Text while TextChanged
+        /// runs, so the box's text provider is read instead.
+        /// </summary>
+        private static string DataOf(Control textBox)
+        {
+            return ((MaskedTextBox)textBox).MaskedTextProvider.ToString(false, false);
+        }
+
+        /// <summary>
         /// The command is Commands.F2, then the five length fields in set order 1 to 5, then the
         /// data of each checked set in the same order. Data sets are joined with no separator.
         /// </summary>
@@ -74,11 +84,11 @@ namespace BelteVex.TcpIpSocketMonitor.UI
             string set3Length = _lblSet3Length.Text = Commands.OUTPUTDATALENGTH;
             string set4Length = _lblSet4Length.Text = Commands.OUTPUTDATALENGTH;
             string set5Length = _lblSet5Length.Text = Commands.OUTPUTDATALENGTH;
-            string set1Data = _mbSet1Data.Text;
-            string set2Data = _mbSet2Data.Text;
-            string set3Data = _mbSet3Data.Text;
-            string set4Data = _mbSet4Data.Text;
-            string set5Data = _mbSet5Data.Text;
+            string set1Data = DataOf(_mbSet1Data);
+            string set2Data = DataOf(_mbSet2Data);
+            string set3Data = DataOf(_mbSet3Data);
+            string set4Data = DataOf(_mbSet4Data);
+            string set5Data = DataOf(_mbSet5Data);
 
             // An unchecked set still keeps its place among the length fields, marked by
             // Commands.DATASETNOTSEND, but adds no data. With only set 1 checked, the command is

@@ -13,6 +13,12 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
         private readonly NativeIPControl _ipControl;
 
         /// <summary>
+        /// Managed stand-in for SysIPAddress32 where that native control cannot be created (not
+        /// Windows, e.g. Mono on Linux); null on Windows.
+        /// </summary>
+        private readonly TextBox _textBox;
+
+        /// <summary>
         /// The native control is the only store of the address; this property reads and writes it
         /// through window messages each time.
         /// </summary>
@@ -22,6 +28,11 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
         {
             get
             {
+                if (_textBox != null)
+                {
+                    return System.Net.IPAddress.TryParse(_textBox.Text, out var parsed) ? parsed : new System.Net.IPAddress(0);
+                }
+
                 uint out_address = 0;
 
                 if (NativeMethods.SendMessage(_ipControl.Handle, NativeMethods.IPM_ISBLANK, 0, 0) == 0)
@@ -36,6 +47,12 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
             }
             set
             {
+                if (_textBox != null)
+                {
+                    _textBox.Text = value.ToString();
+                    return;
+                }
+
                 // Only a four-byte address fits in the uint; an IPv6 value would make ToUInt32
                 // read just its first bytes after the reversal.
                 byte[] bytes = value.GetAddressBytes();
@@ -93,6 +110,13 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
             Name = "IPControl";
             Size = new Size(132, 20);
 
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                _textBox = new TextBox { Dock = DockStyle.Fill };
+                Controls.Add(_textBox);
+                return;
+            }
+
             // Reading Handle here forces the UserControl window to exist so it can parent the
             // native child.
             _ipControl = new NativeIPControl(Handle, Height, Width);
@@ -111,6 +135,12 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
         /// </remarks>
         public void Clear()
         {
+            if (_textBox != null)
+            {
+                _textBox.Clear();
+                return;
+            }
+
             NativeMethods.SendMessage(_ipControl.Handle, NativeMethods.IPM_CLEARADDRESS, 0, 0);
         }
 
@@ -123,6 +153,12 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
             if (field < 0 || field > 3)
             {
                 throw new ArgumentOutOfRangeException("field", field, "Field must be between 0 and 3");
+            }
+
+            if (_textBox != null)
+            {
+                _textBox.Focus();
+                return;
             }
 
             NativeMethods.SendMessage(_ipControl.Handle, NativeMethods.IPM_SETFOCUS, (uint)field, 0);
