@@ -21,6 +21,8 @@ namespace NessyFETypes
 		        TypeId = TypeIdValue;
 		    }
 
+		    public static readonly FETypeId TypeIdValue;
+
 		    /// <summary>
 		    /// Runs before the first instance is constructed, so TypeIdValue is always set by the
 		    /// time the instance constructor assigns TypeId.

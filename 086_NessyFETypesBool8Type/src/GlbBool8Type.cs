@@ -15,6 +15,8 @@ namespace NessyFETypes.Bool8Type
             TypeId = GlbBool8Type.TypeIdValue;
         }
 
+        public static readonly FETypeId TypeIdValue;
+
         static GlbBool8Type()
         {
             TypeIdValue = new FETypeId(20);

@@ -20,14 +20,14 @@ namespace NessyFE.Encoder.Contracts
             // false, so an unlisted unit is neither linear nor rotary.
             switch (unit)
             {
-                case GlbUI_MotionSpeedUnitValues.metresPerMinutes:
+                case GlbUI_MotionSpeedUnitValues.MPerMinute:
                 case GlbUI_MotionSpeedUnitValues.chainlinksPerMinutes:
                 case GlbUI_MotionSpeedUnitValues.yardsPerMinutes:
                 case GlbUI_MotionSpeedUnitValues.feetPerMinutes:
                 case GlbUI_MotionSpeedUnitValues.inchesPerMinutes:
                     return true;
-                case GlbUI_MotionSpeedUnitValues.rotationsPerMinutes:
-                case GlbUI_MotionSpeedUnitValues.degreesPerSecond:
+                case GlbUI_MotionSpeedUnitValues.RotPerMinute:
+                case GlbUI_MotionSpeedUnitValues.DegPerSecond:
                 case GlbUI_MotionSpeedUnitValues.radiansPerSecond:
                     return false;
                 default:
@@ -48,14 +48,14 @@ namespace NessyFE.Encoder.Contracts
             // it stays neither linear nor rotary.
             switch (unit)
             {
-                case GlbUI_MotionSpeedUnitValues.metresPerMinutes:
+                case GlbUI_MotionSpeedUnitValues.MPerMinute:
                 case GlbUI_MotionSpeedUnitValues.chainlinksPerMinutes:
                 case GlbUI_MotionSpeedUnitValues.yardsPerMinutes:
                 case GlbUI_MotionSpeedUnitValues.feetPerMinutes:
                 case GlbUI_MotionSpeedUnitValues.inchesPerMinutes:
                     return false;
-                case GlbUI_MotionSpeedUnitValues.rotationsPerMinutes:
-                case GlbUI_MotionSpeedUnitValues.degreesPerSecond:
+                case GlbUI_MotionSpeedUnitValues.RotPerMinute:
+                case GlbUI_MotionSpeedUnitValues.DegPerSecond:
                 case GlbUI_MotionSpeedUnitValues.radiansPerSecond:
                     return true;
                 default:

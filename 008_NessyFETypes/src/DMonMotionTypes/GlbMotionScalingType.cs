@@ -1,7 +1,6 @@
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using System.Collections.Generic;
-using Dorreren.FE.Utils.Conversions;
 using System.CodeDom.Compiler;
 namespace NessyFETypes.DMonMotionTypes
 {

@@ -1,7 +1,6 @@
 using NessyFETypes.DMonMotionTypes;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
-using Dorreren.FE.Utils.Conversions;
 using System.CodeDom.Compiler;
 using NessyFETypes.DMonExtendedMotionTypes;
 

@@ -12,36 +12,36 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// No padding at struct start, so nothing needs to be consumed here.
         /// </summary>
-        protected override void OnStartReadingStruct(DorrerenStream stream, FEStructType feType)
+        protected override void OnStartReadingStruct(NessyStream stream, FEStructType feType)
         {
             // ignore
         }
 
-        protected override void OnStartWritingStruct(DorrerenStream stream, FEStructType feType)
+        protected override void OnStartWritingStruct(NessyStream stream, FEStructType feType)
         {
             // ignore
         }
 
-        public override void OnAfterReadingListOfTypes(DorrerenStream sourceStream)
+        public override void OnAfterReadingListOfTypes(NessyStream sourceStream)
         {
             // ignore
         }
 
-        public override void OnAfterWritingListOfTypes(DorrerenStream destinationStream)
+        public override void OnAfterWritingListOfTypes(NessyStream destinationStream)
         {
             // ignore
         }
 
         // nessystream is already compacted
 
-        public override bool ReadBool(DorrerenStream stream)
+        public override bool ReadBool(NessyStream stream)
         {
             // Any non-zero byte reads as true.
             sbyte data = ReadInt8(stream);
             return data != 0;
         }
 
-        public override void WriteBool(DorrerenStream stream, bool value)
+        public override void WriteBool(NessyStream stream, bool value)
         {
             WriteInt8(stream, value ? (sbyte)1 : (sbyte)0);
         }
@@ -52,12 +52,12 @@ namespace Dorreren.FE.Data
             return 8;
         }
 
-        protected override UInt64 ReadBitFieldWith8Bits(DorrerenStream stream)
+        protected override UInt64 ReadBitFieldWith8Bits(NessyStream stream)
         {
             return ReadUInt8(stream);
         }
 
-        protected override void WriteBitFieldWith8Bits(DorrerenStream stream, UInt64 value)
+        protected override void WriteBitFieldWith8Bits(NessyStream stream, UInt64 value)
         {
             // Only the low 8 bits are kept, e.g. 0x1AB is written as 0xAB.
             WriteUInt8(stream, (byte)value);

@@ -34,17 +34,17 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Handle alignment
         /// </summary>
-        protected abstract void OnStartReadingStruct(DorrerenStream stream, FEStructType feType);
+        protected abstract void OnStartReadingStruct(NessyStream stream, FEStructType feType);
 
         /// <summary>
         /// Handle alignment
         /// </summary>
-        protected abstract void OnStartWritingStruct(DorrerenStream stream, FEStructType feType);
+        protected abstract void OnStartWritingStruct(NessyStream stream, FEStructType feType);
 
         /// <summary>
         /// Teilt einem Datenstrom mit, dass ein Struct anfETinge.
         /// </summary>
-        public void StartReadingStruct(DorrerenStream stream, FEStructType feType)
+        public void StartReadingStruct(NessyStream stream, FEStructType feType)
         {
             // Pushed before the alignment hook so IsReadingOrWritingStruct is already true inside
             // it.
@@ -55,7 +55,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Teilt einem Datenstrom mit, dass ein Struct anfETinge.
         /// </summary>
-        public void StartWritingStruct(DorrerenStream stream, FEStructType feType)
+        public void StartWritingStruct(NessyStream stream, FEStructType feType)
         {
             _pushedStructs.Push(feType);
             OnStartWritingStruct(stream, feType);
@@ -74,13 +74,13 @@ namespace Dorreren.FE.Data
             _pushedStructs.Pop();
         }
 
-        public abstract void OnAfterReadingListOfTypes(DorrerenStream sourceStream);
-        public abstract void OnAfterWritingListOfTypes(DorrerenStream destinationStream);
+        public abstract void OnAfterReadingListOfTypes(NessyStream sourceStream);
+        public abstract void OnAfterWritingListOfTypes(NessyStream destinationStream);
 
         /// <summary>
         /// Handle serialisation of bitfield structs.
         /// </summary>
-        public void OnAfterReadingOfType(IFEType type, DorrerenStream stream)
+        public void OnAfterReadingOfType(IFEType type, NessyStream stream)
         {
             if (type is FEBaseStructBitFieldType)
             {
@@ -94,7 +94,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Handle serialisation of bitfield structs.
         /// </summary>
-        public void OnAfterWritingOfType(IFEType type, DorrerenStream stream)
+        public void OnAfterWritingOfType(IFEType type, NessyStream stream)
         {
             if (type is FEBaseStructBitFieldType)
             {
@@ -102,13 +102,13 @@ namespace Dorreren.FE.Data
             }
         }
 
-        public abstract bool ReadBool(DorrerenStream stream);
-        public abstract void WriteBool(DorrerenStream stream, bool value);
+        public abstract bool ReadBool(NessyStream stream);
+        public abstract void WriteBool(NessyStream stream, bool value);
 
         /// <summary>
         /// Liest Char.
         /// </summary>
-        public char ReadChar(DorrerenStream stream)
+        public char ReadChar(NessyStream stream)
         {
             // The alignment step runs before the stream read, so a char is read from the padded
             // position.
@@ -119,7 +119,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Char.
         /// </summary>
-        public void WriteChar(DorrerenStream stream, char value)
+        public void WriteChar(NessyStream stream, char value)
         {
             BeforeWrite16BitType(stream);
             OnBeforeWrite();
@@ -129,7 +129,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Singed Int mit angegebener Wortbreite.
         /// </summary>
-        public Int64 ReadSigned(DorrerenStream stream, int bitWidth)
+        public Int64 ReadSigned(NessyStream stream, int bitWidth)
         {
             // Only 8, 16, 32 and 64 are accepted; any other width throws ArgumentException.
             switch (bitWidth)
@@ -147,7 +147,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Singed Int mit angegebener Wortbreite.
         /// </summary>
-        public void WriteSigned(DorrerenStream stream, int bitWidth, Int64 value)
+        public void WriteSigned(NessyStream stream, int bitWidth, Int64 value)
         {
             switch (bitWidth)
             {
@@ -166,7 +166,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest SByte.
         /// </summary>
-        public sbyte ReadInt8(DorrerenStream stream)
+        public sbyte ReadInt8(NessyStream stream)
         {
             // Single bytes never need alignment, so no Before... hook is called for 8-bit values.
             return stream.ReadInt8();
@@ -175,7 +175,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt SByte.
         /// </summary>
-        public void WriteInt8(DorrerenStream stream, sbyte value)
+        public void WriteInt8(NessyStream stream, sbyte value)
         {
             OnBeforeWrite();
             stream.WriteInt8(value);
@@ -184,7 +184,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Int16.
         /// </summary>
-        public Int16 ReadInt16(DorrerenStream stream)
+        public Int16 ReadInt16(NessyStream stream)
         {
             BeforeRead16BitType(stream);
             return stream.ReadInt16();
@@ -193,7 +193,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Int16.
         /// </summary>
-        public void WriteInt16(DorrerenStream stream, Int16 value)
+        public void WriteInt16(NessyStream stream, Int16 value)
         {
             BeforeWrite16BitType(stream);
             OnBeforeWrite();
@@ -203,7 +203,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Int32.
         /// </summary>
-        public Int32 ReadInt32(DorrerenStream stream)
+        public Int32 ReadInt32(NessyStream stream)
         {
             BeforeRead32BitType(stream);
             return stream.ReadInt32();
@@ -212,7 +212,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Int32.
         /// </summary>
-        public void WriteInt32(DorrerenStream stream, Int32 value)
+        public void WriteInt32(NessyStream stream, Int32 value)
         {
             BeforeWrite32BitType(stream);
             OnBeforeWrite();
@@ -222,7 +222,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Int64.
         /// </summary>
-        public Int64 ReadInt64(DorrerenStream stream)
+        public Int64 ReadInt64(NessyStream stream)
         {
             BeforeRead64BitType(stream);
             return stream.ReadInt64();
@@ -231,7 +231,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Int64.
         /// </summary>
-        public void WriteInt64(DorrerenStream stream, Int64 value)
+        public void WriteInt64(NessyStream stream, Int64 value)
         {
             BeforeWrite64BitType(stream);
             OnBeforeWrite();
@@ -241,7 +241,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Unsigned Int mit angegebener Wortbreite.
         /// </summary>
-        public UInt64 ReadUnsigned(DorrerenStream stream, int bitWidth)
+        public UInt64 ReadUnsigned(NessyStream stream, int bitWidth)
         {
             switch (bitWidth)
             {
@@ -258,7 +258,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Unsigned Int mit angegebener Wortbreite.
         /// </summary>
-        public void WriteUnsigned(DorrerenStream stream, int bitWidth, UInt64 value)
+        public void WriteUnsigned(NessyStream stream, int bitWidth, UInt64 value)
         {
             switch (bitWidth)
             {
@@ -276,7 +276,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Byte.
         /// </summary>
-        public byte ReadUInt8(DorrerenStream stream)
+        public byte ReadUInt8(NessyStream stream)
         {
             return stream.ReadUInt8();
         }
@@ -284,7 +284,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Byte.
         /// </summary>
-        public void WriteUInt8(DorrerenStream stream, byte value)
+        public void WriteUInt8(NessyStream stream, byte value)
         {
             OnBeforeWrite();
             stream.WriteUInt8(value);
@@ -293,7 +293,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest UInt16.
         /// </summary>
-        public UInt16 ReadUInt16(DorrerenStream stream)
+        public UInt16 ReadUInt16(NessyStream stream)
         {
             BeforeRead16BitType(stream);
             return stream.ReadUInt16();
@@ -302,7 +302,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt UInt16.
         /// </summary>
-        public void WriteUInt16(DorrerenStream stream, UInt16 value)
+        public void WriteUInt16(NessyStream stream, UInt16 value)
         {
             BeforeWrite16BitType(stream);
             OnBeforeWrite();
@@ -312,7 +312,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest UInt32.
         /// </summary>
-        public UInt32 ReadUInt32(DorrerenStream stream)
+        public UInt32 ReadUInt32(NessyStream stream)
         {
             BeforeRead32BitType(stream);
             return stream.ReadUInt32();
@@ -321,7 +321,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt UInt32.
         /// </summary>
-        public void WriteUInt32(DorrerenStream stream, UInt32 value)
+        public void WriteUInt32(NessyStream stream, UInt32 value)
         {
             BeforeWrite32BitType(stream);
             OnBeforeWrite();
@@ -331,7 +331,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest UInt64.
         /// </summary>
-        public UInt64 ReadUInt64(DorrerenStream stream)
+        public UInt64 ReadUInt64(NessyStream stream)
         {
             BeforeRead64BitType(stream);
             return stream.ReadUInt64();
@@ -340,7 +340,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt UInt64.
         /// </summary>
-        public void WriteUInt64(DorrerenStream stream, UInt64 value)
+        public void WriteUInt64(NessyStream stream, UInt64 value)
         {
             BeforeWrite64BitType(stream);
             OnBeforeWrite();
@@ -350,7 +350,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest floating point mit angegebener Wortbreite.
         /// </summary>
-        public double ReadFloatingPoint(DorrerenStream stream, int bitWidth)
+        public double ReadFloatingPoint(NessyStream stream, int bitWidth)
         {
             switch (bitWidth)
             {
@@ -367,7 +367,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt floating point mit angegebener Wortbreite.
         /// </summary>
-        public void WriteFloatingPoint(DorrerenStream stream, int bitWidth, double value)
+        public void WriteFloatingPoint(NessyStream stream, int bitWidth, double value)
         {
             switch (bitWidth)
             {
@@ -384,7 +384,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Single.
         /// </summary>
-        public float ReadSingle(DorrerenStream stream)
+        public float ReadSingle(NessyStream stream)
         {
             BeforeRead32BitType(stream);
             return stream.ReadSingle();
@@ -393,7 +393,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Single.
         /// </summary>
-        public void WriteSingle(DorrerenStream stream, float value)
+        public void WriteSingle(NessyStream stream, float value)
         {
             BeforeWrite32BitType(stream);
             OnBeforeWrite();
@@ -403,7 +403,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Double.
         /// </summary>
-        public double ReadDouble(DorrerenStream stream)
+        public double ReadDouble(NessyStream stream)
         {
             BeforeRead64BitType(stream);
             return stream.ReadDouble();
@@ -412,14 +412,14 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Double.
         /// </summary>
-        public void WriteDouble(DorrerenStream stream, double value)
+        public void WriteDouble(NessyStream stream, double value)
         {
             BeforeWrite64BitType(stream);
             OnBeforeWrite();
             stream.WriteDouble(value);
         }
 
-        public UInt64 ReadBitField(DorrerenStream stream, BitFieldWidth width)
+        public UInt64 ReadBitField(NessyStream stream, BitFieldWidth width)
         {
             switch (width)
             {
@@ -435,7 +435,7 @@ namespace Dorreren.FE.Data
             }
         }
 
-        public void WriteBitField(DorrerenStream stream, BitFieldWidth width, UInt64 value)
+        public void WriteBitField(NessyStream stream, BitFieldWidth width, UInt64 value)
         {
             switch (width)
             {
@@ -462,13 +462,13 @@ namespace Dorreren.FE.Data
             }
         }
 
-        protected abstract UInt64 ReadBitFieldWith8Bits(DorrerenStream stream);
-        protected abstract void WriteBitFieldWith8Bits(DorrerenStream stream, UInt64 value);
+        protected abstract UInt64 ReadBitFieldWith8Bits(NessyStream stream);
+        protected abstract void WriteBitFieldWith8Bits(NessyStream stream, UInt64 value);
 
         /// <summary>
         /// Liest String.
         /// </summary>
-        public string ReadString(DorrerenStream stream, UInt32 length, bool isWideString)
+        public string ReadString(NessyStream stream, UInt32 length, bool isWideString)
         {
             // Only wide strings are aligned; narrow strings are read as bytes from the current
             // position.
@@ -479,7 +479,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt String.
         /// </summary>
-        public void WriteString(DorrerenStream stream, string value, UInt32 length, bool isWideString)
+        public void WriteString(NessyStream stream, string value, UInt32 length, bool isWideString)
         {
             // The alignment padding comes before the BeforeWrite event, matching the numeric
             // writers.
@@ -491,7 +491,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Liest Bytes.
         /// </summary>
-        public byte[] ReadBytes(DorrerenStream stream, int byteCount)
+        public byte[] ReadBytes(NessyStream stream, int byteCount)
         {
             return stream.ReadBytes(byteCount);
         }
@@ -499,7 +499,7 @@ namespace Dorreren.FE.Data
         /// <summary>
         /// Schreibt Bytes.
         /// </summary>
-        public void WriteBytes(DorrerenStream stream, byte[] value)
+        public void WriteBytes(NessyStream stream, byte[] value)
         {
             OnBeforeWrite();
             stream.WriteBytes(value);
@@ -509,14 +509,14 @@ namespace Dorreren.FE.Data
         /// The defaults add no padding; a subclass overrides them to insert alignment before each
         /// value of that width.
         /// </summary>
-        protected virtual void BeforeRead16BitType(DorrerenStream stream) { }
-        protected virtual void BeforeWrite16BitType(DorrerenStream stream) { }
-        protected virtual void BeforeRead32BitType(DorrerenStream stream) { }
-        protected virtual void BeforeWrite32BitType(DorrerenStream stream) { }
-        protected virtual void BeforeRead64BitType(DorrerenStream stream) { }
-        protected virtual void BeforeWrite64BitType(DorrerenStream stream) { }
-        protected virtual void BeforeReadWideString(DorrerenStream stream) { }
-        protected virtual void BeforeWriteWideString(DorrerenStream stream) { }
+        protected virtual void BeforeRead16BitType(NessyStream stream) { }
+        protected virtual void BeforeWrite16BitType(NessyStream stream) { }
+        protected virtual void BeforeRead32BitType(NessyStream stream) { }
+        protected virtual void BeforeWrite32BitType(NessyStream stream) { }
+        protected virtual void BeforeRead64BitType(NessyStream stream) { }
+        protected virtual void BeforeWrite64BitType(NessyStream stream) { }
+        protected virtual void BeforeReadWideString(NessyStream stream) { }
+        protected virtual void BeforeWriteWideString(NessyStream stream) { }
         protected abstract int GetBoolTotalSizeInBits();
 
         public int GetMaxStructMember(FEStructType feType)

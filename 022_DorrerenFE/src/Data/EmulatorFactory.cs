@@ -17,7 +17,7 @@ namespace Dorreren.FE.Data
             if (alignment == Alignment.VC)
                 return new VCEmulator();
 
-            if (alignment == Alignment.DorrerenCompacted)
+            if (alignment == Alignment.NessyCompacted)
                 return new DorrerenCompactedStreamEmulator();
 
             throw ErrorHandler.PreThrow(new ArgumentException("Unsupported alignment."));

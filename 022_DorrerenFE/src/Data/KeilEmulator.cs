@@ -10,7 +10,7 @@ namespace Dorreren.FE.Data
     /// </summary>
     internal sealed class KeilEmulator : Emulator
     {
-        protected override void OnStartReadingStruct(DorrerenStream stream, FEStructType feType)
+        protected override void OnStartReadingStruct(NessyStream stream, FEStructType feType)
         {
             // The decision rests on the widest member, measured with bools counted as 16 bits (see
             // GetBoolTotalSizeInBits).
@@ -20,7 +20,7 @@ namespace Dorreren.FE.Data
             if (maxStructMember >= 16) stream.Read16BitPaddingBytes();
         }
 
-        protected override void OnStartWritingStruct(DorrerenStream stream, FEStructType feType)
+        protected override void OnStartWritingStruct(NessyStream stream, FEStructType feType)
         {
             // Must apply the same rule as OnStartReadingStruct, or a written struct could not be
             // read back byte for byte.
@@ -28,20 +28,20 @@ namespace Dorreren.FE.Data
             if (maxStructMember >= 16) stream.Write16BitPaddingBytes();
         }
 
-        public override void OnAfterReadingListOfTypes(DorrerenStream sourceStream)
+        public override void OnAfterReadingListOfTypes(NessyStream sourceStream)
         {
             // A list of types always ends on 16-bit alignment, whatever its last element was.
             sourceStream.Read16BitPaddingBytes();
         }
 
-        public override void OnAfterWritingListOfTypes(DorrerenStream destinationStream)
+        public override void OnAfterWritingListOfTypes(NessyStream destinationStream)
         {
             destinationStream.Write16BitPaddingBytes();
         }
 
         // keil uses 16 bit
 
-        public override bool ReadBool(DorrerenStream stream)
+        public override bool ReadBool(NessyStream stream)
         {
             // ReadInt16 pads first, so a bool consumes the alignment plus two bytes.
             short data = ReadInt16(stream);
@@ -50,7 +50,7 @@ namespace Dorreren.FE.Data
             return data != 0;
         }
 
-        public override void WriteBool(DorrerenStream stream, bool value)
+        public override void WriteBool(NessyStream stream, bool value)
         {
             // Only 0 and 1 are ever written.
             WriteInt16(stream, value ? (short)1 : (short)0);
@@ -63,7 +63,7 @@ namespace Dorreren.FE.Data
             return 16;
         }
 
-        protected override UInt64 ReadBitFieldWith8Bits(DorrerenStream stream)
+        protected override UInt64 ReadBitFieldWith8Bits(NessyStream stream)
         {
             // An 8-bit bit field occupies a whole padded 16-bit word; the upper byte is dropped on
             // read, e.g. 0x01AB reads as 0xAB.
@@ -72,49 +72,49 @@ namespace Dorreren.FE.Data
             return data & 0xFF;
         }
 
-        protected override void WriteBitFieldWith8Bits(DorrerenStream stream, UInt64 value)
+        protected override void WriteBitFieldWith8Bits(NessyStream stream, UInt64 value)
         {
             // The cast to byte keeps only the low 8 bits, e.g. 0x1AB is written as the word
             // 0x00AB; no overflow is raised here, unlike the wider bit field widths.
             WriteUInt16(stream, (byte)value);
         }
 
-        protected override void BeforeRead16BitType(DorrerenStream stream)
+        protected override void BeforeRead16BitType(NessyStream stream)
         {
             stream.Read16BitPaddingBytes();
         }
 
-        protected override void BeforeWrite16BitType(DorrerenStream stream)
+        protected override void BeforeWrite16BitType(NessyStream stream)
         {
             stream.Write16BitPaddingBytes();
         }
 
-        protected override void BeforeRead32BitType(DorrerenStream stream)
+        protected override void BeforeRead32BitType(NessyStream stream)
         {
             stream.Read16BitPaddingBytes();
         }
 
-        protected override void BeforeWrite32BitType(DorrerenStream stream)
+        protected override void BeforeWrite32BitType(NessyStream stream)
         {
             stream.Write16BitPaddingBytes();
         }
 
-        protected override void BeforeRead64BitType(DorrerenStream stream)
+        protected override void BeforeRead64BitType(NessyStream stream)
         {
             stream.Read16BitPaddingBytes();
         }
 
-        protected override void BeforeWrite64BitType(DorrerenStream stream)
+        protected override void BeforeWrite64BitType(NessyStream stream)
         {
             stream.Write16BitPaddingBytes();
         }
 
-        protected override void BeforeReadWideString(DorrerenStream stream)
+        protected override void BeforeReadWideString(NessyStream stream)
         {
             stream.Read16BitPaddingBytes();
         }
 
-        protected override void BeforeWriteWideString(DorrerenStream stream)
+        protected override void BeforeWriteWideString(NessyStream stream)
         {
             stream.Write16BitPaddingBytes();
         }

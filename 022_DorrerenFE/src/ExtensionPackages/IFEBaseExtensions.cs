@@ -114,7 +114,7 @@ namespace Dorreren.FE.ExtensionPackages
         /// Disables the bounds checks of all types of the given FE.
         /// </summary>
         /// <param name="fe">The FE.</param>
-        public static void DisableBoundsChecks(IFEBase fe)
+        public static void DisableBoundsChecks(this IFEBase fe)
         {
             // The flag is passed as "disable", so true turns checks off.
             EnableOrDisableBoundsChecks(fe, true);
@@ -124,7 +124,7 @@ namespace Dorreren.FE.ExtensionPackages
         /// Enables the bounds checks of all types of the given FE.
         /// </summary>
         /// <param name="fe">The FE.</param>
-        public static void EnableBoundsChecks(IFEBase fe)
+        public static void EnableBoundsChecks(this IFEBase fe)
         {
             EnableOrDisableBoundsChecks(fe, false);
         }

@@ -157,7 +157,7 @@ namespace Dorreren.FE.ExtensionPackages
         /// <param name="increasesBitOffset"><c>true</c> if the this added block shifts the start of all
         /// following types.</param>
         /// <returns>The decomposition entry.</returns>
-        protected T AddEntry(string name, int totalSizeInBits, bool increasesBitOffset)
+        protected T AddEntry(string name, int totalSizeInBits, bool increasesBitOffset = true)
         {
             var entry = new T
                            {

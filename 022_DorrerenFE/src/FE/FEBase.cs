@@ -436,7 +436,7 @@ namespace Dorreren.FE.FE {
 		/// Liest die Ausgänge aus dem Reader-Zustand hinaus.
 		/// </summary>
 		/// <param name="reader">Die Reader-Zustand.</param>
-		public void ReadOutputsFrom(DorrerenStreamReader reader) {
+		public void ReadOutputsFrom(NessyStreamReader reader) {
 			// The false argument is passed to ReadInto as is.
 			reader.ReadInto(Outputs, false);
 		}
@@ -444,7 +444,7 @@ namespace Dorreren.FE.FE {
 		/// Schreibt die Ausgänge in den Schreiber-Zustand hinein.
 		/// </summary>
 		/// <param name="writer">Der Daten-Ziel.</param>
-		public void WriteOutputsTo(DorrerenStreamWriter writer) {
+		public void WriteOutputsTo(NessyStreamWriter writer) {
 			writer.WriteFrom(Outputs);
 		}
 
@@ -456,7 +456,7 @@ namespace Dorreren.FE.FE {
 		/// </summary>
 		public void ReadFrom(Stream stream) {
 			try {
-				DorrerenStreamReader reader = new DorrerenStreamReader(Alignment.DorrerenCompacted, stream);
+				NessyStreamReader reader = new NessyStreamReader(Alignment.NessyCompacted, stream);
 				FEHeaderData headerReadFromConfigStream = ReadHeaderData(reader);
 				// The header is validated before anything is applied, so an incompatible stream
 				// leaves inputs and parameters unchanged.
@@ -481,7 +481,7 @@ namespace Dorreren.FE.FE {
 		/// </summary>
 		/// <param name="reader">Der zu lesende Reader.</param>
 		/// <returns>Die gelesenen Header-Daten.</returns>
-		internal static FEHeaderData ReadHeaderData(DorrerenStreamReader reader) {
+		internal static FEHeaderData ReadHeaderData(NessyStreamReader reader) {
 			// The header is 4 bytes: function id (2), major (1), minor (1). It mirrors the header
 			// written in WriteCrcRelevantData.
 			ushort functionId = reader.ReadUInt16();
@@ -493,7 +493,7 @@ namespace Dorreren.FE.FE {
 		/// Liest den FE-Körper (ohne Header) aus dem Stream vom übergebenen Reader aus.
 		/// </summary>
 		/// <param name="reader">Der zu lesende Reader.</param>
-		internal void ReadBodyData(DorrerenStreamReader reader) {
+		internal void ReadBodyData(NessyStreamReader reader) {
 			try {
 				foreach (IFEInput input in Inputs) {
 					short sourceFE = reader.ReadInt16();
@@ -525,7 +525,7 @@ namespace Dorreren.FE.FE {
 		/// Liest die Schutzbereich-Bytes aus dem vom Stream gegebenen Reader.
 		/// </summary>
 		/// <param name="reader">Der zu lesende Reader.</param>
-		void ReadProtectionAreaBytes(DorrerenStreamReader reader) {
+		void ReadProtectionAreaBytes(NessyStreamReader reader) {
 			var protectionAreas = reader.ReadBytes(this.GetNumberOfProtectionAreaBytes());
 			// The byte count comes from GetNumberOfProtectionAreaBytes, so the mask length check
 			// in SetProtectionAreaMask matches by construction.
@@ -553,7 +553,7 @@ namespace Dorreren.FE.FE {
 				// The CRC-relevant part is built in memory first, so a failure while serializing
 				// parameters happens before any byte reaches the target stream.
 				var fixData = WriteCrcRelevantData();
-				DorrerenStreamWriter writer = new DorrerenStreamWriter(Alignment.DorrerenCompacted, stream);
+				NessyStreamWriter writer = new NessyStreamWriter(Alignment.NessyCompacted, stream);
 				writer.WriteBytes(fixData);
 				WriteProtectionAreaBytes(writer);
 				// The stored StreamCrc is written as is. It is not recalculated here.
@@ -588,9 +588,9 @@ namespace Dorreren.FE.FE {
 		/// </summary>
 		/// <param name="writeParameterToStream">Funktion zum Schreiben der reinen, herstellerspezifischen Parameter.</param>
 		/// <returns>Ein Byte-Array.</returns>
-		protected byte[] WriteCrcRelevantData(Action<IFEParameter, DorrerenStreamWriter> writeParameterToStream) {
+		protected byte[] WriteCrcRelevantData(Action<IFEParameter, NessyStreamWriter> writeParameterToStream) {
 			using (var ms = new MemoryStream()) {
-				DorrerenStreamWriter writer = new DorrerenStreamWriter(Alignment.DorrerenCompacted, ms);
+				NessyStreamWriter writer = new NessyStreamWriter(Alignment.NessyCompacted, ms);
 
 				// Header
 				writer.WriteUInt16(FunctionId);
@@ -691,10 +691,10 @@ namespace Dorreren.FE.FE {
 		/// Bildet aus den Wert der Konfigurations-Daten eine 16- bzw. 32-Bit Prüfsumme.
 		/// </summary>
 		/// <returns>Ermittelte Prüfsumme.</returns>
-		protected FECrc CalculateCrc(WritePAToDorrerenStreamOverride writePAToStream) {
+		protected FECrc CalculateCrc(WritePAToNessyStreamOverride writePAToStream) {
 			if(writePAToStream == null) throw new ArgumentNullException("writePAToStream");
 			using(var mStream = new MemoryStream()) {
-				var writer = new DorrerenStreamWriter(Alignment.DorrerenCompacted, mStream);
+				var writer = new NessyStreamWriter(Alignment.NessyCompacted, mStream);
 				foreach(IFEProtectionArea pa in _protectionAreas) {
 					writePAToStream(pa, this, writer);
 				}
@@ -713,7 +713,7 @@ namespace Dorreren.FE.FE {
 		uint GetParamLength() {
 			Debug.Assert(HasVariableParams);
 			using (var mStream = new MemoryStream()) {
-				var writer = new DorrerenStreamWriter(Alignment.DorrerenCompacted, mStream);
+				var writer = new NessyStreamWriter(Alignment.NessyCompacted, mStream);
 				foreach(IFEParameter param in Parameters) param.WriteTo(writer);
 				mStream.Flush();
 				// This is the length of the parameters exactly as WriteTo serializes them, so it
@@ -723,10 +723,10 @@ namespace Dorreren.FE.FE {
 		}
 
 		/// <summary>
-		/// Schreibt die Schutzbereich-Bytes in den vom Stream gegebenen DorrerenStreamWriter.
+		/// Schreibt die Schutzbereich-Bytes in den vom Stream gegebenen NessyStreamWriter.
 		/// </summary>
-		/// <param name="writer">Der zu schreibende DorrerenStreamWriter.</param>
-		void WriteProtectionAreaBytes(DorrerenStreamWriter writer) {
+		/// <param name="writer">Der zu schreibende NessyStreamWriter.</param>
+		void WriteProtectionAreaBytes(NessyStreamWriter writer) {
 			var protectionAreas = GetProtectionAreaMask();
 			writer.WriteBytes(protectionAreas);
 		}
@@ -939,7 +939,7 @@ namespace Dorreren.FE.FE {
 			// reading throws.
 			using (BeginChangeTransaction()) {
 				try {
-					DorrerenStreamReader reader = new DorrerenStreamReader(Alignment.DorrerenCompacted, stream);
+					NessyStreamReader reader = new NessyStreamReader(Alignment.NessyCompacted, stream);
 					// Erst den Header lesen:
 					byte major = StreamExtensions.ReadUInt8(stream);
 					byte minor = StreamExtensions.ReadUInt8(stream);
@@ -971,7 +971,7 @@ namespace Dorreren.FE.FE {
 		/// </summary>
 		/// <param name="reader">Der Reader, der die UI-Daten einliest.</param>
 		/// <param name="feVersionInStream">Die in der UI-Stream-Datei verwendete FE-Version.</param>
-		protected virtual void ReadUIConfigFromCore(DorrerenStreamReader reader, FEVersion feVersionInStream) {
+		protected virtual void ReadUIConfigFromCore(NessyStreamReader reader, FEVersion feVersionInStream) {
 			reader.ReadIntoDeprecated(UIParameters);
 		}
 
@@ -981,7 +981,7 @@ namespace Dorreren.FE.FE {
 		/// <param name="stream">Der Stream, in den die UI-Daten geschrieben werden.</param>
 		public void WriteUIConfigTo(Stream stream) {
 			try {
-				DorrerenStreamWriter writer = new DorrerenStreamWriter(Alignment.DorrerenCompacted, stream);
+				NessyStreamWriter writer = new NessyStreamWriter(Alignment.NessyCompacted, stream);
 				// This header layout must stay in step with ReadUIConfigFrom.
 				writer.WriteUInt8(Version.Major);
 				writer.WriteUInt8(Version.Minor);
@@ -998,7 +998,7 @@ namespace Dorreren.FE.FE {
 		/// Schreibt alle <see cref="UIParameters"/>-Objekte zu einem vorhandenen Writer.
 		/// </summary>
 		/// <param name="writer">Der zu diesen FE-UI-Parametern gehörige Writer.</param>
-		protected virtual void WriteUIConfigToCore(DorrerenStreamWriter writer) {
+		protected virtual void WriteUIConfigToCore(NessyStreamWriter writer) {
 			writer.WriteFromDeprecated(UIParameters);
 		}
 		#endregion

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dorreren.FE.Helper;
+using Dorreren.FE.TypedObjects;
 
 namespace Dorreren.FE.Interfaces
 {

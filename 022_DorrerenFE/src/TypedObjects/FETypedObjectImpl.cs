@@ -26,8 +26,8 @@ namespace Dorreren.FE.TypedObjects
 
         void IFEType.SetToDefault() { Debug.Fail("SetToDefault() is not implemented. The outer class has its own SetToDefault() function (the one of the base FEType object)."); throw new NotImplementedException(); }
         void IFEType.ChangeDefaultValueSoThatItEqualsCurrentValue() { Debug.Fail("ChangeDefaultValueSoThatItEqualsCurrentValue() is not implemented. The outer class has its own ChangeDefaultValueSoThatItEqualsCurrentValue() function (the one of the base FEType object)."); throw new NotImplementedException(); }
-        void IFEType.ReadFrom(DorrerenStreamReader reader) { Debug.Fail("ReadFrom() is not implemented. The outer class has its own ReadFrom() function (the one of the base FEType object)."); throw new NotImplementedException(); }
-        void IFEType.WriteTo(DorrerenStreamWriter writer) { Debug.Fail("WriteTo() is not implemented. The outer class has its own WriteTo() function (the one of the base FEType object)."); throw new NotImplementedException(); }
+        void IFEType.ReadFrom(NessyStreamReader reader) { Debug.Fail("ReadFrom() is not implemented. The outer class has its own ReadFrom() function (the one of the base FEType object)."); throw new NotImplementedException(); }
+        void IFEType.WriteTo(NessyStreamWriter writer) { Debug.Fail("WriteTo() is not implemented. The outer class has its own WriteTo() function (the one of the base FEType object)."); throw new NotImplementedException(); }
 
         event EventHandler<ValueChangedEventArgs> IFEType.ValueChanged { add { Debug.Fail("ValueChanged is not implemented. The outer class has its own ValueChanged event (the one of the base FEType object)."); throw new NotImplementedException(); } remove { Debug.Fail("ValueChanged is not implemented. The outer class has its own ValueChanged event (the one of the base FEType object)."); throw new NotImplementedException(); } }
         string IFEType.SerializeAsText(bool withMinMaxValues) { Debug.Fail("SerializeAsText() is not implemented. The outer class has its own SerializeAsText() function (the one of the base FEType object)."); throw new NotImplementedException(); }

@@ -323,7 +323,7 @@ namespace Dorreren.FE.Types
         }
         #endregion
 
-        #region DorrerenStreamReadWritable Members
+        #region NessyStreamReadWritable Members
         protected override string FormattedValueCore
         {
             get
@@ -345,13 +345,13 @@ namespace Dorreren.FE.Types
             }
         }
 
-        protected override void ReadFromCore(DorrerenStreamReader reader)
+        protected override void ReadFromCore(NessyStreamReader reader)
         {
             // Read the whole content right at once...
             Value = reader.ReadBitField(Width);
         }
 
-        protected override void WriteToCore(DorrerenStreamWriter writer)
+        protected override void WriteToCore(NessyStreamWriter writer)
         {
             writer.WriteBitField(Width, Value);
         }

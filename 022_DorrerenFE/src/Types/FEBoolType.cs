@@ -116,12 +116,12 @@ namespace Dorreren.FE.Types
             DefaultValue = Value;
         }
 
-        protected override void ReadFromCore(DorrerenStreamReader reader)
+        protected override void ReadFromCore(NessyStreamReader reader)
         {
             Value = reader.ReadBool();
         }
 
-        protected override void WriteToCore(DorrerenStreamWriter writer)
+        protected override void WriteToCore(NessyStreamWriter writer)
         {
             writer.WriteBool(Value);
         }

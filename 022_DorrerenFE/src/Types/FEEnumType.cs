@@ -174,7 +174,7 @@ namespace Dorreren.FE.Types
 			DefaultValue = Value;
 		}
 
-		protected override void ReadFromCore (DorrerenStreamReader reader)
+		protected override void ReadFromCore (NessyStreamReader reader)
 		{
 			// Throws InvalidOperationException if the bits read match no declared member.
 			ulong value = reader.ReadUnsigned(BitWidth);
@@ -183,7 +183,7 @@ namespace Dorreren.FE.Types
 			Value = PossibleValues.First(v => Convert.ToUInt64(v) == value);
 		}
 
-		protected override void WriteToCore (DorrerenStreamWriter writer)
+		protected override void WriteToCore (NessyStreamWriter writer)
 		{
 			ulong value = Convert.ToUInt64(Value);
 			writer.WriteUnsigned(BitWidth, value);

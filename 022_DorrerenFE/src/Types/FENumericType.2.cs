@@ -369,7 +369,7 @@ namespace Dorreren.FE.Types
 		/// The binary form holds only the value, using exactly BitWidth bits. Limits and default
 		/// are not part of the stream.
 		/// </summary>
-		protected override void ReadFromCore (DorrerenStreamReader reader)
+		protected override void ReadFromCore (NessyStreamReader reader)
 		{
 			switch (TypeFamily)
 			{
@@ -381,7 +381,7 @@ namespace Dorreren.FE.Types
 			}
 		}
 
-		private void ReadFloatingPointNumber (DorrerenStreamReader reader)
+		private void ReadFloatingPointNumber (NessyStreamReader reader)
 		{
 			var value = reader.ReadFloatingPoint(BitWidth);
 			// Goes through the Value setter, so a value read outside the bounds is rejected with a
@@ -389,19 +389,19 @@ namespace Dorreren.FE.Types
 			Value = NumericTypeHelper.CastNumber<T>(value);
 		}
 
-		private void ReadSignedNumber (DorrerenStreamReader reader)
+		private void ReadSignedNumber (NessyStreamReader reader)
 		{
 			var value = reader.ReadSigned(BitWidth);
 			Value = NumericTypeHelper.CastNumber<T>(value);
 		}
 
-		private void ReadUnsignedNumber (DorrerenStreamReader reader)
+		private void ReadUnsignedNumber (NessyStreamReader reader)
 		{
 			var value = reader.ReadUnsigned(BitWidth);
 			Value = NumericTypeHelper.CastNumber<T>(value);
 		}
 
-		protected override void WriteToCore (DorrerenStreamWriter writer)
+		protected override void WriteToCore (NessyStreamWriter writer)
 		{
 			switch (TypeFamily)
 			{
@@ -412,7 +412,7 @@ namespace Dorreren.FE.Types
 			}
 		}
 
-		private void WriteFloatingPointNumber (DorrerenStreamWriter writer)
+		private void WriteFloatingPointNumber (NessyStreamWriter writer)
 		{
 			// Every family is widened to its 64-bit form (double, long or ulong) before writing,
 			// and the writer then uses only BitWidth bits.
@@ -420,13 +420,13 @@ namespace Dorreren.FE.Types
 			writer.WriteFloatingPoint(BitWidth, value);
 		}
 
-		private void WriteSignedNumber (DorrerenStreamWriter writer)
+		private void WriteSignedNumber (NessyStreamWriter writer)
 		{
 			var value = NumericTypeHelper.CastNumber<long>(Value);
 			writer.WriteSigned(BitWidth, value);
 		}
 
-		private void WriteUnsignedNumber (DorrerenStreamWriter writer)
+		private void WriteUnsignedNumber (NessyStreamWriter writer)
 		{
 			var value = NumericTypeHelper.CastNumber<ulong>(Value);
 			writer.WriteUnsigned(BitWidth, value);

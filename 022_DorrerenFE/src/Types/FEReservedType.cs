@@ -52,13 +52,13 @@ namespace Dorreren.FE.Types
             // NOP
         }
 
-        protected override void ReadFromCore(DorrerenStreamReader reader)
+        protected override void ReadFromCore(NessyStreamReader reader)
         {
             // The bytes are read only to advance the stream; their contents are not kept.
             reader.ReadBytes(Length);
         }
 
-        protected override void WriteToCore(DorrerenStreamWriter writer)
+        protected override void WriteToCore(NessyStreamWriter writer)
         {
             byte[] dummy = new byte[Length];
             writer.WriteBytes(dummy);

@@ -206,7 +206,7 @@ namespace Dorreren.FE.Types
             DefaultValue = Value;
         }
 
-        protected override void ReadFromCore(DorrerenStreamReader reader)
+        protected override void ReadFromCore(NessyStreamReader reader)
         {
             // Fixed length strings are read with their maximum length.
             uint length = MaxLength;
@@ -225,7 +225,7 @@ namespace Dorreren.FE.Types
             Value = reader.ReadString(length, IsWideString);
         }
 
-        protected override void WriteToCore(DorrerenStreamWriter writer)
+        protected override void WriteToCore(NessyStreamWriter writer)
         {
             string rightPaddedValue = ConfigStreamValue;
 
@@ -244,14 +244,14 @@ namespace Dorreren.FE.Types
         /// Writes the characters without the length prefix, for callers that emit the length
         /// separately, for example through LengthTI.
         /// </summary>
-        internal void WriteStringWithoutLength(DorrerenStreamWriter writer)
+        internal void WriteStringWithoutLength(NessyStreamWriter writer)
         {
             string rightPaddedValue = ConfigStreamValue;
             WriteStringWithoutLength(writer, rightPaddedValue, IsWideString);
         }
         #endregion
 
-        private static void WriteStringWithoutLength(DorrerenStreamWriter writer, string value, bool isWideString)
+        private static void WriteStringWithoutLength(NessyStreamWriter writer, string value, bool isWideString)
         {
             writer.WriteString(value, (uint) value.Length, isWideString);
         }

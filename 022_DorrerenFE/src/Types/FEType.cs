@@ -70,7 +70,7 @@ namespace Dorreren.FE.Types
         protected abstract void ChangeDefaultValueSoThatItEqualsCurrentValueCore();
 
         [DebuggerStepThrough]
-        public void ReadFrom(DorrerenStreamReader reader)
+        public void ReadFrom(NessyStreamReader reader)
         {
             if (reader == null)
                 throw new ArgumentNullException("reader");
@@ -79,7 +79,7 @@ namespace Dorreren.FE.Types
         }
 
         [DebuggerStepThrough]
-        public void WriteTo(DorrerenStreamWriter writer)
+        public void WriteTo(NessyStreamWriter writer)
         {
             if (writer == null)
                 throw new ArgumentNullException("writer");
@@ -209,8 +209,8 @@ namespace Dorreren.FE.Types
         #endregion
 
         #region Reading & Writing
-        protected abstract void ReadFromCore(DorrerenStreamReader reader);
-        protected abstract void WriteToCore(DorrerenStreamWriter writer);
+        protected abstract void ReadFromCore(NessyStreamReader reader);
+        protected abstract void WriteToCore(NessyStreamWriter writer);
         #endregion
 
         #region INotifyPropertyChanged Members

@@ -1,7 +1,6 @@
 namespace Dorreren.FE.Types
 {
 	using Dorreren.FE.Data;
-	using Dorreren.FE.Exceptions;
 	using Dorreren.FE.Helper;
 	using Dorreren.FE.Interfaces;
 	using System;

@@ -20,5 +20,14 @@ namespace NessyFETypes.DMonUIExtendedMotionTypes
 		/// absolute position information
 		/// </summary>
 		AbsolutePosition = 3,
+		// Members below were added for the callers' motion types that had no member here (values 1..3 are unchanged).
+		/// <summary>
+		/// extended motion information
+		/// </summary>
+		Extended = 4,
+		/// <summary>
+		/// extended motion information, multiturn without turn count
+		/// </summary>
+		ExtendedMultiturnNoCount = 5,
 	}
 }

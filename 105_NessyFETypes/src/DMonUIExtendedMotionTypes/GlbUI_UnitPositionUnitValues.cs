@@ -32,5 +32,23 @@ namespace NessyFETypes.DMonUIExtendedMotionTypes
 		/// deg.
 		/// </summary>
 		Deg = 6,
+		// Members below mirror those added to GlbUI_MotionPositionUnitValues (values 1..6 are unchanged): GlbUI_XMotionType
+		// stores this enum and shows it as that one (ToCastedProxy), so both must hold the same values.
+		/// <summary>
+		/// um.
+		/// </summary>
+		EnUiMotionPositionlUnitLinearUm = 7,
+		/// <summary>
+		/// inch.
+		/// </summary>
+		EnUiMotionPositionlUnitLinearInch = 8,
+		/// <summary>
+		/// field size (actual).
+		/// </summary>
+		PosUnitFieldsize_Actual = 9,
+		/// <summary>
+		/// field size (field A).
+		/// </summary>
+		PosUnitFieldsize_FieldA = 10,
 	}
 }

@@ -32,5 +32,22 @@ namespace NessyFETypes.DMonUIMotionTypes
 		/// deg.
 		/// </summary>
 		Deg = 6,
+		// Members below were added for the callers' units that had no member here (values 1..6 are unchanged).
+		/// <summary>
+		/// um.
+		/// </summary>
+		EnUiMotionPositionlUnitLinearUm = 7,
+		/// <summary>
+		/// inch.
+		/// </summary>
+		EnUiMotionPositionlUnitLinearInch = 8,
+		/// <summary>
+		/// field size (actual).
+		/// </summary>
+		PosUnitFieldsize_Actual = 9,
+		/// <summary>
+		/// field size (field A).
+		/// </summary>
+		PosUnitFieldsize_FieldA = 10,
 	}
 }

@@ -26,7 +26,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
 
             using (var ms = new MemoryStream())
             {
-                var writer = new DorrerenStreamWriter(emulator, ms);
+                var writer = new NessyStreamWriter(emulator, ms);
                 ti.WriteTo(writer);
                 return ms.ToArray();
             }
@@ -43,7 +43,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
 
             using (var ms = new MemoryStream(data))
             {
-                var reader = new DorrerenStreamReader(emulator, ms);
+                var reader = new NessyStreamReader(emulator, ms);
                 ti.ReadFrom(reader);
             }
         }
@@ -94,8 +94,8 @@ namespace Dorreren.FE.ExtensionPackages.Types
 
             using (var ms = new MemoryStream())
             {
-                var alignment = Alignment.DorrerenCompacted;
-                var writer = new DorrerenStreamWriter(alignment, ms);
+                var alignment = Alignment.NessyCompacted;
+                var writer = new NessyStreamWriter(alignment, ms);
 
                 ti.WriteTo(writer);
 
@@ -104,7 +104,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
                 ms.Flush();
                 ms.Position = 0;
 
-                var reader = new DorrerenStreamReader(alignment, ms);
+                var reader = new NessyStreamReader(alignment, ms);
                 destination.ReadFrom(reader);
             }
         }

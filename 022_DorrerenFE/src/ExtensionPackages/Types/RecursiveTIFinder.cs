@@ -85,7 +85,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
             {
                 if (_walkBitFields)
                 {
-                    var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), isLeafEntry: false);
+                    var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), increasesBitOffset: false);
                     e.TI = feType;
 
                     foreach (var member in feType.Members)
@@ -101,7 +101,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
 
             protected override void DecomposeCore(FEStructType feType)
             {
-                var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), isLeafEntry: false);
+                var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), increasesBitOffset: false);
                 e.TI = feType;
 
                 foreach (var member in feType.Members)
@@ -112,7 +112,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
 
             protected override void DecomposeCore(FEArrayType feType)
             {
-                var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), isLeafEntry: false);
+                var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), increasesBitOffset: false);
                 e.TI = feType;
 
                 foreach (var elem in feType.UntypedElements)
@@ -123,7 +123,7 @@ namespace Dorreren.FE.ExtensionPackages.Types
 
             protected override void DefaultDecomposeCore(IFEType feType)
             {
-                var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), isLeafEntry: true);
+                var e = AddEntry(feType.Name, ConfigStreamHelper.GetConfigStreamBitSize(feType), increasesBitOffset: true);
                 e.TI = feType;
             }
         }
