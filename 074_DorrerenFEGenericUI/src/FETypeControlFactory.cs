@@ -112,11 +112,11 @@ namespace Dorreren.FE.GenericUI
                     {
                         case NumericTypeFamily.Float:
                             return genericParamView ? GetInfoWithNameForFloat(numericType) : GetInfoForFloat(numericType);
-                        case NumericTypeFamily.Signed:
+                        case NumericTypeFamily.SignedInt:
                             return genericParamView ? GetInfoWithNameForSigned(numericType) : GetInfoForSigned(numericType);
-                        case NumericTypeFamily.Unsigned:
+                        case NumericTypeFamily.UnsignedInt:
                             return genericParamView ? GetInfoWithNameForUnsigned(numericType) : GetInfoForUnsigned(numericType);
-                        case NumericTypeFamily.NonNumeric:
+                        case NumericTypeFamily.NoNumericType:
                             return genericParamView ? GetInfoWithNameForNonNumeric(numericType) : GetInfoForNonNumeric(numericType);
                     }
 
