@@ -1,0 +1,8 @@
+namespace FSInterfaces.V1.ChannelParameter
+{
+    public enum ElementClass
+    {
+        Input,
+        Output,
+    }
+}

@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.ChannelParameter
+{
+    public interface IValueChannelParameter<T> : IBaseValueChannelParameter<T>
+    {
+        T DefaultValue { get; set; }
+    }
+}

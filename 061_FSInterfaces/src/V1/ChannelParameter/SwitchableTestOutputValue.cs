@@ -1,0 +1,9 @@
+namespace FSInterfaces.V1.ChannelParameter
+{
+    public enum SwitchableTestOutputValue
+    {
+        DontCare,
+        OutputTested,
+        OutputNotTested,
+    }
+}

@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Hint
+{
+    public interface IHintStateMachine
+    {
+    }
+}

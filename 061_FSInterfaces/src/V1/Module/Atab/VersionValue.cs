@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.Module.Atab
+{
+    public enum VersionValue
+    {
+        Norvatec,
+    }
+}

@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Module.ConfigPages
+{
+    public interface IModuleConfigPageFactory
+    {
+    }
+}

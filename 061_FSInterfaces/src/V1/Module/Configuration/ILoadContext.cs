@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Module.Configuration
+{
+    public interface ILoadContext
+    {
+    }
+}

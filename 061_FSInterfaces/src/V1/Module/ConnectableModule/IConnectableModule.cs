@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Module.ConnectableModule
+{
+    public interface IConnectableModule
+    {
+    }
+}

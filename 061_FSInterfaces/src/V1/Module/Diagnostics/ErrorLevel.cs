@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Module.Diagnostics
+{
+    public enum ErrorLevel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Module.Factory
+{
+    public interface IModuleFactory
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.Module.Head
+{
+    public enum VerifyLockState
+    {
+        Locked,
+    }
+}

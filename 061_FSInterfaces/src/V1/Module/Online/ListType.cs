@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.Module.Online
+{
+    public enum ListType
+    {
+        Pml,
+    }
+}

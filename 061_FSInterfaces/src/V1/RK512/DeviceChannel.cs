@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.RK512
+{
+    public enum DeviceChannel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.Station.Fdt.FdtParameters
+{
+    public interface IStationFdtParameters
+    {
+        string GetParameter(DtmAddress dtmAddress, string parameterName);
+    }
+}

@@ -1,0 +1,8 @@
+namespace FSInterfaces.V1.Station.Fdt
+{
+    public interface IStationMisc
+    {
+        void SetLanguage(int languageId);
+        void SetUserInfo(string userInfo);
+    }
+}

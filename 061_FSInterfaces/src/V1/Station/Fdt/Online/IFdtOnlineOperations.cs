@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Station.Fdt.Online
+{
+    public interface IFdtOnlineOperations
+    {
+    }
+}

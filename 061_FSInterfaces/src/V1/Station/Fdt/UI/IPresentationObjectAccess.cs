@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Station.Fdt.UI
+{
+    public interface IPresentationObjectAccess
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Station.FlexiLink
+{
+    public enum EfiBaudrate
+    {
+    }
+}

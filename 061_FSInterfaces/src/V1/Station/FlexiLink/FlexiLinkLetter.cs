@@ -1,0 +1,11 @@
+namespace FSInterfaces.V1.Station.FlexiLink
+{
+    public enum FlexiLinkLetter
+    {
+        None,
+        A,
+        B,
+        C,
+        D,
+    }
+}

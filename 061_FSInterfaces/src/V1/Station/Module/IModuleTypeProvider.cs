@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Station.Module
+{
+    public interface IModuleTypeProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Station.PI
+{
+    public interface IProcessImageExtensions
+    {
+    }
+}

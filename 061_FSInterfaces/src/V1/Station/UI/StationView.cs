@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.Station.UI
+{
+    public enum StationView
+    {
+        Edit,
+    }
+}

@@ -1,0 +1,6 @@
+namespace FSInterfaces.V1.Station.Visualization
+{
+    public interface IStationVisualization
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace FSInterfaces.V1.TagName
+{
+    public interface IElementTagName : ITagName
+    {
+        string Clamp { get; }
+    }
+}
