@@ -10,8 +10,8 @@ namespace BelteVex.FSRouting.Resources
     using System.Drawing;
     using System.IO;
     using System.Reflection;
-    using FSResourceManagement;
-    using Misc.Utils;
+    using Dorreren.ResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
 
     #endregion
 

@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -9,7 +9,7 @@ using System.Reflection;
 namespace BelteVex.FSDataRecorder.DataRecorder.Resources
 {
     /// <summary>
-    /// A helper class which encapsulates the FSResourceManagement resource package and provides fast
+    /// A helper class which encapsulates the Dorreren.ResourceManagement resource package and provides fast
     /// access to the available images.
     /// 
     /// For example use the following line to access the resource image

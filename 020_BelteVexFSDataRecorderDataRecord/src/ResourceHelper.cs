@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
-using FSResourceManagement;
-using BelteVex.Misc.Utils;
+using Dorreren.ResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace BelteVex.FSDataRecorder.DataRecorder.Resources
 {

@@ -6,7 +6,7 @@ namespace BelteVex.FSStation.XmlObjects
     using System.IO;
     using System.Xml;
     using System.Xml.Serialization;
-    using BelteVex.Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
 
     /// <summary>
     /// Reads and writes elements of several concrete kinds under the common XBaseElement base.

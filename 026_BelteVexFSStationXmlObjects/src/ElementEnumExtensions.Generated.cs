@@ -2,7 +2,7 @@
 
 namespace BelteVex.FSStation.XmlObjects
 {
-    using FSInterfaces.V1;
+    using ChannelParameter = FSInterfaces.V1.ChannelParameter;
 
     /// <summary>
     /// Maps between the XML enums and the controller's channel parameter enums.

@@ -3,7 +3,7 @@
 namespace BelteVex.FSStation.XmlObjects
 {
     using System.Reflection;
-    using BelteVex.Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
 
     /// <summary>
     /// Each property builds a new SchemaInfo on every read from a resource embedded in this

@@ -2,7 +2,7 @@
 
 namespace BelteVex.FSStation.XmlObjects
 {
-    using BelteVex.Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
 
     /// <summary>
     /// Lazily created singleton; the instance reads and writes NorvatecElementModifiableInfo documents

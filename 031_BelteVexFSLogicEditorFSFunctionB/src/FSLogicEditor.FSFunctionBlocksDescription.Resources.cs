@@ -1,7 +1,7 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
     using System.CodeDom.Compiler;
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
 
     /// <summary>
     /// Contains helper methods to access resources in this library.

@@ -2,8 +2,8 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using Misc.Utils;
-    using FSResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
+    using Dorreren.ResourceManagement;
 
     public partial class ImageResourceHelper : Component
     {

@@ -1,5 +1,5 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources {
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
     using System.Drawing;
     using System.IO;
     using System.Reflection;

@@ -1,6 +1,6 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources {
     using System.CodeDom.Compiler;
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
     
     public static partial class ResourceHelper {
         

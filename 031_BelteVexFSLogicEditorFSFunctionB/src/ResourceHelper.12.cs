@@ -1,7 +1,7 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources {
     using System.CodeDom.Compiler;
-    using FSResourceManagement;
-    using Misc.Utils;
+    using Dorreren.ResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
     
     
     public static partial class ResourceHelper {

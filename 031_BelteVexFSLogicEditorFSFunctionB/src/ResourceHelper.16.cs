@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using System.Text;
 
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources

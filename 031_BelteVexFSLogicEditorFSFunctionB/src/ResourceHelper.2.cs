@@ -1,6 +1,6 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
     using System.CodeDom.Compiler;
 
     public static partial class ResourceHelper

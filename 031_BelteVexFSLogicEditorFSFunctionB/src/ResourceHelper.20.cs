@@ -12,12 +12,11 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // ResourceIds exactly, so renaming one means renaming the other in the same change.
             get
             {
-                // The enum member is cast to uint because C# has no implicit conversion from an
-                // enum to an integer. The member's numeric value is the lookup key, so changing
+                // The ResourceIds member's string value is the lookup key, so changing
                 // that value is what changes which text comes back. The path starts at global:: so
                 // that a type or namespace named Norvatec declared closer in scope cannot take over
                 // the lookup.
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C6);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C6);
             }
         }
         
@@ -32,10 +31,10 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // ResourcePackage later returns something else for the same id.
             get
             {
-                // The enum member in the cast must be the one named like the property. If a
+                // The ResourceIds member passed must be the one named like the property. If a
                 // neighbouring getter is copied and only the property name is edited, it still
                 // compiles and quietly returns the neighbour's text.
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C7);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C7);
             }
         }
         
@@ -47,7 +46,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C8);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C8);
             }
         }
         
@@ -59,7 +58,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C9);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R4_C9);
             }
         }
         
@@ -71,7 +70,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C1);
             }
         }
         
@@ -86,7 +85,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // property belongs in the place this rule gives it.
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C10);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C10);
             }
         }
         
@@ -98,7 +97,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C11);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C11);
             }
         }
         
@@ -110,7 +109,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C12);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C12);
             }
         }
         
@@ -122,7 +121,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C13);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C13);
             }
         }
         
@@ -134,7 +133,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C2);
             }
         }
         
@@ -146,7 +145,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C3);
             }
         }
         
@@ -158,7 +157,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C4);
             }
         }
         
@@ -170,7 +169,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C5);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C5);
             }
         }
         
@@ -182,7 +181,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C6);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C6);
             }
         }
         
@@ -194,7 +193,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C7);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C7);
             }
         }
         
@@ -206,7 +205,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C8);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C8);
             }
         }
         
@@ -218,7 +217,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C9);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R5_C9);
             }
         }
         
@@ -230,7 +229,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C1);
             }
         }
         
@@ -242,7 +241,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C10);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C10);
             }
         }
         
@@ -254,7 +253,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C11);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C11);
             }
         }
         
@@ -266,7 +265,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C12);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C12);
             }
         }
         
@@ -278,7 +277,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C13);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C13);
             }
         }
         
@@ -290,7 +289,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C2);
             }
         }
         
@@ -302,7 +301,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C3);
             }
         }
         
@@ -314,7 +313,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C4);
             }
         }
         
@@ -326,7 +325,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C5);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C5);
             }
         }
         
@@ -338,7 +337,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C6);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C6);
             }
         }
         
@@ -350,7 +349,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C7);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C7);
             }
         }
         
@@ -362,7 +361,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C8);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C8);
             }
         }
         
@@ -374,7 +373,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C9);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R6_C9);
             }
         }
         
@@ -386,7 +385,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C1);
             }
         }
         
@@ -398,7 +397,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C10);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C10);
             }
         }
         
@@ -410,7 +409,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C11);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C11);
             }
         }
         
@@ -422,7 +421,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C12);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C12);
             }
         }
         
@@ -434,7 +433,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C13);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C13);
             }
         }
         
@@ -446,7 +445,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C2);
             }
         }
         
@@ -458,7 +457,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C3);
             }
         }
         
@@ -470,7 +469,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C4);
             }
         }
         
@@ -482,7 +481,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C5);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C5);
             }
         }
         
@@ -494,7 +493,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C6);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C6);
             }
         }
         
@@ -506,7 +505,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C7);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C7);
             }
         }
         
@@ -518,7 +517,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C8);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C8);
             }
         }
         
@@ -530,7 +529,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C9);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R7_C9);
             }
         }
         
@@ -542,7 +541,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C1);
             }
         }
         
@@ -554,7 +553,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C10);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C10);
             }
         }
         
@@ -566,7 +565,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C11);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C11);
             }
         }
         
@@ -578,7 +577,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C12);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C12);
             }
         }
         
@@ -590,7 +589,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C13);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C13);
             }
         }
         
@@ -602,7 +601,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C2);
             }
         }
         
@@ -614,7 +613,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C3);
             }
         }
         
@@ -626,7 +625,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C4);
             }
         }
         
@@ -638,7 +637,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C5);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C5);
             }
         }
         
@@ -650,7 +649,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C6);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C6);
             }
         }
         
@@ -662,7 +661,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C7);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C7);
             }
         }
         
@@ -674,7 +673,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C8);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C8);
             }
         }
         
@@ -686,7 +685,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C9);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R8_C9);
             }
         }
         
@@ -698,7 +697,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C1);
             }
         }
         
@@ -710,7 +709,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C10);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C10);
             }
         }
         
@@ -722,7 +721,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C11);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C11);
             }
         }
         
@@ -734,7 +733,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C12);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C12);
             }
         }
         
@@ -746,7 +745,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C13);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C13);
             }
         }
         
@@ -758,7 +757,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C2);
             }
         }
         
@@ -770,7 +769,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C3);
             }
         }
         
@@ -782,7 +781,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C4);
             }
         }
         
@@ -794,7 +793,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C5);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C5);
             }
         }
         
@@ -806,7 +805,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C6);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C6);
             }
         }
         
@@ -818,7 +817,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C7);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C7);
             }
         }
         
@@ -830,7 +829,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C8);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C8);
             }
         }
         
@@ -842,7 +841,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C9);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table1_R9_C9);
             }
         }
         
@@ -857,7 +856,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // all.
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R1_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R1_C1);
             }
         }
         
@@ -869,7 +868,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R1_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R1_C2);
             }
         }
         
@@ -881,7 +880,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R2_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R2_C1);
             }
         }
         
@@ -893,7 +892,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R2_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R2_C2);
             }
         }
         
@@ -905,7 +904,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R3_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R3_C1);
             }
         }
         
@@ -917,7 +916,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R3_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R3_C2);
             }
         }
         
@@ -929,7 +928,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R4_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R4_C1);
             }
         }
         
@@ -941,7 +940,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R4_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Table2_R4_C2);
             }
         }
         
@@ -955,7 +954,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // order agree for them. With three digits they would not: Text100 sorts before Text11.
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text01);
             }
         }
         
@@ -967,7 +966,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text02);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text02);
             }
         }
         
@@ -979,7 +978,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text03);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text03);
             }
         }
         
@@ -991,7 +990,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text04);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text04);
             }
         }
         
@@ -1003,7 +1002,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text05);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text05);
             }
         }
         
@@ -1015,7 +1014,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text06);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Text06);
             }
         }
         
@@ -1029,7 +1028,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // < "Ti" ordinally. That is why Title01 comes last for X_32.
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Title01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_32_Title01);
             }
         }
         
@@ -1044,7 +1043,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // same width.
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R1_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R1_C1);
             }
         }
         
@@ -1056,7 +1055,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R1_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R1_C3);
             }
         }
         
@@ -1068,7 +1067,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C1);
             }
         }
         
@@ -1080,7 +1079,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C2);
             }
         }
         
@@ -1092,7 +1091,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C3);
             }
         }
         
@@ -1104,7 +1103,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R2_C4);
             }
         }
         
@@ -1116,7 +1115,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C1);
             }
         }
         
@@ -1128,7 +1127,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C2);
             }
         }
         
@@ -1140,7 +1139,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C3);
             }
         }
         
@@ -1152,7 +1151,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R3_C4);
             }
         }
         
@@ -1164,7 +1163,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R4_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R4_C2);
             }
         }
         
@@ -1176,7 +1175,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R4_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R4_C4);
             }
         }
         
@@ -1188,7 +1187,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R5_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R5_C2);
             }
         }
         
@@ -1200,7 +1199,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C1);
             }
         }
         
@@ -1212,7 +1211,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C2);
             }
         }
         
@@ -1224,7 +1223,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C3);
             }
         }
         
@@ -1236,7 +1235,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R6_C4);
             }
         }
         
@@ -1248,7 +1247,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R7_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R7_C2);
             }
         }
         
@@ -1260,7 +1259,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R7_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R7_C3);
             }
         }
         
@@ -1272,7 +1271,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R7_C4);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R7_C4);
             }
         }
         
@@ -1284,7 +1283,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R8_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Table1_R8_C2);
             }
         }
         
@@ -1296,7 +1295,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Text01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Text01);
             }
         }
         
@@ -1308,7 +1307,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Text02);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Text02);
             }
         }
         
@@ -1320,7 +1319,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Title01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_33_Title01);
             }
         }
         
@@ -1332,7 +1331,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R1_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R1_C1);
             }
         }
         
@@ -1344,7 +1343,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R1_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R1_C2);
             }
         }
         
@@ -1356,7 +1355,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R1_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R1_C3);
             }
         }
         
@@ -1368,7 +1367,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R2_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R2_C1);
             }
         }
         
@@ -1380,7 +1379,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R2_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R2_C2);
             }
         }
         
@@ -1392,7 +1391,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R2_C3);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Table1_R2_C3);
             }
         }
         
@@ -1404,7 +1403,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Text01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Text01);
             }
         }
         
@@ -1416,7 +1415,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Title01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_34_Title01);
             }
         }
         
@@ -1430,7 +1429,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
             // ordinally. So X_35 opens with SubTitle01 to SubTitle05.
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle01);
             }
         }
         
@@ -1442,7 +1441,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle02);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle02);
             }
         }
         
@@ -1454,7 +1453,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle03);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle03);
             }
         }
         
@@ -1466,7 +1465,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle04);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle04);
             }
         }
         
@@ -1478,7 +1477,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle05);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_SubTitle05);
             }
         }
         
@@ -1490,7 +1489,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R1_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R1_C1);
             }
         }
         
@@ -1502,7 +1501,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R1_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R1_C2);
             }
         }
         
@@ -1514,7 +1513,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R2_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R2_C1);
             }
         }
         
@@ -1526,7 +1525,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R2_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R2_C2);
             }
         }
         
@@ -1538,7 +1537,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R3_C1);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R3_C1);
             }
         }
         
@@ -1550,7 +1549,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R3_C2);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Table1_R3_C2);
             }
         }
         
@@ -1562,7 +1561,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Text01);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Text01);
             }
         }
         
@@ -1574,7 +1573,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Text02);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Text02);
             }
         }
         
@@ -1586,7 +1585,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
         {
             get
             {
-                return ResourcePackage.GetString((uint)global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Text03);
+                return ResourcePackage.GetString(global::BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources.ResourceHelper.ResourceIds.cl0FunctionBlockHelp_X_35_Text03);
             }
         }
     }

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Reflection;
-using FSResourceManagement;
-using Misc.Utils;
+using Dorreren.ResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
 	using System.CodeDom.Compiler;

@@ -2,7 +2,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
 
     /// <summary>
     ///   Strongly-typed and parameterized string and image classes.

@@ -2,7 +2,6 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
     using System.Diagnostics.CodeAnalysis;
 
-    using BelteVex.Resources;
 
     public static partial class ResourceHelper
     {

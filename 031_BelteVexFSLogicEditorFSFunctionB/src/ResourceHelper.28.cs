@@ -1,12 +1,9 @@
 using System.Runtime.CompilerServices;
 using System.Security;
-using Misc.Utils.Logger;
 
 
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("BelteVex.Tools.ResourceCodeGen.ResourceCodeGenerator", "1.0.0.0")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	public  static partial class ResourceHelper
     { 
         

@@ -2,7 +2,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
   using System.Text;
   using System.Resources;
-  using FSResourceManagement;
+  using Dorreren.ResourceManagement;
 
   public static partial class ResourceHelper
   {

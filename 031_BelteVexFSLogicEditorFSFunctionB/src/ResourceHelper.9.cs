@@ -1,7 +1,7 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 {
     using System.Runtime.CompilerServices;
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
 
     public static partial class ResourceHelper
     {

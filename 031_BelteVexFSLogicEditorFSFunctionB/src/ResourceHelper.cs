@@ -9,7 +9,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 		/// backing field as it is, creating nothing. Because the class carries DebuggerNonUserCode,
 		/// the debugger steps over all of these members when Just My Code is on.
 		/// </summary>
-		public static FSResourceManagement.FSResourcePackage ResourcePackage { get { return _resourcePackage; } }
+		public static Dorreren.ResourceManagement.FSResourcePackage ResourcePackage { get { return _resourcePackage; } }
 
 		/// <summary>
 		/// Because of Conditional("DEBUG"), calls to this method are removed from callers compiled
@@ -55,13 +55,13 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocksDescription.Resources
 		}
 
 		/// <summary>
-		/// Retrieves a resource container and returns it as a BelteVex.Misc.Utils.ResourceLocalizable.
+		/// Retrieves a resource container and returns it as a Norvatec.Nessy.Misc.Utils.ResourceLocalizable.
 		/// </summary>
-		public static global::BelteVex.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
+		public static global::Norvatec.Nessy.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
 		{
 			// Each call builds a new object from the package and the id, so two calls for the same
 			// id give two distinct instances. No text is resolved in this method.
-			return new global::BelteVex.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
+			return new global::Norvatec.Nessy.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
 		}
 
 		/// <summary>

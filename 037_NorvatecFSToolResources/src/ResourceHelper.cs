@@ -5,8 +5,8 @@ using System.Reflection;
 using System.Drawing;
 using System.Diagnostics;
 
-using BelteVex.Misc.Utils;
-using FSResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
+using Dorreren.ResourceManagement;
 
 namespace Norvatec.FSTool.Resources {
   /// <summary>

@@ -12,7 +12,7 @@ using System.Threading;
 #endregion
 
 namespace Dorreren.ResourceManagement {
-  public class FSResourcePackage {
+  public partial class FSResourcePackage {
     static FSResourcePackage() {
       DefaultCulture = new CultureInfo("en-US");
     }

@@ -10,7 +10,7 @@ namespace BelteVex.Misc.Resources
     {
         private static readonly string _resourcesPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Resources";
         private static readonly string _resourcesBaseName = "Misc";
-        private static readonly FSResourceManagement.FSResourcePackage _resourcePackage = FSResourceManagement.FSResourceManager.GetResourcePackage(_resourcesBaseName, _resourcesPath);
+        private static readonly Dorreren.ResourceManagement.FSResourcePackage _resourcePackage = Dorreren.ResourceManagement.FSResourceManager.GetResourcePackage(_resourcesBaseName, _resourcesPath);
 
         public static class ResourceIds
         {
@@ -139,7 +139,7 @@ namespace BelteVex.Misc.Resources
             public static string cl0Element_ShowPhasedOutElementsMenuItem { get { return "cl0Element_ShowPhasedOutElementsMenuItem"; } }
         }
 
-        public static FSResourceManagement.FSResourcePackage ResourcePackage { get { return _resourcePackage; } }
+        public static Dorreren.ResourceManagement.FSResourcePackage ResourcePackage { get { return _resourcePackage; } }
 
         [Conditional("DEBUG")]
         public static void AssertValidResourceId(string resourceId)
@@ -160,9 +160,9 @@ namespace BelteVex.Misc.Resources
             return ResourcePackage.GetString(resourceId);
         }
 
-        public static BelteVex.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
+        public static Norvatec.Nessy.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
         {
-            return new BelteVex.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
+            return new Norvatec.Nessy.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
         }
 
         public static string cl0CancelButton { get { return ResourcePackage.GetString(ResourceIds.cl0CancelButton); } }

@@ -4,8 +4,8 @@ namespace Norvatec.FSRegisterinterface.Resources
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Drawing;
-    using FSResourceManagement;
-    using BelteVex.Misc.Utils;
+    using Dorreren.ResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
     using System.IO;
     using System.Reflection;
 

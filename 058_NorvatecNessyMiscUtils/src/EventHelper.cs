@@ -22,7 +22,7 @@ namespace Norvatec.Nessy.Misc.Utils
 		/// their full type signatures.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void UnsafeFire(Delegate del, params object[] args)
+		public static void UnsafeFire(this Delegate del, params object[] args)
 		{
 			// The warning is only traced; the call still goes ahead and reflection accepts any
 			// number of arguments. The args check comes before the null check, so a null args

@@ -44,8 +44,10 @@ namespace Norvatec.Nessy.Misc.Utils
             if (_redoStack.Count <= 0)
                 return;
 
-            var cmd = _redoStack.Pop();
+            // Popped only after Execute succeeds, so a throwing command stays redoable.
+            var cmd = _redoStack.Peek();
             cmd.Execute();
+            _redoStack.Pop();
             _undoStack.Push(cmd);
         }
 
@@ -54,9 +56,10 @@ namespace Norvatec.Nessy.Misc.Utils
             if (_undoStack.Count <= 0)
                 return;
 
-            var cmd = _undoStack.Pop();
-            // If Undo throws, the command is already popped and is lost from both stacks.
+            // Popped only after Undo succeeds, so a throwing command stays undoable.
+            var cmd = _undoStack.Peek();
             cmd.Undo();
+            _undoStack.Pop();
             _redoStack.Push(cmd);
         }
 

@@ -14,7 +14,7 @@ namespace Norvatec.Nessy.Misc.Utils
     /// </summary>
     /// <param name="xml">The XML string to convert.</param>
     /// <returns>A nice XML string.</returns>
-    public static string PrettyPrintXml(string xml) 
+    public static string PrettyPrintXml(this string xml) 
     {
       XmlWriterSettings settings = new XmlWriterSettings();
       settings.Indent = true;

@@ -1,7 +1,5 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
 {
-	using Misc.Utils.Helpers;
-	using BelteVex.Resources;
 
 	/// <summary>
 	/// This is a generated class for resource access. Do not modify!

@@ -1,6 +1,6 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources {
-    using FSResourceManagement;
-    using Misc.Utils;
+    using Dorreren.ResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
     
     
     public static partial class ResourceHelper {

@@ -23,7 +23,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
 		/// <summary>
 		/// The FSResourcePackage instance bound to this class.
 		/// </summary>
-		private readonly static FSResourceManagement.FSResourcePackage _resourcePackage = FSResourceManagement.FSResourceManager.GetResourcePackage(_resourcesBaseName, _resourcesPath);
+		private readonly static Dorreren.ResourceManagement.FSResourcePackage _resourcePackage = Dorreren.ResourceManagement.FSResourceManager.GetResourcePackage(_resourcesBaseName, _resourcesPath);
 
 		#endregion
 		#region Properties

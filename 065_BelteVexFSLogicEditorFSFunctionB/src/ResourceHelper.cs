@@ -1,13 +1,10 @@
 namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
 {
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     
     
-    [
-    System.Diagnostics.DebuggerNonUserCode()]
-    [GeneratedCodeAttribute("BelteVex.Tools.ResourceCodeGen.ResourceCodeGenerator", "1.0.0.0")]
     public static partial class ResourceHelper
     {
         public static FSResourcePackage ResourcePackage
@@ -21,7 +18,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
         [Conditional("DEBUG")]
         public static void AssertValidResourceId(string resourceId)
         {
-            string[] availableResourceIds = ResourceIds.AvailableResourceIds;
+            var availableResourceIds = ResourceIds.AvailableResourceIds;
             foreach (string validId in availableResourceIds)
             {
                 if ((resourceId == validId))
@@ -41,9 +38,9 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
             return ResourcePackage.GetString(resourceId);
         }
         
-        public static BelteVex.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
+        public static Norvatec.Nessy.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
         {
-            return new BelteVex.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
+            return new Norvatec.Nessy.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
         }
         
         public static string cl0CsvFileFilter

@@ -2,7 +2,7 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
 {
     using System.CodeDom.Compiler;
     using System.Resources;
-    using Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
 
     public static partial class ResourceHelper
     {

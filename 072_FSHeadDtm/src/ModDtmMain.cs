@@ -45,7 +45,7 @@ namespace FSHeadDtm
 {
     [
         Guid("6440C0AF-C2ED-43CD-9E34-5837FAC720C9"),
-        ProgId("GarbeDor.ModDtmMain"),
+        ProgId("NorvatecFSHeadDtm.ModDtmMain"),
         ComVisible(true),
         DebuggerDisplay("Type = {GetType().Name}, DtmDeviceName = {DtmDeviceName}, BusCategories = {_busCategories.Count}, Station = {Station}")
     ]

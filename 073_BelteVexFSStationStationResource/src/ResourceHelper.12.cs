@@ -1,5 +1,4 @@
 using System;
-using BelteVex.ResourceManagement.Resource;
 
 
 namespace BelteVex.FSStation.Station.Resources

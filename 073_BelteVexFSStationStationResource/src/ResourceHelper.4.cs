@@ -1,6 +1,6 @@
 namespace BelteVex.FSStation.Station.Resources
 {
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
 
     #region Generated code
 

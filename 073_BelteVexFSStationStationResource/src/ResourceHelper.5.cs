@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 namespace BelteVex.FSStation.Station.Resources
 {
     public static partial class ResourceHelper

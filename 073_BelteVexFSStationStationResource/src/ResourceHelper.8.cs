@@ -31,8 +31,8 @@ namespace BelteVex.FSStation.Station.Resources
 		/// later access to ResourceHelper fails with a TypeInitializationException for the rest of
 		/// the application domain, and no text at all can be fetched.
 		/// </summary>
-		private static readonly global::FSResourceManagement.FSResourcePackage _resourcePackage =
-            global::FSResourceManagement.FSResourceManager.GetResourcePackage(
+		private static readonly global::Dorreren.ResourceManagement.FSResourcePackage _resourcePackage =
+            global::Dorreren.ResourceManagement.FSResourceManager.GetResourcePackage(
             _resourcesBaseName, _resourcesPath);
 
 		#endregion

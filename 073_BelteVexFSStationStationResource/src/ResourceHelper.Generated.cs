@@ -3,7 +3,7 @@ namespace BelteVex.FSStation.Station.Resources
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
     
     
     [GeneratedCode("BelteVex.Tools.ResourceCodeGen.ResourceCodeGenerator", "1.0.0.0")]

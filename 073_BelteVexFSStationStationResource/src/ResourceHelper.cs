@@ -1,14 +1,11 @@
-using FSResourceManagement;
-using BelteVex.Misc.Utils;
+using Dorreren.ResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
 using System.Diagnostics;
 
 namespace BelteVex.FSStation.Station.Resources
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("BelteVex.Tools.ResourceCodeGen.ResourceCodeGenerator", "1.0.0.0")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class ResourceHelper
     {
-        private static readonly FSResourcePackage _resourcePackage;
 
         public static FSResourcePackage ResourcePackage
         {

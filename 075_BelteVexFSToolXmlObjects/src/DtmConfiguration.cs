@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using log4net;
 
 namespace BelteVex.FSTool.XmlObjects

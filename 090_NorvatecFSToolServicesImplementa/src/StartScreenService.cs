@@ -53,6 +53,7 @@ namespace Norvatec.FSTool.Services.Implementations
         public void Initialize()
         {
             InvokeOutContentChanged();
+            InstallUpdates();
         }
 
         private void CreateSupportContentRootIfNeeded()

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Reflection;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using IO = System.IO;
 
 

@@ -9,8 +9,8 @@
 
 namespace BelteVex.FSModule.Moc.Resources
 {
-    using FSResourceManagement;
-    using BelteVex.Misc.Utils;
+    using Dorreren.ResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
 
 
     public static partial class ResourceHelper

@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using System;
 using System.CodeDom.Compiler;
 

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using FSResourceManagement;
-using Misc.Utils;
+using Dorreren.ResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace BelteVex.FSModule.Moc.Resources
 {

@@ -5,14 +5,12 @@ namespace BelteVex.FSModule.Moc.Resources {
     /// <summary>
     ///  Resource helper class
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("BelteVex.Tools.ResourceCodeGen.ResourceCodeGenerator", "1.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public static class ResourceHelper {
+    public static partial class ResourceHelper {
         
         /// <summary>
         /// Resource Identifications
         /// </summary>
-        public static class ResourceIds {
+        public static partial class ResourceIds {
             
             /// <summary>
             /// Back

@@ -3,7 +3,7 @@ namespace BelteVex.FSModule.Moc.Resources
     using System.CodeDom.Compiler;
     using System;
     using System.Resources;
-    using Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
     
 	/// <summary>
 	/// Type safe wrapper with all available resource IDs

@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using System.Runtime.CompilerServices;
 using System;
 using System.Reflection;

@@ -12,7 +12,7 @@ namespace BelteVex.FSModule.Moc.Resources
 		/// <summary>
 		/// Access the resource string table
 		/// </summary>
-		public static FSResourceManagement.FSResourcePackage ResourcePackage
+		public static Dorreren.ResourceManagement.FSResourcePackage ResourcePackage
 		{
 			get
 			{
@@ -46,9 +46,9 @@ namespace BelteVex.FSModule.Moc.Resources
 			return ResourcePackage.GetString(resourceId);
 		}
 
-		public static BelteVex.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
+		public static Norvatec.Nessy.Misc.Utils.ResourceLocalizable GetLocalizable(string resourceId)
 		{
-			return new BelteVex.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
+			return new Norvatec.Nessy.Misc.Utils.ResourceLocalizable(ResourcePackage, resourceId);
 		}
 
         /// <summary>

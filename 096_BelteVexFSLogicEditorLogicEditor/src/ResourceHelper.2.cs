@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 
 namespace BelteVex.FSLogicEditor.LogicEditor.Resources
 {

@@ -1,12 +1,10 @@
 namespace BelteVex.FSLogicEditor.LogicEditor.Resources
 {
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("BelteVex.Tools.ResourceCodeGen.ResourceCodeGenerator", "1.0.0.0")]
-    [System.Diagnostics.DebuggerNonUserCode]
-    public static class ResourceHelper
+    public static partial class ResourceHelper
     {
-        public static class ResourceIds
+        public static partial class ResourceIds
         {
             public static string cl0LogicEditorToolbarItemGridStyleMaximum
             {

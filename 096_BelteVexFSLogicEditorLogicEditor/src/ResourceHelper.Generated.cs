@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using FSResourceManagement;
-using BelteVex.Misc.Utils;
+using Dorreren.ResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace BelteVex.FSLogicEditor.LogicEditor.Resources
 {

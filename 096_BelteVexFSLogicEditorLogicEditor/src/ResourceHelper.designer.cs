@@ -2,7 +2,7 @@ namespace BelteVex.FSLogicEditor.LogicEditor.Resources
 {
     using System.Reflection;
     using System.Resources;
-    using FSResourceManagement;
+    using Dorreren.ResourceManagement;
     
     
     public static partial class ResourceHelper

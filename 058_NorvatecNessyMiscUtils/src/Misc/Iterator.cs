@@ -131,7 +131,7 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
         /// This method safely iterates the passed enumeration. Every item that cannot be cast to be T
         /// will be discarded / or skipped.
         /// </remarks>
-        public static IEnumerable<T> IterateAs<T>(IEnumerable enumeration) 
+        public static IEnumerable<T> IterateAs<T>(this IEnumerable enumeration) 
         {
             if (enumeration == null)
                 yield break;

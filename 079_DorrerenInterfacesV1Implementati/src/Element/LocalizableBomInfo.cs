@@ -41,7 +41,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
         [Category("Data")]
         [Description("The resource id for localizing Description.")]
         [DefaultValue(null)]
-        [Editor(typeof(FSResourceManagement.GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
         public string DescriptionResourceId
         {
             get
@@ -65,7 +65,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
         [Category("Data")]
         [Description("The resource id for localizing ExtendedName.")]
         [DefaultValue(null)]
-        [Editor(typeof(FSResourceManagement.GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
         public string ExtendedNameResourceId
         {
             get
@@ -89,7 +89,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
         [Category("Data")]
         [Description("The resource id for localizing InternalItemNumber.")]
         [DefaultValue(null)]
-        [Editor(typeof(FSResourceManagement.GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
         public string InternalItemNumberResourceId
         {
             get
@@ -113,7 +113,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
         [Category("Data")]
         [Description("The resource id for localizing Manufacturer.")]
         [DefaultValue(null)]
-        [Editor(typeof(FSResourceManagement.GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
         public string ManufacturerResourceId
         {
             get
@@ -137,7 +137,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
         [Category("Data")]
         [Description("The resource id for localizing PartNumber.")]
         [DefaultValue(null)]
-        [Editor(typeof(FSResourceManagement.GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(UITypeEditor))]
         public string PartNumberResourceId
         {
             get

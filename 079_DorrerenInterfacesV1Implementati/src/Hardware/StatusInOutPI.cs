@@ -1,5 +1,6 @@
 using System;
 using FSInterfaces.V1.Module.Gateway;
+using FSInterfaces.V1.PI;
 using Dorreren.Interfaces.V1.Implementations.PI;
 
 namespace Dorreren.Interfaces.V1.Implementations.Hardware

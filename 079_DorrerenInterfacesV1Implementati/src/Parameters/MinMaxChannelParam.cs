@@ -19,6 +19,15 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
     }
 
     /// <summary>
+    /// Copies the values and the range once, as the value parameter's copy constructor does.
+    /// </summary>
+    public MinMaxChannelParam(IMinMaxChannelParameter<TValue> channelParameter) : base(channelParameter)
+    {
+      this._minValue = channelParameter.MinValue;
+      this._maxValue = channelParameter.MaxValue;
+    }
+
+    /// <summary>
     /// Unlike MinValue and MaxValue, a change here raises no PropertyChanged.
     /// </summary>
     public TValue? Interval

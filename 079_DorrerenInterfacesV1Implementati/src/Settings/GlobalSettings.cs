@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using Norvatec.Nessy.Misc.Utils;
 using Norvatec.Nessy.Misc.Utils.Misc;
 
@@ -38,6 +39,24 @@ namespace Dorreren.Interfaces.V1.Implementations.Settings
 				return _applicationDataDirectory;
 			}
 		}
+
+		/// <summary>
+		/// The folders of the user's own and exchanged data, below the application data directory. The station
+		/// creates them at start-up.
+		/// </summary>
+		public static string CustomElementsDirectory => Path.Combine(ApplicationDataDirectory, "CustomElements");
+
+		public static string CustomFBsDirectory => Path.Combine(ApplicationDataDirectory, "CustomFBs");
+
+		public static string PartialAppsDirectory => Path.Combine(ApplicationDataDirectory, "PartialApps");
+
+		public static string SafetySystemsDirectory => Path.Combine(ApplicationDataDirectory, "SafetySystems");
+
+		public static string SafetySystemCfbsDirectory => Path.Combine(ApplicationDataDirectory, "SafetySystemCfbs");
+
+		public static string ExchangeDirectory => Path.Combine(ApplicationDataDirectory, "Exchange");
+
+		public static string CustomFlexiLineApplicationsDirectory => Path.Combine(ApplicationDataDirectory, "CustomFlexiLineApplications");
 
 		/// <summary>
 		/// Gets the default culture.

@@ -335,7 +335,7 @@ namespace Norvatec.FSTool.Services.Implementations.SupportContent
 
             // Delete then rename: between the two steps the content folder does not exist.
             FileSystem.DeleteDirectory(SupportContentRootPath, DeleteDirectoryOption.DeleteAllContents);
-            FileSystem.RenameDirectory(BackupSupportContentRootPath, SupportContentRootPath);
+            FileSystem.RenameDirectory(BackupSupportContentRootPath, Path.GetFileName(SupportContentRootPath));
         }
 
         private void RemoveBackupDestinationFolder()

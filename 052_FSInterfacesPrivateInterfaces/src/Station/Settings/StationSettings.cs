@@ -2,11 +2,11 @@ using System;
 using System.IO;
 using System.Reflection;
 using Microsoft.Win32;
-using FSInterfaces.V1.Implementations.Settings;
+using Dorreren.Interfaces.V1.Implementations.Settings;
 
 using System.Configuration;
 using log4net;
-using FSInterfaces.V1.Implementations.Misc;
+using Dorreren.Interfaces.V1.Implementations.Misc;
 
 namespace FSInterfaces.PrivateInterfaces.Station.Settings
 {
@@ -50,7 +50,7 @@ namespace FSInterfaces.PrivateInterfaces.Station.Settings
             try
             {
                 // Uses FSStation.config only
-                Configuration fsConfig;
+                System.Configuration.Configuration fsConfig;
                 ExeConfigurationFileMap fileMap;
                 try
                 {
@@ -144,7 +144,7 @@ namespace FSInterfaces.PrivateInterfaces.Station.Settings
         /// Convert.ToBoolean rejects, such as "yes" or "1", is logged and also gives the default;
         /// "True" and "false" are accepted in any letter case.
         /// </summary>
-        private static bool TryGetBoolValue(Configuration config, string key, bool defaultValue)
+        private static bool TryGetBoolValue(System.Configuration.Configuration config, string key, bool defaultValue)
         {
             var valueAsString = TryGetValue(config, key, null);
             if (valueAsString == null)
@@ -165,7 +165,7 @@ namespace FSInterfaces.PrivateInterfaces.Station.Settings
         /// Never throws. A missing key is logged at info level and any read failure at error level,
         /// and both return defaultValue.
         /// </summary>
-        private static string TryGetValue(Configuration config, string key, string defaultValue)
+        private static string TryGetValue(System.Configuration.Configuration config, string key, string defaultValue)
         {
             try
             {

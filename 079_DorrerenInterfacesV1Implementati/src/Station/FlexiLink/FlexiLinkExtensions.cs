@@ -22,10 +22,10 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.FlexiLink
         {
             switch(letter)
             {
-                case FlexiLinkLetter.StationA: return images.CachedStationACompact;
-                case FlexiLinkLetter.StationB: return images.CachedStationBCompact;
-                case FlexiLinkLetter.StationC: return images.CachedStationCCompact;
-                case FlexiLinkLetter.StationD: return images.CachedStationDCompact;
+                case FlexiLinkLetter.A: return images.CachedStationACompact;
+                case FlexiLinkLetter.B: return images.CachedStationBCompact;
+                case FlexiLinkLetter.C: return images.CachedStationCCompact;
+                case FlexiLinkLetter.D: return images.CachedStationDCompact;
             }
             return null;
         }
@@ -35,10 +35,10 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.FlexiLink
         {
             switch(letter)
             {
-                case FlexiLinkLetter.StationA: return images.CachedStationAExpanded;
-                case FlexiLinkLetter.StationB: return images.CachedStationBExpanded;
-                case FlexiLinkLetter.StationC: return images.CachedStationCExpanded;
-                case FlexiLinkLetter.StationD: return images.CachedStationDExpanded;
+                case FlexiLinkLetter.A: return images.CachedStationAExpanded;
+                case FlexiLinkLetter.B: return images.CachedStationBExpanded;
+                case FlexiLinkLetter.C: return images.CachedStationCExpanded;
+                case FlexiLinkLetter.D: return images.CachedStationDExpanded;
             }
             return null;
         }

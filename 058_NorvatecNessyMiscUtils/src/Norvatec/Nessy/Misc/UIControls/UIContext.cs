@@ -95,6 +95,23 @@ namespace Norvatec.Nessy.Misc.UIControls
             }
         }
 
+        /// <summary>
+        /// For code called from a host without a .NET message loop (e.g. a DTM called by an FDT
+        /// frame): the calling UI thread then has no WinForms SynchronizationContext, or loses it
+        /// when the first WinForms message loop ends, so Send/Post could not reach it. Installs one
+        /// on the calling thread if needed and keeps it as the station context.
+        /// </summary>
+        public static void FixMessageLoopProblem()
+        {
+            var current = SynchronizationContext.Current;
+            if (current == null || current.GetType() == typeof(SynchronizationContext))
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            }
+
+            StationSynchronizationContext = SynchronizationContext.Current;
+        }
+
         private static Form _mainWindow;
 
         /// <summary>
@@ -253,7 +270,7 @@ namespace Norvatec.Nessy.Misc.UIControls
         /// Send the callback in the UI-thread of the control. When the UI handle hasn't been
         /// created this method doesn't support this situation like <see cref="Send"/>.
         /// </summary>
-        public static void Send(Control control, MethodInvoker method)
+        public static void Send(this Control control, MethodInvoker method)
         {
             if (SynchronizationContext == null)
             {
