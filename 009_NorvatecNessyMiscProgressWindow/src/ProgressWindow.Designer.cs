@@ -25,10 +25,10 @@ namespace Norvatec.Nessy.Misc.ProgressWindow
     private System.Windows.Forms.Button _buttonB;
     private System.Windows.Forms.Button _buttonC;
     private System.Windows.Forms.Panel _pnlUserDialog;
-    private FSWebBrowser _userDialog;
+    private Norvatec.Dorreren.Misc.UIControls.FSWebBrowser _userDialog;
     private Resources.ImageResourceHelper _images;
     private System.Windows.Forms.Timer _inactivityTimer;
-    private FSResourceManagement.GenericLocalizer _genericLocalizer;
+    private global::Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
 
     #region Windows Form Designer generated code
 
@@ -56,11 +56,11 @@ namespace Norvatec.Nessy.Misc.ProgressWindow
       _gridItemMessageList = new DoubleBufferedDataGridView();
       _splitArea = new System.Windows.Forms.SplitContainer();
       _pnlUserDialog = new System.Windows.Forms.Panel();
-      _userDialog = new Norvatec.Nessy.Misc.UIControls.FSWebBrowser();
+      _userDialog = new Norvatec.Dorreren.Misc.UIControls.FSWebBrowser();
       _textItemMessage = new System.Windows.Forms.TextBox();
       _images = new ImageResourceHelper(this.components);
       _inactivityTimer = new System.Windows.Forms.Timer(this.components);
-      _genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+      _genericLocalizer = new global::Dorreren.ResourceManagement.GenericLocalizer(this.components);
       _pnlItem.SuspendLayout();
       _pnlButton.SuspendLayout();
       _tableLayoutPanel1.SuspendLayout();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using FSInterfaces.V1.Element;
 using Norvatec.Nessy.Misc.Utils;
 using Norvatec.Nessy.Misc.Utils.Misc;
+using Norvatec.Dorreren.Misc.UIControls;
 
 namespace Norvatec.Nessy.Misc.UIControls
 {

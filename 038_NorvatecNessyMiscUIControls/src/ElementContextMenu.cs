@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using FSInterfaces.V1.Misc;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Norvatec.Nessy.Misc.Resources;
 
 namespace Norvatec.Nessy.Misc.UIControls

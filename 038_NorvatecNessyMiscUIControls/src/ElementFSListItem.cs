@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Drawing;
 using FSInterfaces.V1.Element;
 using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Dorreren.Misc.UIControls;
 
 namespace Norvatec.Nessy.Misc.UIControls
 {

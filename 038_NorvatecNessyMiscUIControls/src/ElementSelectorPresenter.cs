@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using FSInterfaces.V1.Element;
-using FSInterfaces.V1.Section;
 using FSInterfaces.V1.Station.Element;
 
 using Norvatec.Nessy.Misc.Resources;
+using Norvatec.Dorreren.Misc.UIControls;
 
 namespace Norvatec.Nessy.Misc.UIControls
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using FSInterfaces.V1.Element;
+using Norvatec.Dorreren.Misc.UIControls;
 
 namespace Norvatec.Nessy.Misc.UIControls
 {

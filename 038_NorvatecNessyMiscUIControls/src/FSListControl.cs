@@ -8,6 +8,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using Norvatec.Nessy.Misc.Resources;
 using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Dorreren.Misc.UIControls;
 
 namespace Norvatec.Nessy.Misc.UIControls
 {

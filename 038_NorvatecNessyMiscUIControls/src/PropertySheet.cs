@@ -86,7 +86,9 @@ namespace Norvatec.Nessy.Misc.UIControls {
 
         public PropertyPage CurrentPage {
 
-            get { return GetPageAt(_tabPages.SelectedIndex); }
+            // The page the sheet shows until a change has passed CurrentPageChanging: the tab control already
+            // reports the new index while its Selecting event runs.
+            get { return _lastSelected; }
 
             // If the page is not in this sheet, GetPagePos gives -1, which is passed straight to
             // SelectedIndex.
@@ -209,11 +211,12 @@ namespace Norvatec.Nessy.Misc.UIControls {
 
         private void TabPages_Selected(object sender, TabControlEventArgs e) {
 
-            // Listeners are raised before _lastSelected is updated, so the old page is still known
-            // while they run.
-            OnCurrentPageChanged(new CurrentPageChangedEventArgs(_lastSelected, GetPageAt(e.TabPageIndex)));
+            // The old page is kept for the listeners; CurrentPage is the new page while they run.
+            PropertyPage oldPage = _lastSelected;
 
             _lastSelected = GetPageAt(e.TabPageIndex);
+
+            OnCurrentPageChanged(new CurrentPageChangedEventArgs(oldPage, _lastSelected));
 
         }
 
@@ -285,6 +288,13 @@ namespace Norvatec.Nessy.Misc.UIControls {
             // Setting Sheet attaches the page's activation handlers, so the page only gets
             // SetActive and KillActive once it is added.
             page.Sheet = this;
+
+            // The first page is shown without a Selected event of the tab control.
+            if (_lastSelected == null) {
+
+                _lastSelected = page;
+
+            }
 
             page.TextChanged += Page_TextChanged;
 

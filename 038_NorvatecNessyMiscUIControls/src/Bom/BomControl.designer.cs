@@ -27,7 +27,7 @@ namespace Norvatec.Nessy.Misc.UIControls.Bom
         private Label _lblPieceCount;
         private ReadOnlyTextBox _txtInternalItemNumber;
         private ReadOnlyTextBox _txtTagName;
-        private FSResourceManagement.TextLocalizer _textLocalizer;
+        private global::Dorreren.ResourceManagement.TextLocalizer _textLocalizer;
         private TableLayoutPanel _pnl;
         private ReadOnlyTextBox _txtApplicationName;
         private Label _lblApplicationName;
@@ -46,7 +46,7 @@ namespace Norvatec.Nessy.Misc.UIControls.Bom
             _lblInternalItemNumber = new System.Windows.Forms.Label();
             _lblPieceCount = new System.Windows.Forms.Label();
             _ctrlPieceCount = new FSNumericUpDown();
-            _textLocalizer = new FSResourceManagement.TextLocalizer(components);
+            _textLocalizer = new global::Dorreren.ResourceManagement.TextLocalizer(components);
             _lblApplicationName = new System.Windows.Forms.Label();
             _pnl = new System.Windows.Forms.TableLayoutPanel();
             _txtApplicationName = new ReadOnlyTextBox();

@@ -403,7 +403,7 @@ namespace Norvatec.Nessy.Misc.UIControls.ByteContainer
 				var scrollPosition = CalculateClientCoordinate(byteDrawable.BoundingRectangle.Location);
 
 				if (scrollPosition.Y < 0 || scrollPosition.Y > ClientSize.Height)
-					AutoScrollPosition = new Point(AutoScrollPosition.X, scrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, byteDrawable.BoundingRectangle.Y);
 			}
 		}
 

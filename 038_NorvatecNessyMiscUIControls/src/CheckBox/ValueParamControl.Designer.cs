@@ -12,7 +12,7 @@ namespace Norvatec.Nessy.Misc.UIControls.CheckBox
         /// </summary>
         private void InitializeComponent()
         {
-            this._numericControl = new Norvatec.Nessy.Misc.UIControls.CheckBox.NumericControl();
+            this._numericControl = new Norvatec.Nessy.Misc.UIControls.NumericControl();
             this._chkValue = new Norvatec.Nessy.Misc.UIControls.CheckBox.DefaultCheckBox();
             this.SuspendLayout();
             // 

@@ -34,7 +34,7 @@ namespace Norvatec.Nessy.Misc.UIControls.NetworkAdapterInterface {
 			this._cbNetworkAdapterInterfaces = new
 				System.Windows.Forms.ComboBox();
 			this._pbImage = new System.Windows.Forms.PictureBox();
-			this._textLocalizer = new FSResourceManagement.TextLocalizer(this.components);
+			this._textLocalizer = new global::Dorreren.ResourceManagement.TextLocalizer(this.components);
 			this._image = new Norvatec.Nessy.Misc.Resources.ImageResourceHelper(this.components);
 			((System.ComponentModel.ISupportInitialize)(this._pbImage)).BeginInit();
 			this.SuspendLayout();
@@ -129,6 +129,6 @@ namespace Norvatec.Nessy.Misc.UIControls.NetworkAdapterInterface {
         private System.Windows.Forms.ComboBox _cbNetworkAdapterInterfaces;
         private System.Windows.Forms.PictureBox _pbImage;
         private Norvatec.Nessy.Misc.Resources.ImageResourceHelper _image;
-        private FSResourceManagement.TextLocalizer _textLocalizer;
+        private global::Dorreren.ResourceManagement.TextLocalizer _textLocalizer;
     }
 }

@@ -1,4 +1,4 @@
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using log4net;
 using Norvatec.Nessy.Misc.Resources;
 using Norvatec.Nessy.Misc.Utils;

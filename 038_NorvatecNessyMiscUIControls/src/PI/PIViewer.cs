@@ -6,12 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using FSInterfaces.V1.Module;
 using FSInterfaces.V1.PI;
+using ModuleType = FSInterfaces.V1.Module.ModuleType;
 using Norvatec.Nessy.Misc.UIControls.Properties;
 using Norvatec.Nessy.Misc.Utils;
 using Wintellect.PowerCollections;
 
 namespace Norvatec.Nessy.Misc.UIControls.PI
 {
+    using CheckBox = System.Windows.Forms.CheckBox;
+
     /// <summary>
     /// A viewer of the <see cref="IProcessImage"/>.
     /// </summary>

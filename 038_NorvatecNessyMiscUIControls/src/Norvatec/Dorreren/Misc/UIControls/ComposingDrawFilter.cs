@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Infragistics.Win;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Norvatec.Dorreren.Misc.UIControls
 {

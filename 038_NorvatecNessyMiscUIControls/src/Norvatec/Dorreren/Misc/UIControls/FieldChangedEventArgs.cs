@@ -1,5 +1,5 @@
 using System;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Norvatec.Dorreren.Misc.UIControls
 {
