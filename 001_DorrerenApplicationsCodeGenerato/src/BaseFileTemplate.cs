@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using BelteVex.FSReporting.Infrastructure.T4;
 
 namespace Dorreren.Applications.CodeGenerator
 {
-    public abstract class BaseFileTemplate : BaseTemplate
+    public abstract class BaseFileTemplate : BaseT4CodeGen
     {
         public string RelativePath { get; set; }
 

@@ -76,11 +76,11 @@ namespace Dorreren.Applications.CodeGenerator.ApplicationProject
         }
 
         /// <summary>
-        /// Creates the <see cref="IDorrerenApplicationUIImpl"/> template.
+        /// Creates the <see cref="INessyApplicationUIImpl"/> template.
         /// </summary>
-        internal IDorrerenApplicationUIImpl CreateIDorrerenApplicationUIImpl()
+        internal INessyApplicationUIImpl CreateIDorrerenApplicationUIImpl()
         {
-            var template = CreateCore<IDorrerenApplicationUIImpl>();
+            var template = CreateCore<INessyApplicationUIImpl>();
             template.ClassName = _context.UIClassName;
             // Shares its class name and UI folder with the XAML template so the two build one
             // partial class.
@@ -91,11 +91,11 @@ namespace Dorreren.Applications.CodeGenerator.ApplicationProject
         }
 
         /// <summary>
-        /// Creates the <see cref="IDorrerenApplicationUIXaml"/> template.
+        /// Creates the <see cref="INessyApplicationUIXaml"/> template.
         /// </summary>
-        internal IDorrerenApplicationUIXaml CreateIDorrerenApplicationUIXaml()
+        internal INessyApplicationUIXaml CreateIDorrerenApplicationUIXaml()
         {
-            var template = CreateCore<IDorrerenApplicationUIXaml>();
+            var template = CreateCore<INessyApplicationUIXaml>();
             template.ClassName = _context.UIClassName;
             template.RelativePath = $"UI\\{_context.UIClassName}.xaml";
             template.FEInstances = _context.FEInstances;
@@ -104,11 +104,11 @@ namespace Dorreren.Applications.CodeGenerator.ApplicationProject
         }
 
         /// <summary>
-        /// Creates the <see cref="IDorrerenApplicationImpl"/> template.
+        /// Creates the <see cref="INessyApplicationImpl"/> template.
         /// </summary>
-        internal IDorrerenApplicationImpl CreateIDorrerenApplicationImpl()
+        internal INessyApplicationImpl CreateIDorrerenApplicationImpl()
         {
-            var template = CreateCore<IDorrerenApplicationImpl>();
+            var template = CreateCore<INessyApplicationImpl>();
             template.ClassName = _context.ApplicationClassName;
             template.RelativePath = $"{_context.ApplicationClassName}.cs";
             template.UIClassName = _context.UIClassName;

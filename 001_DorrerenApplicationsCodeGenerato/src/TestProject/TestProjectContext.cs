@@ -3,12 +3,6 @@ using System.Collections.Generic;
 namespace Dorreren.Applications.CodeGenerator.TestProject
 {
     /// <summary>
-    /// Maps an assembly name to the project GUID string that is written into the generated project
-    /// files.
-    /// </summary>
-    public delegate string GetProjectGuidCallback(string assemblyName);
-
-    /// <summary>
     /// Holds the inputs for every test project template. TestProjectFactory reads the properties it
     /// needs, and null values pass unchecked into the templates.
     /// </summary>

@@ -3,9 +3,9 @@ using System;
 using System.Collections.Generic;
 using Dorreren.Applications.CodeGenerator.Utils;
 using System.Linq;
-using Dorreren.FE.ConfigProject;
 using Dorreren.Applications.CodeGenerator.ApplicationProject.Root.UI;
 using System.CodeDom.Compiler;
+using BelteVex.FSReporting.Infrastructure.T4;
 
 /// <summary>
 /// Class to produce the template output
@@ -22,8 +22,8 @@ public class ApplicationStreams : AppProjectTemplate
     /// </summary>
     public override string TransformText()
     {
-        this.Write("using System.Collections.Generic;\r\n\r\nusing Nessy.Applications.Infrastructure;\r\n\r\nusing N" +
-                "essy.FE.FE;\r\nusing Nessy.FE.Interfaces;\r\n");
+        this.Write("using System.Collections.Generic;\r\n\r\nusing Dorreren.Applications.Infrastructure;\r\n\r\nusing D" +
+                "orreren.FE.FE;\r\nusing Dorreren.FE.Interfaces;\r\n");
         
         #line 11 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\ApplicationStreams.tt"
     
@@ -168,7 +168,7 @@ IEnumerable<FEInfo> FEInfos { get {
 
 #line 1 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\ApplicationStreamProperty.tt"
 [GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "10.0.0.0")]
-public class ApplicationStreamProperty : BaseTemplate
+public class ApplicationStreamProperty : BaseT4CodeGen
 {
 
 #line hidden
@@ -236,7 +236,7 @@ static string FormatFEHeaderData(FEInfo feInfo) {
 
 #line 1 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\ApplicationStreamFEIdentifierProperty.tt"
 [GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "10.0.0.0")]
-public class ApplicationStreamFEIdentifierProperty : BaseTemplate
+public class ApplicationStreamFEIdentifierProperty : BaseT4CodeGen
 {
 
 #line hidden

@@ -1,7 +1,6 @@
 namespace Dorreren.Applications.CodeGenerator.ApplicationProject.Root {
 using System;
 using System.Collections.Generic;
-using Dorreren.FE.ConfigProject;
 using System.Linq;
 using Dorreren.Applications.CodeGenerator.ApplicationProject.Root.UI;
 using System.CodeDom.Compiler;
@@ -48,7 +47,7 @@ public class CsprojFile : AppProjectTemplate
         
         #line default
         #line hidden
-        this.Write("</AssemblyName>\r\n    <TargetFrameworkVersion>v3.5</TargetFrameworkVersion>\r\n    <FileUp" +
+        this.Write("</AssemblyName>\r\n    <TargetFrameworkVersion>v4.8</TargetFrameworkVersion>\r\n    <FileUp" +
                 "gradeFlags>\r\n    </FileUpgradeFlags>\r\n    <OldToolsVersion>2.0</OldToolsVersion>\r\n   " +
                 " <UpgradeBackupLocation />\r\n    <TargetFrameworkProfile />\r\n    <IsWebBootstrapper>fal" +
                 "se</IsWebBootstrapper>\r\n    <SignAssembly>true</SignAssembly>\r\n    <AssemblyOriginator" +
@@ -85,16 +84,16 @@ public class CsprojFile : AppProjectTemplate
         this.Write("\\</OutputPath>\r\n    <DefineConstants>TRACE</DefineConstants>\r\n    <ErrorReport>promp" +
                 "t</ErrorReport>\r\n    <WarningLevel>4</WarningLevel>\r\n    <CodeAnalysisRuleSet>AllRule" +
                 "s.ruleset</CodeAnalysisRuleSet>\r\n    <NoWarn>1591</NoWarn>\r\n    <DocumentationFile>\r\n  " +
-                "  </DocumentationFile>\r\n  </PropertyGroup>\r\n  <ItemGroup>\r\n    <Reference Include=\"Ne" +
-                "ssy.Misc.Utils\">\r\n      <HintPath>..\\..\\..\\bin\\Current\\Lib\\Nessy.Misc\\Nessy.Utils\\Ne" +
-                "ssy.Misc.Utils.dll</HintPath>\r\n    </Reference>\r\n    <Reference Include=\"Nessy.FE.Gene" +
+                "  </DocumentationFile>\r\n  </PropertyGroup>\r\n  <ItemGroup>\r\n    <Reference Include=\"No" +
+                "rvatec.Nessy.Misc.Utils\">\r\n      <HintPath>..\\..\\..\\bin\\Current\\Lib\\Nessy.Misc\\Nessy.Utils\\No" +
+                "rvatec.Nessy.Misc.Utils.dll</HintPath>\r\n    </Reference>\r\n    <Reference Include=\"Nessy.FE.Gene" +
                 "ricUI, Version=1.0.0.0, Culture=neutral, PublicKeyToken=4c4b9b911c7037d1, processorArchit" +
                 "ecture=MSIL\">\r\n      <SpecificVersion>False</SpecificVersion>\r\n      <HintPath>..\\..\\" +
                 "..\\bin\\Current\\Main\\FunctionElements\\General\\Nessy.FE.GenericUI.dll</HintPath>\r\n    <" +
-                "/Reference>\r\n    <Reference Include=\"Nessy.Applications.Interfaces, Version=1.0.0.16, Cu" +
+                "/Reference>\r\n    <Reference Include=\"Dorreren.Applications.Interfaces.V1_0_0, Version=1.0.0.16, Cu" +
                 "lture=neutral, PublicKeyToken=85991e50a5d2d80a, processorArchitecture=MSIL\">\r\n      <Spec" +
-                "ificVersion>False</SpecificVersion>\r\n      <HintPath>..\\..\\..\\bin\\Current\\Main\\Nessy.A" +
-                "pplications.Interfaces.dll</HintPath>\r\n    </Reference>\r\n    <Reference Include=\"Presen" +
+                "ificVersion>False</SpecificVersion>\r\n      <HintPath>..\\..\\..\\bin\\Current\\Main\\Dorreren.A" +
+                "pplications.Interfaces.V1_0_0.dll</HintPath>\r\n    </Reference>\r\n    <Reference Include=\"Presen" +
                 "tationCore\" />\r\n    <Reference Include=\"PresentationFramework\" />\r\n    <Reference Inclu" +
                 "de=\"Nessy.FE\">\r\n      <SpecificVersion>False</SpecificVersion>\r\n      <HintPath>..\\..\\.." +
                 "\\bin\\Current\\Main\\Nessy.FE.dll</HintPath>\r\n    </Reference>\r\n    <Reference Include=\"" +
@@ -184,10 +183,7 @@ public class CsprojFile : AppProjectTemplate
         this.Write(".xml\">\r\n      <SubType>Designer</SubType>\r\n      <CopyToOutputDirectory>PreserveNew" +
                 "est</CopyToOutputDirectory>\r\n    </Content>\r\n  </ItemGroup>\r\n  <ItemGroup>\r\n    <Non" +
                 "e Include=\"..\\..\\SyteVo.snk\">\r\n      <Link>SyteVo.snk</Link>\r\n    </None>\r\n  </I" +
-                "temGroup>\r\n  <ItemGroup>\r\n    <ProjectReference Include=\"..\\Nessy.Applications.Infras" +
-                "tructure\\Nessy.Applications.Infrastructure.csproj\">\r\n      <Project>{518B7E6A-BDD7-48C" +
-                "8-953A-8E01359DD966}</Project>\r\n      <Name>Nessy.Applications.Infrastructure</Name>\r\n " +
-                "   </ProjectReference>\r\n  </ItemGroup>\r\n  <ItemGroup>\r\n    <Page Include=\"");
+                "temGroup>\r\n  <ItemGroup>\r\n    <Page Include=\"");
         
         #line 160 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\CsprojFile.tt"
         this.Write(this.ToStringHelper.ToStringWithCulture(UIXamlFile.RelativePath));

@@ -2,7 +2,6 @@ namespace Dorreren.Applications.CodeGenerator.ApplicationProject.Root {
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dorreren.FE.ConfigProject;
 using Dorreren.Applications.CodeGenerator.ApplicationProject.Root.UI;
 using System.CodeDom.Compiler;
 
@@ -21,15 +20,15 @@ public class INessyApplicationImpl : AppProjectTemplate
     /// </summary>
     public override string TransformText()
     {
-        this.Write("using System;\r\nusing System.Collections.Generic;\r\nusing System.Linq;\r\n\r\nusing Ness" +
-                "y.Applications.Interfaces.V1_0_0;\r\nusing ");
+        this.Write("using System;\r\nusing System.Collections.Generic;\r\nusing System.Linq;\r\n\r\nusing Dorr" +
+                "eren.Applications.Interfaces.V1_0_0;\r\nusing ");
         
         #line 7 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\INessyApplicationImpl.tt"
         this.Write(this.ToStringHelper.ToStringWithCulture(RootNamespace));
         
         #line default
         #line hidden
-        this.Write(".UI;\r\n\r\nusing Nessy.FE.Data;\r\nusing Nessy.FE.Interfaces;\r\n\r\nnamespace ");
+        this.Write(".UI;\r\n\r\nusing Dorreren.FE.Data;\r\nusing Dorreren.FE.Interfaces;\r\n\r\nnamespace ");
         
         #line 12 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\INessyApplicationImpl.tt"
         this.Write(this.ToStringHelper.ToStringWithCulture(RootNamespace));
@@ -43,7 +42,7 @@ public class INessyApplicationImpl : AppProjectTemplate
         
         #line default
         #line hidden
-        this.Write(" : INessyApplication\r\n    {\r\n        private static readonly List<string> SupportedT" +
+        this.Write(" : IDorrerenApplication\r\n    {\r\n        private static readonly List<string> SupportedT" +
                 "ypeKeys = new List<string>()\r\n                                                        " +
                 "         {\r\n");
         
@@ -68,7 +67,7 @@ public class INessyApplicationImpl : AppProjectTemplate
         #line hidden
         this.Write("                                                                 };\r\n\r\n        /" +
                 "// <summary>\r\n        /// Creates a UI for the application.\r\n        /// </summary>\r\n " +
-                "       public INessyApplicationUI CreateUI()\r\n        {\r\n            return new ");
+                "       public IDorrerenApplicationUI CreateUI()\r\n        {\r\n            return new ");
         
         #line 28 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\INessyApplicationImpl.tt"
         this.Write(this.ToStringHelper.ToStringWithCulture(UIClassName));
@@ -77,7 +76,7 @@ public class INessyApplicationImpl : AppProjectTemplate
         #line hidden
         this.Write("();\r\n        }\r\n\r\n        /// <summary>\r\n        /// Returns true if the Nessy Applic" +
                 "ation supports the passed Nessy Stream.\r\n        /// </summary>\r\n        public bool Su" +
-                "pportsConfig(NessyConfig config)\r\n        {\r\n            try\r\n            {\r\n       " +
+                "pportsConfig(DorrerenConfig config)\r\n        {\r\n            try\r\n            {\r\n       " +
                 "         var feRegistry = ");
         
         #line 36 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\INessyApplicationImpl.tt"
@@ -86,7 +85,7 @@ public class INessyApplicationImpl : AppProjectTemplate
         #line default
         #line hidden
         this.Write(".CreateFERegistry();\r\n                var fes = NessyConfigStream.ReadFEsFromStre" +
-                "am(config.ConfigStream, feRegistry.CreateFE).ToArray();\r\n                NessyUISt" +
+                "am(config.ConfigStream, feRegistry.CreateFE).ToArray();\r\n                DorrerenUISt" +
                 "ream.ReadFEsFromStream(config.UIStream, fes);\r\n\t\t\t\treturn true;\r\n            }\r\n  " +
                 "          catch (FESerializationException)\r\n            {\r\n                return " +
                 "false;\r\n            }\r\n        }\r\n\r\n        /// <summary>\r\n        /// Returns tr" +

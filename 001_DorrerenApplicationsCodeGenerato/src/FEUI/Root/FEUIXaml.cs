@@ -18,7 +18,7 @@ namespace Dorreren.Applications.CodeGenerator.FEUI.Root
       Write(ToStringHelper.ToStringWithCulture(RootNamespace));
       Write(".UI.");
       Write(ToStringHelper.ToStringWithCulture(ClassName));
-      Write("\"\r\n             xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\"\r\n             xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\"\r\n             xmlns:mc=\"http://schemas.openxmlformats.org/markup-compatibility/2006\" \r\n             xmlns:d=\"http://schemas.microsoft.com/expression/blend/2008\"\r\n             xmlns:GenericUI=\"clr-namespace:Dorreren.FE.GenericUI;assembly=Dorreren.FE.GenericUI\"\r\n             xmlns:FE=\"clr-namespace:");
+      Write("\"\r\n             xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\"\r\n             xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\"\r\n             xmlns:mc=\"http://schemas.openxmlformats.org/markup-compatibility/2006\" \r\n             xmlns:d=\"http://schemas.microsoft.com/expression/blend/2008\"\r\n             xmlns:GenericUI=\"clr-namespace:Dorreren.FE.GenericUI;assembly=Nessy.FE.GenericUI\"\r\n             xmlns:FE=\"clr-namespace:");
       Write(ToStringHelper.ToStringWithCulture(RootNamespace));
       Write("\"\r\n             xmlns:UI=\"clr-namespace:");
       Write(ToStringHelper.ToStringWithCulture(RootNamespace));

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
+using BelteVex.FSReporting.Infrastructure.T4;
 
 namespace Dorreren.Applications.CodeGenerator.TestProject.Root
 {
     [GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "10.0.0.0")]
-	public class ApplicationCanBeBoundToStreamTestFunction : BaseTemplate
+	public class ApplicationCanBeBoundToStreamTestFunction : BaseT4CodeGen
 	{
 		/// <summary>
 		/// Create the template output
@@ -26,8 +27,8 @@ namespace Dorreren.Applications.CodeGenerator.TestProject.Root
 			this.Write("(),\r\n");
  } 
 			this.Write("                      };\r\n            var nessyConfigStream = NessyConfigStre" +
-					"am.WriteFEsToStream(fes);\r\n            var nessyUIStream = NessyUIStream.Write" +
-					"FEsToStream(fes);\r\n\r\n            bool actual = _sut.SupportsConfig(new NessyCo" +
+					"am.WriteFEsToStream(fes);\r\n            var nessyUIStream = DorrerenUIStream.Write" +
+					"FEsToStream(fes);\r\n\r\n            bool actual = _sut.SupportsConfig(new DorrerenCo" +
 					"nfig(nessyConfigStream, nessyUIStream));\r\n            Assert.That(actual, Is.T" +
 					"rue);\r\n        }\r\n");
 			return this.GenerationEnvironment.ToString();

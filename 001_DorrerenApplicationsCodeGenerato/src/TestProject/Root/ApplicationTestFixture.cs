@@ -12,10 +12,10 @@ namespace Dorreren.Applications.CodeGenerator.TestProject.Root
 		/// </summary>
 		public override string TransformText()
 		{
-			this.Write("using System;\r\n\r\nusing NUnit.Framework;\r\n\r\nusing Nessy.Applications.Interface" +
+			this.Write("using System;\r\n\r\nusing NUnit.Framework;\r\n\r\nusing Dorreren.Applications.Interface" +
 					"s.V1_0_0;\r\nusing ");
 			this.Write(this.ToStringHelper.ToStringWithCulture(ApplicationProjectRootNamespace));
-			this.Write(";\r\n\r\nusing Nessy.FE.Data;\r\nusing Nessy.FE.Interfaces;\r\nusing NessyFE.FullFeature" +
+			this.Write(";\r\n\r\nusing Dorreren.FE.Data;\r\nusing Dorreren.FE.Interfaces;\r\nusing NessyFE.FullFeature" +
 					";\r\n");
 
  foreach (string feNamespace in FENamespaces) 
@@ -52,8 +52,8 @@ namespace Dorreren.Applications.CodeGenerator.TestProject.Root
 					"invalid_stream()\r\n        {\r\n            var fes = new IFEBase[]\r\n              " +
 					"        {\r\n                          new EFuftFE()\r\n                      };" +
 					"\r\n            var nessyConfigStream = NessyConfigStream.WriteFEsToStream(fes);" +
-					"\r\n            var nessyUIStream = NessyUIStream.WriteFEsToStream(fes);\r\n\r\n  " +
-					"          bool actual = _sut.SupportsConfig(new NessyConfig(nessyConfigStream," +
+					"\r\n            var nessyUIStream = DorrerenUIStream.WriteFEsToStream(fes);\r\n\r\n  " +
+					"          bool actual = _sut.SupportsConfig(new DorrerenConfig(nessyConfigStream," +
 					" nessyUIStream));\r\n            Assert.That(actual, Is.False);\r\n        }" +
 					"\r\n    }\r\n}\r\n");
 			return this.GenerationEnvironment.ToString();

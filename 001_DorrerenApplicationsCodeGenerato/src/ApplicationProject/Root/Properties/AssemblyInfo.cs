@@ -1,6 +1,5 @@
 namespace Dorreren.Applications.CodeGenerator.ApplicationProject.Root.Properties {
 using System;
-using Dorreren.FE.ConfigProject;
 using System.CodeDom.Compiler;
 
 /// <summary>

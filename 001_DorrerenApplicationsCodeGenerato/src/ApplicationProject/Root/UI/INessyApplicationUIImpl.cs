@@ -1,7 +1,6 @@
 namespace Dorreren.Applications.CodeGenerator.ApplicationProject.Root.UI {
 using System;
 using System.Linq;
-using Dorreren.FE.ConfigProject;
 using System.CodeDom.Compiler;
 
 /// <summary>
@@ -20,9 +19,9 @@ public class INessyApplicationUIImpl : AppProjectTemplate
     public override string TransformText()
     {
         this.Write("using System;\r\nusing System.Globalization;\r\nusing System.Reflection;\r\nusing Sy" +
-                "stem.Windows.Controls;\r\n\r\nusing Nessy.Applications.Interfaces.V1_0_0;\r\nusing Nessy.Ap" +
-                "plications.Infrastructure;\r\n\r\nusing Nessy.FE.Data;\r\nusing Norvatec.Nessy.Misc.Utils;\r\nusi" +
-                "ng Nessy.FE.Interfaces;\r\n\r\nusing System.Linq;\r\n\r\nnamespace ");
+                "stem.Windows.Controls;\r\n\r\nusing Dorreren.Applications.Interfaces.V1_0_0;\r\nusing Dorreren.Ap" +
+                "plications.Infrastructure;\r\n\r\nusing Dorreren.FE.Data;\r\nusing Norvatec.Nessy.Misc.Utils;\r\nusi" +
+                "ng Dorreren.FE.Interfaces;\r\n\r\nusing System.Linq;\r\n\r\nnamespace ");
         
         #line 16 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\UI\INessyApplicationUIImpl.tt"
         this.Write(this.ToStringHelper.ToStringWithCulture(RootNamespace));
@@ -36,7 +35,7 @@ public class INessyApplicationUIImpl : AppProjectTemplate
         
         #line default
         #line hidden
-        this.Write(" : INessyApplicationUI\r\n    {\r\n        private readonly ApplicationFEChecker _check" +
+        this.Write(" : IDorrerenApplicationUI\r\n    {\r\n        private readonly ApplicationFEChecker _check" +
                 "er;\r\n        private IFEBase[] _fes = new IFEBase[0];\r\n\r\n        public ");
         
         #line 24 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\UI\INessyApplicationUIImpl.tt"
@@ -54,9 +53,9 @@ public class INessyApplicationUIImpl : AppProjectTemplate
         #line hidden
         this.Write(".AllowedStreams);\r\n        }\r\n\r\n        /// <summary>\r\n        /// Loads the Ness" +
                 "y Application from the passed Nessy Stream.\r\n        /// </summary>\r\n        /// <except" +
-                "ion cref=\"T:Nessy.Applications.Interfaces.V1_0_0.NessyApplicationFEMismatchException" +
+                "ion cref=\"T:Dorreren.Applications.Interfaces.V1_0_0.NessyApplicationFEMismatchException" +
                 "\">Thrown if a Nessy FE in the passed stream is not what the Nessy Application expects." +
-                "</exception>\r\n        public void LoadNessyStream(NessyConfig config)\r\n        {\r\n      " +
+                "</exception>\r\n        public void LoadDorrerenStream(DorrerenConfig config)\r\n        {\r\n      " +
                 "      try\r\n            {\r\n                var feRegistry = ");
         
         #line 38 "D:\LocalSource\Nessy.Applications\Src\Nessy.Applications.CodeGenerator\ApplicationProject\Root\UI\INessyApplicationUIImpl.tt"
@@ -65,7 +64,7 @@ public class INessyApplicationUIImpl : AppProjectTemplate
         #line default
         #line hidden
         this.Write(".CreateFERegistry();\r\n                _fes = NessyConfigStream.ReadFEsFromStream(" +
-                "config.ConfigStream, feRegistry.CreateFE).ToArray();\r\n                NessyUIStream.R" +
+                "config.ConfigStream, feRegistry.CreateFE).ToArray();\r\n                DorrerenUIStream.R" +
                 "eadFEsFromStream(config.UIStream, _fes);\r\n\r\n                _pnlFEs.Children.Clear()" +
                 ";\r\n                ApplicationUIHelper.AddFEControls(_pnlFEs, _fes);\r\n            }\r\n " +
                 "           catch (FESerializationException err)\r\n            {\r\n                throw " +
@@ -73,12 +72,12 @@ public class INessyApplicationUIImpl : AppProjectTemplate
                 "      // Throws if the passed Nessy Config Stream contains FEs that are not allowed for" +
                 " this Nessy Application.\r\n            var usedStream = _checker.FindMatchingNessyStr" +
                 "eam(_fes);\r\n        }\r\n\r\n        /// <summary>\r\n        /// Saves the configuration of" +
-                " the Nessy Application and returns it.\r\n        /// </summary>\r\n        public NessyCon" +
-                "fig SaveNessyStream()\r\n        {\r\n            var nessyConfigStream = NessyConfigSt" +
-                "ream.WriteFEsToStream(_fes);\r\n            var nessyUIStream = NessyUIStream.WriteFEsTo" +
-                "Stream(_fes);\r\n            return new NessyConfig(nessyConfigStream, nessyUIStream);" +
+                " the Nessy Application and returns it.\r\n        /// </summary>\r\n        public DorrerenCon" +
+                "fig SaveDorrerenStream()\r\n        {\r\n            var nessyConfigStream = NessyConfigSt" +
+                "ream.WriteFEsToStream(_fes);\r\n            var nessyUIStream = DorrerenUIStream.WriteFEsTo" +
+                "Stream(_fes);\r\n            return new DorrerenConfig(nessyConfigStream, nessyUIStream);" +
                 "\r\n        }\r\n\r\n        /// <summary>\r\n        /// Resets the dirty state of the UI (<se" +
-                "e cref=\"P:Nessy.Applications.Interfaces.V1_0_0.INessyApplicationUI.IsDirty\"/> is false)" +
+                "e cref=\"P:Dorreren.Applications.Interfaces.V1_0_0.IDorrerenApplicationUI.IsDirty\"/> is false)" +
                 ".\r\n        /// </summary>\r\n        public void ResetDirty()\r\n        {\r\n            IsD" +
                 "irty = false;\r\n        }\r\n\r\n        /// <summary>\r\n        /// Makes the UI read-only or" +
                 " editable.\r\n        /// </summary>\r\n        public void SetReadOnly(bool readOnly)\r\n   " +

@@ -1,6 +1,5 @@
 namespace Dorreren.Applications.CodeGenerator.ApplicationProject.Root.UI {
 using System.Collections.Generic;
-using Dorreren.FE.ConfigProject;
 using System.CodeDom.Compiler;
 
 /// <summary>

@@ -1,13 +1,14 @@
 namespace Dorreren.Applications.CodeGenerator.TestProject.Root.UI
 {
   using System.CodeDom.Compiler;
+  using BelteVex.FSReporting.Infrastructure.T4;
   using System.Collections.Generic;
 
   /// <summary>
   /// Class to produce the unit test function that checks if the UI can be bound to a certain stream.
   /// </summary>
   [GeneratedCode("Microsoft.VisualStudio.TextTemplating", "10.0.0.0")]
-  public class UICanBeBoundToStreamTestFunction : BaseTemplate
+  public class UICanBeBoundToStreamTestFunction : BaseT4CodeGen
   {
     public int AlternativeNumber { get; set; }
 
@@ -30,7 +31,7 @@ namespace Dorreren.Applications.CodeGenerator.TestProject.Root.UI
         Write("(),\r\n");
       }
 
-      Write("                      };\r\n            var dorrerenConfigStream = DorrerenConfigStream.WriteFEsToStream(fes);\r\n            var dorrerenUIStream = DorrerenUIStream.WriteFEsToStream(fes);\r\n\r\n            AssertNoException(() => _sut.LoadDorrerenStream(new DorrerenConfig(dorrerenConfigStream, dorrerenUIStream)));\r\n        }\r\n");
+      Write("                      };\r\n            var dorrerenConfigStream = NessyConfigStream.WriteFEsToStream(fes);\r\n            var dorrerenUIStream = DorrerenUIStream.WriteFEsToStream(fes);\r\n\r\n            AssertNoException(() => _sut.LoadDorrerenStream(new DorrerenConfig(dorrerenConfigStream, dorrerenUIStream)));\r\n        }\r\n");
       return GenerationEnvironment.ToString();
     }
   }
