@@ -8,6 +8,11 @@ namespace Norvatec.Nessy.Misc.Utils
         /// <summary>
         /// Null images get the shared null object, so callers never need a null check.
         /// </summary>
+        /// <summary>
+        /// The shared null object: no image.
+        /// </summary>
+        public static IImageAccess Null => NullImageAccess.Instance;
+
         public static IImageAccess Create(Image image)
         {
             if (image == null)

@@ -1,5 +1,5 @@
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using System;
 using System.Collections.Generic;
@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace BelteVex.FSTagNameManager.BL
 {
-	using BelteVex.Misc.Utils.Misc;
+	using Norvatec.Nessy.Misc.Utils.Misc;
 
 	/// <summary>
 	/// Mirrors the process image tree. The node holds its process image object only through a weak

@@ -9,7 +9,7 @@ using FSInterfaces.V1.PI;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.ObjectBuilder;
 
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using System;
 using System.Collections.Generic;
@@ -20,7 +20,7 @@ using System.Diagnostics;
 namespace BelteVex.FSTagNameManager.BL
 {
 	using System.Globalization;
-	using BelteVex.Misc.Utils.Misc;
+	using Norvatec.Nessy.Misc.Utils.Misc;
 
 	#region TnmFlexiLoopByteItem
 
@@ -388,8 +388,8 @@ namespace BelteVex.FSTagNameManager.BL
 			{
 				var pin = _pin.Target;
 				return pin != null && (
-					pin.Type == FSInterfaces.V1_6_1.Module.FlexiLoop.FlexiLoopPinType.InputPin  ||
-					pin.Type == FSInterfaces.V1_6_1.Module.FlexiLoop.FlexiLoopPinType.InOutPin );
+					pin.Type == FSInterfaces.V1_6_1.Module.FlexiLoop.FlexiLoopPinType.DataInputPin ||
+					pin.Type == FSInterfaces.V1_6_1.Module.FlexiLoop.FlexiLoopPinType.SafetyPin);
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace BelteVex.FSTagNameManager.BL
 			get
 			{
 				var pin = _pin.Target;
-				return pin != null && pin.Type == FSInterfaces.V1_6_1.Module.FlexiLoop.FlexiLoopPinType.OutputPin;
+				return pin != null && pin.Type == FSInterfaces.V1_6_1.Module.FlexiLoop.FlexiLoopPinType.DataOutputPin;
 			}
 		}
 

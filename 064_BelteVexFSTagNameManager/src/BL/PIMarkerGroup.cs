@@ -1,6 +1,7 @@
 using FSInterfaces.V1.Module;
+using ModuleType = FSInterfaces.V1.Module.ModuleType;
 using FSInterfaces.V1.PI;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 
 namespace BelteVex.FSTagNameManager.BL

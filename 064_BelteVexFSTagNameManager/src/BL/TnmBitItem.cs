@@ -4,15 +4,15 @@ using FSInterfaces.V1.PI;
 using BelteVex.FSTagNameManager.ImportExport.Core;
 using BelteVex.FSTagNameManager.Interfaces;
 using BelteVex.FSTagNameManager.Properties;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 using System.Collections.Generic;
 
 
 namespace BelteVex.FSTagNameManager.BL
 {
     [DebuggerDisplay("Type = {GetType().Name}, Title = {Title}, ID = {Id}, UserTagName = {UserTagName}")]
-    internal sealed class TnmBitItem : TnmTreeItem, ITnmBitItem
+    internal sealed class TnmBitItem : TnmTreeItem, ITnmBitItem, ITnmImportExportItem
     {
         private readonly WeakReference<IProcessImageBit> _piBit;
 

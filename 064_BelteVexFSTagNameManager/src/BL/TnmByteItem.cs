@@ -3,14 +3,14 @@ using FSInterfaces.V1.PI;
 using FSInterfaces.V1_3_2.PI;
 using BelteVex.FSTagNameManager.ImportExport.Core;
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace BelteVex.FSTagNameManager.BL
 {
-    internal sealed class TnmByteItem : TnmTreeItem, ITnmByteItem, ITnmItemWithBitmask
+    internal sealed class TnmByteItem : TnmTreeItem, ITnmByteItem, ITnmItemWithBitmask, ITnmImportExportItem
     {
         /// <summary>
         /// The node is kept so the export position can be read from the parent location.

@@ -7,12 +7,12 @@ using FSInterfaces.V1_3_2.Station;
 using BelteVex.FSTagNameManager.ImportExport.Core;
 using BelteVex.FSTagNameManager.Interfaces;
 using BelteVex.FSTagNameManager.Properties;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.BL
 {
-    internal sealed class TnmCombinedElementByteItem : TnmTreeItem, ITnmByteItem
+    internal sealed class TnmCombinedElementByteItem : TnmTreeItem, ITnmByteItem, ITnmImportExportItem
     {
         /// <summary>
         /// Unlike the other items, the element is held strongly.

@@ -7,7 +7,7 @@ using FSInterfaces.V1_3_2.PI;
 using Microsoft.Practices.ObjectBuilder;
 using Microsoft.Practices.CompositeUI;
 
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ using System.Linq;
 
 namespace BelteVex.FSTagNameManager.BL
 {
-	using BelteVex.Misc.Utils.Misc;
+	using Norvatec.Nessy.Misc.Utils.Misc;
 
 	#region TnmFlexiLoopProvider
 

@@ -3,8 +3,8 @@ using FSInterfaces.V1.Module;
 using FSInterfaces.V1.PI;
 using BelteVex.FSTagNameManager.ImportExport.Core;
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 using System;
 using System.Collections.Generic;
 
@@ -16,12 +16,12 @@ namespace BelteVex.FSTagNameManager.BL
     /// </summary>
     internal class TnmGroupItem : TnmTreeItem, ITnmGroupItem, ITnmImportExportItem
     {
-        private readonly BelteVex.Misc.Utils.Misc.WeakReference<IProcessImageGroup> _piGroup;
+        private readonly Norvatec.Nessy.Misc.Utils.Misc.WeakReference<IProcessImageGroup> _piGroup;
 
         public TnmGroupItem(GenericNode node, IProcessImageGroup piGroup)
             : base(node)
         {
-            _piGroup = new BelteVex.Misc.Utils.Misc.WeakReference<IProcessImageGroup>(piGroup);
+            _piGroup = new Norvatec.Nessy.Misc.Utils.Misc.WeakReference<IProcessImageGroup>(piGroup);
         }
 
         public override IImageAccess Image

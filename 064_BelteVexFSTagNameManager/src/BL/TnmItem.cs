@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 
 namespace BelteVex.FSTagNameManager.BL

@@ -1,7 +1,7 @@
 using FSInterfaces.V1.Misc;
 using FSInterfaces.V1.PI;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.BL
 {

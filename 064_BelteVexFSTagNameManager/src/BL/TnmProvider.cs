@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using FSInterfaces.PrivateInterfaces.Module.TagNameManager;
 using FSInterfaces.V1.Element;
-using FSInterfaces.V1.Implementations.Hardware;
-using FSInterfaces.V1.Implementations.Station.Cab;
+using Dorreren.Interfaces.V1.Implementations.Hardware;
+using Dorreren.Interfaces.V1.Implementations.Station.Cab;
 using FSInterfaces.V1.Misc;
 using FSInterfaces.V1.Module;
 using FSInterfaces.V1.Module.Module;
@@ -13,8 +13,8 @@ using FSInterfaces.V1.Station;
 using FSInterfaces.V1.Station.FlexiLink;
 using BelteVex.FSTagNameManager.BL.Sorting;
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.BL
 {

@@ -3,7 +3,7 @@ using FSInterfaces.V1_3_2.PI;
 
 using FSInterfaces.V1_6_1.Module.FlexiLoop;
 
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 using Microsoft.Practices.ObjectBuilder;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using FSInterfaces.V1.PI;
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 
 namespace BelteVex.FSTagNameManager.BL

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 
 namespace BelteVex.FSTagNameManager.Properties
 {

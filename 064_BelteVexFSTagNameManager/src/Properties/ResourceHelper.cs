@@ -1,7 +1,7 @@
 namespace BelteVex.FSTagNameManager.Properties
 {
-    using FSResourceManagement;
-    using BelteVex.Misc.Utils;
+    using Dorreren.ResourceManagement;
+    using Norvatec.Nessy.Misc.Utils;
     using System.Collections.Generic; //! for IEnumerable
     using System.Diagnostics;
     using System.Drawing; //! for Bitmap

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FSInterfaces.V1.Utils;
 using BelteVex.FSTagNameManager.Interfaces;
 using BelteVex.FSTagNameManager.Properties;
-using BelteVex.Misc.Utils.Misc;
-using BelteVex.Misc.UIControls;
-using BelteVex.Misc.UIControls.Trees;
+using Norvatec.Nessy.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.UIControls.Trees;
 using Padding = System.Windows.Forms.Padding;
 
 namespace BelteVex.FSTagNameManager.UI

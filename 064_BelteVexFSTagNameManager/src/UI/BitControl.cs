@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using log4net;
 
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.UI
 {
@@ -46,7 +46,7 @@ namespace BelteVex.FSTagNameManager.UI
 
 			// Caps typed input at the global text limit. Drag and drop sets Text directly, so the
 			// cap does not apply to dropped text.
-			_txtTagName.MaxLength = FSInterfaces.V1.Implementations.Settings.GlobalSettings.MaxTextLength;
+			_txtTagName.MaxLength = Dorreren.Interfaces.V1.Implementations.Settings.GlobalSettings.MaxTextLength;
 
 			this.DoubleBuffered = true;
 

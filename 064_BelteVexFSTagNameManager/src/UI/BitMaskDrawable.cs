@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.UI
 {
@@ -116,7 +116,7 @@ namespace BelteVex.FSTagNameManager.UI
 
 				bool bitAvailable = availableBits.Contains(i);
 
-				Image image = _resources.GetBitImage(i, bitAvailable ? Misc.UIControls.ByteContainer.BitState.On : Misc.UIControls.ByteContainer.BitState.Unavailable);
+				Image image = _resources.GetBitImage(i, bitAvailable ? Norvatec.Nessy.Misc.UIControls.ByteContainer.BitState.Green : Norvatec.Nessy.Misc.UIControls.ByteContainer.BitState.Gray);
 				drawHelper.DrawImage(image, buttonRectangle, Alignment.Center);
 
 				buttonRectangle.Offset(buttonRectangle.Width, 0);

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.UI
 {
@@ -15,7 +15,7 @@ namespace BelteVex.FSTagNameManager.UI
 	{
 		private System.ComponentModel.IContainer components;
 
-		private FSResourceManagement.TextLocalizer _textLocalizer;
+		private Dorreren.ResourceManagement.TextLocalizer _textLocalizer;
 
 		private BitsTreeNode(ITnmTreeItem containingItem, SharedTnmResources resources)
 			: base(containingItem, resources)
@@ -107,7 +107,7 @@ namespace BelteVex.FSTagNameManager.UI
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this._textLocalizer = new FSResourceManagement.TextLocalizer(this.components);
+			this._textLocalizer = new Dorreren.ResourceManagement.TextLocalizer(this.components);
 			this.SuspendLayout();
             // 
             // BitsTreeNode

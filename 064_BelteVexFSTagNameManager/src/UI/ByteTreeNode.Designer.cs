@@ -10,9 +10,9 @@ namespace BelteVex.FSTagNameManager.UI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this._textLocalizer = new FSResourceManagement.TextLocalizer(this.components);
+            this._textLocalizer = new Dorreren.ResourceManagement.TextLocalizer(this.components);
             this._txtByteTagName = new DropTextBox();
-            this._btnExpand = new BelteVex.Misc.UIControls.Buttons.ExpandButton();
+            this._btnExpand = new Norvatec.Nessy.Misc.UIControls.Buttons.ExpandButton();
             this.SuspendLayout();
             // 
             // _txtByteTagName
@@ -53,8 +53,8 @@ namespace BelteVex.FSTagNameManager.UI
             this.PerformLayout();
         }
 
-        private FSResourceManagement.TextLocalizer _textLocalizer;
-        private BelteVex.Misc.UIControls.Buttons.ExpandButton _btnExpand;
+        private Dorreren.ResourceManagement.TextLocalizer _textLocalizer;
+        private Norvatec.Nessy.Misc.UIControls.Buttons.ExpandButton _btnExpand;
         private DropTextBox _txtByteTagName;
     }
 }

@@ -1,16 +1,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FSInterfaces.V1.Implementations.Settings;
+using Dorreren.Interfaces.V1.Implementations.Settings;
 using FSInterfaces.V1.Misc;
-using FSInterfaces.V1.Utils;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using BelteVex.FSTagNameManager.Interfaces;
 using BelteVex.FSTagNameManager.Properties;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.UIControls.Buttons;
-using BelteVex.Misc.UIControls.Drawing;
-using BelteVex.Misc.UIControls.Trees;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls.Buttons;
+using Norvatec.Nessy.Misc.UIControls.Trees;
 using ResourceIds = BelteVex.FSTagNameManager.Properties.ResourceHelper.ResourceIds;
 
 namespace BelteVex.FSTagNameManager.UI

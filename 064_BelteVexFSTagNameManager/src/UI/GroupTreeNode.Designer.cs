@@ -9,7 +9,7 @@ namespace BelteVex.FSTagNameManager.UI
 
         private void InitializeComponent()
         {
-            this._btnExpand = new BelteVex.Misc.UIControls.Buttons.ExpandButton();
+            this._btnExpand = new Norvatec.Nessy.Misc.UIControls.Buttons.ExpandButton();
             this._txtTagName = new DropTextBox();
             this.SuspendLayout();
             // 
@@ -51,7 +51,7 @@ namespace BelteVex.FSTagNameManager.UI
             this.PerformLayout();
         }
 
-        private BelteVex.Misc.UIControls.Buttons.ExpandButton _btnExpand;
+        private Norvatec.Nessy.Misc.UIControls.Buttons.ExpandButton _btnExpand;
         private DropTextBox _txtTagName;
     }
 }

@@ -24,7 +24,7 @@ namespace BelteVex.FSTagNameManager.UI
             this.components = new System.ComponentModel.Container();
             this._pbImage = new System.Windows.Forms.PictureBox();
             this._lblMessage = new System.Windows.Forms.Label();
-            this._textLocalizer = new FSResourceManagement.TextLocalizer(this.components);
+            this._textLocalizer = new Dorreren.ResourceManagement.TextLocalizer(this.components);
             this._images = new BelteVex.FSTagNameManager.Properties.ImageResourceHelper(this.components);
             ((System.ComponentModel.ISupportInitialize)(this._pbImage)).BeginInit();
             this.SuspendLayout();
@@ -64,7 +64,7 @@ namespace BelteVex.FSTagNameManager.UI
 
         private System.Windows.Forms.PictureBox _pbImage;
         private System.Windows.Forms.Label _lblMessage;
-        private FSResourceManagement.TextLocalizer _textLocalizer;
+        private Dorreren.ResourceManagement.TextLocalizer _textLocalizer;
         private BelteVex.FSTagNameManager.Properties.ImageResourceHelper _images;
     }
 }

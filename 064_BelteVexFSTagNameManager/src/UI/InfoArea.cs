@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using BelteVex.FSTagNameManager.Properties;
 
 namespace BelteVex.FSTagNameManager.UI

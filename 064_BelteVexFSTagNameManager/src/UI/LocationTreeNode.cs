@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.Utils;
-using BelteVex.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 namespace BelteVex.FSTagNameManager.UI
 {
@@ -19,7 +19,7 @@ namespace BelteVex.FSTagNameManager.UI
 
 		private IContainer components;
 
-		private BelteVex.Misc.UIControls.Buttons.ExpandButton _btnExpand;
+		private Norvatec.Nessy.Misc.UIControls.Buttons.ExpandButton _btnExpand;
 
 		public LocationTreeNode(ITnmTreeItem item, SharedTnmResources resources)
 			: base(item, resources)
@@ -114,7 +114,7 @@ namespace BelteVex.FSTagNameManager.UI
 
 		private void InitializeComponent()
 		{
-			this._btnExpand = new BelteVex.Misc.UIControls.Buttons.ExpandButton();
+			this._btnExpand = new Norvatec.Nessy.Misc.UIControls.Buttons.ExpandButton();
 			this.SuspendLayout();
             // 
             // btnExpand

@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 
 using BelteVex.FSTagNameManager.Interfaces;
-using BelteVex.Misc.UIControls.ByteContainer;
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls.ByteContainer;
+using Norvatec.Nessy.Misc.Utils;
 using BelteVex.FSTagNameManager.Properties;
 
 namespace BelteVex.FSTagNameManager.UI

@@ -43,6 +43,14 @@ namespace Dorreren.Interfaces.V1.Implementations.Hardware
         }
 
         /// <summary>
+        /// As IsXT, and with includeHead also true for the head address 0.
+        /// </summary>
+        public static bool IsXT(byte moduleAddress, bool includeHead)
+        {
+            return IsXT(moduleAddress) || (includeHead && IsHead(moduleAddress));
+        }
+
+        /// <summary>
         /// Letters are numbered downward from 14, so A is 14 and D is 11. Keep this mapping in step
         /// with GetLetter, both FormatLetter overloads and GetEfiAddress. Unknown letters,
         /// including None, return -1.

@@ -26,9 +26,9 @@ namespace BelteVex.FSTagNameManager.BL.Sorting
             // input sorts first.
             Dictionary<FlexiLoopPinType, int> priority = new Dictionary<FlexiLoopPinType, int>
             {
-                { FlexiLoopPinType.Input, 0 },
-                { FlexiLoopPinType.Output, 1 },
-                { FlexiLoopPinType.Combined, 2 }
+                { FlexiLoopPinType.DataInputPin, 0 },
+                { FlexiLoopPinType.DataOutputPin, 1 },
+                { FlexiLoopPinType.SafetyPin, 2 }
             };
 
             int xPriority = priority[xLoopPin.Type];

@@ -44,6 +44,6 @@ namespace BelteVex.FSTagNameManager.BL.Sorting
         }
 
         private static bool IsCpuMarkerLocation(IPILocation piLocation) =>
-            piLocation.Kind == FSInterfaces.V1.Implementations.PI.PILocationKind.CpuMarker;
+            piLocation.Kind == Dorreren.Interfaces.V1.Implementations.PI.PILocationKind.CpuMarker;
     }
 }

@@ -4,19 +4,19 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using FSTagNameManager.ImportExport.Excel;
-using FSTagNameManager.Interfaces;
-using FSTagNameManager.Presenter;
-using FSTagNameManager.Properties;
+using BelteVex.FSTagNameManager.ImportExport.Excel;
+using BelteVex.FSTagNameManager.Interfaces;
+using BelteVex.FSTagNameManager.Presenter;
+using BelteVex.FSTagNameManager.Properties;
 using Infragistics.Win.UltraWinDock;
 using log4net;
-using Misc.UIControls;
-using Misc.Utils;
-using Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 
 #endregion
 
-namespace FSTagNameManager.UI
+namespace BelteVex.FSTagNameManager.UI
 {
     public sealed class TagNameManagerUI : UserControl
     {
@@ -39,7 +39,7 @@ namespace FSTagNameManager.UI
         private ToolStripButton _btnImport;
         private ToolStripButton _btnExport;
         private ToolStripButton _btnGPProExport;
-        private FSResourceManagement.GenericLocalizer _localizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _localizer;
         private ImageResourceHelper _images;
         private Panel _pnlDonut;
         private UltraDockManager _ultraDockManager;
@@ -240,7 +240,7 @@ namespace FSTagNameManager.UI
             }
             catch (Exception ex)
             {
-                FSInterfaces.V1.Implementations.Misc.Log.Tnm.Error("An error occured while exporting the config: " + ex.Message, ex);
+                Dorreren.Interfaces.V1.Implementations.Misc.Log.Tnm.Error("An error occured while exporting the config: " + ex.Message, ex);
                 MBox.Error(this, ResourceHelper.cl0TnmErrorInExport + "\n", ex);
             }
         }
@@ -262,7 +262,7 @@ namespace FSTagNameManager.UI
             }
             catch (Exception ex)
             {
-                FSInterfaces.V1.Implementations.Misc.Log.Tnm.Error("An error occured while importing the config: " + ex.Message, ex);
+                Dorreren.Interfaces.V1.Implementations.Misc.Log.Tnm.Error("An error occured while importing the config: " + ex.Message, ex);
                 MBox.Error(this, ResourceHelper.cl0TnmErrorInImport + "\n", ex);
             }
         }
@@ -308,7 +308,7 @@ namespace FSTagNameManager.UI
             this._btnImport = new ToolStripButton();
             this._btnExport = new ToolStripButton();
             this._btnGPProExport = new ToolStripButton();
-            this._localizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._localizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._ultraDockManager = new UltraDockManager(this.components);
             this._TagNameManagerUIUnpinnedTabAreaLeft = new UnpinnedTabArea();
             this._TagNameManagerUIUnpinnedTabAreaRight = new UnpinnedTabArea();

@@ -1,6 +1,6 @@
 using BelteVex.FSTagNameManager.Interfaces;
 
-using BelteVex.Misc.ProgressWindow;
+using Norvatec.Nessy.Misc.ProgressWindow;
 
 using FSInterfaces.V1.PI;
 
@@ -122,12 +122,19 @@ namespace BelteVex.FSTagNameManager.ImportExport.Core
 			// when some rows match no editable item.
 			int maxItems = file.Records.Count();
 			int currentItems = 0;
+			// The IDs this process image exports; a row with any other ID is reported below.
+			var knownIds = new HashSet<string>();
 			// All tag name changes are grouped into one change transaction. The transaction ends
 			// even if an item import throws.
 			using (piEvents.BeginChangeTransaction())
 			{
 				WalkBitsAndBytes(tnmItems, delegate(ITnmImportExportItem tnmImportExportItem)
 				{
+					var exported = tnmImportExportItem.Export();
+					if (exported != null)
+					{
+						knownIds.UnionWith(exported.Select(record => record.Id));
+					}
 					tnmImportExportItem.Import(file.Records, delegate
 					{
 						// The post-increment reports the count before this match, so the first
@@ -135,6 +142,13 @@ namespace BelteVex.FSTagNameManager.ImportExport.Core
 						progress.SetProgress(currentItems++, maxItems);
 					});
 				});
+			}
+
+			foreach (var record in file.Records.Where(record => !knownIds.Contains(record.Id)))
+			{
+				string message = string.Format("Row {0} ('{1}') was not imported: no bit, byte or module has this ID.", record.Id, record.FixedName);
+				_log.Warn(message);
+				progress.AddMessage(message, MessageType.Warning);
 			}
 		}
 

@@ -1,4 +1,4 @@
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using System.Diagnostics;
 

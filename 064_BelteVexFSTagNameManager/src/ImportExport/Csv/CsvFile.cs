@@ -2,7 +2,7 @@ using BelteVex.FSTagNameManager.ImportExport.Core;
 
 using FileHelpers;
 
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using System;
 using System.Collections.Generic;

@@ -38,6 +38,10 @@ namespace FSInterfaces.V1.Station.Status
         VerifyLockState ConfigVerifyLockState { get; }
         VerifyLockState? DeviceVerifyLockState { get; }
 
+        /// <summary>
+        /// True when the station is a member of a FlexiLink network (it then has a Letter).
+        /// </summary>
+        bool IsFlexiLink { get; }
         FlexiLinkLetter Letter { get; }
         int? EfiAddress { get; }
         FlexiLinkMode FlexiLinkMode { get; set; }
