@@ -26,7 +26,7 @@ namespace Infragistics.Win.UltraWinDock
         LayeredWindowWithIndicators
     }
 
-    /// <summary>FillContainer lets the last docked area take all the room of the host.</summary>
+    /// <summary>FillContainer lets the last docked area take the room of the host that no fill-docked control takes.</summary>
     public enum DockAreaLayoutStyle
     {
         Traditional,
@@ -239,7 +239,9 @@ namespace Infragistics.Win.UltraWinDock
                     docking.PerformLayout();
                     last = docking;
                 }
-                if (LayoutStyle == DockAreaLayoutStyle.FillContainer && last != null)
+                // The room left over: a control of the host that fills it already keeps it (064's tree beside its panes).
+                if (LayoutStyle == DockAreaLayoutStyle.FillContainer && last != null
+                    && !_hostControl.Controls.Cast<Control>().Any(c => c != last && c.Dock == DockStyle.Fill))
                     last.Dock = DockStyle.Fill;
                 RefreshUnpinnedTabs();
             }
