@@ -206,7 +206,7 @@ namespace BelteVex.FSTagNameManager.Example
             PI.Groups.First(g => g.Container == IOModule).TagName = "Line 1";
         }
 
-        private ModuleBits AddGroup(WorkItem workItem, StationModule module, IEnumerable<(int Id, BitLocation Location, string FixedName)> bits)
+        public ModuleBits AddGroup(WorkItem workItem, StationModule module, IEnumerable<(int Id, BitLocation Location, string FixedName)> bits)
         {
             var moduleBits = workItem.CreateNew<ModuleBits>();
             moduleBits.Events = Events;
