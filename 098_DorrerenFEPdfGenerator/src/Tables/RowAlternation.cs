@@ -1,5 +1,4 @@
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.PdfGenerator.Extensions;
 using Dorreren.FE.PdfGenerator.TypeTables;
 using Norvatec.Nessy.CodeGen.PdfCore.Tables;
 

@@ -1,6 +1,8 @@
 namespace Dorreren.FE.PdfGenerator.Tables
 {
+    using System.Collections.Generic;
     using System.Drawing;
+    using Dorreren.FE.Interfaces;
     using Norvatec.Nessy.CodeGen.PdfCore.Common;
     using Norvatec.Nessy.CodeGen.PdfCore.Document;
     using Norvatec.Nessy.CodeGen.PdfCore.Tables;
@@ -126,6 +128,23 @@ namespace Dorreren.FE.PdfGenerator.Tables
             // Null means no background override, so the base style's own background stays in
             // effect.
             return null;
+        }
+
+        /// <summary>
+        /// Converts <paramref name="typedObjects"/> to one cell of comma-separated links to their chapters, "-" if there are none.
+        /// </summary>
+        /// <param name="typedObjects">The typed objects.</param>
+        /// <param name="links">The link manager that gives each object's chapter id.</param>
+        /// <returns>A <see cref="BaseTableCell"/>.</returns>
+        public static BaseTableCell TypedObjectLinksCell(this IEnumerable<IFETypedObject> typedObjects, LinkManager links)
+        {
+            var cell = new CommaSeparatedLinksCell { ContentIfNoLinksAdded = "-" };
+            foreach (var typedObject in typedObjects)
+            {
+                cell.AddLink(typedObject.Name, links.ChapterId(typedObject));
+            }
+
+            return cell;
         }
 
         public static BaseTableCell SetTransparent(this BaseTableCell cell)

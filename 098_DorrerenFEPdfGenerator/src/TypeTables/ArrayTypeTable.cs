@@ -63,7 +63,7 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
                 }
                 else
                 {
-                    yield return 12;
+                    yield return 11;
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
                 #line hidden
                 
                 #line 163 "D:\NessyEcoSys\fe\Source\NessyFE.PdfGenerator\TypeTables\ArrayTypeTable.tt"
- yield return "Array Elements".DefaultCell(colSpan:colSpan); 
+ yield return "Array Elements".DefaultCell(rowSpan:colSpan); 
                 
                 #line default
                 #line hidden

@@ -63,7 +63,7 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
                 }
                 else
                 {
-                    yield return 12;
+                    yield return 11;
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
                 #line hidden
                 
                 #line 130 "D:\NessyEcoSys\fe\Source\NessyFE.PdfGenerator\TypeTables\BitFieldTypeTable.tt"
- yield return "Bitfield Members".DefaultCell(colSpan:colSpan); 
+ yield return "Bitfield Members".DefaultCell(rowSpan:colSpan); 
                 
                 #line default
                 #line hidden

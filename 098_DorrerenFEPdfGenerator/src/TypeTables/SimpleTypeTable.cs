@@ -54,7 +54,7 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
                 }
                 else
                 {
-                    yield return 12;
+                    yield return 11;
                 }
             }
         }

@@ -59,7 +59,7 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
         if (Info.ShowProtectionColumn)
           yield return 10;
         else
-          yield return 12;
+          yield return 11;
       }
     }
 

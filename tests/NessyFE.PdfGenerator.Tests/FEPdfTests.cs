@@ -1,0 +1,46 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.PdfGenerator;
+using Xunit;
+
+namespace NessyFE.PdfGenerator.Tests
+{
+    public class FEPdfTests
+    {
+        [Fact]
+        public void CreatePdf_GivesAPdfWhoseTextNamesEveryFE()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            try
+            {
+                var diagram = new WiringDiagram(new Bitmap(300, 150), "Page 1");
+                Assert.True(FEPdf.CreatePdf(new IFEBase[] { new GateFE(), new DelayFE() }, new[] { diagram }, file, "Line 4", "Press"));
+
+                var bytes = File.ReadAllBytes(file);
+                Assert.Equal("%PDF", Encoding.ASCII.GetString(bytes, 0, 4));
+                var text = PdfText(file);
+                Assert.Contains("Function Element 'Gate'", text);
+                Assert.Contains("Function Element 'Delay'", text);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        static string PdfText(string file)
+        {
+            var psi = new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var p = Process.Start(psi))
+            {
+                var text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+    }
+}
