@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Norvatec.Nessy.Misc.ProgressWindow;
 using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Dorreren.Misc.UIControls;
 using Norvatec.Nessy.Misc.Utils;
 using Dorreren.Reporting.Interfaces;
 using Dorreren.Reporting.Infrastructure;
@@ -560,9 +561,8 @@ namespace Dorreren.Reporting
 		/// </summary>
 		private void ToolStripButtonConfigView_Click(Object sender, EventArgs e)
 		{
-			// Toggles between the two views; any value other than Traditional switches back to
-			// Traditional.
-			Reporting.View = Reporting.View == ReportingView.Traditional ? ReportingView.Configurable : ReportingView.Traditional;
+			// Toggles between the two views; any value other than View1 switches back to View1.
+			Reporting.View = Reporting.View == ReportingView.View1 ? ReportingView.View2 : ReportingView.View1;
 			UpdateView();
 		}
 

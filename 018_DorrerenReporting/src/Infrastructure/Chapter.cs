@@ -112,7 +112,7 @@ namespace Dorreren.Reporting.Infrastructure
 			if ((_contentGenerators != null) && (_contentGenerators.Count > 0))
 			{
 				// use contents of the content list
-				_variables.SetList(ContentVariable, _contentGenerators, new string[] { "\r\n" });
+				_variables.SetList(ContentVariable, _contentGenerators, "\r\n");
 			}
 			else if (Content != null)
 			{

@@ -7,9 +7,9 @@ using System.IO;
 using System.Reflection;
 using System.Security;
 using System.Text;
+using System.Xml;
 using FSInterfaces.V1.Misc;
 using Norvatec.Nessy.Misc.UIControls;
-using Norvatec.Nessy.Misc.UIControls.Extensions;
 
 namespace Dorreren.Reporting.Infrastructure
 {
@@ -17,7 +17,6 @@ namespace Dorreren.Reporting.Infrastructure
     {
         #region Fields
 
-        private static readonly XmlCharType XmlCharType = XmlCharType.Instance;
         public static readonly string LineBreakToken = "$!BR!$";
         private static string _tempFolder = string.Empty;
 
@@ -332,8 +331,7 @@ namespace Dorreren.Reporting.Infrastructure
 
         public static bool IsXmlChar(char ch)
         {
-            // Flag 16 of the character property table marks characters that are valid in XML.
-            return (XmlCharType.charProperties[ch] & 16) != 0;
+            return XmlConvert.IsXmlChar(ch);
         }
 
         public static string FixReportNewlines(string text)

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace FSInterfaces.V1.Report
 {
     /// <summary>
@@ -5,5 +7,15 @@ namespace FSInterfaces.V1.Report
     /// </summary>
     public interface IDocumentationProvider
     {
+        /// <summary>
+        /// The documented parts (station, modules, project settings, …); each report chapter takes the
+        /// parts of its documentation types.
+        /// </summary>
+        IEnumerable<IDocumentation> Documentations { get; }
+
+        /// <summary>
+        /// What the report's cover page shows.
+        /// </summary>
+        CoverInfo CoverInfo { get; }
     }
 }

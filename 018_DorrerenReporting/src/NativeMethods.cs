@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 
-namespace BelteVex.FSReporting {
+namespace Dorreren.Reporting {
   public static class NativeMethods {
     [DllImport("shell32.dll")]
     public static extern long FindExecutable(string lpFile, string lpDirectory,
@@ -89,4 +89,4 @@ namespace BelteVex.FSReporting {
     [DllImport("ole32.dll")]
     public static extern void CoFreeUnusedLibraries();
   } // class NativeMethods
-} // namespace BelteVex.FSReporting
+} // namespace Dorreren.Reporting

@@ -1,14 +1,14 @@
-namespace BelteVex.FSReporting {
+namespace Dorreren.Reporting {
   partial class PdfDialog {
     private System.ComponentModel.IContainer components;
-    private BelteVex.Misc.UIControls.FSWebBrowser _webBrowser;
-    private FSResourceManagement.TextLocalizer _textLocalizer;
+    private Norvatec.Dorreren.Misc.UIControls.FSWebBrowser _webBrowser;
+    private Dorreren.ResourceManagement.TextLocalizer _textLocalizer;
 
     #region Windows Form Designer generated code
     private void InitializeComponent() {
       this.components = new System.ComponentModel.Container();
-      this._webBrowser = new BelteVex.Misc.UIControls.FSWebBrowser();
-      this._textLocalizer = new FSResourceManagement.TextLocalizer(this.components);
+      this._webBrowser = new Norvatec.Dorreren.Misc.UIControls.FSWebBrowser();
+      this._textLocalizer = new Dorreren.ResourceManagement.TextLocalizer(this.components);
       this.SuspendLayout();
       // 
       // _webBrowser
@@ -37,4 +37,4 @@ namespace BelteVex.FSReporting {
     }
     #endregion
   } // class PdfDialog
-} // namespace BelteVex.FSReporting
+} // namespace Dorreren.Reporting

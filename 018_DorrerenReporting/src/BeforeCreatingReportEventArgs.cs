@@ -1,6 +1,6 @@
 using System;
 
-namespace BelteVex.FSReporting {
+namespace Dorreren.Reporting {
   /// <summary>
   /// Arguments for the <see cref="IFSReporter.BeforeCreatingReport"/> event.
   /// </summary>
@@ -35,4 +35,4 @@ namespace BelteVex.FSReporting {
       }
     }
   }
-} // namespace BelteVex.FSReporting
+} // namespace Dorreren.Reporting

@@ -1,14 +1,14 @@
 using Microsoft.Win32;
-using BelteVex.FSReporting.Properties;
-using BelteVex.Misc.UIControls;
-using BelteVex.Misc.Utils;
+using Dorreren.Reporting.Properties;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace BelteVex.FSReporting {
+namespace Dorreren.Reporting {
   /// <summary>
   /// A dialog to display a PDF.
   /// </summary>
@@ -158,4 +158,4 @@ namespace BelteVex.FSReporting {
     } // ToString
     #endregion
   } // class PdfDialog
-} // namespace BelteVex.FSReporting
+} // namespace Dorreren.Reporting

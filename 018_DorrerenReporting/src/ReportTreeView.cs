@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace BelteVex.FSReporting {
+namespace Dorreren.Reporting {
   internal sealed class ReportTreeView : TreeView {
     #region Fields
     /// <summary>
@@ -19,4 +19,4 @@ namespace BelteVex.FSReporting {
     }
     #endregion
   }
-} // namespace BelteVex.FSReporting
+} // namespace Dorreren.Reporting
