@@ -194,10 +194,11 @@ namespace Dorreren.Reporting.BL
       {
         if(_xfoObjType == null)
         {
-          // Expected under the Common Program Files folder; a missing file makes Assembly.LoadFrom
-          // throw, and the exception is rethrown unchanged.
+          // Expected under the Common Program Files folder, else the stand-in (stubs/XfoDotNet) beside
+          // this assembly; a missing file makes Assembly.LoadFrom throw, and the exception is rethrown.
           var dllPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles),
                                      @"PDFLib\XfoDotNetCtl11.dll");
+          if(!File.Exists(dllPath)) dllPath = Path.Combine(Path.GetDirectoryName(typeof(XfoObjProxy).Assembly.Location), "XfoDotNet40Ctl74.dll");
           Assembly asm;
           try
           {

@@ -88,7 +88,7 @@ namespace Dorreren.Reporting.Infrastructure
             string fName;
             do
             {
-                fName = string.Format("{0}\\tmp_{1}.tmp", _tempFolder, Guid.NewGuid());
+                fName = Path.Combine(_tempFolder, string.Format("tmp_{0}.tmp", Guid.NewGuid()));
             } while (File.Exists(fName));
             return fName;
         }
@@ -98,7 +98,7 @@ namespace Dorreren.Reporting.Infrastructure
             string fName;
             do
             {
-                fName = string.Format("{0}\\Report_{1}.pdf", _tempFolder, Guid.NewGuid());
+                fName = Path.Combine(_tempFolder, string.Format("Report_{0}.pdf", Guid.NewGuid()));
             } while (File.Exists(fName));
             return fName;
         }
