@@ -4,6 +4,7 @@ using System.Text;
 using Dorreren.FE.PdfGenerator.HeaderFooter;
 using Norvatec.Nessy.CodeGen.PdfCore.Document;
 using Norvatec.Nessy.CodeGen.PdfCore.Toc;
+using XfoDotNetCtl;
 
 namespace Dorreren.FE.PdfGenerator
 {
@@ -41,7 +42,10 @@ namespace Dorreren.FE.PdfGenerator
             try
             {
                 File.WriteAllText(foFile, fo.ToString());
-                Logger.InfoFormat("XSL-FO of '{0}' written to '{1}'.", context.OutputFile, foFile);
+                using (var formatter = new XfoObj { DocumentURI = foFile, OutputFilePath = context.OutputFile })
+                {
+                    formatter.Execute();
+                }
             }
             finally
             {

@@ -17,14 +17,17 @@ namespace NessyFE.PdfGenerator.Tests
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             try
             {
-                var diagram = new WiringDiagram(new Bitmap(300, 150), "Page 1");
-                Assert.True(FEPdf.CreatePdf(new IFEBase[] { new GateFE(), new DelayFE() }, new[] { diagram }, file, "Line 4", "Press"));
+                var page = new Bitmap(300, 150);
+                page.SetResolution(96, 96); // Mono's new bitmaps have none, and the PDF image is sized by it
+                var diagram = new WiringDiagram(page, "Page 1");
+                Assert.True(FEPdf.CreatePdf(new IFEBase[] { new GateFE(), new DelayFE() }, new[] { diagram }, file, "Line 4 & 5", "Press"));
 
                 var bytes = File.ReadAllBytes(file);
                 Assert.Equal("%PDF", Encoding.ASCII.GetString(bytes, 0, 4));
                 var text = PdfText(file);
                 Assert.Contains("Function Element 'Gate'", text);
                 Assert.Contains("Function Element 'Delay'", text);
+                Assert.Contains("Line 4 & 5", text);
             }
             finally
             {
