@@ -8,6 +8,8 @@ namespace Dorreren.LogicEditor.Interfaces
         Offline,
         OnlineValid,
         OnlineInvalid,
-        OnlineEditMode
+        OnlineEditMode,
+        // The host's spellings.
+        Online = OnlineValid, Readonly_client = OnlineInvalid, Readonly_server = OnlineEditMode,
     }
 }

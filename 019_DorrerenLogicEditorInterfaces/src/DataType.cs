@@ -5,6 +5,7 @@ namespace Dorreren.LogicEditor.Interfaces
     /// </summary>
     public enum DataType
     {
-        Bool, Byte, SByte, Word, SWord, DWord, SDWord
+        Bool, Byte, SByte, Word, SWord, DWord, SDWord,
+        UShort = Word, Short = SWord, UInt = DWord, Int = SDWord,
     }
 }

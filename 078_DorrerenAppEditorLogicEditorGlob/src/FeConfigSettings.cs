@@ -12,5 +12,7 @@ namespace Dorreren.AppEditor.LogicEditor.GlobalConfiguration
 	{
 		Single,
 		NormalEasyApp,
+		// Other spellings used by the function elements and the configurator.
+		Standard = Single, EasyApp = NormalEasyApp, EasyAppMode = NormalEasyApp, InsideEasyApp = NormalEasyApp, Application = NormalEasyApp,
 	}
 }

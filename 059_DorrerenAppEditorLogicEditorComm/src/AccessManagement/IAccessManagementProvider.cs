@@ -1,4 +1,3 @@
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities;
 using System.Collections.Generic;
 using FSInterfaces.V1_6_3.Accessibility;
 

@@ -13,9 +13,6 @@ using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.FE.GenericUI;
-using Dorreren.FE.GenericUI.DropDowns;
-using Nessy.Misc.UIControls;
-using Nessy.Misc.UIControls.Controls;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.Common
 {
@@ -25,7 +22,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
         /// Output is Base64 of a 4-byte length prefix (BitConverter byte order, little-endian on
         /// x86) followed by the GZip data. Decompress relies on that layout.
         /// </summary>
-        public static string Compress(string text)
+        public static string Compress(this string text)
         {
             var uncompressedBuffer = Encoding.UTF8.GetBytes(text);
             var memoryStream = new MemoryStream();
@@ -50,7 +47,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
         /// Expects the layout written by Compress. Input shorter than 4 bytes after Base64 decoding
         /// makes ToInt32 throw.
         /// </summary>
-        public static string Decompress(string compressedText)
+        public static string Decompress(this string compressedText)
         {
             byte[] compressedBuffer = Convert.FromBase64String(compressedText);
             using (var memoryStream = new MemoryStream())
@@ -76,7 +73,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
         /// </summary>
         /// <param name="image">The image.</param>
         /// <returns></returns>
-        public static byte[] ConvertImageToByteArray(Image image)
+        public static byte[] ConvertImageToByteArray(this Image image)
         {
             using (var memoryStream = new MemoryStream())
             {
@@ -92,7 +89,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
         /// </summary>
         /// <param name="byteStream">The byte stream.</param>
         /// <returns></returns>
-        public static Image ConvertByteStreamToImage(byte[] byteStream)
+        public static Image ConvertByteStreamToImage(this byte[] byteStream)
         {
             // The stream is not disposed because GDI+ needs it open for the image's lifetime.
             return Image.FromStream(new MemoryStream(byteStream));

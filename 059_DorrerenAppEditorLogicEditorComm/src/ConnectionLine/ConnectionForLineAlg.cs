@@ -6,7 +6,6 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using lib.SD.LineAlgorithm.Contracts;
 using System.Windows.Media;
 using System.Windows.Media.Converters;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.FunctionEvaluation;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine {
 	/// <summary>

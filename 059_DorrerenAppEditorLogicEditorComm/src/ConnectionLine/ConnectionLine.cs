@@ -6,7 +6,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 //--------------------------------------------------------------------------------
 // コネクションライン クラス

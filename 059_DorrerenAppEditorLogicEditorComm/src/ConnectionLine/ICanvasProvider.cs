@@ -1,4 +1,3 @@
-using Hit.Nessy.LineAlgorithm;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 {

@@ -1,4 +1,3 @@
-using FSInterfaces.V1.Object;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock

@@ -11,7 +11,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
     {
         OnlyName,
         OnlyIcon,
-        NameAndIcon
+        NameAndIcon,
+        // Other spellings used by the editor parts.
+        Save = OnlyName, Fragment = OnlyName, GroupCopy = OnlyName,
+        SaveAsCfb = NameAndIcon, RenameAndCheckEasyApps = NameAndIcon,
     }
 
     /// <summary>

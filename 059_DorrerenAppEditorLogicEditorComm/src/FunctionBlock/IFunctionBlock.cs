@@ -3,7 +3,7 @@ using System.Collections.Specialized;
 using Microsoft.Practices.CompositeUI;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.FastShuttOff;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
+using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
 {
@@ -21,7 +21,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
     /// A function block placed in the logic, with its number, IDs, connection points and
     /// configuration.
     /// </summary>
-    public interface IFunctionBlock : IConfiguredFunctionBlockInfo
+    public interface IFunctionBlock : IConfiguredFunctionBlockInfo, IDrawCommon, IItemCloneable
     {
         int Number { get; set; }
 

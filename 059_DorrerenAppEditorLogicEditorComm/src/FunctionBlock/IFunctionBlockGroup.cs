@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.IO;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.DeviceOnlineStates;
+using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.DeviceOnlineStates;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ForceModeStates;
+using static Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ForceModeStates;
 using Dorreren.FE.Interfaces;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
@@ -11,7 +11,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
     /// <summary>
     /// A group input or output as shown on the group block, tied to its connection point.
     /// </summary>
-    public interface IConfiguredFunctionBlockGroupInOut
+    public interface IConfiguredFunctionBlockGroupInOut : IDrawCommon, IItemCloneable
     {
         IFunctionBlockGroupInOut InOutDescription { get; set; }
 

@@ -1,6 +1,6 @@
 using System.Drawing;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.DeviceOnlineStates;
-using Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ForceModeStates;
+using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.DeviceOnlineStates;
+using static Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ForceModeStates;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
 {

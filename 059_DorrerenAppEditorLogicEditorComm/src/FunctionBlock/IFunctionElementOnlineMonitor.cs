@@ -13,7 +13,11 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
         Invalid = 2,
         Numeric = 3,
         Reliable = 4,
-        NotReliable = 5
+        NotReliable = 5,
+        // Other spellings used by the online view and the function elements.
+        Materialized = Nothing, True = Valid, False = Invalid, Value = Numeric, Normal = Numeric, Unknown = Numeric,
+        // States of the online view's colouring that have no other name.
+        Activated = 6, Simulated = 7, Forced = 8,
     }
 
     /// <summary>

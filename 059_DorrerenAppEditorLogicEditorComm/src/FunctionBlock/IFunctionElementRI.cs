@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
+using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
 using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
 using Dorreren.FE.Data;
 using Dorreren.FE.Interfaces;

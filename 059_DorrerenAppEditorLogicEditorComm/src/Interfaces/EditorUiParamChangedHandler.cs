@@ -15,6 +15,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
         /// changes the stored numbers.
         /// </summary>
         InputTree,
-        OutputTree
+        OutputTree,
+        UseInputTree = InputTree, Test = InputTree,
+        UseOutputTree = OutputTree, Service = OutputTree,
     }
 }

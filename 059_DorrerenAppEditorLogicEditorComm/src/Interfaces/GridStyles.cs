@@ -6,6 +6,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     public enum GridStyles
     {
         Dotes,
-        Lines
+        Lines,
+        Dots = Dotes, Points = Dotes, Grid = Lines,
     }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
+using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
 using System.Drawing;
 using Dorreren.FE.Interfaces;
 
@@ -10,7 +10,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     /// <summary>
     /// Encapsulates the connection points of each FBs e.g. for drawing connection lines
     /// </summary>
-    public interface IConnectionPoint
+    public interface IConnectionPoint : IDrawCommon, IItemCloneable
     {        
         /// <summary>
         /// Delete flag to set

@@ -7,6 +7,18 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     {
         NormalEditingMode,
         GroupedFunctionBlockMode,
-        GroupedFunctionEditingBlockMode
+        GroupedFunctionEditingBlockMode,
+        // Other spellings used by the editor parts: a plain logic page, the locked view of a grouped (custom)
+        // function block, and a grouped block or fragment open for editing.
+        Normal = NormalEditingMode, Standard = NormalEditingMode, Main = NormalEditingMode, BasicMode = NormalEditingMode,
+        FunctionBlockPageType = NormalEditingMode, LogicEditor = NormalEditingMode, Edit = NormalEditingMode,
+        PartialProgram = NormalEditingMode, AdditionalComponentOnlineTestComponent = NormalEditingMode,
+        GroupedFunctionBlock = GroupedFunctionBlockMode, GroupedFunctionBlockPageType = GroupedFunctionBlockMode, FbGroup = GroupedFunctionBlockMode,
+        DorrerenFunctionBlockView = GroupedFunctionBlockMode, DisplayedCFB = GroupedFunctionBlockMode, CustomFunctionBlock = GroupedFunctionBlockMode,
+        Hidden = GroupedFunctionBlockMode, Locked = GroupedFunctionBlockMode, ReadOnly = GroupedFunctionBlockMode, Execute = GroupedFunctionBlockMode,
+        Simulate = GroupedFunctionBlockMode, EasyApp = GroupedFunctionBlockMode,
+        GroupedFunctionBlockEditingMode = GroupedFunctionEditingBlockMode, GroupedFunctionBlockEditingModePageType = GroupedFunctionEditingBlockMode,
+        Unlocked = GroupedFunctionEditingBlockMode, ReadWrite = GroupedFunctionEditingBlockMode, AllForPassword = GroupedFunctionEditingBlockMode,
+        FragmentCreateMode = GroupedFunctionEditingBlockMode, FragmentEditMode = GroupedFunctionEditingBlockMode,
     }
 }

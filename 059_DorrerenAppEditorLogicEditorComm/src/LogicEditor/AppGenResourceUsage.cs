@@ -13,10 +13,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         /// </summary>
         /// <param name="appGenFEsUsage">The memory usage by the FEs included in generated app (which should receive a Pin).</param>
         /// <param name="prePostFEsUsage">The memory usage by the FEs included in pre-/postprocessing.</param>
-        public AppGenResourceUsage(NessyResourceUsage appGenFEsUsage, NessyResourceUsage prePostFEsUsage)
+        public AppGenResourceUsage(DorrerenResourceUsage appGenFEsUsage, DorrerenResourceUsage prePostFEsUsage)
         {
             // Both parts are stored as given. A null part makes the + in TotalUsage depend on
-            // NessyResourceUsage's operator.
+            // DorrerenResourceUsage's operator.
             this.AppGenFEsUsage = appGenFEsUsage;
             this.PrePostFEsUsage = prePostFEsUsage;
         }
@@ -27,7 +27,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         /// <value>
         /// The resource usage by the FEs included in generated app (which should get a Pin).
         /// </value>
-        public NessyResourceUsage AppGenFEsUsage { get; private set; }
+        public DorrerenResourceUsage AppGenFEsUsage { get; private set; }
 
         /// <summary>
         /// Gets the resource usage by the FEs included in pre-/postprocessing.
@@ -35,7 +35,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         /// <value>
         /// The resource usage by the FEs included in pre-/postprocessing.
         /// </value>
-        public NessyResourceUsage PrePostFEsUsage { get; private set; }
+        public DorrerenResourceUsage PrePostFEsUsage { get; private set; }
 
         /// <summary>
         /// Gets the total resource usage (the sum of resource usage of FEs included in generated app (which should get a Pin) and the FEs included in pre-/postprocessing).
@@ -43,7 +43,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         /// <value>
         /// The total resource usage (the sum of resource usage of FEs included in generated app (which should get a Pin) and the FEs included in pre-/postprocessing).
         /// </value>
-        public NessyResourceUsage TotalUsage
+        public DorrerenResourceUsage TotalUsage
         {
             // Recomputed on every read, so it always reflects the current two parts.
             get { return this.AppGenFEsUsage + this.PrePostFEsUsage; }

@@ -33,6 +33,11 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
             /// Set well apart from the other states.
             /// </summary>
             Simulation = 99,
+            // Other spellings of the states above used by the editor parts.
+            Run = Executing, Monitoring = Executing, StepInto = Executing,
+            Force = Forcing, ForceMode = Forcing, RmaForceMode = Forcing, SoftwareBreakpoint = Forcing, STATE_MONITORING_FORCE = Forcing,
+            Simulated = Simulation, Simulating = Simulation, STATE_SIMULATION = Simulation,
+            Unknown = Undefined, Error = CriticalFault,
         }
     }
 }

@@ -74,7 +74,9 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         public enum Environment
         {
             SyteVo,
-            Nessy
+            Nessy,
+            // The host sets this when the editor runs inside the station's device parameterization.
+            DeviceParameterization = Nessy,
         }
 
         public int MaxPobNumber { get; set; }
@@ -149,7 +151,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         /// </value>
         public bool ShouldForwardUIParametersBetweenGroupedFEBounds { get; set; }
 
-        public NessyResourceUsage MaxResourceUsage { get; set; }
+        public DorrerenResourceUsage MaxResourceUsage { get; set; }
 
         /// <summary>
         /// Gets or sets the EasyApps that are executed when CFG is downloaded.

@@ -22,7 +22,14 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
             GetOffset,
             SortFunctionBlockList,
             InputInExecutionOrder,
-            FunctionBlockListCauseEffectMatrix
+            // The cause-effect matrix follows the next element (block or image bit) in execution order.
+            FunctionBlockListCauseEffectMatrix = InputInExecutionOrder,
+            // Other spellings used by the editor parts: the routing info of the target pin, the target block for
+            // page rulers, and the next element in execution order.
+            Internal = GetOffset, Target = GetOffset, TargetInfo = GetOffset, InputOut = GetOffset,
+            PageRuler = SortFunctionBlockList,
+            ExecutionOrder = InputInExecutionOrder, FunctionBlock = InputInExecutionOrder, ImageBit = InputInExecutionOrder,
+            CONNECTION_SIGNAL = InputInExecutionOrder, FbNumber = InputInExecutionOrder,
         }
     }
 }

@@ -14,16 +14,16 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
 
         /// <summary>
         /// The default uint.MaxValue for maxUsableInConfig means unlimited. A null resourceUsage
-        /// becomes NessyResourceUsage.NoUsage, so ResourceUsage is never null.
+        /// becomes DorrerenResourceUsage.NoUsage, so ResourceUsage is never null.
         /// </summary>
-        public SupportedFunctionBlock(int id, int subId, System.Version revision, int executionTime, uint maxUsableInConfig = uint.MaxValue, NessyResourceUsage resourceUsage = null)
+        public SupportedFunctionBlock(int id, int subId, System.Version revision, int executionTime, uint maxUsableInConfig = uint.MaxValue, DorrerenResourceUsage resourceUsage = null)
         {
             _id = id;
             _subID = subId;
             _revision = revision;
             _executionTime = executionTime;
             MaxUsableInConfig = maxUsableInConfig;
-            ResourceUsage = resourceUsage ?? NessyResourceUsage.NoUsage;
+            ResourceUsage = resourceUsage ?? DorrerenResourceUsage.NoUsage;
         }
 
         public int ID
@@ -48,7 +48,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
 
         public uint MaxUsableInConfig { get; private set; }
 
-        public NessyResourceUsage ResourceUsage { get; private set; }
+        public DorrerenResourceUsage ResourceUsage { get; private set; }
 
         /// <summary>
         /// uint.MaxValue is reserved as the "no limit" marker, so a real limit of exactly

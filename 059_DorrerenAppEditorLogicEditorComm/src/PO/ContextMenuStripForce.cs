@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Norvatec.Nessy.Misc.Utils;
 
@@ -87,7 +87,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.PO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this.SuspendLayout();
 
             //

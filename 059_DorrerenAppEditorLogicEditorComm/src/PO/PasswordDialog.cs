@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Norvatec.Nessy.Misc.Utils;
 
@@ -79,7 +79,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.PO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this.buttonOK = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this._textBox_Password = new System.Windows.Forms.TextBox();

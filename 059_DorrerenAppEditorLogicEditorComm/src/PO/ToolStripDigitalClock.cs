@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Norvatec.Dorreren.Misc.UIControls;
+using Norvatec.Nessy.Misc.UIControls;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.PO
 {

@@ -9,8 +9,11 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ProcessImage
         {
             NotForced,
             LowForced,
-            HighForced
+            HighForced,
 
+            Default = NotForced,
+            ForcedLow = LowForced, ForcedOff = LowForced, Forced0 = LowForced,
+            ForcedHigh = HighForced, ForcedOn = HighForced, Forced1 = HighForced,
         }
     }
 

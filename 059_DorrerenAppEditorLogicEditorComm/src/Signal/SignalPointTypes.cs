@@ -8,6 +8,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Signal
         None,
         Standard,
         Safety,
-        Diagnose
+        Diagnose,
+        Unknown = None, Software = Standard, Hardware = Safety, Simulation = Diagnose, Diagnosis = Diagnose,
     }
 }

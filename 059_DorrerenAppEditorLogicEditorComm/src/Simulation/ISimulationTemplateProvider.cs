@@ -3,7 +3,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation
     public enum SimulationTemplateFileType
     {
         xml,
-        csv
+        csv,
+        Xml = xml, Csv = csv,
     }
 
     /// <summary>

@@ -7,6 +7,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation
     {
         DispatchedNothing,
 
-        DispatchedOutput
+        DispatchedOutput,
+        Nothing = DispatchedNothing, NotDispatched = DispatchedNothing, FurtherProcessingNeccessary = DispatchedNothing,
+        Dispatched = DispatchedOutput, EdButtonPressed = DispatchedOutput,
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Dorreren.AppEditor.LogicEditor.Common.Common;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.Reporting.Infrastructure;
@@ -196,7 +196,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this._textLocalizer = new FSResourceManagement.TextLocalizer(this.components);
+            this._textLocalizer = new Dorreren.ResourceManagement.TextLocalizer(this.components);
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this._comboBoxMinutes = new System.Windows.Forms.ComboBox();

@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.PO;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Norvatec.Dorreren.Misc.ProgressWindow;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.ProgressWindow;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
 {
@@ -125,7 +125,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
                 this._progressWindow.AddItem(
                     ResourceHelper.cl0AppGenLeForceModeContdownMessageTitle,
                     ResourceHelper.cl0AppGenLeForceModeContdownMessageTitle,
-                    ItemState.Indeterminate,
+                    ItemState.Active,
                     0
                 );
 
@@ -225,8 +225,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             if (disposing)
             {
                 _toolStripButtonTriggerForceMode.Image = null;
-                _image.DisposeAndNull();
-                components.DisposeAndNull();
+                MemberDisposer.Dispose(ref _image);
+                MemberDisposer.Dispose(ref components);
             }
 
             base.Dispose(disposing);
@@ -241,7 +241,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             this._toolStripClock = new System.Windows.Forms.ToolStrip();
             this._ctrlTime = new Dorreren.AppEditor.LogicEditor.Common.PO.ToolStripDigitalClockCompact();
             this._toolStripButtonTriggerForceMode = new System.Windows.Forms.ToolStripButton();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._image = new Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ImageResourceHelper(this.components);
             this._toolStripClock.SuspendLayout();
             this.SuspendLayout();

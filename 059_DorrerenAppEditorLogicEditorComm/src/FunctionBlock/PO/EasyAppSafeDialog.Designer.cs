@@ -8,7 +8,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button _button_Cancel;
         private System.Windows.Forms.Button _button_Ok;
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
@@ -40,7 +40,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
             this.components = new System.ComponentModel.Container();
             this._button_Cancel = new System.Windows.Forms.Button();
             this._button_Ok = new System.Windows.Forms.Button();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();

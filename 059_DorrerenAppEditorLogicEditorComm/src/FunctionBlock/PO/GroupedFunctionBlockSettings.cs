@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Windows.Forms;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Infragistics.Win.UltraWinListView;
 using Dorreren.AppEditor.LogicEditor.Common.Common;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
@@ -28,7 +28,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
         private System.Windows.Forms.Button _button_SelectTemplateIcons;
         private System.Windows.Forms.Button _button_BrowseIcon;
         private System.Windows.Forms.TextBox _textBox_FunctionBlockName;
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
         private System.Windows.Forms.GroupBox _groupBox_FunctionBlockName;
         private System.Windows.Forms.GroupBox _groupBox_IconSelection;
         private System.Windows.Forms.Button _button_Ok;
@@ -349,7 +349,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
             this._button_SelectTemplateIcons = new System.Windows.Forms.Button();
             this._button_BrowseIcon = new System.Windows.Forms.Button();
             this._textBox_FunctionBlockName = new System.Windows.Forms.TextBox();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._groupBox_FunctionBlockName = new System.Windows.Forms.GroupBox();
             this._groupBox_IconSelection = new System.Windows.Forms.GroupBox();
             this._picImage = new System.Windows.Forms.PictureBox();

@@ -28,7 +28,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO {
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             this._ultraListView_IconSelector = new Infragistics.Win.UltraWinListView.UltraListView();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._button_Ok = new System.Windows.Forms.Button();
             this._button_Cancel = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this._ultraListView_IconSelector)).BeginInit();
@@ -111,7 +111,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO {
 
         #endregion
         public Infragistics.Win.UltraWinListView.UltraListView _ultraListView_IconSelector;
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
         private System.Windows.Forms.Button _button_Ok;
         private System.Windows.Forms.Button _button_Cancel;
     }

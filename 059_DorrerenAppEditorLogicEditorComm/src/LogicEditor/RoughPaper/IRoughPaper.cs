@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 
 namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper
 {
@@ -9,7 +10,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper
     /// A note sheet placed on the drawing canvas, holding free text the user enters through its own
     /// dialog.
     /// </summary>
-    public interface IRoughPaper
+    public interface IRoughPaper : IDrawCommon, IItemCloneable
     {
         string Text { get; set; }
         void ShowTextInputDialog();

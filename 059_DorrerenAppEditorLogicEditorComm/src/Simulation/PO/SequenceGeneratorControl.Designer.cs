@@ -27,7 +27,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation.PO
             this._btn50Iterations = new System.Windows.Forms.ToolStripButton();
             this._btn100Iterations = new System.Windows.Forms.ToolStripButton();
             this._btnRunIterations = new System.Windows.Forms.ToolStripButton();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._images = new Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ImageResourceHelper(this.components);
             this._pnl = new System.Windows.Forms.FlowLayoutPanel();
             this._toolStripIteration = new System.Windows.Forms.ToolStrip();
@@ -267,7 +267,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation.PO
         private ToolStripNumericControl _ctrlUserDefinedIterations;
         private Dorreren.AppEditor.LogicEditor.Common.PO.ToolStripDigitalClock _ctrlTime;
         private System.Windows.Forms.ToolStripButton _btnReset;
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
         private Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ImageResourceHelper _images;
         private System.Windows.Forms.ToolStripButton _btnRunIterations;
         private System.Windows.Forms.FlowLayoutPanel _pnl;

@@ -3,10 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Norvatec.Nessy.Misc.Utils;
 using Norvatec.Nessy.Misc.UIControls;
-using Norvatec.Nessy.Reporting.Interfaces;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 
@@ -233,7 +232,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation.PO
             }
             else
             {
-                MBox.Error(this, error);
+                MBox.Error(this, error.Message, error);
             }
         }
 
