@@ -69,6 +69,14 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
         }
 
         /// <summary>
+        /// CRC-CCITT of the text's UTF-8 bytes (the custom function block files carry it on their first line).
+        /// </summary>
+        public static uint NameCRC(this string text)
+        {
+            return Norvatec.Nessy.Misc.Utils.CRC.CalcCrcCitt(Encoding.UTF8.GetBytes(text));
+        }
+
+        /// <summary>
         /// Converts the image to byte array.
         /// </summary>
         /// <param name="image">The image.</param>

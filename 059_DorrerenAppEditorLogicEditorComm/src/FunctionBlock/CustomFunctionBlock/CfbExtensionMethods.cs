@@ -55,7 +55,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.CustomFunctionBloc
             DataEventArgs<int> args = new DataEventArgs<int>(iPage);
             // This runs for unprotected groups, for pages already visible and after a correct
             // password.
-            workItem.EventTopics["GlobalEvents.Dorreren.ViewActivePage"].Fire(parentWindow, args, workItem, PublicationScope.Global);
+            workItem.EventTopics[LogicEditor.GlobalEvents.ViewActivePage].Fire(parentWindow, args, workItem, PublicationScope.Global);
         }
 
         private static bool IsMagicPassword(String pwd) {
