@@ -2,9 +2,8 @@ using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.PO;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.Commands;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO;
@@ -56,7 +55,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.CustomFunctionBloc
             DataEventArgs<int> args = new DataEventArgs<int>(iPage);
             // This runs for unprotected groups, for pages already visible and after a correct
             // password.
-            workItem.EventTopics["GlobalEvents.Dorreren.ViewActivePage"].Fire(parentWindow, args, workItem, PublicationScope.Global);
+            workItem.EventTopics[LogicEditor.GlobalEvents.ViewActivePage].Fire(parentWindow, args, workItem, PublicationScope.Global);
         }
 
         private static bool IsMagicPassword(String pwd) {
