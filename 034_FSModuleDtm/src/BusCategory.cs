@@ -1,7 +1,5 @@
 namespace FSModuleDtm
 {
-	using VarDefinitions;
-	using CfgDefinitions;
 	using CWGenericBase;
 	using CWBaseDefinitions;
 

@@ -5,7 +5,7 @@ namespace FSModuleDtm
 	using System.Reflection;
 	using CWGenericBase;
 	using CWBaseDefinitions;
-	using FSInterfaces.V1.Implementations.Misc;
+	using Dorreren.Interfaces.V1.Implementations.Misc;
 	using Jigfdt.Fdt100;
 	using Microsoft.Win32;
 

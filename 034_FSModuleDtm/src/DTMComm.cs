@@ -4,7 +4,7 @@ namespace FSModuleDtm
 	using System.IO.Ports;
 	using CWGenericBase;
 	using CWBaseDefinitions;
-	using FSInterfaces.V1.Implementations.Properties;
+	using Dorreren.Interfaces.V1.Implementations.Properties;
 
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public class DTMComm : CWBaseDeviceComm , IDisposable

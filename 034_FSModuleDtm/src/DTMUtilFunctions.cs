@@ -1,12 +1,9 @@
 namespace FSModuleDtm
 {
 	using System;
-	using VarDefinitions;
-	using CfgDefinitions;
 	using CWBaseDefinitions;
 	using CWGenericBase;
-	using BelteVex.Misc.ErrorHandling;
-	using FSInterfaces.V1.Implementations.Properties;
+	using Dorreren.Interfaces.V1.Implementations.Properties;
 
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public class DTMUtilFunctions

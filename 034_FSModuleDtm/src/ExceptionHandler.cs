@@ -1,7 +1,7 @@
 using System;
-using FSInterfaces.V1.Implementations.Misc;
+using Dorreren.Interfaces.V1.Implementations.Misc;
 using CWGenericBase;
-using Localizer = FSInterfaces.V1.Implementations.Properties.ResourceHelper;
+using Localizer = Dorreren.Interfaces.V1.Implementations.Properties.ResourceHelper;
 
 namespace FSModuleDtm
 {
@@ -19,7 +19,7 @@ namespace FSModuleDtm
 		public static void Handle ( CWTracer tracer, TRACE_MODULE module, Exception err, string caption )
 		{
 			// log4net
-			FSInterfaces.V1.Implementations.Misc.Log.ModuleDtm.Error ( caption, err );
+			Dorreren.Interfaces.V1.Implementations.Misc.Log.ModuleDtm.Error ( caption, err );
 
 			if ( tracer != null )
 			{
@@ -35,7 +35,7 @@ namespace FSModuleDtm
 		/// </summary>
 		public static void Log ( string message )
 		{
-			FSInterfaces.V1.Implementations.Misc.Log.ModuleDtm.Info ( message );
+			Dorreren.Interfaces.V1.Implementations.Misc.Log.ModuleDtm.Info ( message );
 		}
 	}
 }

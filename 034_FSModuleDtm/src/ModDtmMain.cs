@@ -13,13 +13,13 @@ namespace FSModuleDtm
 	using System.Runtime.InteropServices;
 	using CWGenericBase;
 	using CWBaseDefinitions;
+	using ParameterInfo = CWGenericBase.ParameterInfo;
 	using FSModuleManager;
 	using FSInterfaces.V1.Dtm;
-	using FSInterfaces.V1.Implementations;
-	using FSInterfaces.V1.Implementations.ModuleManager;
-	using FSInterfaces.V1.Implementations.Properties;
-	using FSInterfaces.V1.Implementations.View;
-	using FSInterfaces.V1.Implementations.Misc;
+	using Dorreren.Interfaces.V1.Implementations;
+	using Dorreren.Interfaces.V1.Implementations.ModuleManager;
+	using Dorreren.Interfaces.V1.Implementations.Properties;
+	using Dorreren.Interfaces.V1.Implementations.Misc;
 	using FSInterfaces.V1.Module.FdtCatalog;
 	using FSInterfaces.V1.Station.Fdt.FdtFunctions;
 	using Jigfdt.Fdt100;
@@ -29,7 +29,7 @@ namespace FSModuleDtm
 	using log4net.Layout;
 	using log4net.Repository.Hierarchy;
 	using Microsoft.Win32;
-	using BelteVex.Misc.UIControls;
+	using Norvatec.Nessy.Misc.UIControls;
 
 	#region "COM-Element class"
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using FSInterfaces.V1.PI;
 using FSInterfaces.V1.Station.FlexiLink;
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Norvatec.CommDtm.RK512CommDtm
 {

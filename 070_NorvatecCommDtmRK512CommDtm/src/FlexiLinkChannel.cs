@@ -11,7 +11,7 @@ using Norvatec.CommDtm.RK512CommServer.Common;
 using Norvatec.CommDtm.RK512CommServer.FlexiLink;
 using Norvatec.RK512CommServer.Common;
 
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using CWBaseDefinitions;
 
@@ -20,12 +20,12 @@ using FSInterfaces.V1.Station.Fdt.Online;
 using FSInterfaces.V1.Station.FlexiLink;
 using FSInterfaces.V1.Station.Online;
 using FSInterfaces.V1.Station.Status;
-using FSInterfaces.V1.Implementations.Station.FlexiLink;
-using FSInterfaces.V1.Implementations.Hardware;
-using FSInterfaces.V1.Implementations.Misc;
+using Dorreren.Interfaces.V1.Implementations.Station.FlexiLink;
+using Dorreren.Interfaces.V1.Implementations.Hardware;
+using Dorreren.Interfaces.V1.Implementations.Misc;
 using FSInterfaces.V1.Dtm;
 using FSInterfaces.V1.Station.Fdt.FdtParameters;
-using FSInterfaces.V1.Implementations.Element;
+using Dorreren.Interfaces.V1.Implementations.Element;
 using FSInterfaces.V1_4_0.Element;
 using FSInterfaces.V1_3_2.GPPro;
 using FSInterfaces.V1_4_0.Station.FlexiLink;

@@ -10,7 +10,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using Norvatec.CommDtm.RK512CommServer;
 using System.IO;
-using BelteVex.Misc.UIControls;
+using Norvatec.Nessy.Misc.UIControls;
 using Norvatec.CommDtm.RK512CommServer.Common;
 using System.Reflection;
 using Norvatec.CommDtm.RK512CommServer.FlexiLink;

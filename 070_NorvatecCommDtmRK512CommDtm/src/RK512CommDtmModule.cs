@@ -9,7 +9,7 @@ using CWGenericBase;
 using CWBaseDefinitions;
 using CWSwigExtensions;
 using System.Windows.Forms;
-using Misc.Utils.Extensions;
+using Norvatec.Nessy.Misc.Utils.Extensions;
 using FSInterfaces.V1.Dtm;
 using FSInterfaces.V1.Station.FlexiLink;
 using Norvatec.CommDtm.RK512CommServer.Common;

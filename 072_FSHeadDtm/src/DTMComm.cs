@@ -8,7 +8,7 @@ using FSInterfaces.V1.RK512;
 using FSInterfaces.V1.Station.Fdt;
 using FSInterfaces.V1.Station.Fdt.Online;
 using Jigfdt.Fdt100;
-using Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using BelteVex.FSRegisterInterface.RK512SerialCommProxy;
 using System.Threading;
 

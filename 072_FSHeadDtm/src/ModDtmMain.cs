@@ -29,7 +29,7 @@ using FSInterfaces.V1.Station.Status;
 using FSInterfaces.V1.Module.Atab;
 using FSInterfaces.V1.Module.FdtCatalog;
 using FSInterfaces.V1.Module.Versions;
-using FSInterfaces.V1.Implementations.ModuleManager;
+using Dorreren.Interfaces.V1.Implementations.ModuleManager;
 using FSInterfaces.V1_5_0.Dtm;
 using FSInterfaces.V1_6_1.Station.Configuration;
 using FSInterfaces.V1_9_0.Dtm;
@@ -38,8 +38,8 @@ using FSInterfaces.PrivateInterfaces.Fdt.Online;
 using FSInterfaces.PrivateInterfaces.Fdt.Persistence;
 using FSInterfaces.PrivateInterfaces.Station.Status;
 using BelteVex.FSStation.Station.Fdt;
-using BelteVex.Misc.Utils.Exceptions;
-using BelteVex.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils.Exceptions;
+using Norvatec.Nessy.Misc.UIControls;
 
 namespace FSHeadDtm
 {
