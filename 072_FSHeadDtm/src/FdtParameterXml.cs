@@ -4,6 +4,8 @@ using System.Globalization;
 using CWBaseDefinitions;
 using CWGenericBase;
 using Jigfdt.Fdt100;
+using ExceptionHandler = FSModuleDtm.ExceptionHandler;
+using CToolFunctions = Norvatec.CommDtm.RK512CommDtm.CToolFunctions;
 
 namespace FSHeadDtm {
     /// <summary>
@@ -97,7 +99,7 @@ namespace FSHeadDtm {
                 if(node == null) return 0;
 
                 // Missing slot node reads as 0, the same as slot 0.
-                return DTMCommon.CToolFunctions.ToInt(node.InnerText);
+                return CToolFunctions.ToInt(node.InnerText);
             }
             set { ChangeNode(SlotNumberXPath, value.ToString(CultureInfo.InvariantCulture)); }
         }

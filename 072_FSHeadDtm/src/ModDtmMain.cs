@@ -40,6 +40,10 @@ using FSInterfaces.PrivateInterfaces.Station.Status;
 using BelteVex.FSStation.Station.Fdt;
 using Norvatec.Nessy.Misc.Utils.Exceptions;
 using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils.Extensions;
+using ParameterInfo = CWGenericBase.ParameterInfo;
+using ExceptionHandler = FSModuleDtm.ExceptionHandler;
+using CToolFunctions = Norvatec.CommDtm.RK512CommDtm.CToolFunctions;
 
 namespace FSHeadDtm
 {
@@ -1681,7 +1685,7 @@ namespace FSHeadDtm
                                     function.HasUI = Convert.ToBoolean(element.GetXmlAttributeValue("hasGUI", "false"));
                                 }
                                 function.Enabled = enabled;
-                                function.FunctionId = element.GetXmlAttributeValue("functionId").ToInt();
+                                function.FunctionId = CToolFunctions.ToInt(element.GetXmlAttributeValue("functionId"));
                                 string label = element.GetXmlAttributeValue("label");
                                 if (string.IsNullOrEmpty(label))
                                 {

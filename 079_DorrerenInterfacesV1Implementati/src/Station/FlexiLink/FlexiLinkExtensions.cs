@@ -43,7 +43,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.FlexiLink
             return null;
         }
 
-        public static int CalculateFlexiLinkId(FlexiLinkMode mode, byte[] defaultPiValues)
+        public static int CalculateFlexiLinkId(this FlexiLinkMode mode, byte[] defaultPiValues)
         {
             // CRC-CCITT of the values modulo 0x3FFF gives 0 to 0x3FFE, offset to 0x4000 to 0x7FFE;
             // any mode other than NormalRun adds one, reaching at most 0x7FFF. For example, CRC
