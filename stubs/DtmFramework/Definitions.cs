@@ -116,12 +116,10 @@ namespace CWBaseDefinitions
             if (root == null)
                 return;
             manager.AddNamespace(prefix, root.NamespaceURI);
-            foreach (XmlNode node in root.SelectNodes("descendant-or-self::*/namespace::*"))
-            {
-                string name = node.LocalName;
-                if (name != "xmlns" && name != "xml" && manager.LookupNamespace(name) == null)
-                    manager.AddNamespace(name, node.Value);
-            }
+            foreach (XmlElement element in root.SelectNodes("descendant-or-self::*"))
+                foreach (XmlAttribute attribute in element.Attributes)
+                    if (attribute.Prefix == "xmlns" && manager.LookupNamespace(attribute.LocalName) == null)
+                        manager.AddNamespace(attribute.LocalName, attribute.Value);
         }
     }
 
