@@ -146,6 +146,8 @@ namespace FSDtms.Tests
         {
             dtm.SetLanguage(1033);
             dtm.Config(UserInfo);
+            // What the DTM posted while it was configured runs before the frame hands it its communication.
+            Pump();
             if (channel != null)
                 dtm.SetCommunication(channel);
         }
