@@ -44,7 +44,6 @@ namespace FSDtms.Tests
         public string UserInfo { get; private set; }
         public readonly List<string> Errors = new List<string>();
         public readonly List<Tuple<string, bool>> Downloads = new List<Tuple<string, bool>>();
-        public readonly List<Tuple<string, bool>> FinishedFunctions = new List<Tuple<string, bool>>();
         public readonly List<Tuple<string, int>> OpenedUserInterfaces = new List<Tuple<string, int>>();
 
         public IFdtTopology Topology { get { return this; } }
@@ -89,21 +88,14 @@ namespace FSDtms.Tests
             return Add(channelPath, dtm, d => d.InitNew(deviceType));
         }
 
-        /// <summary>Loads a saved DTM below a channel (or at the top when channelPath is null).</summary>
+        /// <summary>Loads a saved DTM below a channel.</summary>
         public string Load(string channelPath, IDtm dtm, byte[] data)
         {
-            if (channelPath == null)
-            {
-                string tag = NewTag(dtm, null, null);
-                ((IPersistStreamInit)dtm).Load(new MemoryStream(data));
-                Start(dtm, null);
-                return tag;
-            }
             string parent = channelPath.Substring(0, channelPath.LastIndexOf('/'));
-            string childTag = NewTag(dtm, parent, channelPath);
+            string tag = NewTag(dtm, parent, channelPath);
             ((IPersistStreamInit)dtm).Load(new MemoryStream(data));
             Start(dtm, Channel(channelPath));
-            return childTag;
+            return tag;
         }
 
         public static byte[] Save(IDtm dtm)
@@ -165,7 +157,6 @@ namespace FSDtms.Tests
             var channel = (IFdtChannelSubTopology)Channel(node.ChannelPath);
             if (!channel.ValidateRemoveChild(systemTag))
                 return false;
-            string channelPath = node.ChannelPath;
             node.ChannelPath = null;
             channel.OnRemoveChild(systemTag);
             node.Dtm.PrepareToRelease();
@@ -266,7 +257,6 @@ namespace FSDtms.Tests
 
         public void OnInvokedFunctionFinished(string systemTag, string invokeId, bool success)
         {
-            FinishedFunctions.Add(Tuple.Create(invokeId, success));
         }
 
         public void OnStateChanged(string systemTag, int newState)
