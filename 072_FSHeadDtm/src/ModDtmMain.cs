@@ -29,7 +29,7 @@ using FSInterfaces.V1.Station.Status;
 using FSInterfaces.V1.Module.Atab;
 using FSInterfaces.V1.Module.FdtCatalog;
 using FSInterfaces.V1.Module.Versions;
-using FSInterfaces.V1.Implementations.ModuleManager;
+using Dorreren.Interfaces.V1.Implementations.ModuleManager;
 using FSInterfaces.V1_5_0.Dtm;
 using FSInterfaces.V1_6_1.Station.Configuration;
 using FSInterfaces.V1_9_0.Dtm;
@@ -38,8 +38,12 @@ using FSInterfaces.PrivateInterfaces.Fdt.Online;
 using FSInterfaces.PrivateInterfaces.Fdt.Persistence;
 using FSInterfaces.PrivateInterfaces.Station.Status;
 using BelteVex.FSStation.Station.Fdt;
-using BelteVex.Misc.Utils.Exceptions;
-using BelteVex.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils.Exceptions;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils.Extensions;
+using ParameterInfo = CWGenericBase.ParameterInfo;
+using ExceptionHandler = FSModuleDtm.ExceptionHandler;
+using CToolFunctions = Norvatec.CommDtm.RK512CommDtm.CToolFunctions;
 
 namespace FSHeadDtm
 {
@@ -1681,7 +1685,7 @@ namespace FSHeadDtm
                                     function.HasUI = Convert.ToBoolean(element.GetXmlAttributeValue("hasGUI", "false"));
                                 }
                                 function.Enabled = enabled;
-                                function.FunctionId = element.GetXmlAttributeValue("functionId").ToInt();
+                                function.FunctionId = CToolFunctions.ToInt(element.GetXmlAttributeValue("functionId"));
                                 string label = element.GetXmlAttributeValue("label");
                                 if (string.IsNullOrEmpty(label))
                                 {
