@@ -68,6 +68,11 @@ namespace BelteVex.FSStation.Station.Fdt.Status
             get { return _onlineState.IsOffline && !IsClosing; }
         }
 
+        public bool IsFlexiLink
+        {
+            get { return _letter != FlexiLinkLetter.None; }
+        }
+
         public FlexiLinkLetter Letter
         {
             get { return _letter; }
