@@ -67,7 +67,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage
         {
             // Removes this module from the main-frame-created topic before the references below
             // are cleared, so a late event cannot reach a module whose work items are gone.
-            _workItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
+            _workItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
             _parentWorkItem.Disposed -= _parentWorkItem_Disposed;
             // The presenter exists only if the main frame event fired and the workspace was
             // present; otherwise there is nothing to remove.
@@ -86,7 +86,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="Microsoft.Practices.CompositeUI.Utility.DataEventArgs&lt;System.String&gt;"/> instance containing the event data.</param>
-        [EventSubscription("GlobalEvents.Dorreren.LogicEditorMainFrameCreated")]
+        [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
         public void LogicEditorMainFrameCreated(object sender, DataEventArgs<string> e)
         {
             try

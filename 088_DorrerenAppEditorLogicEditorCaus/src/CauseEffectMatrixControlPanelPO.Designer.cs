@@ -9,7 +9,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
         /// </summary>
         private System.ComponentModel.IContainer components;
 
-		private FSResourceManagement.GenericLocalizer _genericLocalizer;
+		private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
 		private Infragistics.Win.UltraWinTree.UltraTree _ultraTree_InOut;
 
         #region Vom Komponenten-Designer generierter Code
@@ -23,7 +23,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
 			this.components = new System.ComponentModel.Container();
 			Infragistics.Win.UltraWinTree.UltraTreeColumnSet ultraTreeColumnSet1 = new Infragistics.Win.UltraWinTree.UltraTreeColumnSet();
 			Infragistics.Win.UltraWinTree.Override _ultraTree_InOut_Override = new Infragistics.Win.UltraWinTree.Override();
-			this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+			this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
 			this._ultraTree_InOut = new Infragistics.Win.UltraWinTree.UltraTree();
 			((System.ComponentModel.ISupportInitialize)(this._ultraTree_InOut)).BeginInit();
 			this.SuspendLayout();

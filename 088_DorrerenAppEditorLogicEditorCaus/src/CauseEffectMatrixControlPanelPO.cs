@@ -1,4 +1,5 @@
 using Infragistics.Win.UltraWinTree;
+using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
@@ -252,7 +253,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
 			{
 				this.VisibleChanged -= new EventHandler(_visibleChanged);
 
-				Norvatec.Dorreren.Misc.Utils.MemberDisposer.Dispose(ref components);
+				Norvatec.Nessy.Misc.Utils.MemberDisposer.Dispose(ref components);
 
                 this._workItem          = null;
             }

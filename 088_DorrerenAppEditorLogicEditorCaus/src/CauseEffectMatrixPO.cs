@@ -398,14 +398,14 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
         private void _dataGridView_CauseEffectMatrix_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             _lastClickImageBitOnline = _dataGridView_CauseEffectMatrix.Rows[e.RowIndex].Tag as IProcessImageBit;
-            DeviceOnlineStates currentDeviceState = _onlineMonitorProvider.DeviceOperationState;
-            if (currentDeviceState == DeviceOnlineStates.OperationMode)
+            DeviceOnlineStates.OperationMode currentDeviceState = _onlineMonitorProvider.DeviceOperationState;
+            if (currentDeviceState == DeviceOnlineStates.OperationMode.Force)
             {
                 // e.Y is relative to the clicked header, so the row's top is added to place the
                 // menu at the pointer within this control.
                 _contextMenuStripForce.Show(this, new Point(e.X, e.Y + _dataGridView_CauseEffectMatrix.GetRowDisplayRectangle(e.RowIndex, true).Location.Y));
             }
-            else if (currentDeviceState == DeviceOnlineStates.ServiceMode)
+            else if (currentDeviceState == DeviceOnlineStates.OperationMode.Simulation)
             {
                 ForceModeStates.ForceState newForceState;
                 if (_lastClickImageBitOnline.ForceState != ForceModeStates.ForceState.ForcedHigh)
@@ -427,8 +427,8 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
             if (_lastClickImageBitOnline == null) return;
             // The menu items act only in operation mode, since the device state may have changed
             // after the menu opened.
-            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode) return;
-            if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode)
+            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode.Force) return;
+            if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force)
             {
                 // The bit's local state changes only when the provider reports success, so on
                 // failure it keeps showing the previous state.
@@ -443,7 +443,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
         void _toolStripMenuItemForcedLow_Click(object sender, EventArgs e)
         {
             if (_lastClickImageBitOnline == null) return;
-            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode) return;
+            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode.Force) return;
             if (_configuredImageBitProvider.ForceInputsOutputs(_lastClickImageBitOnline.SourceType, _lastClickImageBitOnline.Offset, ForceModeStates.ForceState.ForcedLow))
             {
                 _lastClickImageBitOnline.ForceMode = _onlineMonitorProvider.DeviceOperationState;
@@ -454,7 +454,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
         void _toolStripMenuItemForcedHigh_Click(object sender, EventArgs e)
         {
             if (_lastClickImageBitOnline == null) return;
-            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode) return;
+            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode.Force) return;
             if (_configuredImageBitProvider.ForceInputsOutputs(_lastClickImageBitOnline.SourceType, _lastClickImageBitOnline.Offset, ForceModeStates.ForceState.ForcedHigh))
             {
                 _lastClickImageBitOnline.ForceMode = _onlineMonitorProvider.DeviceOperationState;

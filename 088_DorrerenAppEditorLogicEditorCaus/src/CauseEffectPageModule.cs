@@ -33,7 +33,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
             // Withdraws this object's registration on the main-frame-created topic before the
             // child work item goes away; without it the topic would keep a reference to a module
             // whose fields are about to be nulled.
-            _workItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
+            _workItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
 
             // Unhooks from the parent so it holds no reference to this module after shutdown.
             _parentWorkItem.Disposed -= _parentWorkItem_Disposed;
@@ -59,7 +59,7 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
             _matrixControlPanel = null;
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.LogicEditorMainFrameCreated")]
+        [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
         public void LogicEditorMainFrameCreated(object sender, DataEventArgs<string> e)
         {
             try

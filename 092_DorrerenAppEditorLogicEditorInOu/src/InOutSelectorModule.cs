@@ -7,8 +7,8 @@ using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.InOutSelector.PO;
-using Norvatec.Dorreren.Misc.UIControls;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.InOutSelector
 {
@@ -36,7 +36,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector
         /// </summary>
         private void _workItem_Disposed(object sender, EventArgs e)
         {
-            _workItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
+            _workItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
             _workItem.Disposed -= new EventHandler(_workItem_Disposed);
 
             if (_inPO != null)
@@ -68,7 +68,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector
         /// Builds the two trees only once the main frame exists, because the target workspaces
         /// belong to the parent work item's frame.
         /// </summary>
-        [EventSubscription("GlobalEvents.Dorreren.LogicEditorMainFrameCreated")]
+        [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
         public void LogicEditorMainFrameCreated(object sender, DataEventArgs<string> e)
         {
             try

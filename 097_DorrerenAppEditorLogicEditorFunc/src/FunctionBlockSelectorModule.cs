@@ -6,8 +6,8 @@ using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.ObjectBuilder;
 
-using Norvatec.Dorreren.Misc.UIControls;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
 
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces.UiController;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
@@ -40,7 +40,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector
 
         void _parentWorkItem_Disposed(object sender, EventArgs e)
         {
-            _workItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
+            _workItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
             _parentWorkItem.Disposed -= this._parentWorkItem_Disposed;
 
             // _po stays null if the main-frame event never fired or AddNew threw, so cleanup is
@@ -59,7 +59,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector
         #region DorrerenEvents Event Handlers
 
 
-        [EventSubscription("GlobalEvents.Dorreren.LogicEditorMainFrameCreated")]
+        [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
         public void LogicEditorMainFrameCreated(object sender, DataEventArgs<string> e)
         {
             try

@@ -169,7 +169,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         /// <returns>
         ///   <c>true</c> if [is function block supported] [the specified id]; otherwise, <c>false</c>.
         /// </returns>
-        public bool IsFunctionBlockSupported(int id, int subID, System.Version revision, bool includesCompatibleFbs)
+        public bool IsFunctionBlockSupported(int id, int subID, System.Version revision, bool includesCompatibleFbs = false)
         {
             // Linear scan. The first match wins, so duplicate entries do not matter.
             for (int i = 0; i < _supportedFunctionBlocks.Count; ++i)

@@ -55,7 +55,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.BL
     {
       // Unregisters this object from the redraw topic so the event broker stops calling it once
       // the work item is gone.
-      _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].RemovePublication(this, "RedrawInOutSummaryPageHandler");
+      _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].RemovePublication(this, "RedrawInOutSummaryPageHandler");
       _workItem.Disposed -= _workItem_Disposed;
       _bitListProvider = null;
       _jumpAddressProvider = null;
@@ -408,7 +408,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.BL
     }
     #endregion
 
-    [EventSubscription("GlobalEvents.Dorreren.RedrawInOutSummaryPage")]
+    [EventSubscription(GlobalEvents.RedrawInOutSummaryPage)]
     public void RedrawInOutSummaryPageHandler(object sender, EventArgs args)
     {
       // Nothing is sent to the UI thread when no handler is attached.

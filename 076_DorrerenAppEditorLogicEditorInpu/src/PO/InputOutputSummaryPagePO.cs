@@ -399,7 +399,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             if (_monitorProvider.IsMonitoringAvailable && _monitorProvider.IsMonitoring)
             {
                 //check if the device is in operating mode
-                if (_monitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode)
+                if (_monitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force)
                 {
                     //set the background
                     BackColor = EditorAreaSettings.EditorViewBackgroundColorForceOnline;

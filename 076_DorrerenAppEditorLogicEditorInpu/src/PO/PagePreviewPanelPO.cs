@@ -104,7 +104,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             if (_workItem != null && _pageNumber != -1)
             {
                 var arg = new DataEventArgs<int>(_pageNumber);
-                _workItem.EventTopics["GlobalEvents.Dorreren.ViewActivePage"].Fire(
+                _workItem.EventTopics[GlobalEvents.ViewActivePage].Fire(
                     this,
                     arg,
                     _workItem,
@@ -113,7 +113,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             else if (_workItem != null && _pageWorkspaceName != string.Empty)
             {
                 var arg = new DataEventArgs<int>(_pageManager.GetPageNumberFromWorkspace(_pageWorkspaceName));
-                _workItem.EventTopics["GlobalEvents.Dorreren.ViewActivePage"].Fire(
+                _workItem.EventTopics[GlobalEvents.ViewActivePage].Fire(
                     this,
                     arg,
                     _workItem,

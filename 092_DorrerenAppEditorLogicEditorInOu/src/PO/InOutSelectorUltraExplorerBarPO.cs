@@ -17,7 +17,7 @@ using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using ImageResourceHelper = Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ImageResourceHelper;
 using ResourceHelper = Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ResourceHelper;
 using EditorAreaSettings = Dorreren.AppEditor.LogicEditor.GlobalConfiguration.EditorAreaSettings;
-using Norvatec.Dorreren.Misc.UIControls;
+using Norvatec.Nessy.Misc.UIControls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Shared;
@@ -106,7 +106,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
         /// <summary>
         /// Handles the "ConfiguredProcessImageBitChanged" event by refreshing the display of the used image bits.
         /// </summary>
-        [EventSubscription("GlobalEvents.Dorreren.ConfiguredProcessImageBitChanged")]
+        [EventSubscription(GlobalEvents.ConfiguredProcessImageBitChanged)]
         public void ConfiguredProcessImageBitChangedHandler(object sender, EventArgs eventArgs)
         {
             // The event can be raised outside the UI thread, so the refresh is marshalled through
@@ -225,13 +225,13 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
         /// <summary>
         /// This event is published when the ItemDragging event has been successfully called
         /// </summary>
-        [EventPublication("GlobalEvents.Dorreren.DragStarting", PublicationScope.Global)]
+        [EventPublication(GlobalEvents.DragStarting, PublicationScope.Global)]
         public event EventHandler<DragEventArgs> DragStarting;
 
         /// <summary>
         /// This event is published when the drag and drop operation has completed succesfully.
         /// </summary>
-        [EventPublication("GlobalEvents.Dorreren.DragEnded", PublicationScope.Global)]
+        [EventPublication(GlobalEvents.DragEnded, PublicationScope.Global)]
         public event EventHandler<DragEventArgs> DragEnded;
 
         private void _ultraExplorerBar_ItemDragging(object sender, CancelableItemEventArgs e)
@@ -663,9 +663,9 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
                 _imageResourceHelper.Dispose();
                 // Publications and subscriptions are removed from the work item topics so the
                 // broker holds no reference to a disposed control.
-                _workItem.EventTopics["GlobalEvents.Dorreren.DragStarting"].RemovePublication(this, "DragStartingHandler");
-                _workItem.EventTopics["GlobalEvents.Dorreren.DragEnded"].RemovePublication(this, "DragEndedHandler");
-                _workItem.EventTopics["GlobalEvents.Dorreren.ConfiguredProcessImageBitChanged"].RemovePublication(this, "ConfiguredProcessImageBitChangedHandler");
+                _workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
+                _workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
+                _workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].RemovePublication(this, "ConfiguredProcessImageBitChangedHandler");
 
                 _ultraExplorerBar.ItemDragging -= this._ultraExplorerBar_ItemDragging;
                 _processImageProvider.ProcessImageChanged -= new ProcessImageChangedEventHandler(_processImageProvider_ProcessImageChanged);

@@ -12,7 +12,6 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
-using Dorreren.AppEditor.LogicEditor.Common.Types;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Norvatec.Nessy.Misc.UIControls;
@@ -367,7 +366,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
 
 		#region EventSubscription
 
-		[EventSubscription("GlobalEvents.Nessy.ConfiguredProcessImageBitChanged")]
+		[EventSubscription(GlobalEvents.ConfiguredProcessImageBitChanged)]
 		public void ConfiguredProcessImageBitChangedHandler(object sender, EventArgs eventArgs)
 		{
             // The event may be raised off the UI thread, so the recolouring is sent through the
@@ -379,10 +378,10 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
 
 		#region EventProvider
 
-		[EventPublication("GlobalEvents.Nessy.DragStarting", PublicationScope.Global)]
+		[EventPublication(GlobalEvents.DragStarting, PublicationScope.Global)]
 		public event EventHandler<DragEventArgs> DragStarting;
 
-		[EventPublication("GlobalEvents.Nessy.DragEnded", PublicationScope.Global)]
+		[EventPublication(GlobalEvents.DragEnded, PublicationScope.Global)]
 		public event EventHandler<DragEventArgs> DragEnded;
 
 		#endregion
@@ -684,9 +683,9 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
 				_moduleListItem.Clear();
 				_ultraTreeInOut.Nodes.Clear();
 				_imageResourceHelper.Dispose();
-				_workItem.EventTopics["GlobalEvents.Nessy.DragStarting"].RemovePublication(this, "DragStartingHandler");
-				_workItem.EventTopics["GlobalEvents.Nessy.DragEnded"].RemovePublication(this, "DragEndedHandler");
-				_workItem.EventTopics["GlobalEvents.Nessy.ConfiguredProcessImageBitChanged"].RemovePublication(this, "ConfiguredProcessImageBitChangedHandler");
+				_workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
+				_workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
+				_workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].RemovePublication(this, "ConfiguredProcessImageBitChangedHandler");
 
 				_processImageProvider.ProcessImageChanged -= _processImageProvider_ProcessImageChanged;
 

@@ -10,7 +10,7 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
-using Norvatec.Dorreren.Misc.UIControls;
+using Norvatec.Nessy.Misc.UIControls;
 using Dorreren.AppEditor.LogicEditor.Common.EasyApps;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces.UiController;
@@ -88,7 +88,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector.PO
             _workItem.Services.Get<IUiSyncronizer>().Post(new MethodInvoker(delegate { CreateTree(); }));
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.FunctionBlockLanguageChanged")]
+        [EventSubscription(GlobalEvents.FunctionBlockLanguageChanged)]
         public void FunctionBlockLanguageChangedHandler(object sender, EventArgs eventArgs)
         {
             // Send runs the handler synchronously on the UI thread. The rebuild happens only if a
@@ -103,7 +103,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector.PO
                 }));
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.UpdateFunctionBlockSelector")]
+        [EventSubscription(GlobalEvents.UpdateFunctionBlockSelector)]
         public void UpdateFunctionBlockSelectorHandler(object sender, EventArgs eventArgs)
         {
             _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(CreateTree));
@@ -371,7 +371,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector.PO
         {
             if (_versionSupportProvider != null &&
                 _versionSupportProvider.IsCompatibilityRequired() &&
-                !_versionSupportProvider.CompatibilityVersion.IsSupportingDorrerenFE(fbInfo.FunctionBlockInfo.SFB_ID, fbInfo.FunctionBlockInfo.Revision.Major))
+                !_versionSupportProvider.CompatibilityVersion.IsSupportingNessyFE(fbInfo.FunctionBlockInfo.SFB_ID, fbInfo.FunctionBlockInfo.Revision.Major))
             {
                 _log.DebugFormat("Filtered out FE '{0}' ({1}, {2}) for '{3}'", fbInfo.FunctionBlockInfo.Name, fbInfo.FunctionBlockInfo.SFB_ID, fbInfo.FunctionBlockInfo.Revision.Major, _versionSupportProvider.CompatibilityVersion);
                 return false;
@@ -538,10 +538,10 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector.PO
 
             if (disposing)
             {
-                _workItem.EventTopics["GlobalEvents.Dorreren.DragStarting"].RemovePublication(this, "DragStartingHandler");
-                _workItem.EventTopics["GlobalEvents.Dorreren.DragEnded"].RemovePublication(this, "DragEndedHandler");
-                _workItem.EventTopics["GlobalEvents.Dorreren.FunctionBlockLanguageChanged"].RemovePublication(this, "FunctionBlockLanguageChangedHandler");
-                _workItem.EventTopics["GlobalEvents.Dorreren.UpdateFunctionBlockSelector"].RemovePublication(this, "UpdateFunctionBlockSelectorHandler");
+                _workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
+                _workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
+                _workItem.EventTopics[GlobalEvents.FunctionBlockLanguageChanged].RemovePublication(this, "FunctionBlockLanguageChangedHandler");
+                _workItem.EventTopics[GlobalEvents.UpdateFunctionBlockSelector].RemovePublication(this, "UpdateFunctionBlockSelectorHandler");
 
                 _ultraExplorerBar.GiveFeedback -= _ultraExplorerBar_GiveFeedback;
                 _ultraExplorerBar.ItemDragging -= _ultraExplorerBar_ItemDragging;

@@ -4,7 +4,7 @@ using Microsoft.Practices.CompositeUI.Services;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO;
 
-namespace FunctionBlockGroup
+namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup
 {
     /// <summary>
     /// Module in the logic editor to manage Fb Groups.

@@ -312,10 +312,10 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO
         }
 
         #region Drag support
-        [EventPublication("GlobalEvents.Nessy.DragStarting", PublicationScope.Global)]
+        [EventPublication(GlobalEvents.DragStarting, PublicationScope.Global)]
         public event EventHandler<DragEventArgs> DragStarting;
 
-        [EventPublication("GlobalEvents.Nessy.DragEnded", PublicationScope.Global)]
+        [EventPublication(GlobalEvents.DragEnded, PublicationScope.Global)]
         public event EventHandler<DragEventArgs> DragEnded;
 
         private void StartItemDragging(object sender, CancelableItemEventArgs e)
@@ -358,7 +358,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO
                 Cursor.Current = _dragCopyCursor.Cursor;
             }
         }
-        [EventSubscription("GlobalEvents.Nessy.UpdateGroupedFunctionBlockTree", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.UpdateGroupedFunctionBlockTree, ThreadOption.Publisher)]
         public void UpdateGroupedFunctionBlockTreeHandler(object sender, EventArgs eventArgs)
         {
             // The topic may be fired from any thread (ThreadOption.Publisher). The rebuild is
@@ -464,8 +464,8 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO
             if (disposing)
             {
                 MemberDisposer.Dispose(ref components);
-                _workItem.EventTopics[EventTopicNames.DragStarting].RemovePublication(this, "DragStartingHandler");
-                _workItem.EventTopics[EventTopicNames.DragEnded].RemovePublication(this, "DragEndedHandler");
+                _workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
+                _workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
                 // Unsubscribing stops the page manager from calling BuildUpPage on a disposed
                 // control and from keeping it alive.
                 _pageManager.ActivePageChanged -= _pageManager_ActivePageChanged;
