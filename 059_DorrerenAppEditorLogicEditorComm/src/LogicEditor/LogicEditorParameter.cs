@@ -47,7 +47,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
 
         public void SupportedFunctionBlockListChanged()
         {
-            const string fbListChanged = "GlobalEvents.Nessy.UpdateFunctionBlockSelector";
+            const string fbListChanged = GlobalEvents.UpdateFunctionBlockSelector;
             // Publishes with global scope so that subscribers outside this work item also refresh
             // their function block list.
             _workItem.EventTopics[fbListChanged].Fire(this, System.EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
+using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
+using Dorreren.AppEditor.LogicEditor.InOutSelector;
+using Dorreren.AppEditor.LogicEditor.InOutSelector.PO;
+using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
+using Infragistics.Win.UltraWinTree;
+using Moq;
+using Xunit;
+
+namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
+{
+    public class InOutSelectorTests
+    {
+        private static UltraTree Tree(MainFrame frame, string workspace) =>
+            frame.Pane<InOutSelectorUltraTreePO>(workspace).Find<UltraTree>().Single();
+
+        private static IEnumerable<string> Texts(TreeNodesCollection nodes) => nodes.Select(n => n.Text);
+
+        [Fact]
+        public void TreesListTheInputsAndOutputsOfTheProcessImageButNotTheBitsHiddenInLogic()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                var configured = new Mock<IConfiguredProcessImageBitListProvider>();
+                frame.Add(configured.Object);
+                var jumpAddress = Mock.Of<IFloatingJumpAddress>(j => j.TagName == "To page 2");
+                var jumpAddresses = frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress> { jumpAddress }));
+                frame.Open<InOutSelectorModule>("InputSelector", "OutputSelector");
+
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+
+                var inputs = Tree(frame, "InputSelector");
+                // The jump address group comes first and exists in the input tree only.
+                Assert.Equal(new[] { ResourceHelper.cl0AppGenLeInOutSelectorJumpAddressItemTitleInTree, "XTIO[3]" }, Texts(inputs.Nodes));
+                Assert.Equal(new[] { "To page 2" }, Texts(inputs.Nodes[0].Nodes));
+                Assert.Equal(new[] { "Door closed", "E-stop" }, Texts(inputs.Nodes[1].Nodes));
+                var outputs = Tree(frame, "OutputSelector");
+                Assert.Equal(new[] { "XTIO[3]" }, Texts(outputs.Nodes));
+                Assert.Equal(new[] { "Motor on", "Lamp" }, Texts(outputs.Nodes[0].Nodes));
+
+                // A changed process image is shown again, the open module kept open.
+                inputs.Nodes[1].Expanded = true;
+                piProvider.ProcessImageBitList.Remove(((ProcessImageProviderStandIn)piProvider)["E-stop"]);
+                Mock.Get(jumpAddresses).Raise(p => p.SourceJumpAddressChanged += null);
+                Assert.Equal(new[] { "Door closed" }, Texts(inputs.Nodes[1].Nodes));
+                Assert.True(inputs.Nodes[1].Expanded);
+            }
+        }
+
+        [Fact]
+        public void BitsPlacedInTheLogicAreColouredWhenTheConfiguredBitsChange()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                var placed = new HashSet<int>();
+                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>(p => p.IsImageBitIstanceInList(It.Is<int>(id => placed.Contains(id)))));
+                frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress>()));
+                frame.Open<InOutSelectorModule>("InputSelector", "OutputSelector");
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+                var door = Tree(frame, "InputSelector").Nodes[0].Nodes[0];
+                var motor = Tree(frame, "OutputSelector").Nodes[0].Nodes[0];
+                Assert.Equal(Color.Black, door.Override.NodeAppearance.ForeColor);
+
+                placed.Add(piProvider["Door closed"].Id);
+                placed.Add(piProvider["Motor on"].Id);
+                frame.Fire(GlobalEvents.ConfiguredProcessImageBitChanged);
+
+                Assert.Equal(EditorAreaSettings.InputUsedTreeColor, door.Override.NodeAppearance.ForeColor);
+                Assert.Equal(EditorAreaSettings.OutputUsedTreeColor, motor.Override.NodeAppearance.ForeColor);
+                Assert.Equal(Color.Black, Tree(frame, "InputSelector").Nodes[0].Nodes[1].Override.NodeAppearance.ForeColor);
+            }
+        }
+    }
+}
