@@ -43,9 +43,9 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview {
       // Event topics were registered against this instance by its subscription attributes, so they
       // are detached first, while _workItem is still set, or later events would reach a handler
       // whose fields are null.
-      _workItem.EventTopics["GlobalEvents.Nessy.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
-      _workItem.EventTopics["GlobalEvents.Nessy.ShowFunctionBlockInPreviewWindow"].RemovePublication(this, "ShowFunctionBlockInPreviewWindowHandler");
-      _workItem.EventTopics["GlobalEvents.Nessy.RedrawPreviewWindow"].RemovePublication(this, "RedrawPreviewWindowHandler");
+      _workItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
+      _workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].RemovePublication(this, "ShowFunctionBlockInPreviewWindowHandler");
+      _workItem.EventTopics[GlobalEvents.RedrawPreviewWindow].RemovePublication(this, "RedrawPreviewWindowHandler");
 
       // Unhooked before the references are cleared, so this handler runs at most once per parent
       // work item.
@@ -72,13 +72,13 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview {
     /// <param name="sender">The sender.</param>
     /// <param name="e">The <see cref="Microsoft.Practices.CompositeUI.Utility.DataEventArgs&lt;T&gt;"/> instance
     /// containing the event data.</param>
-    [EventSubscription("GlobalEvents.Nessy.LogicEditorMainFrameCreated")]
+    [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
     public void LogicEditorMainFrameCreated(object sender, DataEventArgs<string> e) {
       try {
         // The preview is created on this event rather than in the constructor because the
         // workspace it is shown in only exists once the main frame is built.
         _po = _workItem.SmartParts.AddNew<FunctionBlockPreviewPO>();
-        _parentWorkItem.Workspaces["Nessy.LogicEditorWorkspaces.FunctionBlockPreviewWindow"].Show(_po);
+        _parentWorkItem.Workspaces[LogicEditorWorkspaces.FunctionBlockPreviewWindow].Show(_po);
       } catch (Exception exception) {
         // The user sees the message, but the exception is rethrown so the publisher still learns
         // the preview failed.
@@ -92,7 +92,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview {
     /// </summary>
     /// <param name="sender">The sender.</param>
     /// <param name="e">The event arguments holding the drawable item.</param>
-    [EventSubscription("GlobalEvents.Nessy.ShowFunctionBlockInPreviewWindow")]
+    [EventSubscription(GlobalEvents.ShowFunctionBlockInPreviewWindow)]
     public void ShowFunctionBlockInPreviewWindowHandler(object sender, DataEventArgs<IDrawable> e) {
       // Events can be published from any thread; Send runs the update synchronously on the UI
       // thread, as the control requires.
@@ -113,7 +113,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview {
     /// </summary>
     /// <param name="sender">The sender.</param>
     /// <param name="e">The m_arguments.</param>
-    [EventSubscription("GlobalEvents.Nessy.RedrawPreviewWindow")]
+    [EventSubscription(GlobalEvents.RedrawPreviewWindow)]
     public void RedrawPreviewWindowHandler(object sender, DataEventArgs<string> e) {
       _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(
         () => {

@@ -52,8 +52,8 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
     {
       // Removes the publications registered on the topic before the child work item is dropped, so
       // no topic keeps references to this module.
-      this._workItem.EventTopics["GlobalEvents.Nessy.OpenFunctionBlockConfigurator"].RemovePublication((object) this, "OpenFunctionBlockConfiguratorHandler");
-      this._workItem.EventTopics["GlobalEvents.Nessy.OpenFunctionBlockConfigurator"].RemovePublication((object) this, "OpenFragmentFunctionBlockConfiguratorHandler");
+      this._workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].RemovePublication((object) this, "OpenFunctionBlockConfiguratorHandler");
+      this._workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].RemovePublication((object) this, "OpenFragmentFunctionBlockConfiguratorHandler");
       this._parentWorkItem.Disposed -= new EventHandler(this.ParentWorkItemDisposed);
       this._parentWorkItem.WorkItems.Remove((WorkItem) this._workItem);
       this._workItem = (LogicEditorWorkItem) null;
@@ -66,7 +66,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
 
     #region Public Event Subscription
 
-    [EventSubscription("GlobalEvents.Nessy.OpenFunctionBlockConfigurator")]
+    [EventSubscription(GlobalEvents.OpenFunctionBlockConfigurator)]
     public void OpenFunctionBlockConfiguratorHandler(object sender, DataEventArgs<IFunctionBlock> e)
     {
       Icon icon = (Icon) null;
@@ -174,7 +174,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
 
     #region EasyApp Event Subscription
 
-    [EventSubscription("GlobalEvents.Nessy.OpenFragmentFunctionBlockConfigurator")]
+    [EventSubscription(GlobalEvents.OpenFragmentFunctionBlockConfigurator)]
     public void OpenFragmentFunctionBlockConfiguratorHandler(object sender, DataEventArgs<EasyAppConfigEventArgs> easyAppEventArgs)
     {
       try
@@ -392,11 +392,11 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       if (functionBlock.IsTempConfigurationDifferentToSCIDRelevantConfiguration(functionBlockInOutParamter) || functionBlock.IsTempConfigurationDifferentToNonSCIDRelevantConfiguration(functionBlockInOutParamter))
       {
         DataEventArgs<string> e = new DataEventArgs<string>("Function Block Changed");
-        this._workItem.EventTopics["GlobalEvents.Nessy.ConfigurationChanged"].Fire((object) this, (EventArgs) e, (WorkItem) this._workItem, PublicationScope.Global);
+        this._workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire((object) this, (EventArgs) e, (WorkItem) this._workItem, PublicationScope.Global);
         if (functionBlock.IsTempConfigurationDifferentToSCIDRelevantConfiguration(functionBlockInOutParamter))
-          this._workItem.EventTopics["GlobalEvents.Nessy.ScidRelevantParameterChanged"].Fire((object) this, EventArgs.Empty, (WorkItem) this._workItem, PublicationScope.Global);
+          this._workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire((object) this, EventArgs.Empty, (WorkItem) this._workItem, PublicationScope.Global);
         functionBlock.SaveTempConfiguration(functionBlockInOutParamter);
-        this._workItem.EventTopics["GlobalEvents.Nessy.AfterConfigurationChanged"].Fire((object) this, (EventArgs) e, (WorkItem) this._workItem, PublicationScope.Global);
+        this._workItem.EventTopics[GlobalEvents.AfterConfigurationChanged].Fire((object) this, (EventArgs) e, (WorkItem) this._workItem, PublicationScope.Global);
       }
       // The preview is sent a clone marked for preview drawing, so the block in the editor keeps
       // its own drawing state.
@@ -404,7 +404,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       if (data != null)
         data.PreviewDraw = true;
       DataEventArgs<IDrawable> e1 = new DataEventArgs<IDrawable>(data);
-      this._workItem.EventTopics["GlobalEvents.Nessy.ShowFunctionBlockInPreviewWindow"].Fire((object) this, (EventArgs) e1, (WorkItem) this._workItem, PublicationScope.Global);
+      this._workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].Fire((object) this, (EventArgs) e1, (WorkItem) this._workItem, PublicationScope.Global);
     }
 
     private bool IsStreamCrcValid(IFunctionBlock functionBlock)

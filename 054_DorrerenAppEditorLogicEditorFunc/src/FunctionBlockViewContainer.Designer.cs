@@ -12,7 +12,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
         private System.Windows.Forms.Panel panelFunctionBlockConfig;
         private System.Windows.Forms.Button buttonOk;
         private System.Windows.Forms.Button buttonCancel;
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
         private System.Windows.Forms.CheckBox _cbExpertModus;
         private System.Windows.Forms.Button _btUnlockLogic;
         private System.Windows.Forms.Button buttonAdoptAll;
@@ -39,7 +39,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             this.panelFunctionBlockConfig = new System.Windows.Forms.Panel();
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._btUnlockLogic = new System.Windows.Forms.Button();
             this._cbExpertModus = new System.Windows.Forms.CheckBox();
             this.buttonAdoptAll = new System.Windows.Forms.Button();

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using Norvatec.Nessy.Misc.Utils;
 using LogicEditorResources = Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -7,8 +8,7 @@ using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
-using Norvatec.Dorreren.Misc.Utils;
-using Dorreren.LogicEditor.Interfaces;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.SimulationView
 {
@@ -63,15 +63,14 @@ namespace Dorreren.AppEditor.LogicEditor.SimulationView
         {
             // Lazy iterator: the services are only resolved when the tree enumerates the result,
             // and each enumeration repeats every lookup.
-            var extProvider = ServiceLocator.Resolve<IExternalFEProvider>(_workItem);
-            var functionBlockFactory = _workItem.Services.Get<IFunctionBlockFactory>();
-            foreach (IFunctionBlockDescription fbDescription in extProvider.FunctionBlockDescriptionList)
+            var fbListProvider = _workItem.Services.Get<IFunctionBlockListProvider>(true);
+            foreach (IFunctionBlockDescription fbDescription in fbListProvider.FbList)
             {
                 // Blocks are matched by the description's runtime type, so each description lists
                 // only its own configured instances.
-                foreach (IFunctionBlock fb in _blockListProvider.GetList(fbDescription.GetType(), functionBlockFactory))
+                foreach (IFunctionBlock fb in _blockListProvider.FunctionBlockList.Where(block => block.Description.GetType() == fbDescription.GetType()))
                 {
-                    yield return new FunctionBlockItem(fb, fbDescription.Name);
+                    yield return new FunctionBlockItem(fb, fbDescription.FunctionBlockInfo.Name);
                 }
             }
         }

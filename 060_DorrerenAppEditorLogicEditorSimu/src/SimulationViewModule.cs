@@ -28,7 +28,7 @@ namespace Dorreren.AppEditor.LogicEditor.SimulationView
         {
             // Unhooks this module and removes the provider service before clearing the reference;
             // the handler must not run after this point.
-            _parentWorkItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
+            _parentWorkItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
             _parentWorkItem.Disposed -= ParentWorkItemDisposed;
             _parentWorkItem.Services.Remove<ISimulationViewProvider>();
             _parentWorkItem = null;
@@ -39,7 +39,7 @@ namespace Dorreren.AppEditor.LogicEditor.SimulationView
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        [EventSubscription("GlobalEvents.Dorreren.LogicEditorMainFrameCreated")]
+        [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
         public void LogicEditorMainFrameCreatedHandler(object sender, EventArgs e)
         {
             try
@@ -54,7 +54,7 @@ namespace Dorreren.AppEditor.LogicEditor.SimulationView
                 _parentWorkItem.Services.Add<ISimulationViewProvider>(_simulationControlPO);
                 // The workspace name has to match the one the main frame registered, which is why
                 // the view is only shown after the frame exists.
-                _parentWorkItem.Workspaces["Dorreren.LogicEditorWorkspaces.SimulationControl"].Show(_simulationControlPO);
+                _parentWorkItem.Workspaces[LogicEditorWorkspaces.SimulationControl].Show(_simulationControlPO);
             }
             catch (Exception)
             {

@@ -14,7 +14,7 @@ using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.OnlineDataView.PO;
 using Dorreren.AppEditor.LogicEditor.OnlineDataView.ViewModels;
 using Dorreren.LogicEditor.Interfaces;
-using Norvatec.Dorreren.Misc.UIControls;
+using Norvatec.Nessy.Misc.UIControls;
 using Microsoft.Practices.ObjectBuilder;
 
 namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
@@ -72,13 +72,13 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
     /// </summary>
     private void ParentWorkItemOnDisposed(object sender, EventArgs eventArgs)
     {
-      _parentWorkItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].RemovePublication(this, "LogicEditorMainFrameCreated");
+      _parentWorkItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].RemovePublication(this, "LogicEditorMainFrameCreated");
       _parentWorkItem.Disposed -= ParentWorkItemOnDisposed;
       _onlineMonitorProvider.OnlineStateChanged -= _onlineMonitorProvider_OnlineStateChanged;
       _parentWorkItem.Services.Remove<IOnlineDataViewProvider>();
     }
 
-    [EventSubscription("GlobalEvents.Dorreren.LogicEditorMainFrameCreated")]
+    [EventSubscription(GlobalEvents.LogicEditorMainFrameCreated)]
     public void LogicEditorMainFrameCreatedHandler(object sender, EventArgs e)
     {
       try

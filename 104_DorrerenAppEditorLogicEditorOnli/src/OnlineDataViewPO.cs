@@ -11,8 +11,8 @@ using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.FE.Interfaces;
 using Dorreren.LogicEditor.Interfaces;
-using Norvatec.Dorreren.Misc.Utils;
-using Norvatec.Dorreren.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls;
 
 namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
 {
@@ -23,6 +23,11 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
     private struct OnlineViewOutputTag
     {
       public int OutputPos;
+    }
+
+    // Tag of the "Diag Space" node
+    private struct OnlineViewDiagTag
+    {
     }
 
     private LogicEditorWorkItem _workItem;

@@ -79,7 +79,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO
         // The time and memory charts are only created when the parameters declare a resource limit
         // other than NoUsage. The fields are readonly, so this choice holds for the lifetime of
         // the control, and every later use checks them for null.
-        if ((maxResourceUsage != null )&& (maxResourceUsage != NessyResourceUsage.NoUsage))
+        if ((maxResourceUsage != null )&& (maxResourceUsage != DorrerenResourceUsage.NoUsage))
           {
           _barChartFeTimeUsage = new ucBarChart() { CaptionFont = new Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))) };
           _barChartFeMemoryUsage = new ucBarChart() { CaptionFont = new Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))) };
@@ -240,8 +240,9 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO
           if (drawItem != _lastdrawableItem)
           {
           //set the scalefactor to 1
-          drawItem.SetScaleFactor(1f);
-          drawItem.Position = new Point((Width - drawItem.BoundingRectangle.Width) / 2, _barChartFeCount.Height + 20);
+          ((IScaling)drawItem).SetScaleFactor(1f);
+          var drawCommon = (IDrawCommon)drawItem;
+          drawCommon.Position = new Point((Width - drawCommon.BoundingRectangle.Width) / 2, _barChartFeCount.Height + 20);
 
           var configuredFb = drawItem as IFunctionBlock;
           if (configuredFb != null)

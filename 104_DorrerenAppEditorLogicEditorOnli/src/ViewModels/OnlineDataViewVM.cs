@@ -10,7 +10,7 @@ using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.OnlineDataView;
 using Dorreren.AppEditor.LogicEditor.OnlineDataView.BL;
 using Dorreren.AppEditor.LogicEditor.OnlineDataView.Views;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.ViewModels
 {
@@ -55,12 +55,12 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.ViewModels
           // Only activated input and output points contribute elements; inputs come first, then
           // outputs, then diagnostics.
           for (int i = 0; i < fb.FunctionBlockInOutputs.Inputs.Count; i++)
-            if (fb.GetInputPoint(i).Activated)
+            if (((IInOutParamter)fb.GetInputPoint(i)).Activated)
             {
               onlineElements.AddRange(monitor.GetInputOnlineElements(fb, i));
             }
           for (int i = 0; i < fb.FunctionBlockInOutputs.Outputs.Count; i++)
-            if (fb.GetOutputPoint(i).Activated)
+            if (((IInOutParamter)fb.GetOutputPoint(i)).Activated)
             {
               onlineElements.AddRange(monitor.GetOutputOnlineElements(fb, i));
             }
