@@ -2,6 +2,7 @@ using System.Data;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
 using Dorreren.AppEditor.LogicEditor.TestPattern.ErrorSpaceTest;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Templates;
@@ -48,7 +49,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
             DataEventArgs<ErrorSpaceResultObject> arg = new DataEventArgs<ErrorSpaceResultObject>(errorResult);
             // The event is fired synchronously, and its handlers fill errorResult, so the merge
             // below reads ConfigErrorCode and ErrorEntryList only after they are populated.
-            workItem.EventTopics["GlobalEvents.Nessy.RunSimulationConfigureDeviceAndCheckErrorSpace"].Fire(this, arg, workItem, PublicationScope.Global);
+            workItem.EventTopics[GlobalEvents.RunSimulationConfigureDeviceAndCheckErrorSpace].Fire(this, arg, workItem, PublicationScope.Global);
 
             TestErrorSpaceMerger errorTableMerger = new TestErrorSpaceMerger();
             if (!errorTableMerger.MergeErrorResultWithTable(table, errorResult.ConfigErrorCode, errorResult.ErrorEntryList))

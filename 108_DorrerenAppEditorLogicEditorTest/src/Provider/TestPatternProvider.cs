@@ -15,7 +15,6 @@ using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
 using Dorreren.AppEditor.LogicEditor.TestPattern.CsvProvider;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Editor;
 using Dorreren.AppEditor.LogicEditor.TestPattern.ErrorSpaceTest;
-using Dorreren.AppEditor.LogicEditor.TestPattern.FunctionBlockTestMode;
 using Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Templates;
 using Dorreren.FE.Data;
@@ -470,7 +469,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
                                 if (Value.Length > 0)
                                 {
                                     funcElementRi.SetOutputDataAsString(item.FunctionBlockConfiguration.FunctionElementRI,
-                                        Alignment.ByMostSignificantBit, i, Value);
+                                        Alignment.NessyCompacted, i, Value);
                                     result = SimulationDispatchResult.EdButtonPressed;
                                 }
                             }

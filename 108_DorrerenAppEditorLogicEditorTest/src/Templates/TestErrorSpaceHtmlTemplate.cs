@@ -4,7 +4,6 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Templates
     using System.Collections.Generic;
     using System.Linq;
 
-    using Dorreren.LogicEditor.Common.Pattern;
 
     /// <summary>
     /// Class to manage a TestErrorSpaceHtmlTemplate.

@@ -1,7 +1,6 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.TestPattern.TreeViewItems;
-using Dorreren.FE.Interfaces.Types.Generic;
 
 namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.TestPattern.CsvProvider;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
 {

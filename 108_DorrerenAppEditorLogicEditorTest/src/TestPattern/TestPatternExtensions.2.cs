@@ -7,7 +7,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Provider;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Templates;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
 {
@@ -110,7 +110,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
                     var diagList = (fe.Description as IFunctionElementRI).GetWorkspaceList(fe.FunctionBlockConfiguration.FunctionElementRI);
 
                     // Skip pure output diagSpace elements (e.g. free output element)
-                    if((fe.OutputNumberCount == 0) && (testPatternMode == TestPatternMode.Simulation))
+                    if((fe.OutputNumberCount == 0) && (testPatternMode == TestPatternMode.Outputs))
                         continue;
 
                     // Diag Data for initial workspace space is not available => skip this element
@@ -121,7 +121,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
                     feIdRow.Add(fe.Description.FunctionBlockInfo.SFB_ID);
                     // In Simulation mode diagList may be null but is not read; in DiagSpace mode a
                     // null diagList throws here.
-                    var outputs = (testPatternMode == TestPatternMode.Simulation) ? fe.OutputNumberCount : diagList.Count;
+                    var outputs = (testPatternMode == TestPatternMode.Outputs) ? fe.OutputNumberCount : diagList.Count;
                     // The name sits in the first column of the block, so only outputs - 1 blank
                     // cells follow; an element with 3 outputs takes the name plus 2 blanks.
                     for (int i = 0; i < outputs - 1; i++)

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.TestPattern.ViewModels
 {
