@@ -6,16 +6,16 @@ namespace Dorreren.FE.StreamViewer
 
     using Dorreren.AppEditor.LogicEditor.Common;
     using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-    using Dorreren.AppEditor.LogicEditor.Common.NessyConfig;
+    using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
     using Dorreren.FE.StreamViewer.PO;
 
 
 
     /// <summary>
-    /// Registers itself as the INessyStreamViewer service on the root work item, so one instance is
+    /// Registers itself as the IDorrerenStreamViewer service on the root work item, so one instance is
     /// shared application-wide.
     /// </summary>
-    public class StreamViewerModule : ModuleInit, INessyStreamViewer
+    public class StreamViewerModule : ModuleInit, IDorrerenStreamViewer
     {
         private readonly WorkItem _rootWorkItem;
         [InjectionConstructor]
@@ -24,13 +24,13 @@ namespace Dorreren.FE.StreamViewer
             _rootWorkItem = parentWorkItem.RootWorkItem;
             // Only the first module instance registers; a later instance leaves the existing
             // service in place.
-            if (!_rootWorkItem.Services.Contains<INessyStreamViewer>())
+            if (!_rootWorkItem.Services.Contains<IDorrerenStreamViewer>())
             {
-                _rootWorkItem.Services.Add<INessyStreamViewer>(this); 
+                _rootWorkItem.Services.Add<IDorrerenStreamViewer>(this); 
             }
         }   
 
-        public void ShowNessyStreamViewer(WorkItem workItem)
+        public void ShowDorrerenStreamViewer(WorkItem workItem)
         {
             // A child work item with a fresh GUID name keeps every dialog's services and smart
             // parts apart from earlier dialogs.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.Collections;
 using Microsoft.Practices.ObjectBuilder;
-using Dorreren.AppEditor.LogicEditor.Common.NessyConfig;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using Dorreren.FE.StreamViewer.PO;
 using Dorreren.FE.StreamViewer.Provider;
 
@@ -26,9 +26,9 @@ namespace Dorreren.FE.StreamViewer.BL
                 _elementStreamViewPo = _workItem.SmartParts.AddNew<FunctionElementStreamViewPo>();                
                 _workItem.Workspaces[StreamViewerWorkspaces.FunctionElementStreamView].Show(_elementStreamViewPo);
 
-                INessyConfigStreamProvider nessyConfigStreamProvider = _workItem.Services.Get<INessyConfigStreamProvider >();
+                IDorrerenConfigStreamProvider nessyConfigStreamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider >();
                 if (nessyConfigStreamProvider != null)
-                    _elementStreamViewPo.DrawStream = nessyConfigStreamProvider.NessySequenceByteArray;
+                    _elementStreamViewPo.DrawStream = nessyConfigStreamProvider.DorrerenSequenceByteArray;
             }
 
             // Registered whether or not the view exists; the mark calls below then do nothing.

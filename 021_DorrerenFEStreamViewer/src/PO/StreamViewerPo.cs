@@ -138,7 +138,7 @@ namespace Dorreren.FE.StreamViewer.PO
                 // Let the user select where to store the file
                 using (var saveDialog = new SaveFileDialog())
                 {
-                    saveDialog.Filter = Resources.PdfSaveFileFilter;
+                    saveDialog.Filter = Properties.Resources.PdfSaveFileFilter;
                     // FilterIndex is 1-based, so 1 selects the first filter in PdfSaveFileFilter.
                     saveDialog.FilterIndex = 1;
                     saveDialog.RestoreDirectory = true;
