@@ -184,7 +184,11 @@ namespace Dorreren.FE.StreamViewer.PO
             {
                 return;
             }
-            var index = _dataGridView.Rows.Add(row);
+            // The row gets its values before it joins the grid: Mono selects an added first row (and
+            // raises SelectionChanged) before it fills the values passed to Rows.Add.
+            var gridRow = new DataGridViewRow();
+            gridRow.CreateCells(_dataGridView, row);
+            var index = _dataGridView.Rows.Add(gridRow);
             _dataGridView.Rows[index].DefaultCellStyle.BackColor = color;
         }
 
