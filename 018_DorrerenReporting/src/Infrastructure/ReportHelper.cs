@@ -286,7 +286,7 @@ namespace Dorreren.Reporting.Infrastructure
             return SaveTemporaryImage(image);
         }
 
-        public static string EscapeXml(string text)
+        public static string EscapeXml(this string text)
         {
             // Invalid characters are removed before escaping; a null input becomes an empty
             // string.

@@ -14,7 +14,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
     using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
     using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
     using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-    using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
+    using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.LogicEditorTypes;
     using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
     using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 
@@ -75,7 +75,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
 
             //this workitem is the single instance on the logic editor which are permanently associdated with the publically scoped _eventTopic.
             //Beacuse we reuse this single instance again if we open the logic editor again we need to clean up here
-            this.workItem.EventTopics["GlobalEvents.Dorreren.DeleteLinesConnectedWithPoint"].RemovePublication(this, nameof(this.DeleteLinesConnectedWithPointHandler));
+            this.workItem.EventTopics[GlobalEvents.DeleteLinesConnectedWithPoint].RemovePublication(this, nameof(this.DeleteLinesConnectedWithPointHandler));
 
             this.lineList.Clear();
             this.workItem.Disposed -= this.WorkItem_Disposed;
@@ -244,7 +244,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
             {
                 // This is fired globally after every insert unless MuteScidEventGenerator is set.
                 // Bulk operations can set it to avoid one event per line.
-                this.workItem.EventTopics["GlobalEvents.Dorreren.ScidRelevantParameterChanged"].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
+                this.workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
             }
 
             // The routing targets of all inputs are rebuilt after the list has its final content,
@@ -332,7 +332,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
 
             if (this.muteScidEventGenerator == false)
             {
-                this.workItem.EventTopics["GlobalEvents.Dorreren.ScidRelevantParameterChanged"].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
+                this.workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
             }
         }
 
@@ -349,7 +349,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
 
             // The Before/AfterPiUpdate events bracket the whole batch of deletions so that
             // listeners can treat the removals as a single process image update.
-            this.workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
+            this.workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
 
             for (int i = 0; i < this.lineList.Count; i++)
             {
@@ -366,7 +366,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
                 }
             }
 
-            this.workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
+            this.workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, this.workItem, PublicationScope.Global);
         }
 
         /// <summary>
@@ -902,7 +902,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
             return resultList;
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.DeleteLinesConnectedWithPoint")]
+        [EventSubscription(GlobalEvents.DeleteLinesConnectedWithPoint)]
         public void DeleteLinesConnectedWithPointHandler(object sender, DataEventArgs<IConnectionPoint> e)
         {
             // A null point is ignored. DeleteLinesConnectedWithPoint would return early for it

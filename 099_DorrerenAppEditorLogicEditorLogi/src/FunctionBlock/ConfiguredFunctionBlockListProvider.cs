@@ -15,12 +15,10 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces.UiController;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.UiController;
 using Dorreren.FE;
 using Dorreren.FE.ExtensionPackages;
 using Dorreren.FE.Helper;
 using Dorreren.FE.Interfaces;
-using Dorreren.LogicEditor.EditorArea.DataAccess;
 using Dorreren.LogicEditor.Interfaces;
 using Norvatec.Nessy.Misc.Utils;
 using StringHelper = Norvatec.Nessy.Misc.Utils.StringHelper;
@@ -28,6 +26,7 @@ using EventHelper = Norvatec.Nessy.Misc.Utils.EventHelper;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
 {
+    using ConnectionLine = global::Dorreren.AppEditor.LogicEditor.Common.ConnectionLine.ConnectionLine;
     public class ConfiguredFunctionBlockListProvider :
              IConfiguredFunctionBlockListProvider,
              IExecutionOrder
@@ -311,7 +310,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                         /********PROFILING: Event when scid relevant parameter changed ********/
                         if (!_muteScidEventGenerator)
                         {
-                            _workItem.EventTopics["GlobalEvents.Nessy.ScidRelevantParameterChanged"].Fire(this,
+                            _workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this,
                                                              EventArgs.Empty,
                                                              _workItem, PublicationScope.Global);
                         }
@@ -401,7 +400,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             /********PROFILING: Event when scid relevant parameter changed ********/
             if (!_muteScidEventGenerator)
             {
-                _workItem.EventTopics["GlobalEvents.Nessy.ScidRelevantParameterChanged"].Fire(this,
+                _workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this,
                                                  EventArgs.Empty,
                                                  _workItem, PublicationScope.Global);
             }

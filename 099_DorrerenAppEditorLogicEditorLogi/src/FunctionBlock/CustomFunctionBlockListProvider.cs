@@ -27,7 +27,8 @@ using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.XmlEntities;
 
 using Norvatec.Dorreren.Misc.UIControls;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
 {
@@ -295,7 +296,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                     // do nothing, if config item is empty
                     if (!string.IsNullOrEmpty(xmlConfItem))
                     {
-                      string filePath = Path.Combine(GlobalSettings.DorrerenFragmentsXmlDirectory, fbInfo.CustomFunctionBlockGUID + ".nef");
+                      string filePath = Path.Combine(GlobalSettings.NessyFragmentsXmlDirectory, fbInfo.CustomFunctionBlockGUID + ".nef");
                       if (File.Exists(filePath))
                       {
                         // Answering No returns early, so the selector-update event at the end of
@@ -326,7 +327,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             }
           }
       }
-      _workItem.EventTopics["GlobalEvents.Dorreren.UpdateFunctionBlockSelector"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+      _workItem.EventTopics[GlobalEvents.UpdateFunctionBlockSelector].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
     }
     /// <summary>
     /// Looks for grouped blocks in the configuration that carry a custom-block ID with no .nef
@@ -411,7 +412,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
           return;
         }
 
-        string filePath = Path.Combine(GlobalSettings.DorrerenFragmentsXmlDirectory, $"{customFbId}.nef");
+        string filePath = Path.Combine(GlobalSettings.NessyFragmentsXmlDirectory, $"{customFbId}.nef");
         // An existing file is never overwritten here, unlike SaveCustomFunctionBlock, which asks
         // first.
         if (File.Exists(filePath))
@@ -454,7 +455,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         }
       }
       
-      _workItem.EventTopics["GlobalEvents.Dorreren.UpdateFunctionBlockSelector"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+      _workItem.EventTopics[GlobalEvents.UpdateFunctionBlockSelector].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
     }
 
     /// <summary>
@@ -605,7 +606,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                   return;
                 }
               }
-              string newFilename = Path.Combine(GlobalSettings.DorrerenFragmentsXmlDirectory, info.GroupedFunctionBlock.FunctionBlockGroupGUID + ".nef");
+              string newFilename = Path.Combine(GlobalSettings.NessyFragmentsXmlDirectory, info.GroupedFunctionBlock.FunctionBlockGroupGUID + ".nef");
               if (!File.Exists(newFilename))
               {
                 using (StreamWriter fileStream = new StreamWriter(newFilename))
@@ -626,7 +627,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
           }
         }
       }
-      _workItem.EventTopics["GlobalEvents.Dorreren.UpdateFunctionBlockSelector"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+      _workItem.EventTopics[GlobalEvents.UpdateFunctionBlockSelector].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
     }
     
     private static void DumpXml(string filePath, string xml)
@@ -686,8 +687,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                       // ConfigurationChanged fires before the name is changed and the temp
                       // configuration is saved. The page rename and RenamePage event follow after
                       // that.
-                      var args = new DataEventArgs<string>("GlobalEvents.Dorreren.ConfigurationChanged");
-                      _workItem.EventTopics["GlobalEvents.Dorreren.ConfigurationChanged"].Fire(this, (EventArgs)args, _workItem, PublicationScope.Global);
+                      var args = new DataEventArgs<string>(GlobalEvents.ConfigurationChanged);
+                      _workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, (EventArgs)args, _workItem, PublicationScope.Global);
 
                       fbFroup.Description.FunctionBlockInfo.Name = settingsDialog.FunctionBlockName;
                       fbFroup.UserComment = settingsDialog.FunctionBlockName;
@@ -695,7 +696,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                         
                       pm.SetPageName(pp.WorkspaceName, pp.PageName);
                       var pageArgs = new DataEventArgs<IEditorPageParameter>(pp);
-                      _workItem.EventTopics["GlobalEvents.Dorreren.RenamePage"].Fire(this, (EventArgs)pageArgs, _workItem, PublicationScope.Global);
+                      _workItem.EventTopics[GlobalEvents.RenamePage].Fire(this, (EventArgs)pageArgs, _workItem, PublicationScope.Global);
                     }
                     // change icon
                     if (fbFroup.IconIndex != settingsDialog.ImageIndex)
@@ -745,7 +746,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
 
       if (configProvider != null)
       {
-        var files = Directory.GetFiles(GlobalSettings.DorrerenFragmentsXmlDirectory,"*.nef");
+        var files = Directory.GetFiles(GlobalSettings.NessyFragmentsXmlDirectory,"*.nef");
         foreach (string filename in files)
         {
           StreamReader stream = new StreamReader(filename);

@@ -36,7 +36,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         {
             // Drops the event broker publication before the list is set to null, so a late event
             // cannot reach a handler whose list is gone.
-            _workItem.EventTopics["GlobalEvents.Dorreren.NewFunctionBlockDescription"].RemovePublication(this, nameof(NewFunctionBlockDescriptionHandler));
+            _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].RemovePublication(this, nameof(NewFunctionBlockDescriptionHandler));
 
             _functionBlockLInfoList.Clear();
 
@@ -59,7 +59,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             }
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.NewFunctionBlockDescription")]
+        [EventSubscription(GlobalEvents.NewFunctionBlockDescription)]
         public void NewFunctionBlockDescriptionHandler(object sender, DataEventArgs<IFunctionBlockDescription> e)
         {
             InsertDescriptionInList(e.Data);

@@ -8,7 +8,6 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
 using System.Windows.Forms;
-using Dorreren.AppEditor.LogicEditor.Common.Forms;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
@@ -116,7 +115,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
 
         // The page number stored in the item's Tag is published so the view switches to that page.
         DataEventArgs<int> d = new DataEventArgs<int>(((JumpAddressInfoStruct)((ToolStripMenuItem)sender).Tag).PageNumber);
-        _workItem.EventTopics["GlobalEvents.Dorreren.ViewActivePage"].Fire(this, d, _workItem, PublicationScope.Global);     
+        _workItem.EventTopics[GlobalEvents.ViewActivePage].Fire(this, d, _workItem, PublicationScope.Global);     
       }
     }
 
@@ -174,7 +173,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
 
       // The summary page redraw follows the muteMessages parameter, not the MuteMessages property.
       if (!muteMessages)
-        _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+        _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
 
       // Returns the position after appending, which is the last index unless the same object was
@@ -241,7 +240,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
       if (SourceJumpAddressChanged != null && jumpAddress.IsSource)
         SourceJumpAddressChanged();
 
-      _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+      _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
     }
 
     #endregion
@@ -335,8 +334,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
     public bool RenameJumpAddress(IFloatingJumpAddress jumpAddress, string newTagname)
     {
       // The configuration change is announced before any name is changed.
-      DataEventArgs<string> e = new DataEventArgs<string>("GlobalEvents.Dorreren.ConfigurationChanged");
-      _workItem.EventTopics["GlobalEvents.Dorreren.ConfigurationChanged"].Fire(this, e, _workItem, PublicationScope.Global);
+      DataEventArgs<string> e = new DataEventArgs<string>(GlobalEvents.ConfigurationChanged);
+      _workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, e, _workItem, PublicationScope.Global);
 
      IList<IFloatingJumpAddress> destinationList = null;
      // Renaming a destination renames its source and, through the source, every destination of it,

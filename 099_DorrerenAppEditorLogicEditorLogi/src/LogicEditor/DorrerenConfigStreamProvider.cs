@@ -326,11 +326,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                {
                   using( MemoryStream memStream = new MemoryStream())
                   {
-                     var writer = new DorrerenStreamWriter(Alignment.LittleEndian, memStream);
+                     var writer = new NessyStreamWriter(Alignment.NessyCompacted, memStream);
                      ((FE.Interfaces.IFEType)sourceFE.Outputs[sourceFEOffset]).WriteTo(writer);
 
                      memStream.Position = 0;
-                     var reader = new DorrerenStreamReader(Alignment.LittleEndian, memStream);
+                     var reader = new NessyStreamReader(Alignment.NessyCompacted, memStream);
                      ((FE.Interfaces.IFEType)input).ReadFrom(reader);
                   }
                }

@@ -10,7 +10,7 @@ using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.ReportingTemplates;
 using Dorreren.Reporting.Infrastructure;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 {

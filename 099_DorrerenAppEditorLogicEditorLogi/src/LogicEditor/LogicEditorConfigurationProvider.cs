@@ -25,18 +25,19 @@ using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup;
-using Dorreren.AppEditor.LogicEditor.Common.DorrerenGlobals;
 using Dorreren.FE.ExtensionPackages;
 using Dorreren.FE.Interfaces;
 using Dorreren.Interfaces.V1.Implementations.PI;
 using Dorreren.LogicEditor.Interfaces;
 using FSInterfaces.V1.Module.Head;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using FSInterfaces.V1.PlausibilityCheck;
 using Dorreren.AppEditor.LogicEditor.XmlEntities;
+using ProcessImageBit = Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ProcessImageBit;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 {
+    using ConnectionLine = global::Dorreren.AppEditor.LogicEditor.Common.ConnectionLine.ConnectionLine;
     public class LogicEditorConfigurationProvider : ILogicEditorConfigurationProvider, ILogicEditorImportExportConfig
     {
         private LogicEditorWorkItem _workItem;
@@ -98,7 +99,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
         private void _workItem_Disposed(object sender, EventArgs e)
         {
             // The publication is removed from the global AfterConfigurationChanged topic.
-            _workItem.EventTopics["GlobalEvents.Dorreren.AfterConfigurationChanged"].RemovePublication(this, "AfterConfigurationChangedHandler");
+            _workItem.EventTopics[GlobalEvents.AfterConfigurationChanged].RemovePublication(this, "AfterConfigurationChangedHandler");
             _configuredFbListProvider.ConfiguredFunctionBlockListChanged -= _configuredFbListProvider_ConfiguredFunctionBlockListChanged;
             _configuredIbListProvider.ConfiguredImageBitListChanged -= _configuredIbListProvider_ConfiguredImageBitListChanged;
             _configuredClListProvider.ConfiguredConnectionLineListChanged -= _configuredClListProvider_ConfiguredConnectionLineListChanged;
@@ -373,7 +374,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             LogicEditorChangedProviderChanged();
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.AfterConfigurationChanged")]
+        [EventSubscription(GlobalEvents.AfterConfigurationChanged)]
         public void AfterConfigurationChangedHandler(object sender, DataEventArgs<string> e)
         {
             LogicEditorChangedProviderChanged();
@@ -1823,7 +1824,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         // outside partial import.
                         if (possibleInfoImageBit == null)
                         {
-                            byte sourceType = PIBitIdHelper.ExtractSourceType(processId);
+                            byte sourceType = (byte)PIBitIdHelper.ExtractSourceType(processId);
                             if (sourceType == 8 ||
                                 sourceType == 9 ||
                                 sourceType == 10 ||
@@ -2486,7 +2487,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         _pageManager.RedrawPages();
                     }
 
-                    _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                     feMessageDispatcher.UpdateAllFeUiParameter();
                     _configuredJumpAddressListProvider.FireMessages();
@@ -2524,7 +2525,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             // warning is shown. Item-list callers never see either.
             if (exceptionDuringCreate && itemList == null)
             {
-                _workItem.EventTopics["GlobalEvents.Dorreren.ScidRelevantParameterChanged"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 ShowVerifyError(ResourceHelper.cl0AppGenLeLogicIsInvalidPleaseCheckTheLogic);
             }

@@ -97,7 +97,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 // only the resource title is used.
                 var appHost = hostProvider != null ? hostProvider.GetAppGenHostTitle() : string.Empty;
                 var title = !string.IsNullOrEmpty(appHost) ? 
-                    Norvatec.Dorreren.Misc.Utils.StringHelper.SafeFormat("{0} - {1}", appHost, ResourceHelper.cl0AppGenLeEditorGeneralReportTitle) :
+                    Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat("{0} - {1}", appHost, ResourceHelper.cl0AppGenLeEditorGeneralReportTitle) :
                     ResourceHelper.cl0AppGenLeEditorGeneralReportTitle;
                 var reportTemplate = new AppGenReportTemplate {ReportTitle = title};
 
@@ -186,7 +186,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         // A group block builds its own report snippet. Any other block gets its
                         // snippet from its description.
                         feItem.FeChapters = fbGroup != null ? fbGroup.GetReportSnippet(fb) : fb.Description.GetReportSnippet(fb);
-                        feItem.FeTitle = Norvatec.Dorreren.Misc.Utils.StringHelper.SafeFormat("{0} [{1}]", fb.Description.FunctionBlockInfo.Name, fb.Number);
+                        feItem.FeTitle = Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat("{0} [{1}]", fb.Description.FunctionBlockInfo.Name, fb.Number);
                         pageTemplate.FeList.Add(feItem);
                     }
 
@@ -509,13 +509,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             var invalidPobTable = new TTable();
 
             // Create inner table
-            invalidPobTable.ColumnSizeing = TTableColumnSizeing.Automatic;
+            invalidPobTable.ColumnSizeing = TTableColumnSizeing.Auto;
             invalidPobTable.Description = "";
             invalidPobTable.Frame = TTableFrame.NoFrame;
             invalidPobTable.Titel = "";
-            invalidPobTable.TitelAlign = TTableTitelAlign.Center;
+            invalidPobTable.TitelAlign = TTableTitelAlign.center;
             invalidPobTable.VisibleCondition = @"0";
-            invalidPobTable.ViewStyle = TTableViewStyle.Stylable;
+            invalidPobTable.ViewStyle = TTableViewStyle.vsStandard;
             invalidPobTable.ColumnFormat = new TColumnFormat();
             invalidPobTable.ColumnFormat.TableWidth = "170mm";
             invalidPobTable.ColumnFormat.TableWidthHTML = "94%";
@@ -546,47 +546,47 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             var headerLine = new TTableLines();
             var headerElements = new List<TElmSimple>();
 
-            headerLine.Type = TTableLineType.Header;
+            headerLine.Type = TTableLineType.ltHeader;
             headerLine.VisibleCondition = @"0";
             // UsedColumnCount must match the five column formats defined above.
             headerLine.UsedColumnCount = (5).ToString();
 
             var headerNumber = new TElmString();
             headerNumber.Caption = ResourceHelper.cl0AppGenLeReportFunctionBlockDescriptionTableNumber;
-            headerNumber.TextAlign = TElmSimpleTextAlign.Center;
-            headerNumber.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+            headerNumber.TextAlign = TElmSimpleTextAlign.center;
+            headerNumber.DisplayAlign = TElmSimpleDisplayAlign.center;
             headerNumber.VisibleCondition = @"0";
             headerNumber.CaptionRefColumnNr = "1";
             headerElements.Add(headerNumber);
 
             var headerName = new TElmString();
             headerName.Caption = ResourceHelper.cl0AppGenLeReportFunctionBlockDescriptionTableName;
-            headerName.TextAlign = TElmSimpleTextAlign.Center;
-            headerName.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+            headerName.TextAlign = TElmSimpleTextAlign.center;
+            headerName.DisplayAlign = TElmSimpleDisplayAlign.center;
             headerName.VisibleCondition = @"0";
             headerName.CaptionRefColumnNr = "2";
             headerElements.Add(headerName);
 
             var headerPobName = new TElmString();
             headerPobName.Caption = ResourceHelper.cl0AppGenLeReportFunctionBlockDescriptionTableParameter;
-            headerPobName.TextAlign = TElmSimpleTextAlign.Center;
-            headerPobName.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+            headerPobName.TextAlign = TElmSimpleTextAlign.center;
+            headerPobName.DisplayAlign = TElmSimpleDisplayAlign.center;
             headerPobName.VisibleCondition = @"0";
             headerPobName.CaptionRefColumnNr = "3";
             headerElements.Add(headerPobName);
 
             var headerPobValue = new TElmString();
             headerPobValue.Caption = ResourceHelper.cl0AppGenLeReportFunctionBlockDescriptionTableValue;
-            headerPobValue.TextAlign = TElmSimpleTextAlign.Center;
-            headerPobValue.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+            headerPobValue.TextAlign = TElmSimpleTextAlign.center;
+            headerPobValue.DisplayAlign = TElmSimpleDisplayAlign.center;
             headerPobValue.VisibleCondition = @"0";
             headerPobValue.CaptionRefColumnNr = "4";
             headerElements.Add(headerPobValue);
 
             var headerPobFailure = new TElmString();
             headerPobFailure.Caption = ResourceHelper.cl0AppGenLeReportFunctionBlockDescriptionTableFailureText;
-            headerPobFailure.TextAlign = TElmSimpleTextAlign.Center;
-            headerPobFailure.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+            headerPobFailure.TextAlign = TElmSimpleTextAlign.center;
+            headerPobFailure.DisplayAlign = TElmSimpleDisplayAlign.center;
             headerPobFailure.VisibleCondition = @"0";
             headerPobFailure.CaptionRefColumnNr = "5";
             headerElements.Add(headerPobFailure);
@@ -602,24 +602,24 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                 var contentLine = new TElmString();
                 contentLine.Caption = fbResult.Number.ToString();
-                contentLine.TextAlign = TElmSimpleTextAlign.Center;
-                contentLine.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+                contentLine.TextAlign = TElmSimpleTextAlign.center;
+                contentLine.DisplayAlign = TElmSimpleDisplayAlign.center;
                 contentLine.VisibleCondition = @"0";
                 contentLine.CaptionRefColumnNr = "1";
                 contentElements.Add(contentLine);
 
                 var contentName = new TElmString();
                 contentName.Caption = fbResult.Name;
-                contentName.TextAlign = TElmSimpleTextAlign.Center;
-                contentName.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+                contentName.TextAlign = TElmSimpleTextAlign.center;
+                contentName.DisplayAlign = TElmSimpleDisplayAlign.center;
                 contentName.VisibleCondition = @"0";
                 contentName.CaptionRefColumnNr = "2";
                 contentElements.Add(contentName);
 
                 var contentPobName = new TElmString();
                 contentPobName.Caption = fbResult.ParameterName;
-                contentPobName.TextAlign = TElmSimpleTextAlign.Center;
-                contentPobName.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+                contentPobName.TextAlign = TElmSimpleTextAlign.center;
+                contentPobName.DisplayAlign = TElmSimpleDisplayAlign.center;
                 contentPobName.VisibleCondition = @"0";
                 contentPobName.CaptionRefColumnNr = "3";
                 contentElements.Add(contentPobName);
@@ -627,22 +627,22 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 var contentPobValue = new TElmString();
                 // ToString is called on the value, so a null value would throw here.
                 contentPobValue.Caption = fbResult.ParameterValue.ToString();
-                contentPobValue.TextAlign = TElmSimpleTextAlign.Center;
-                contentPobValue.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+                contentPobValue.TextAlign = TElmSimpleTextAlign.center;
+                contentPobValue.DisplayAlign = TElmSimpleDisplayAlign.center;
                 contentPobValue.VisibleCondition = @"0";
                 contentPobValue.CaptionRefColumnNr = "4";
                 contentElements.Add(contentPobValue);
 
                 var contentPobFailure = new TElmString();
                 contentPobFailure.Caption = fbResult.FailureText;
-                contentPobFailure.TextAlign = TElmSimpleTextAlign.Center;
-                contentPobFailure.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+                contentPobFailure.TextAlign = TElmSimpleTextAlign.center;
+                contentPobFailure.DisplayAlign = TElmSimpleDisplayAlign.center;
                 contentPobFailure.VisibleCondition = @"0";
                 contentPobFailure.CaptionRefColumnNr = "5";
                 contentElements.Add(contentPobFailure);
 
                 var contentLineLine = new TTableLines();
-                contentLineLine.Type = TTableLineType.Content;
+                contentLineLine.Type = TTableLineType.ltData;
                 contentLineLine.VisibleCondition = @"0";
                 contentLineLine.UsedColumnCount = "5";
 
@@ -678,13 +678,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             // Create table with one cell
             var bigImageCellTable = new TTable();
 
-            bigImageCellTable.ColumnSizeing = TTableColumnSizeing.Automatic;
+            bigImageCellTable.ColumnSizeing = TTableColumnSizeing.Auto;
             bigImageCellTable.Description = "";
             bigImageCellTable.Frame = TTableFrame.NoFrame;
             bigImageCellTable.Titel = "";
-            bigImageCellTable.TitelAlign = TTableTitelAlign.Left;
+            bigImageCellTable.TitelAlign = TTableTitelAlign.left;
             bigImageCellTable.VisibleCondition = @"0";
-            bigImageCellTable.ViewStyle = TTableViewStyle.Stylable;
+            bigImageCellTable.ViewStyle = TTableViewStyle.vsStandard;
             bigImageCellTable.ColumnFormat = new TColumnFormat();
             bigImageCellTable.ColumnFormat.TableWidth = "170mm";
             bigImageCellTable.ColumnFormat.TableWidthHTML = "94%";
@@ -731,7 +731,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             bigImageCellTable.Lines = imageCellLineCollection.ToArray();
 
             // First cell
-            bigImageCellTable.Lines[0].Type = TTableLineType.Content;
+            bigImageCellTable.Lines[0].Type = TTableLineType.ltData;
             bigImageCellTable.Lines[0].VisibleCondition = @"0";
             bigImageCellTable.Lines[0].UsedColumnCount = "1";
 
@@ -749,8 +749,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             image.ImageHeight_PDF = heightMmValue + "mm";
             image.ImageHeight_StdSource_Pix = height.ToString();
             image.ImageWidth_StdSource_Pix = width.ToString();
-            image.TextAlign = TElmSimpleTextAlign.Left;
-            image.DisplayAlign = TElmSimpleDisplayAlign.Bottom;
+            image.TextAlign = TElmSimpleTextAlign.left;
+            image.DisplayAlign = TElmSimpleDisplayAlign.after;
             image.ImageRefColumnNr = "1";
             image.VisibleCondition = @"0";
 
@@ -771,13 +771,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             // Create inner table
             var labelTextTable = new TTable();
 
-            labelTextTable.ColumnSizeing = TTableColumnSizeing.Automatic;
+            labelTextTable.ColumnSizeing = TTableColumnSizeing.Auto;
             labelTextTable.Description = "";
             labelTextTable.Frame = TTableFrame.NoFrame;
             labelTextTable.Titel = "";
-            labelTextTable.TitelAlign = TTableTitelAlign.Center;
+            labelTextTable.TitelAlign = TTableTitelAlign.center;
             labelTextTable.VisibleCondition = @"0";
-            labelTextTable.ViewStyle = TTableViewStyle.Stylable;
+            labelTextTable.ViewStyle = TTableViewStyle.vsStandard;
 
             var columnsCount = 1;
 
@@ -812,7 +812,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             labelTextTable.Lines = lineCollection.ToArray();
 
-            labelTextTable.Lines[0].Type = TTableLineType.Content;
+            labelTextTable.Lines[0].Type = TTableLineType.ltData;
             labelTextTable.Lines[0].VisibleCondition = @"0";
             labelTextTable.Lines[0].UsedColumnCount = columnsCount.ToString();
 
@@ -820,8 +820,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             var cellText = new TElmString();
             cellText.Caption = labelText;
-            cellText.TextAlign = TElmSimpleTextAlign.Center;
-            cellText.DisplayAlign = TElmSimpleDisplayAlign.HorizontalCenter;
+            cellText.TextAlign = TElmSimpleTextAlign.center;
+            cellText.DisplayAlign = TElmSimpleDisplayAlign.center;
             cellText.VisibleCondition = @"0";
             cellText.CaptionRefColumnNr = "1";
             cellItem.Add(cellText);

@@ -879,7 +879,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                 pageParameter.SaveInUndoRedo = false;
 
                                 DataEventArgs<IEditorPageParameter> eventArgs = new DataEventArgs<IEditorPageParameter>(pageParameter);
-                                _workItem.EventTopics["GlobalEvents.Nessy.InsertPage"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                                _workItem.EventTopics[GlobalEvents.InsertPage].Fire(this, eventArgs, _workItem, PublicationScope.Global);
 
                                 if (string.IsNullOrEmpty(pageParameter.WorkspaceName) == false)
                                 {

@@ -23,10 +23,11 @@ using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Norvatec.Nessy.Misc.UIControls;
 using Norvatec.Nessy.Misc.Utils;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 {
+    using ConnectionLine = global::Dorreren.AppEditor.LogicEditor.Common.ConnectionLine.ConnectionLine;
     public class UndoRedoProvider : IUndoRedoProvider
     {
         #region Consts
@@ -157,9 +158,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
         /// </summary>
         private void ParentWorkItemDisposed(object sender, EventArgs e)
         {
-            _parentWorkItem.EventTopics[GlobalEventNames.ConfigurationChanged].RemovePublication(this, "ConfigurationChangedHandler");
-            _parentWorkItem.EventTopics[GlobalEventNames.UIExtensionsRegistered].RemovePublication(this, "LogicEditorMainFrameCreated");
-            _parentWorkItem.EventTopics[GlobalEventNames.LogicEditorMainFrameDisposed].RemovePublication(
+            _parentWorkItem.EventTopics[GlobalEvents.ConfigurationChanged].RemovePublication(this, "ConfigurationChangedHandler");
+            _parentWorkItem.EventTopics[GlobalEvents.UIExtensionsRegistered].RemovePublication(this, "LogicEditorMainFrameCreated");
+            _parentWorkItem.EventTopics[GlobalEvents.LogicEditorMainFrameDisposed].RemovePublication(
                     this, "LogicEditorMainDisposed");
             _configuredFbListProvider.BeforeConfiguredFunctionBlockListChanged -= OnConfigurationChanged;
             _configuredIbListProvider.BeforeConfiguredImageBitListChanged -= OnConfigurationChanged;
@@ -630,7 +631,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 {
                     _pageManager.SetPageName(page.WorkspaceName, page.PageName);
                     DataEventArgs<IEditorPageParameter> eventArgs = new DataEventArgs<IEditorPageParameter>(page);
-                    _parentWorkItem.EventTopics[GlobalEventNames.RenamePage].Fire(this, eventArgs, _parentWorkItem, PublicationScope.Global);
+                    _parentWorkItem.EventTopics[GlobalEvents.RenamePage].Fire(this, eventArgs, _parentWorkItem, PublicationScope.Global);
                 }
             }
 
@@ -651,8 +652,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             {
                 fbSelectorUiController.UpdateAll();
             }
-            _parentWorkItem.EventTopics[GlobalEventNames.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
-            _parentWorkItem.EventTopics[GlobalEventNames.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
+            _parentWorkItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
+            _parentWorkItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
 
             // The consumed snapshot is popped only after restoring, because the arrays read above
             // still refer to index 0 until this point.
@@ -786,7 +787,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     _pageManager.SetPageName(page.WorkspaceName, page.PageName);
 
                     DataEventArgs<IEditorPageParameter> eventArgs = new DataEventArgs<IEditorPageParameter>(page);
-                    _parentWorkItem.EventTopics[GlobalEventNames.RenamePage].Fire(this, eventArgs, _parentWorkItem, PublicationScope.Global);
+                    _parentWorkItem.EventTopics[GlobalEvents.RenamePage].Fire(this, eventArgs, _parentWorkItem, PublicationScope.Global);
                 }
             }
 
@@ -805,8 +806,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             {
                 fbSelectorUiController.UpdateAll();
             }
-            _parentWorkItem.EventTopics[GlobalEventNames.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
-            _parentWorkItem.EventTopics[GlobalEventNames.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
+            _parentWorkItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
+            _parentWorkItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _parentWorkItem, PublicationScope.Global);
 
             // Removes the restored snapshot by reference. The arrays are the same objects read
             // from index 0 above.
@@ -920,7 +921,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             }
         }
 
-        [EventSubscription(GlobalEventNames.ConfigurationChanged, ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.ConfigurationChanged, ThreadOption.Publisher)]
         public void ConfigurationChangedHandler(object sender, DataEventArgs<string> e)
         {
             if (UndoRedoProviderActive)
@@ -1072,25 +1073,25 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
         /// The Contains checks keep the buttons from being added twice if this event is raised more
         /// than once.
         /// </summary>
-        [EventSubscription(GlobalEventNames.UIExtensionsRegistered, ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.UIExtensionsRegistered, ThreadOption.Publisher)]
 
         public void LogicEditorMainFrameCreated(object sender, EventArgs e)
         {
             try
             {
-                if (!_parentWorkItem.UIExtensionSites[StringResourceIds.UIUndoRedoFunctions].Contains(_redoItem))
+                if (!_parentWorkItem.UIExtensionSites[LogicEditorUIExtensions.UIUndoRedoFunctions].Contains(_redoItem))
                 {
-                    _parentWorkItem.UIExtensionSites[StringResourceIds.UIUndoRedoFunctions].Add(_redoItem);
+                    _parentWorkItem.UIExtensionSites[LogicEditorUIExtensions.UIUndoRedoFunctions].Add(_redoItem);
                 }
 
-                if (!_parentWorkItem.UIExtensionSites[StringResourceIds.UIUndoRedoFunctions].Contains(_undoItem))
+                if (!_parentWorkItem.UIExtensionSites[LogicEditorUIExtensions.UIUndoRedoFunctions].Contains(_undoItem))
                 {
-                    _parentWorkItem.UIExtensionSites[StringResourceIds.UIUndoRedoFunctions].Add(_undoItem);
+                    _parentWorkItem.UIExtensionSites[LogicEditorUIExtensions.UIUndoRedoFunctions].Add(_undoItem);
                 }
 
-                if (_clearUndoRedoItem != null && !_parentWorkItem.UIExtensionSites[StringResourceIds.UIUndoRedoFunctions].Contains(_clearUndoRedoItem))
+                if (_clearUndoRedoItem != null && !_parentWorkItem.UIExtensionSites[LogicEditorUIExtensions.UIUndoRedoFunctions].Contains(_clearUndoRedoItem))
                 {
-                    _parentWorkItem.UIExtensionSites[StringResourceIds.UIUndoRedoFunctions].Add(_clearUndoRedoItem);
+                    _parentWorkItem.UIExtensionSites[LogicEditorUIExtensions.UIUndoRedoFunctions].Add(_clearUndoRedoItem);
                 }
 
             }
@@ -1102,7 +1103,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             }
         }
 
-        [EventSubscription(GlobalEventNames.LogicEditorMainFrameDisposed, ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.LogicEditorMainFrameDisposed, ThreadOption.Publisher)]
         public void LogicEditorMainDisposed(object sender, EventArgs e)
         {
         }

@@ -3,22 +3,18 @@ using FSInterfaces.V1_6_3.Accessibility;
 using FSInterfaces.V1.Module.Head;
 using FSInterfaces.V1.PI;
 using FSInterfaces.V1.PlausibilityCheck;
-using FSInterfaces.V1_5_2.Station;
-using FSInterfaces.V1_6_3.PlausibilityCheck;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Dorreren.AppEditor.LogicEditor.Common.AccessManagement;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
 using Dorreren.AppEditor.LogicEditor.Common.EditorView;
-using Dorreren.AppEditor.LogicEditor.Common.Figure;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.HardwareValidation;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces.Provider;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper;
-using Dorreren.AppEditor.LogicEditor.Common.NessyConfig;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
@@ -28,14 +24,12 @@ using Dorreren.AppEditor.LogicEditor.EditorArea.BL;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.AccessManagement;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.HardwareValidation;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.ReportingTemplates;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.RoughPaper;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Simulation;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.TestPattern.Provider;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Provider;
 using Dorreren.Interfaces.V1.Implementations.Station.Cab;
 using Norvatec.Nessy.Misc.Utils;
@@ -45,6 +39,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using ILogicEditor = Dorreren.AppEditor.LogicEditor.Common.LogicEditor.ILogicEditor;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 {
@@ -97,8 +92,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             _workItem.Services.Add(_configurationProvider);
             _configurationProvider.LogicEditorChangedProviderChanged += ConfigurationProvider_LogicEditorChangedProviderChanged;
 
-            _workItem.RootWorkItem.Services.AddNew<NessyConfigStreamProvider, INessyConfigStreamProvider>();
-            _workItem.RootWorkItem.Services.AddNew<ExtendedFunctionElementConfigLoaderProvider, INessyExtendedFunctionElementConfigLoader>();
+            _workItem.RootWorkItem.Services.AddNew<DorrerenConfigStreamProvider, IDorrerenConfigStreamProvider>();
+            _workItem.RootWorkItem.Services.AddNew<ExtendedFunctionElementConfigLoaderProvider, IDorrerenExtendedFunctionElementConfigLoader>();
 
             _workItem.RootWorkItem.Services.AddNew<SimulationProvider, ISimulationProvider>();
 
@@ -157,9 +152,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             _workItem.Services.Remove<IRoughPaperProvider>();
             _workItem.Services.Remove<ISequenceMonitor>();
 
-            _workItem.RootWorkItem.Services.Remove<INessyConfigStreamProvider>();
+            _workItem.RootWorkItem.Services.Remove<IDorrerenConfigStreamProvider>();
             _workItem.RootWorkItem.Services.Remove<ISimulationProvider>();
-            _workItem.RootWorkItem.Services.Remove<INessyExtendedFunctionElementConfigLoader>();
+            _workItem.RootWorkItem.Services.Remove<IDorrerenExtendedFunctionElementConfigLoader>();
 
             _workItem.RootWorkItem.Services.Remove<ISimulationTemplateProvider>();
             _workItem.RootWorkItem.Services.Remove<ISimulationTemplateDispatcher>();
@@ -254,7 +249,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 
             // Published with global scope, so listeners outside this work item also rebuild their
             // view of configured process image bits after a load.
-            this._workItem.EventTopics["GlobalEvents.Nessy.ConfiguredProcessImageBitChanged"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
             // Before CreateMainFrameUI has run there is no window, so only the providers are
             // loaded and the page selection and info line are left alone.
             if (_mainFrameUI != null)

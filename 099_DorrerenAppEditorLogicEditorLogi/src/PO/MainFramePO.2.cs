@@ -12,60 +12,25 @@ using log4net;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinDock;
-using Dorreren.AppEditor.FEApp.Portable;
-using Dorreren.AppEditor.LogicEditor.Appearance;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-using Dorreren.AppEditor.LogicEditor.Common.Validation;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Common;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Common.PO;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Common.Undo;
 using Dorreren.AppEditor.LogicEditor.EditorArea.PO;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Common.Wrapper;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.PO;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Status;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Validation;
-using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.View;
-using Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.Events;
 using Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.InOutSelector.PO;
-using Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.Common.PO;
 using Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.Events;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Dorreren.AppEditor.LogicEditor.Selector.PO;
-using Dorreren.Misc.UI.Controls.Events;
-using Dorreren.Misc.UI.Controls.Filtering;
-using Dorreren.PRG.LC;
-using Dorreren.PRG.LC.XLang;
-using Dorreren.ProjectManagement.Common.FileManipulation;
-using Dorreren.ProjectManagement.FileManipulation;
 using Dorreren.ResourceManagement;
 using Dorreren.FE;
-using FEConstants = Dorreren.VarManagement.FeApplication.Constants;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.WinForms;
-using Microsoft.Practices.CompositeUI.WinForms.TabbedMdi;
 using Microsoft.Practices.CompositeUI.Utility;
-using UIElementCommon = Dorreren.AppEditor.LogicEditor.CauseEffectMatrix.Common.UIElement;
-using Dorreren.Misc.Utils;
-using Dorreren.AppEditor.LogicEditor.Appearance.Events;
+using Norvatec.Nessy.Misc.Utils;
 using Dorreren.AppEditor.LogicEditor.OnlineDataView.PO;
-using Dorreren.AppEditor.LogicEditor.OnlineDataView.View;
-using Dorreren.AppEditor.LogicEditor.SimulationView.PO;
-using Dorreren.AppEditor.FEAppDefinition.ProjectExtension.Interfaces;
 using Microsoft.Practices.CompositeUI.EventBroker;
-using Dorreren.AppEditor.LogicEditor.Common.Contracts.DVO;
-using Dorreren.AppEditor.LogicEditor.Common.Contracts.Enums;
-using Dorreren.AppEditor.LogicEditor.Common.Contracts.Presenter;
-using Dorreren.AppEditor.LogicEditor.EditorArea.Presenter;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.Actions;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.Common;
 using WeakEventHandler = System.EventHandler;
-using Dorreren.AppEditor.LogicEditor.Common.Framework.Events;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 {
@@ -238,7 +203,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
                 }
                 var activateEventArgs = new DataEventArgs<string>(_lastActivatedContent);
                 // Subscribers receive the workspace name, not the displayed page title.
-                _workItem.EventTopics["GlobalEvents.Dorreren.ActivePageChanged"].Fire(this, activateEventArgs, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ActivePageChanged].Fire(this, activateEventArgs, _workItem, PublicationScope.Global);
 
             }
             else
@@ -434,7 +399,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // MainFrameCreated is fired after the default page exists, so subscribers can rely on
             // at least one docked page unless it was hidden.
             DataEventArgs<string> mainFrameEventDataArg = new DataEventArgs<string>("Main Frame Created");
-            _workItem.EventTopics["GlobalEvents.Dorreren.LogicEditorMainFrameCreated"].Fire(this, mainFrameEventDataArg, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].Fire(this, mainFrameEventDataArg, _workItem, PublicationScope.Global);
 
             // If the form is not yet visible, LocalizePanes only sets _reloadLanguage and defers
             // the texts.
@@ -555,7 +520,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             var addEditorPageEventDataArg = new DataEventArgs<IEditorPageParameter>(editorParameter);
             // AddEditorView is fired before the password check. The editor view is created even
             // for pages that are then hidden.
-            _workItem.EventTopics["GlobalEvents.Dorreren.AddEditorView"].Fire(this, addEditorPageEventDataArg, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.AddEditorView].Fire(this, addEditorPageEventDataArg, _workItem, PublicationScope.Global);
 
             // Hide new page, if it is a password encrypted function block
             bool makeVisible = true;

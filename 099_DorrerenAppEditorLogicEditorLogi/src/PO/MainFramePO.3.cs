@@ -8,28 +8,20 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using FSInterfaces.V1;
 using log4net;
-using Dorreren.Misc.UIControls;
 using FSInterfaces.V1.PlausibilityCheck;
 using Dorreren.FE;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.PO;
-using Dorreren.Applications.Services;
 using Dorreren.Interfaces;
-using Dorreren.Applications.ApplicationGenerator.V17;
 using Dorreren.Interfaces.V1;
 using Dorreren.Interfaces.V1.Implementations;
-using File = FSInterfaces.V1.File;
 using Infragistics.Win.UltraWinDock;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.PO.Extensions;
-using Dorreren.AppEditor.LogicEditor.AdmExe.Extensions.Constants;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.Global;
-using Dorreren.Reporting.Utilities;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 {
@@ -184,7 +176,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             }
             // This is fired last, with global scope, so handlers find every site above already
             // registered when they add their own items.
-            _workItem.EventTopics["GlobalEvents.Dorreren.UIExtensionsRegistered"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.UIExtensionsRegistered].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
         }
 
         /// <summary>

@@ -1,9 +1,3 @@
-using FSInterfaces.V1.Alarming.HRL;
-using FSInterfaces.V1.Archiving.Methods;
-using FSInterfaces.V1.CycleDataSources;
-using FSInterfaces.V1.FileManagement;
-using FSInterfaces.V1.GeneralForm;
-using FSInterfaces.V1.Interfaces;
 using FSInterfaces.V1.PlausibilityCheck;
 using FSInterfaces.V1.Station.Cab;
 using Infragistics.Shared;
@@ -20,23 +14,16 @@ using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.Forcing.PO;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-using Dorreren.AppEditor.LogicEditor.Common.Logging;
 using Dorreren.AppEditor.LogicEditor.Common.OnlineDataView;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation.PO;
-using Dorreren.AppEditor.LogicEditor.Common.Tracing;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using Dorreren.AppEditor.LogicEditor.InformationManagement;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.WorkItems;
-using Nessy.Misc.UIControls;
 using Dorreren.Reporting.BL;
 using Dorreren.Reporting.Infrastructure;
 using Dorreren.ResourceManagement;
 using Norvatec.Nessy.Misc.UIControls;
-using Norvatec.Nessy.Misc.UIControls.SubMenu;
-using Norvatec.Nessy.PE.Services.CycleData;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -45,6 +32,7 @@ using System.Text;
 using System.Windows.Forms;
 using DateTime = System.DateTime;
 using TextBox = System.Windows.Forms.TextBox;
+using Norvatec.Dorreren.Misc.UIControls;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 {
@@ -402,7 +390,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
                 {
                     // This always runs the full check set, regardless of which checks were enabled
                     // before.
-                    PlausibilityOptions options = new PlausibilityOptions(focusResultListAfterCheck: true, enabledPlausibilities: (uint)LogicEditorPlausibility.FullPlausibilityCheck);
+                    PlausibilityOptions options = new PlausibilityOptions(true, (uint)LogicEditorPlausibility.FullPlausibilityCheck);
                     PlausibilityResultCollection result = checkPlausi.CheckPlausibility(options);
                     // Unavailable results are dropped before deciding whether to show the report.
                     results.AddRange(result.Where(result1 => result1.State != PlausibilityState.Unavailable));
@@ -497,7 +485,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             pane.Text = text;
         }
 
-        [EventSubscription("GlobalEvents.Nessy.ViewActivePage")]
+        [EventSubscription(GlobalEvents.ViewActivePage)]
         public void ViewActivePage(object sender, DataEventArgs<int> e)
         {
             // Visible pages are redrawn after activation. Nothing is redrawn when no page manager
@@ -561,7 +549,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
         {
             // Positions are saved before the global summary page redraw is fired.
             SaveTabPositions();
-            _workItem.EventTopics["GlobalEvents.Nessy.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
         }
 
         #endregion

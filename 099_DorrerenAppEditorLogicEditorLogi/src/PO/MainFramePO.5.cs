@@ -10,10 +10,8 @@ using System.Xml;
 using System.Xml.Linq;
 
 using FSInterfaces.V1;
-using FSInterfaces.V1.FE;
 using FSInterfaces.V1.Module.Head;
 using FSInterfaces.V1.PlausibilityCheck;
-using FSInterfaces.V1.PlausibilityCheck.SafetyErrors;
 
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTabbedMdi;
@@ -27,9 +25,8 @@ using Dorreren.AppEditor.LogicEditor.Common.EditorView;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-using Dorreren.AppEditor.LogicEditor.Common.NessyConfig;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
-using Dorreren.AppEditor.LogicEditor.Common.UndoRedo;
 using Dorreren.AppEditor.LogicEditor.EditorArea;
 using Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator;
 using Dorreren.AppEditor.LogicEditor.FunctionBlockGroup;
@@ -44,7 +41,6 @@ using Dorreren.AppEditor.LogicEditor.TestPattern.Provider;
 using Dorreren.AppEditor.LogicEditor.TestPattern.ViewModels;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Views;
 
-using Norvatec.Nessy.Misc.UI.Utils.OnlineDataView;
 using Norvatec.Nessy.Misc.UIControls;
 using Norvatec.Nessy.Misc.UIControls.Utils;
 using Norvatec.Nessy.Misc.Utils;
@@ -113,7 +109,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// <summary>
         /// Delegate method for new global info message event
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.NewInfoMessageForInfoLine")]
+        [EventSubscription(GlobalEvents.NewInfoMessageForInfoLine)]
         public void NewInfoMessageForInfoLineHandler(object sender, DataEventArgs<string> e) {
             // The text is stored before the refresh so that UpdateInfoLine can show it.
             _infoLineText = e.Data;
@@ -125,7 +121,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// </summary>
         /// <param name="sender">Sender</param>
         /// <param name="e">Event Params</param>
-        [EventSubscription("GlobalEvents.Nessy.UIParamsReceived")]
+        [EventSubscription(GlobalEvents.UIParamsReceived)]
         public void UIParamsReceivedHandler(object sender, DataEventArgs<IFunctionBlock> e) {
             // The event data is not used; the event only triggers an info line refresh.
             UpdateInfoLine();
@@ -145,7 +141,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// <summary>
         ///     Delegate for renaming
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.RenamePage")]
+        [EventSubscription(GlobalEvents.RenamePage)]
         public void RenamePageHandler(object sender, DataEventArgs<IEditorPageParameter> e) {
             // Remove returns false for an unknown key instead of throwing, so Remove-then-Add
             // works for both existing and new workspaces. Add alone would throw on an existing
@@ -174,7 +170,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// <summary>
         ///     Handle for starting simulation mode
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.StartSimulationMode")]
+        [EventSubscription(GlobalEvents.StartSimulationMode)]
         public void StartSimulationModeHandler(object sender, DataEventArgs<StartSimulationResultObject> e) {
             // Holding Ctrl or Shift at the moment the start event is handled selects step mode.
             bool stepMode = (ModifierKeys & Keys.Control) > 0 || (ModifierKeys & Keys.Shift) > 0;
@@ -205,7 +201,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// </summary>
         /// <param name="sender">Event Sender</param>
         /// <param name="e">Event Params</param>
-        [EventSubscription("GlobalEvents.Nessy.StopSimulationMode")]
+        [EventSubscription(GlobalEvents.StopSimulationMode)]
         public void StopSimulationModeHandler(object sender, EventArgs e) {
             if (_workItem == null)
                 return;
@@ -224,7 +220,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// <summary>
         /// Handle for insert page event
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.InsertPage")]
+        [EventSubscription(GlobalEvents.InsertPage)]
         public void InsertPageHandler(object sender, DataEventArgs<IEditorPageParameter> e) {
             _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(delegate {
                 InsertPage(e.Data);
@@ -234,7 +230,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// <summary>
         /// Handle for enter edit mode event
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.SetFragmentToEditMode")]
+        [EventSubscription(GlobalEvents.SetFragmentToEditMode)]
         public void SetFragmentToEditModeHandler(object sender, DataEventArgs<IEditorAreaView> editorView) {
             _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(delegate {
                 if (editorView == null)
@@ -283,9 +279,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// Open nessy stream viewer 
         /// </summary>
         private void ToolStripButtonShowConfigStreamClick(object sender, EventArgs e) {
-            INessyStreamViewer streamView = _workItem.Services.Get<INessyStreamViewer>();
+            IDorrerenStreamViewer streamView = _workItem.Services.Get<IDorrerenStreamViewer>();
             if (streamView != null)
-                streamView.ShowNessyStreamViewer(_workItem);
+                streamView.ShowDorrerenStreamViewer(_workItem);
         }
 
         /// <summary>
@@ -326,7 +322,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
         /// Open visualization of extended parameter configuration for nessy function block elements
         /// </summary>
         private void ToolStripButtonShowExtendedParameterXmlClick(object sender, EventArgs e) {
-            INessyExtendedFunctionElementConfigLoader functionElementExtendedParameterConfigLoader = _workItem.Services.Get<INessyExtendedFunctionElementConfigLoader>();
+            IDorrerenExtendedFunctionElementConfigLoader functionElementExtendedParameterConfigLoader = _workItem.Services.Get<IDorrerenExtendedFunctionElementConfigLoader>();
             if (functionElementExtendedParameterConfigLoader != null)
                 using (var xmlVisualizer = new XmlVisualizer()) {
                     xmlVisualizer.Xml = functionElementExtendedParameterConfigLoader.GetLastLoadedConfig();
@@ -481,7 +477,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
                 return;
 
             try {
-                Applications.CodeGenerator.NessyApplicationCodeGenerator.Generate(functionBlockProvider.NessyFECatalog,
+                Applications.CodeGenerator.NessyApplicationCodeGenerator.Generate(functionBlockProvider.DorrerenFECatalog,
                                                                                   xmlPath, dllPath);
 
                 MessageBox.Show(this, "Generating ui dll for export is finished!", "Generate UI Dll");

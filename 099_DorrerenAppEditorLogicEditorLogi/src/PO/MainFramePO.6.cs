@@ -11,9 +11,7 @@ using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Dorreren.Reporting.EventAggregator;
 using Infragistics.Win.UltraWinDock;
-using Norvatec.Nessy.EventAggregator;
 using Norvatec.Nessy.Misc.Utils;
 using FSInterfaces.V1.Station;
 using FSInterfaces.V1.Station.UI;
@@ -66,7 +64,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             if (!_workspaceDeckList.TryGetValue(pageParamter.WorkspaceName, out workspace))
                 return;
             //muss vor removePublication korinen, da die Views ansonsten nicht entfernt werden
-            _workItem.EventTopics["GlobalEvents.Nessy.RemoveEditorView"].Fire(this, new DataEventArgs<IEditorPageParameter>(pageParamter), _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.RemoveEditorView].Fire(this, new DataEventArgs<IEditorPageParameter>(pageParamter), _workItem, PublicationScope.Global);
 
 
 
@@ -279,7 +277,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 				// remove the InsertPage eventTopicName.
 				_workItem.EventTopics[GlobalEvents.InsertPage].RemovePublication(this, "InsertPageHandler");
 				// remove the LockUI eventTopicName.
-				_workItem.EventTopics[GlobalCabEvents.LockUI].RemovePublication(this, "LockUIHandler");
+				_workItem.EventTopics["GlobalCabEvents.LockUI"].RemovePublication(this, "LockUIHandler");
 				// remove the UIParamsReceived eventTopicName.
 				_workItem.EventTopics[GlobalEvents.UIParamsReceived].RemovePublication(this, "UIParamsReceived");
 

@@ -5,17 +5,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
     using System.Drawing;
     using Reporting;
     using Interfaces;
-    using Common.StatusBar.PO;
-    using Common.WorkBench.PO;
-    using WidgetModels.PO;
-    using SimulationView.PO;
-    using Interfaces.Simulation;
-    using FSResourceManagement;
     using Microsoft.Practices.CompositeUI.WinForms;
-    using EDD.EAAddOn.PO;
     using Common.LogicEditor;
     using System.Collections.Generic;
-    using Common.Reporting.PO;
     using LogicEditor;
     using Resources;
     using System.Drawing.Printing;
@@ -24,9 +16,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
     using Infragistics.Win.UltraWinDock;
     using Infragistics.Win.UltraWinToolbars;
     using Infragistics.Win.UltraWinTabbedMdi;
-    using Common.LogicEditor.Simulation;
     using Infragistics.Win.UltraWinTree;
-    using IMain;
 
 
     partial class MainFramePO
@@ -108,7 +98,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             this.dockableWindow9 = new Infragistics.Win.UltraWinDock.DockableWindow();
             this.dockableWindow11 = new Infragistics.Win.UltraWinDock.DockableWindow();
             this._ultraTabbedMdiManager = new Infragistics.Win.UltraWinTabbedMdi.UltraTabbedMdiManager(this.components);
-            this.genericLocalizer1 = new FSResourceManagement.GenericLocalizer(this.components);
+            this.genericLocalizer1 = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this.windowDockingArea8 = new Infragistics.Win.UltraWinDock.WindowDockingArea();
             this.dockableWindow1 = new Infragistics.Win.UltraWinDock.DockableWindow();
             this.dockableWindow3 = new Infragistics.Win.UltraWinDock.DockableWindow();

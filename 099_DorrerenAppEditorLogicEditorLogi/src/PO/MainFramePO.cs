@@ -7,8 +7,6 @@ using Microsoft.Practices.CompositeUI.WinForms;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine.ViewModels;
-using Dorreren.AppEditor.LogicEditor.Common.Exceptions;
-using Dorreren.AppEditor.LogicEditor.Common.Interactivity;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.CauseEffectMatrix;
@@ -27,7 +25,6 @@ using Dorreren.AppEditor.LogicEditor.TestPattern;
 using Dorreren.AppEditor.LogicEditor.TestPattern.ViewModels;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Views;
 using Dorreren.AppEditor.LogicEditor.XmlEntities;
-using Dorreren.Common.Configuration;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -38,16 +35,11 @@ using FSInterfaces.V1.Station.UI;
 using LumenWorks.Framework.IO.Csv;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation.PO;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.Utils.Config;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.Utils.WinForms;
-using Dorreren.Applications.CodeGenerator.Providers;
 using Dorreren.ResourceManagement;
 using DockAreaPane = Infragistics.Win.UltraWinDock.DockAreaPane;
 using DockPane = Infragistics.Win.UltraWinDock.DockPane;
 using Dorreren.AppEditor.LogicEditor.Common.Forcing.PO;
-using Dorreren.AppEditor.LogicEditor.Common.Interactivity.PO;
 using Infragistics.Win.Printing;
-using Dorreren.AppEditor.LogicEditor.LogicEditor.Utils.Helper;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 {
@@ -122,7 +114,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
         private DeckWorkspace _deckWorkspace_PreviewWindow;
         private DeckWorkspace _deckWorkspace_InOutSummaryPage;
         private UltraTabbedMdiManager _ultraTabbedMdiManager;
-        private FSResourceManagement.GenericLocalizer genericLocalizer1;
+        private Dorreren.ResourceManagement.GenericLocalizer genericLocalizer1;
         private ToolStripLabel toolStripInfoLine;
         private ToolStripSeparator toolStripSeparatorOnlineOps;
         private DeckWorkspace _deckWorkspace_FunctionBlockGroup;

@@ -18,7 +18,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 		/// </summary>
 		private IContainer components = null;
         private Norvatec.Dorreren.Misc.UIControls.FSWebBrowser _webBrowser;
-        private FSResourceManagement.GenericLocalizer _textLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _textLocalizer;
         private Button _btnClose;
 		#endregion
 
@@ -98,7 +98,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 		{
             this.components = new System.ComponentModel.Container();
             this._webBrowser = new Norvatec.Dorreren.Misc.UIControls.FSWebBrowser();
-            this._textLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._textLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 

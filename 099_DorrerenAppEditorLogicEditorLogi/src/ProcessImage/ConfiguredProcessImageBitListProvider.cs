@@ -14,7 +14,7 @@ using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using log4net;
 
 using Norvatec.Dorreren.Misc.UIControls;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using FSInterfaces.V1.PI;
 
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
@@ -27,6 +27,7 @@ using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
 {
+    using ConnectionLine = global::Dorreren.AppEditor.LogicEditor.Common.ConnectionLine.ConnectionLine;
     public class ConfiguredProcessImageBitListProvider : IConfiguredProcessImageBitListProvider
     {
         /// <summary>
@@ -153,7 +154,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
                 }
 
                 imageBitArgs = new DataEventArgs<int>(info.PageNumber);
-                _workItem.EventTopics["GlobalEvents.Dorreren.ViewActivePage"].Fire(this, imageBitArgs, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ViewActivePage].Fire(this, imageBitArgs, _workItem, PublicationScope.Global);
             }
         }
 
@@ -213,10 +214,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
             if (!messagesMuted)
             {
                 // Event für Redraw Outputsummary triggern
-                _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 // Event für Redraw aller Seiten triggern
-                _workItem.EventTopics["GlobalEvents.Dorreren.ConfiguredProcessImageBitChanged"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
             }
 
             // The result is -1 when the bit was refused or was null. If the same instance was
@@ -276,10 +277,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
             if (!messagesMuted)
             {
                 // Event für Redraw Outputsummary triggern
-                _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 // Event für Redraw aller Seiten triggern
-                _workItem.EventTopics["GlobalEvents.Dorreren.ConfiguredProcessImageBitChanged"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
             }
         }
 
@@ -492,7 +493,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
                 {
                     ForcedIOEventArgs eventArgs = new ForcedIOEventArgs(forcedBits);
                     DataEventArgs<ForcedIOEventArgs> ev = new DataEventArgs<ForcedIOEventArgs>(eventArgs);
-                    _workItem.EventTopics["GlobalEvents.Dorreren.ForceInputsOutputs"].Fire(this, ev, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.ForceInputsOutputs].Fire(this, ev, _workItem, PublicationScope.Global);
 
                     // The force running time is reset only when a subscriber has marked the forced
                     // bits as correct and the online service is registered.

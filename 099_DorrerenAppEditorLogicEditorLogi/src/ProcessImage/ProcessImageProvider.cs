@@ -15,8 +15,9 @@ using Dorreren.AppEditor.LogicEditor.EditorArea.PO;
 using Dorreren.FE.Interfaces;
 using Dorreren.Interfaces.V1.Implementations.PI;
 using Dorreren.LogicEditor.Interfaces;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using IProcessImageBit = Dorreren.AppEditor.LogicEditor.Common.ProcessImage.IProcessImageBit;
+using ProcessImageBit = Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ProcessImageBit;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
 {
@@ -249,13 +250,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
                             {
                                 switch (bit3.BitType)
                                 {
-                                    case FSInterfaces.V1_6_2.PI.PIBitType.Normal:
+                                    case FSInterfaces.V1_6_2.PI.PIBitType.Standard:
                                         processImageBit.SignalType = Common.Signal.SignalPointTypes.Software;
                                         break;
-                                    case FSInterfaces.V1_6_2.PI.PIBitType.Hardware:
+                                    case FSInterfaces.V1_6_2.PI.PIBitType.Safety:
                                         processImageBit.SignalType = Common.Signal.SignalPointTypes.Hardware;
                                         break;
-                                    case FSInterfaces.V1_6_2.PI.PIBitType.Simulation:
+                                    case FSInterfaces.V1_6_2.PI.PIBitType.Diagnose:
                                         processImageBit.SignalType = Common.Signal.SignalPointTypes.Simulation;
                                         break;
                                     default:

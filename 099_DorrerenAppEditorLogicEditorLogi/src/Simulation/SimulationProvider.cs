@@ -33,7 +33,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Simulation
             if (dorrerenConfigStreamProvider == null)
                 return;
 
-            var buffer = dorrerenConfigStreamProvider.GetDorrerenDiagnosisStream(Alignment.Target);
+            var buffer = dorrerenConfigStreamProvider.GetDorrerenDiagnosisStream(Alignment.Keil);
 
             ProcessDataChanged?.Invoke(buffer);
         }

@@ -155,7 +155,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Simulation
                         var position = functionBlock.GetConnectionPointPosition(connectionPoint);
                         var value = GetTemplateValue(relativeTimeStamp, valueId);
                         if (value != null)
-                            functionElement.SetOutputData(functionBlock.FunctionBlockConfiguration.FunctionElementRI, Dorreren.FE.Data.Alignment.Simulation, position, value);
+                            functionElement.SetOutputData(functionBlock.FunctionBlockConfiguration.FunctionElementRI, Dorreren.FE.Data.Alignment.VC, position, value);
                     }
                 }
             }
