@@ -94,6 +94,9 @@ namespace Dorreren.Reporting.Infrastructure
     public class TElmString : TElmSimple {
         [XmlAttribute] public string Caption { get; set; }
         [XmlAttribute(DataType = "integer")] public string CaptionRefColumnNr { get; set; }
+        // Cells spanning several columns or lines (094's FE description tables); 0 = not spanned, not written.
+        [XmlAttribute, System.ComponentModel.DefaultValue(0)] public int ColumnSpan { get; set; }
+        [XmlAttribute, System.ComponentModel.DefaultValue(0)] public int RowSpan { get; set; }
     }
 
     /// <remarks/>

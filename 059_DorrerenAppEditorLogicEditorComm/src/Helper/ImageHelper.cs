@@ -20,7 +20,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Helper
         /// <param name="source">The source.</param>
         /// <param name="disposePassedBitmap">if set to <c>true</c> the passed <paramref name="source"/> bitmap will be disposed (the object reference will be set to null).</param>
         /// <returns></returns>
-        public static BitmapSource LoadBitmap(System.Drawing.Bitmap source, bool disposePassedBitmap)
+        public static BitmapSource LoadBitmap(System.Drawing.Bitmap source, bool disposePassedBitmap = false)
         {
             // GetHbitmap creates an unmanaged GDI handle that the garbage collector never frees.
             // The finally block deletes it even when the conversion throws.

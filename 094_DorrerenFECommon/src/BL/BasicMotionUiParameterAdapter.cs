@@ -37,8 +37,8 @@ namespace Dorreren.FE.Common.BL
             {
                 return;
             }
-            var speedUnitValue = (motionIsLinear ? GlbUI_MotionSpeedUnitValues.Glb_UI_mmPerSec : GlbUI_MotionSpeedUnitValues.Glb_UI_degPerSec);
-            var positionUnitValue = (motionIsLinear ? GlbUI_MotionPositionUnitValues.Glb_UI_mm : GlbUI_MotionPositionUnitValues.Glb_UI_deg);
+            var speedUnitValue = (motionIsLinear ? GlbUI_MotionSpeedUnitValues.MmPerSecond : GlbUI_MotionSpeedUnitValues.DegPerSecond);
+            var positionUnitValue = (motionIsLinear ? GlbUI_MotionPositionUnitValues.Mm : GlbUI_MotionPositionUnitValues.Deg);
             Change(motionIsLinear, positionUnitValue, speedUnitValue);
         }
 
@@ -163,15 +163,15 @@ namespace Dorreren.FE.Common.BL
             var resources = FeResourcePackage.Resources.Strings;
             var moduloText = GetPositionResolutionString();
 
-            return StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportDigits, digits, moduloText);
+            return StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportDigits, digits, moduloText);
         }
 
         public string GetPositionResolutionString()
         {
             var resources = FeResourcePackage.Resources.Strings;
             return IsPositionLinear(SelectedPosition)
-                       ? resources.cl0NessyFunctionElementsGeneralReportResolutionStringForLinearPosition
-                       : resources.cl0NessyFunctionElementsGeneralReportResolutionStringForRotatoryPosition;
+                       ? resources.cl0DorrerenFunctionElementsGeneralReportResolutionStringForLinearPosition
+                       : resources.cl0DorrerenFunctionElementsGeneralReportResolutionStringForRotatoryPosition;
         }
 
         public string FormatSpeedDigits(long digits)
@@ -179,7 +179,7 @@ namespace Dorreren.FE.Common.BL
             var resources = FeResourcePackage.Resources.Strings;
             var moduloText = GetSpeedResolutionString();
 
-            return StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportDigits, digits, moduloText);
+            return StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportDigits, digits, moduloText);
         }
 
         public string GetSpeedResolutionString()
@@ -188,8 +188,8 @@ namespace Dorreren.FE.Common.BL
             // The linear and rotary resolution texts are formatted with the fixed numbers 16 and
             // 17 respectively.
             return IsSpeedLinear(SelectedSpeed)
-                    ? StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportResolutionStringForLinearSpeed, 16d)
-                    : StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportResolutionStringForRotatorySpeed, 17d);
+                    ? StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportResolutionStringForLinearSpeed, 16d)
+                    : StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportResolutionStringForRotatorySpeed, 17d);
         }
 
         /// <summary>
@@ -277,13 +277,13 @@ namespace Dorreren.FE.Common.BL
         /// </summary>
         public void SetPosBaseUnitStringBasedOnSpeed()
         {
-            var newUnit = IsSpeedLinear(SelectedSpeed) ? GlbUI_MotionPositionUnitValues.Glb_UI_mm : GlbUI_MotionPositionUnitValues.Glb_UI_deg;
+            var newUnit = IsSpeedLinear(SelectedSpeed) ? GlbUI_MotionPositionUnitValues.Mm : GlbUI_MotionPositionUnitValues.Deg;
             Change(null, newUnit, null);
         }
 
         public void SetSpeedBaseUnitStringBasedOnPosition()
         {
-            var newUnit = IsPositionLinear(SelectedPosition) ? GlbUI_MotionSpeedUnitValues.Glb_UI_mmPerSec : GlbUI_MotionSpeedUnitValues.Glb_UI_degPerSec;
+            var newUnit = IsPositionLinear(SelectedPosition) ? GlbUI_MotionSpeedUnitValues.MmPerSecond : GlbUI_MotionSpeedUnitValues.DegPerSecond;
             Change(null, null, newUnit);
         }
 
@@ -392,17 +392,17 @@ namespace Dorreren.FE.Common.BL
             switch (positionID)
             {
                 case 1:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitMm;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitMm;
                 case 2:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitCm;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitCm;
                 case 3:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitM;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitM;
                 case 4:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitKm;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitKm;
                 case 5:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitRot;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitRot;
                 case 6:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitDeg;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitDeg;
                 default:
                     return "not defined";
             }
@@ -413,21 +413,21 @@ namespace Dorreren.FE.Common.BL
             switch (unitID)
             {
                 case 1:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitMmPerSecond;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitMmPerSecond;
                 case 2:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitCmPerSecond;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitCmPerSecond;
                 case 3:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitMPerSecond;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitMPerSecond;
                 case 4:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitMPerMinute;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitMPerMinute;
                 case 5:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitKmPerHour;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitKmPerHour;
                 case 6:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitRotPerSecond;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitRotPerSecond;
                 case 7:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitRotPerMinute;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitRotPerMinute;
                 case 8:
-                    return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralMotionUnitDegPerSecond;
+                    return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitDegPerSecond;
                 default:
                     return "not defined";
             }

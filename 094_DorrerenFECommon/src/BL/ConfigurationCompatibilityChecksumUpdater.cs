@@ -108,7 +108,7 @@ namespace Dorreren.FE.Common.BL
       {
         // Only assigned inputs of the extended motion type contribute; all others are reset to
         // null.
-        if (input.SourceFunctionElementOffset != IOAddress.Unassigned && input is DorrerenFETypes.DMonExtendedMotionTypes.GlbXMotionType)
+        if (input.SourceFunctionElementOffset != IOAddress.Unassigned && input is NessyFETypes.DMonExtendedMotionTypes.GlbXMotionType)
         {
           // The checksums of sources are the last received secure values. They are stored here. We don't work with them except using ThisValueSecure. 
           // In this way we can use the stored checksum later to calculate the new (current) one.
@@ -128,12 +128,12 @@ namespace Dorreren.FE.Common.BL
       }
     }
 
-    private static DorrerenFETypes.DMonUIExtendedMotionTypes.GlbUI_SignalPathConfigurationCompatibilityChecksumType GetSignalPathConfigurationCompatibilityChecksumAt(UIParamsReceiveMessage message, IFEInput input)
+    private static NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_SignalPathConfigurationCompatibilityChecksumType GetSignalPathConfigurationCompatibilityChecksumAt(UIParamsReceiveMessage message, IFEInput input)
     {
       var receivedUiParams = message[input];
-      var tempIfeUiParameter = receivedUiParams.FindUIParams<IFEUIParameter>(DorrerenFETypes.DMonUIExtendedMotionTypes.GlbUI_SignalPathConfigurationCompatibilityChecksumType.TypeIdValue.Id).FirstOrDefault();
+      var tempIfeUiParameter = receivedUiParams.FindUIParams<IFEUIParameter>(NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_SignalPathConfigurationCompatibilityChecksumType.TypeIdValue.Id).FirstOrDefault();
 
-      return tempIfeUiParameter as DorrerenFETypes.DMonUIExtendedMotionTypes.GlbUI_SignalPathConfigurationCompatibilityChecksumType;
+      return tempIfeUiParameter as NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_SignalPathConfigurationCompatibilityChecksumType;
     }
 
     private void DoUpdate()

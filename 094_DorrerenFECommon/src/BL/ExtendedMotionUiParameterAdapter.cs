@@ -96,8 +96,8 @@ namespace Dorreren.FE.Common.BL
 				GlbUI_MotionSpeedUnitValues.PosUnitDegr_TimeUnitms;
 
 			var positionUnit = isLinear ?
-				GlbUI_MotionPositionUnitValues.PosUnitmm :
-				GlbUI_MotionPositionUnitValues.PosUnitDegr;
+				GlbUI_MotionPositionUnitValues.Mm :
+				GlbUI_MotionPositionUnitValues.Deg;
 			// The axis is not passed, so the default axis type of a new GlbUI_XMotionType decides
 			// whether these units pass the compatibility checks. The second constructor subscribes
 			// to no events, so nothing on this path refreshes the UI data automatically.
@@ -147,8 +147,8 @@ namespace Dorreren.FE.Common.BL
 			if (_unitSync == SpeedPositionSync.UpdatePosition || _unitSync == SpeedPositionSync.UpdateBoth)
 			{
 				positionUnit = MotionIsLinear ?
-					GlbUI_MotionPositionUnitValues.PosUnitmm :
-					GlbUI_MotionPositionUnitValues.PosUnitDegr;
+					GlbUI_MotionPositionUnitValues.Mm :
+					GlbUI_MotionPositionUnitValues.Deg;
 			}
 
 			Change(null, positionUnit, speedUnit);
@@ -224,8 +224,8 @@ namespace Dorreren.FE.Common.BL
 				try
 				{
 					_xMotionType.MotionScaling.Axis.AxisType.Value = motionIsLinear.Value ?
-						GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear :
-						GlbXMotionScalingAxisAxisTypeValues.AxisType_Rotary;
+						GlbXMotionScalingAxisAxisTypeValues.Linear :
+						GlbXMotionScalingAxisAxisTypeValues.Rotation;
 
 					OnMotionIsLinearChanged();
 				}
@@ -263,21 +263,21 @@ namespace Dorreren.FE.Common.BL
 			switch (speedUnitValue)
 			{
 				case GlbUI_MotionSpeedUnitValues.PosUnitm_TimeUnitms:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
-				case GlbUI_MotionSpeedUnitValues.PosUnitmm_TimeUnits:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
-				case GlbUI_MotionSpeedUnitValues.PosUnitm_TimeUnits:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
+				case GlbUI_MotionSpeedUnitValues.MmPerSecond:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
+				case GlbUI_MotionSpeedUnitValues.MPerSecond:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
 				case GlbUI_MotionSpeedUnitValues.PosUnitmm_TimeUnitms:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
 				case GlbUI_MotionSpeedUnitValues.PosUnitFieldsize_TimeUnits:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
-				case GlbUI_MotionSpeedUnitValues.PosUnitDegr_TimeUnits:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Rotary;
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
+				case GlbUI_MotionSpeedUnitValues.DegPerSecond:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Rotation;
 				case GlbUI_MotionSpeedUnitValues.PosUnitDegr_TimeUnitms:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Rotary;
-				case GlbUI_MotionSpeedUnitValues.PosUni360Degr_TimeUnits:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Rotary;
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Rotation;
+				case GlbUI_MotionSpeedUnitValues.RotPerSecond:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Rotation;
 				default:
 					throw new ArgumentOutOfRangeException(nameof(speedUnitValue), speedUnitValue, null);
 			}
@@ -287,25 +287,25 @@ namespace Dorreren.FE.Common.BL
 		{
 			switch (positionUnitValue)
 			{
-				case GlbUI_MotionPositionUnitValues.PosUnitmm:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
-				case GlbUI_MotionPositionUnitValues.PosUnitm:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
+				case GlbUI_MotionPositionUnitValues.Mm:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
+				case GlbUI_MotionPositionUnitValues.M:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
 				case GlbUI_MotionPositionUnitValues.PosUnitFieldsize_Actual:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
 				case GlbUI_MotionPositionUnitValues.PosUnitFieldsize_FieldA:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
-				case GlbUI_MotionPositionUnitValues.PosUnitpi:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Rotary;
-				case GlbUI_MotionPositionUnitValues.PosUnitDegr:
-					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Rotary;
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
+				case GlbUI_MotionPositionUnitValues.Rot:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Rotation;
+				case GlbUI_MotionPositionUnitValues.Deg:
+					return _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Rotation;
 				default:
 					throw new ArgumentOutOfRangeException(nameof(positionUnitValue), positionUnitValue, null);
 			}
 		}
 
 		/// <inheritdoc />
-		public override bool MotionIsLinear => _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.AxisType_Linear;
+		public override bool MotionIsLinear => _xMotionType.MotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear;
 
 		/// <inheritdoc />
 		public override int SelectedPosition => (int)_xMotionType.PositionUnit.Value;
@@ -468,25 +468,22 @@ namespace Dorreren.FE.Common.BL
 			PositionUnitList = _xMotionType.PositionUnit.PossibleValues.Select(
 				possibleValue => new PositionUnit((int)possibleValue, GetPositionString((int)possibleValue))).ToList();
 
-			// The split relies on the enum order: position IDs below PosUnitpi are linear and the
-			// rest are rotary.
-			LinearPositionUnitList = PositionUnitList.Where(
-				possibleValue => possibleValue.PositionID < (int)NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues.PosUnitpi).ToList();
-
-			RotatoryPositionUnitList = PositionUnitList.Where(
-				possibleValue => possibleValue.PositionID >= (int)NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues.PosUnitpi).ToList();
-
+			// Rotary units are named, not taken from the enum order: the type library numbers its later linear
+			// units after the rotary ones.
+			var rotaryPositions = new[] { (int)GlbUI_MotionPositionUnitValues.Rot, (int)GlbUI_MotionPositionUnitValues.Deg };
+			LinearPositionUnitList = PositionUnitList.Where(possibleValue => !rotaryPositions.Contains(possibleValue.PositionID)).ToList();
+			RotatoryPositionUnitList = PositionUnitList.Where(possibleValue => rotaryPositions.Contains(possibleValue.PositionID)).ToList();
 
 			SpeedUnitList = _xMotionType.SpeedUnit.PossibleValues.Select(
 				possibleValue => new SpeedUnit((int)possibleValue, GetUnitString((int)possibleValue))).ToList();
 
-			// Speed IDs below PosUnitDegr_TimeUnits are linear and the rest are rotary, following
-			// the same enum-order rule.
-			LinearSpeedUnitList = SpeedUnitList.ToList().Where(
-				possibleValue => possibleValue.UnitID < (int)NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.PosUnitDegr_TimeUnits).ToList();
-
-			RotatorySpeedUnitList = SpeedUnitList.ToList().Where(
-				possibleValue => possibleValue.UnitID >= (int)NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.PosUnitDegr_TimeUnits).ToList();
+			var rotarySpeeds = new[]
+			{
+				(int)GlbUI_MotionSpeedUnitValues.RotPerSecond, (int)GlbUI_MotionSpeedUnitValues.RotPerMinute, (int)GlbUI_MotionSpeedUnitValues.DegPerSecond,
+				(int)GlbUI_MotionSpeedUnitValues.PosUnitDegr_TimeUnitms, (int)GlbUI_MotionSpeedUnitValues.radiansPerSecond,
+			};
+			LinearSpeedUnitList = SpeedUnitList.Where(possibleValue => !rotarySpeeds.Contains(possibleValue.UnitID)).ToList();
+			RotatorySpeedUnitList = SpeedUnitList.Where(possibleValue => rotarySpeeds.Contains(possibleValue.UnitID)).ToList();
 		}
 
 		#region Position sensor range

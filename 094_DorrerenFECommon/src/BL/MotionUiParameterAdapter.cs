@@ -1,8 +1,8 @@
 namespace Dorreren.FE.Common.BL
 {
   using Dorreren.FE.Types;
-  using DorrerenFETypes.DMonMotionTypes;
-  using DorrerenFETypes.DMonUIMotionTypes;
+  using NessyFETypes.DMonMotionTypes;
+  using NessyFETypes.DMonUIMotionTypes;
   using System;
   using System.Linq;
 
@@ -78,8 +78,8 @@ namespace Dorreren.FE.Common.BL
       _referenceInputMotionType = new GlbUI_MotionType();
       _unitSync = unitSync;
 
-      GlbUI_MotionSpeedUnitValues speedUnit = isLinear ? GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearMmPerS : GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitRotatoryRpm;
-      GlbUI_MotionPositionUnitValues positionUnit = isLinear ? GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitLinearMm : GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitRotatoryDegree;
+      GlbUI_MotionSpeedUnitValues speedUnit = isLinear ? GlbUI_MotionSpeedUnitValues.MmPerSecond : GlbUI_MotionSpeedUnitValues.RotPerMinute;
+      GlbUI_MotionPositionUnitValues positionUnit = isLinear ? GlbUI_MotionPositionUnitValues.Mm : GlbUI_MotionPositionUnitValues.Deg;
       // Change runs before InitListEntries, so the selected units are set before the unit lists
       // exist.
       Change(isLinear, positionUnit, speedUnit);
@@ -103,18 +103,18 @@ namespace Dorreren.FE.Common.BL
     /// Runs when the axis type is changed from outside this adapter, and resets only the units that
     /// the sync mode allows to the default unit of the new axis type.
     /// </summary>
-    private void AxisType_ValueChanged(object sender, Interfaces.ValueChangedEventArgs e)
+    private void AxisType_ValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
     {
       GlbUI_MotionSpeedUnitValues? speedUnit = null;
       if (_unitSync == SpeedPositionSync.UpdateSpeed || _unitSync == SpeedPositionSync.UpdateBoth)
       {
-        speedUnit = MotionIsLinear ? GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearMmPerS : GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitRotatoryRpm;
+        speedUnit = MotionIsLinear ? GlbUI_MotionSpeedUnitValues.MmPerSecond : GlbUI_MotionSpeedUnitValues.RotPerMinute;
       }
 
       GlbUI_MotionPositionUnitValues? positionUnit = null;
       if (_unitSync == SpeedPositionSync.UpdatePosition || _unitSync == SpeedPositionSync.UpdateBoth)
       {
-        positionUnit = MotionIsLinear ? GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitLinearMm : GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitRotatoryDegree;
+        positionUnit = MotionIsLinear ? GlbUI_MotionPositionUnitValues.Mm : GlbUI_MotionPositionUnitValues.Deg;
       }
       // Null for the axis argument keeps Change from writing the axis type again, which avoids a
       // second round of axis-change handling.
@@ -138,7 +138,7 @@ namespace Dorreren.FE.Common.BL
         // throws.
         try
         {
-          _motionType.MotionScaling.AxisType.Value = motionIsLinear.Value ? GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear : GlbMotionScalingAxisTypeValues.EnMotionAxisTypeRotatory;
+          _motionType.MotionScaling.AxisType.Value = motionIsLinear.Value ? GlbMotionScalingAxisTypeValues.Linear : GlbMotionScalingAxisTypeValues.Rotation;
           OnMotionIsLinearChanged();
         }
         finally
@@ -174,22 +174,22 @@ namespace Dorreren.FE.Common.BL
     {
       switch (speedUnitValue)
       {
-        case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearMmPerS:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
+        case GlbUI_MotionSpeedUnitValues.MmPerSecond:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
         case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearMmPerMin:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
-        case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearMPerS:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
-        case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearMPerMin:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
+        case GlbUI_MotionSpeedUnitValues.MPerSecond:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
+        case GlbUI_MotionSpeedUnitValues.MPerMinute:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
         case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitLinearInchPerS:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
-        case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitRotatoryRps:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeRotatory;
-        case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitRotatoryRpm:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeRotatory;
-        case GlbUI_MotionSpeedUnitValues.EnUiMotionSpeedUnitRotatoryDegreePerS:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeRotatory;
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
+        case GlbUI_MotionSpeedUnitValues.RotPerSecond:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotation;
+        case GlbUI_MotionSpeedUnitValues.RotPerMinute:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotation;
+        case GlbUI_MotionSpeedUnitValues.DegPerSecond:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotation;
         default:
           throw new ArgumentOutOfRangeException("speedUnitValue", speedUnitValue, null);
       }
@@ -199,18 +199,18 @@ namespace Dorreren.FE.Common.BL
     {
       switch (positionUnitValue)
       {
-        case GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitLinearMm:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
+        case GlbUI_MotionPositionUnitValues.Mm:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
         case GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitLinearInch:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
         case GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitLinearUm:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
-        case GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitLinearM:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
-        case GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitRotatoryRevolution:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeRotatory;
-        case GlbUI_MotionPositionUnitValues.EnUiMotionPositionlUnitRotatoryDegree:
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeRotatory;
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
+        case GlbUI_MotionPositionUnitValues.M:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
+        case GlbUI_MotionPositionUnitValues.Rot:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotation;
+        case GlbUI_MotionPositionUnitValues.Deg:
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotation;
         default:
           throw new ArgumentOutOfRangeException("positionUnitValue", positionUnitValue, null);
       }
@@ -222,7 +222,7 @@ namespace Dorreren.FE.Common.BL
       get
       {
         {
-          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.EnMotionAxisTypeLinear;
+          return _motionType.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear;
         }
       }
     }

@@ -5,11 +5,12 @@ namespace Dorreren.FE.Common.BL
   using System.Windows;
 
   using Dorreren.FE.Common.ViewModels;
-  using Norvatec.Dorreren.Misc.Utils;
+  using Norvatec.Nessy.Misc.Utils;
 
   using lib.WpfExtensions.Core.Command;
   using lib.WpfExtensions.Core.Controls;
   using lib.WpfExtensions.Core.Data;
+  using DelegateCommand = lib.WpfExtensions.Core.Command.DelegateCommand;
 
   /// <summary>
   /// Editor row for one position range, holding the lower and upper limit cells and, for the first

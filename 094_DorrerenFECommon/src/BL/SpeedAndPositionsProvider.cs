@@ -21,4 +21,9 @@ public enum UnitViewMode
     SpeedAndPosAndAbsoluteInfo,
     
     PosAndAbsoluteInfo,
+
+    // The modes the unit page and its footer also test for: no position part, and no unit conversion.
+    None,
+
+    NoUnitConversion,
 }

@@ -1,6 +1,6 @@
 using System;
 
-using DorrerenFETypes.DMonUIMotionTypes;
+using NessyFETypes.DMonUIMotionTypes;
 
 using lib.WpfExtensions.Core.Data;
 

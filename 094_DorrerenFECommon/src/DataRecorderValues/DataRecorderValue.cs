@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
-using FSInterfaces.V1.LogicEditor;
 using FSInterfaces.V1.Misc;
 using Dorreren.FE.ConfigStream;
 using Dorreren.FE.Data;
@@ -10,7 +9,6 @@ using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.LogicEditor.Interfaces;
 using Norvatec.Nessy.Misc.Utils;
-using FSInterfaces.V1.Misc.Extensions;
 
 namespace Dorreren.FE.Common.DataRecorderValues
 {
@@ -213,9 +211,9 @@ namespace Dorreren.FE.Common.DataRecorderValues
         public object FunctionElement => _feBase;
 
         /// <summary>
-        /// The alignment defaults to Left until Init is called.
+        /// The alignment defaults to NessyCompacted until Init is called.
         /// </summary>
-        private Alignment _alignment = Alignment.Left;
+        private Alignment _alignment = Alignment.NessyCompacted;
 
         /// <summary>
         /// The alignment only affects BitOffset, which is computed on each read. Calling Init after

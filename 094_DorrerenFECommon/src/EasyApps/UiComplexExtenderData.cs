@@ -43,7 +43,7 @@ namespace Dorreren.FE.Common.EasyApps
             Command = DelegateCommand.New(ApplyValue, CanExecute);
             SuppressPopup = false;
             ShowLockButton = true;
-            ExtenderMode = ExtenderLevel.Parent;
+            ExtenderMode = ExtenderLevel.ApplicationParam;
             // This subscribes to a static event, which keeps the instance alive until Dispose
             // unsubscribes it.
             BaseFeConfigViewModel.HideSuggestionsEvent += OnHideSuggestionsEvent;
@@ -91,7 +91,7 @@ namespace Dorreren.FE.Common.EasyApps
         public void AddItems(IEnumerable<IComplexListItem> items)
         {
             Items.Clear();
-            Items.AddRange(items);
+            foreach (var item in items) Items.Add(item);
             NotifyPropertyChanged("Items");
         }
 

@@ -67,7 +67,7 @@ namespace Dorreren.FE.Common.EasyApps
             Command = DelegateCommand.New(this.ApplyValue, this.CanExecute);
             SuppressPopup = false;
             ShowLockButton = true;
-            ExtenderMode = ExtenderLevel.Application;
+            ExtenderMode = ExtenderLevel.ApplicationParam;
             // Subscribes to a static event, so the view model holds this instance until Dispose
             // unsubscribes.
             BaseFeConfigViewModel.HideSuggestionsEvent += OnHideSuggestionsEvent;
@@ -89,7 +89,7 @@ namespace Dorreren.FE.Common.EasyApps
             Command = DelegateCommand.New(this.ApplyValue, this.CanExecute);
             SuppressPopup = false;
             ShowLockButton = true;
-            ExtenderMode = ExtenderLevel.Application;
+            ExtenderMode = ExtenderLevel.ApplicationParam;
             BaseFeConfigViewModel.HideSuggestionsEvent += OnHideSuggestionsEvent;
         }
 

@@ -1,5 +1,5 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.FE.Common.Properties.FE_General;
+using static Dorreren.FE.Common.Properties.FE_General;
 
 namespace Dorreren.FE.Common.FE
 {

@@ -24,7 +24,7 @@ namespace Dorreren.FE.Common.Factory
         /// Gets the FE base.
         /// </summary>
         /// <value>The FE.</value>
-        public Interfaces.IFEBase FeRI { get; private set; }
+        public Dorreren.FE.Interfaces.IFEBase FeRI { get; private set; }
 
         #endregion
 
@@ -34,7 +34,7 @@ namespace Dorreren.FE.Common.Factory
         {
             FunctionBlock = functionBlock;
             // The as-cast leaves FeRI null when the temporary element does not implement IFEBase.
-            FeRI = functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as Interfaces.IFEBase;
+            FeRI = functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as Dorreren.FE.Interfaces.IFEBase;
 
             // hack!
             // der update für die FE ui muss auf der orginalen fe instanz gemacht werden. Das ist bei UI-Fes aktuell aber nicht der fall.
@@ -46,7 +46,7 @@ namespace Dorreren.FE.Common.Factory
             // instance directly.
             if (functionElementWithUi != null && !functionElementWithUi.FunctionElementWithUI)
             {
-                FeRI = (functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as ICloneable).Clone() as Interfaces.IFEBase;
+                FeRI = (functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as ICloneable).Clone() as Dorreren.FE.Interfaces.IFEBase;
             }
         }
 

@@ -3,12 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using Dorreren.AppEditor.LogicEditor.GlobalConfiguration.InterAppCommunication;
-using Dorreren.AppEditor.LogicEditor.GlobalConfiguration.InterAppCommunication.Misc;
 using Dorreren.FE.Common.BL;
-using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.OnlineElement;
 using Dorreren.FE.Types;
 using NessyFETypes.DMonExtendedMotionTypes;
@@ -108,7 +105,7 @@ namespace Dorreren.FE.Common.Factory
 
             // The absolute position group of three entries is added only when the adapter's input
             // motion type is AbsPosMotion. Otherwise the result has six entries instead of nine.
-            if (uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsPosMotion)
+            if (uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition)
             {
                 var absPos = new OnlineElementMotionPosition(motionType.AbsPos, uiParameterAdapter, posValueCallback);
                 var absPosUiData = new FunctionElementOnlineElement(absPos, true)
@@ -116,7 +113,7 @@ namespace Dorreren.FE.Common.Factory
                                        Icon = ImageHelper.LoadBitmap(FeResourcePackage.Resources.Bin.MotionOnlineElementImage),
                                        Caption = inOutParameter.InOutDescription,
                                        ParamCaption = motionType.AbsPos.Name,
-                                       IsVisible = uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsPosMotion
+                                       IsVisible = uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition
                                    };
                 result.Add(absPosUiData);
                 var absPosValidUiData = new FunctionElementOnlineElement(new OnlineElementMotionValidFlag(motionType.Flags.AbsPosValid, inOutParameter, absPos.OnlineElement.UIData), false)
@@ -124,7 +121,7 @@ namespace Dorreren.FE.Common.Factory
                                            Icon = ImageHelper.LoadBitmap(FeResourcePackage.Resources.Bin.MotionOnlineElementImage),
                                            Caption = inOutParameter.InOutDescription,
                                            ParamCaption = motionType.Flags.AbsPosValid.Name,
-                                           IsVisible = uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsPosMotion
+                                           IsVisible = uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition
                                        };
                 result.Add(absPosValidUiData);
                 var absPosReliabilityUiData = new FunctionElementOnlineElement(new OnlineElementMotionReliabilityFlag(motionType.Flags.AbsPosReliability, inOutParameter, absPos.OnlineElement.UIData), false)
@@ -132,7 +129,7 @@ namespace Dorreren.FE.Common.Factory
                                            Icon = ImageHelper.LoadBitmap(FeResourcePackage.Resources.Bin.MotionOnlineElementImage),
                                            Caption = inOutParameter.InOutDescription,
                                            ParamCaption = motionType.Flags.AbsPosReliability.Name,
-                                           IsVisible = uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsPosMotion
+                                           IsVisible = uiParameterAdapter.InputMotionType == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition
                                        };
                 result.Add(absPosReliabilityUiData);
             }

@@ -212,13 +212,13 @@ namespace Dorreren.FE.Common.FeDescriptions
 
             TTable table = new TTable
             {
-                ColumnSizeing = TTableColumnSizeing.Manual,
+                ColumnSizeing = TTableColumnSizeing.Absolut,
                 Description = "",
-                Frame = TTableFrame.HideNone,
+                Frame = TTableFrame.FrameComplete,
                 Titel = "",
-                TitelAlign = TTableTitelAlign.Left,
+                TitelAlign = TTableTitelAlign.left,
                 VisibleCondition = "0",
-                ViewStyle = TTableViewStyle.Standard
+                ViewStyle = TTableViewStyle.vsStandard
             };
 
             // Sum of all column widths in millimetres. It is used as the table width and as the
@@ -283,17 +283,17 @@ namespace Dorreren.FE.Common.FeDescriptions
                 List<TElmSimple> texts = new List<TElmSimple>();
                 if (first)
                 {
-                    line.Type = TTableLineType.Head;
+                    line.Type = TTableLineType.ltHeader;
                 }
                 else
                 {
-                    line.Type = TTableLineType.Representative;
+                    line.Type = TTableLineType.ltData;
                 }
                 // This check comes after the first/other choice so that it overrides
                 // Representative for spanned rows.
                 if (spanRowByFirst > 0)
                 {
-                    line.Type = TTableLineType.Head;
+                    line.Type = TTableLineType.ltHeader;
                     spanRowByFirst--;
                 }
 
@@ -302,8 +302,8 @@ namespace Dorreren.FE.Common.FeDescriptions
                 {
                     TElmString string1 = new TElmString();
                     string1.Caption = tableLine.ColumnText[i].ResourceID;
-                    string1.TextAlign = TElmSimpleTextAlign.Center;
-                    string1.DisplayAlign = TElmSimpleDisplayAlign.Center;
+                    string1.TextAlign = TElmSimpleTextAlign.center;
+                    string1.DisplayAlign = TElmSimpleDisplayAlign.center;
                     string1.VisibleCondition = "0";
                     // Column numbers are 1-based.
                     string1.CaptionRefColumnNr = (i + 1).ToString();

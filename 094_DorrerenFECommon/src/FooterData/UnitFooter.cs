@@ -2,8 +2,7 @@ using System.Dynamic;
 using System.Windows.Controls;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.BL;
-using Dorreren.FE.Common.Properties.FE_General;
-using Dorreren.FE.Common.FEOut;
+using static Dorreren.FE.Common.Properties.FE_General;
 using Dorreren.FE.Common.FlowDocuments;
 using Dorreren.FE.Common.PlausiChecks;
 using Norvatec.Nessy.Misc.Utils;
@@ -156,7 +155,7 @@ namespace Dorreren.FE.Common.FooterData
             // other view modes never show it.
             if (!PlausiCheckUserUnits.IsSpeedAndPositionUnitCompatible(_feMotionUiAdapter) && _unitViewMode == UnitViewMode.SpeedAndPositions)
             {
-                resultText += FlowDocumentFactory.ToParameterErrorFormat(_resStrings.cl0NessyFunctionElementsGeneralUnitViewPlausiCheckMessage) + "<LineBreak/>";
+                resultText += FlowDocumentFactory.ToParameterErrorFormat(_resStrings.cl0DorrerenFunctionElementsGeneralUnitViewPlausiCheckMessage) + "<LineBreak/>";
             }
 
             return resultText;

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.Interfaces;
-using FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Interfaces;
 using Dorreren.Reporting.BL;
 using NessyFETypes.DMonMotionTypes;
@@ -114,7 +114,7 @@ namespace Dorreren.FE.Common.Report
                 // A non-empty user comment takes precedence over the I/O description as the row
                 // name.
                 var name = firstIteration ? !string.IsNullOrEmpty(currentInOutParam.UserComment) ? currentInOutParam.UserComment : currentInOutParam.InOutDescription : string.Empty;
-                var comment = firstIteration ? currentInOutParam.IsInverted ? FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportInputInvertedYes : FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportInputInvertedNo : string.Empty;
+                var comment = firstIteration ? currentInOutParam.IsInverted ? FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportInputInvertedYes : FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportInputInvertedNo : string.Empty;
 
                 rowList.Add(new ReportTableRow(chapter, connected, name, comment));
                 firstIteration = false;
@@ -146,7 +146,12 @@ namespace Dorreren.FE.Common.Report
 
         private string GetAdvXmlSnipped()
         {
-            var sectionTemplate = new FeSectionTemplate();
+            var sectionTemplate = new FeSectionTemplate
+            {
+                HeaderInfo = GetHeaderInfo(),
+                InputConnectedTableRowList = GetInputConnectedList(),
+                OutputConnectedTableRowList = GetOutputConnectedList(),
+            };
 
             var reportList = this.CreateReport();
             foreach (var report in reportList)

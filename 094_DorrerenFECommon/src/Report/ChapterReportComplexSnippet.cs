@@ -1,6 +1,6 @@
 using System.Linq;
 
-using FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.Interfaces;
 
 namespace Dorreren.FE.Common.Report
@@ -40,7 +40,7 @@ namespace Dorreren.FE.Common.Report
             var parameterReport = new AdvParameterReportTemplate
             {
                 ChapterTitle = this.ChapterTitle,
-                ParameterTitle = _parameterTitle ?? FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralParameter,
+                ParameterTitle = _parameterTitle ?? FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralParameter,
                 ValueTitle = this.SubParamTitles.ElementAtOrDefault(0) ?? string.Empty,
                 Value2Title = this.SubParamTitles.ElementAtOrDefault(1) ?? string.Empty,
                 Value3Title = this.SubParamTitles.ElementAtOrDefault(2) ?? string.Empty,

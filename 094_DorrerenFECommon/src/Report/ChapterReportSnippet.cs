@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.Interfaces;
 
 namespace Dorreren.FE.Common.Report
@@ -43,8 +43,8 @@ namespace Dorreren.FE.Common.Report
         {
             var parameterReport = new SimpleParameterReportTemplate
             {
-                ParameterTitle = string.IsNullOrEmpty(ParameterTitle) ? FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralParameter : ParameterTitle,
-                ValueTitle = string.IsNullOrEmpty(ValueTitle) ? FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralValue : ValueTitle,
+                ParameterTitle = string.IsNullOrEmpty(ParameterTitle) ? FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralParameter : ParameterTitle,
+                ValueTitle = string.IsNullOrEmpty(ValueTitle) ? FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralValue : ValueTitle,
                 ChapterTitle = this.ChapterTitle
             };
 

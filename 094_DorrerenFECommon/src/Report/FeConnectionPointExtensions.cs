@@ -5,7 +5,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
-using FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 
 
 namespace Dorreren.FE.Common.Report
@@ -27,7 +27,7 @@ namespace Dorreren.FE.Common.Report
             if (targetConnectedPoints == null || targetConnectedPoints.Count == 0)
             {
                 // A single "not connected" entry keeps one report row for an unwired point.
-                list.Add(FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportNotConnected);
+                list.Add(FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportNotConnected);
                 return list;
             }
 
@@ -80,7 +80,7 @@ namespace Dorreren.FE.Common.Report
             var targetConnectedPoints = connectionPoint.GetTargetConnectedPoint();
             if (targetConnectedPoints == null || targetConnectedPoints.Count == 0)
             {
-                list.Add(FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportNotConnected);
+                list.Add(FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportNotConnected);
                 return list;
             }
 

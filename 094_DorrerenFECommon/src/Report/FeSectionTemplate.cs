@@ -1,6 +1,6 @@
 namespace Dorreren.FE.Common.Report
 {
-using Dorreren.FE.Common.Properties.FE_General;
+using static Dorreren.FE.Common.Properties.FE_General;
 using Dorreren.Reporting.Infrastructure;
 using System;
 using System.Collections.Generic;

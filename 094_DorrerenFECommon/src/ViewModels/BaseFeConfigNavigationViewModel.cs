@@ -11,13 +11,9 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.EasyApp;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.FE.Common.EasyApps;
 using Dorreren.FE.Common.Views;
-using Dorreren.FE.SyteVo;
 using Dorreren.FE.Interfaces;
 using Dorreren.Reporting.Infrastructure;
-using Dorreren.Reporting.Infrastructure.Language;
-using Dorreren.LogicEditor.GlobalConfiguration;
-using Nessy.Types.Communications.DataTypes;
-using FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 
 
 namespace Dorreren.FE.Common.ViewModels
@@ -364,7 +360,7 @@ namespace Dorreren.FE.Common.ViewModels
             if (!EditorAreaSettings.UseDebugMode)
                 return;
 
-            var cl154T_General_Debug = InsertConfigPage(new DummyPageViewModel(Resources.Strings.cl0NessyFunctionElementsGeneralDebugTitle), null, false, false);
+            var cl154T_General_Debug = InsertConfigPage(new DummyPageViewModel(Resources.Strings.cl0DorrerenFunctionElementsGeneralDebugTitle), null, false, false);
 
             var debugParams = GenericParamsVM.ForParams();
             InsertConfigPage(debugParams, cl154T_General_Debug, false, false);
@@ -603,9 +599,9 @@ namespace Dorreren.FE.Common.ViewModels
             switch (easyAppState.Identifier)
             {
                 case "EasyAppConflicted":
-                    return Resources.Strings.cl0NessyFunctionElementsEasyAppsNavigationItemToolTipStateYellow;
+                    return Resources.Strings.cl0DorrerenFunctionElementsEasyAppsNavigationItemToolTipStateYellow;
                 case "EasyAppLocked":
-                    return Resources.Strings.cl0NessyFunctionElementsEasyAppsNavigationItemToolTipStateLocked;
+                    return Resources.Strings.cl0DorrerenFunctionElementsEasyAppsNavigationItemToolTipStateLocked;
                 default:
                     return string.Empty;
             }

@@ -10,24 +10,18 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using FeResourcePackage;
-using FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 using FSInterfaces.V1;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using Dorreren.FE.Common.ValueConverters;
 using Dorreren.FE.Common.Views;
-using Dorreren.FE.EmbeddedImages;
 using Dorreren.FE.GenericUI;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Model;
 using Dorreren.Reporting;
 using Norvatec.Nessy.Misc.Utils;
 using Norvatec.Nessy.Misc.UIControls;
-using Dorreren.FE.Common.Annotations;
-using Nessy.Misc.Ui.ControlExtension;
 
 namespace Dorreren.FE.Common.ViewModels
 {
@@ -52,7 +46,7 @@ namespace Dorreren.FE.Common.ViewModels
             _bypassInsertConfigCheck = false;
             // Work on a clone so edits made in the dialog stay apart from FunctionElementRI. The
             // clone is stored as TempFunctionElementRI for the pages to use.
-            _functionBlock.FunctionBlockConfiguration.TempFunctionElementRI = _functionBlock.FunctionBlockConfiguration.FunctionElementRI.Clone();
+            _functionBlock.FunctionBlockConfiguration.TempFunctionElementRI = ((ICloneable)_functionBlock.FunctionBlockConfiguration.FunctionElementRI).Clone();
             if (_functionBlock.FunctionBlockConfiguration.TempFunctionElementRI is IFEBase)
             {
                 foreach (var parameter in ((IFEBase)_functionBlock.FunctionBlockConfiguration.TempFunctionElementRI).Parameters)
@@ -103,7 +97,7 @@ namespace Dorreren.FE.Common.ViewModels
 
             foreach (var fe in feList)
             {
-                fe.FunctionBlockConfiguration.TempFunctionElementRI = fe.FunctionBlockConfiguration.FunctionElementRI.Clone();
+                fe.FunctionBlockConfiguration.TempFunctionElementRI = ((ICloneable)fe.FunctionBlockConfiguration.FunctionElementRI).Clone();
                 if (fe.FunctionBlockConfiguration.TempFunctionElementRI is IFEBase)
                 {
                     foreach (var parameter in ((IFEBase)fe.FunctionBlockConfiguration.TempFunctionElementRI).Parameters)
@@ -228,7 +222,7 @@ namespace Dorreren.FE.Common.ViewModels
 
         public void AdoptAllValues()
         {
-            if (MessageBox.Show(Strings.cl0NessyFunctionElementsEasyAppsAdoptAllValues, Strings.cl0NessyFunctionElementsEasyAppsAdoptAllValuesTitle, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+            if (MessageBox.Show(Strings.cl0DorrerenFunctionElementsEasyAppsAdoptAllValues, Strings.cl0DorrerenFunctionElementsEasyAppsAdoptAllValuesTitle, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
                 EventHelper.UnsafeFire(AdoptAllValuesEvent);
             }
@@ -246,7 +240,7 @@ namespace Dorreren.FE.Common.ViewModels
             {
                 // Turning expert mode on needs no confirmation. Leaving it asks the user first,
                 // and answering No keeps the mode unchanged.
-                if (value || MessageBox.Show(Strings.cl0NessyFunctionElementsEasyAppsLeaveExpertMode, Strings.cl0NessyFunctionElementsEasyAppsLeaveExpertModeTitle, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (value || MessageBox.Show(Strings.cl0DorrerenFunctionElementsEasyAppsLeaveExpertMode, Strings.cl0DorrerenFunctionElementsEasyAppsLeaveExpertModeTitle, MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
                     _setExpertMode?.Invoke(MetaFe, value);
                 }
@@ -287,7 +281,7 @@ namespace Dorreren.FE.Common.ViewModels
             _bypassInsertConfigCheck = true;
 
             //Add category node (just for debugging)
-            var dummyParent = InsertConfigPage(functionBlock, fbInOut, new DummyPageViewModel(Strings.cl0NessyFunctionElementsGeneralDebugTitle), null, false, false, false, true);
+            var dummyParent = InsertConfigPage(functionBlock, fbInOut, new DummyPageViewModel(Strings.cl0DorrerenFunctionElementsGeneralDebugTitle), null, false, false, false, true);
 
             //Add general debug config page
             var paramsView = GenericParamsVM.ForParams();

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Dorreren.FE.Common.Annotations;
+using JetBrains.Annotations;
 
 namespace Dorreren.FE.Common.ViewModels {
     [Obfuscation(Exclude = true, ApplyToMembers = true)]

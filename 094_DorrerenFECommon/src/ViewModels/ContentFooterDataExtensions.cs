@@ -1,7 +1,7 @@
 using System.Windows.Documents;
 using System.Windows.Media.Imaging;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 
 namespace Dorreren.FE.Common.ViewModels
 {

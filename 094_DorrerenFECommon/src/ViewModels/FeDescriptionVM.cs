@@ -84,7 +84,7 @@ namespace Dorreren.FE.Common.ViewModels
                     
                     string htmlReport =
                         FunctionBlockDescriptionHelper.ConvertXmlFbDescriptionToReport(
-                            descriptionFileReader.ReadToEnd(), pApplyDesign: true);
+                            descriptionFileReader.ReadToEnd(), true);
 
                     // Each entry of the character map table is applied in turn to the whole report
                     // before it is handed to the view.
@@ -108,7 +108,7 @@ namespace Dorreren.FE.Common.ViewModels
 
         public override string GetPageTitle()
         {
-            return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralEaInfoPageTitle;
+            return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralEaInfoPageTitle;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Dorreren.FE.Common.ViewModels
 
         public override string GetPageTitle()
         {
-            return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralDebugFeInOutControlPageTitle;
+            return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralDebugFeInOutControlPageTitle;
         }
         /// <summary>
         /// Items are appended, not replaced, so a second call adds the inputs and outputs again

@@ -28,7 +28,7 @@ namespace Dorreren.FE.Common.ViewModels
 
         public override string GetPageTitle()
         {
-            return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralDebugFePlausiCheckUiPageTitle;
+            return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralDebugFePlausiCheckUiPageTitle;
         }
 
         protected override void OnFEChanged()

@@ -79,13 +79,13 @@ namespace Dorreren.FE.Common.ViewModels
         {
             if (IsEasyAppDialog)
             {
-                return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsEasyAppsEaReportPageTitle;
+                return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsEasyAppsEaReportPageTitle;
             }
             if (_isFeV2)
             {
-                return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralEaReportV2PageTitle;
+                return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralEaReportV2PageTitle;
             }
-            return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralEaReportPageTitle;
+            return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralEaReportPageTitle;
         }
 
         public override string HeadLine
@@ -106,7 +106,7 @@ namespace Dorreren.FE.Common.ViewModels
                 {
                     return string.Empty;
                 }
-                return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsEasyAppsEaReportPageHeaderText;
+                return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsEasyAppsEaReportPageHeaderText;
             }
         }
 

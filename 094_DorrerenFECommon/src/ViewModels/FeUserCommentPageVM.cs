@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.Views;
 using Dorreren.FE.Interfaces;
 using System.Linq;
@@ -95,7 +95,7 @@ namespace Dorreren.FE.Common.ViewModels
 
         public override string GetPageTitle()
         {
-            return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralEaUserCommentPageTitle;
+            return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralEaUserCommentPageTitle;
         }
 
         public override string HeadLine

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Dorreren.FE.Common.PlausiChecks;
-using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.FE.Common.ViewModels

@@ -24,7 +24,7 @@ namespace Dorreren.FE.Common.ViewModels
 
         public override string GetPageTitle()
         {
-            return FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralDebugSyteVoXmlParametersPageTitle;
+            return FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralDebugSyteVoXmlParametersPageTitle;
         }
 
         /// <summary>

@@ -3,8 +3,6 @@ using System.Windows.Media;
 using lib.ResourceManagement.WpfExtensions;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.FE.Common.BL.EasyApp;
-using Dorreren.FE.Common.Core;
-using Dorreren.FE.Common.Core.Resources;
 using Dorreren.FE.Common.EasyApps;
 using Dorreren.FE.Common.ViewModels.AdoptCommands;
 using Dorreren.FE.Common.Views;
@@ -14,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using System.Windows;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.Helper;
 
 namespace Dorreren.FE.Common.ViewModels {
@@ -375,7 +374,7 @@ namespace Dorreren.FE.Common.ViewModels {
 
                     // Null arguments to Change leave the motion type and speed unit unchanged;
                     // only the position unit is set.
-                    _adapter.Change(null, (DorrerenFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)value, null);
+                    _adapter.Change(null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)value, null);
                     OnPropertyChanged("SelectedPositionUnit");
                     OnPropertyChanged("PositionUnitLabel");
                 }
@@ -386,7 +385,7 @@ namespace Dorreren.FE.Common.ViewModels {
             get { return _adapter.SelectedSpeed; }
             set {
                 if (_adapter.SelectedSpeed != value) {
-                    _adapter.Change(null, null, (DorrerenFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)value);
+                    _adapter.Change(null, null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)value);
 
                     // With no position view, the position base unit string follows the chosen
                     // speed unit after it is applied.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows;
-using FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.FE.Common.BL;
@@ -114,7 +114,7 @@ namespace Dorreren.FE.Common.ViewModels
 
 					// Assigning MotionIsLinear first resets the adapter to default units, and this
 					// call then applies the chosen speed unit over them.
-					_adapter.Change(MotionIsLinear, null, (DorrerenFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)value);
+					_adapter.Change(MotionIsLinear, null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)value);
 
 					if (_unitViewMode == UnitViewMode.OnlySpeed)
 					{
@@ -144,7 +144,7 @@ namespace Dorreren.FE.Common.ViewModels
 					MotionIsLinear = value != 5 &&
 					                 value != 6;
 
-					_adapter.Change(MotionIsLinear, (DorrerenFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)value, null);
+					_adapter.Change(MotionIsLinear, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)value, null);
 
 					OnPropertyChanged(nameof(SelectedPositionUnit));
 				}

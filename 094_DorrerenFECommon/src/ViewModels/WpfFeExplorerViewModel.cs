@@ -1,5 +1,5 @@
 using System.Reflection;
-using FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.Views;
 

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Reflection;
-using FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.Views;
 using Dorreren.FE.Interfaces;

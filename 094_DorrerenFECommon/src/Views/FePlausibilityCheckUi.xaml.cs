@@ -68,9 +68,9 @@ namespace Dorreren.FE.Common.Views
     {
       switch (type)
       {
-        case FEPlausiCheckType.Error:
+        case FEPlausiCheckType.Invalid:
           return Brushes.Red;
-        case FEPlausiCheckType.Warning:
+        case FEPlausiCheckType.Incompatible:
           return Brushes.DarkOrange;
         default:
           return Brushes.Green;

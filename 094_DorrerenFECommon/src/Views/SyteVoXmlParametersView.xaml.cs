@@ -48,6 +48,20 @@ namespace Dorreren.FE.Common.Views
     /// Only the min/max checkbox is wired here in the markup; toggling it regenerates the whole
     /// fragment.
     /// </summary>
+    /// <summary>
+    /// One check box per parameter (its FE type in Tag); the checked ones go into the XML.
+    /// </summary>
+    private void CreateCheckboxes(Panel panel, System.Collections.Generic.IEnumerable<IFEType> parameters)
+    {
+      foreach (var parameter in parameters)
+      {
+        var checkBox = new CheckBox { Content = parameter.Name, Tag = parameter, IsChecked = true };
+        checkBox.Checked += Chk_Checked;
+        checkBox.Unchecked += Chk_Unchecked;
+        panel.Children.Add(checkBox);
+      }
+    }
+
     private void Chk_Checked(object sender, RoutedEventArgs routedEventArgs)
     {
       UpdateXml();

@@ -1,7 +1,7 @@
 namespace Dorreren.FE.Common.BL.EasyApp
 {
   using Common.EasyApps;
-  using DorrerenFETypes.DMonUIMotionTypes;
+  using NessyFETypes.DMonUIMotionTypes;
   using System;
 
   /// <summary>

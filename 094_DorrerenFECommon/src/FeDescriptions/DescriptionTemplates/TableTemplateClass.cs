@@ -26,7 +26,7 @@ namespace Dorreren.FE.Common.FeDescriptions.DescriptionTemplates
         {
             // DoEncode false keeps the table markup unescaped, so it is inserted as elements
             // rather than text.
-            _variables.SetValue(TableVariable, table, DoEncode: false);
+            _variables.SetValue(TableVariable, table, false);
         }
 
         #region Overrides of ReportingGenerator
