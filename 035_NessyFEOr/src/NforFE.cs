@@ -14,13 +14,13 @@ namespace NessyFE.Or
     /// Logical element: OR-Gate. Each input can be configured either as used normally or inverted. 
     /// At least one input is mandatory, which can be any desired, and all others are optional.
     /// </summary>
-    [GeneratedCode("Fabrikam.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NforFE : FEBase
     {
         /// <summary>
         /// The FunctionElement info
         /// </summary>
-        public static readonly FEInfo Info = new FEInfo("Or", 3, new FEVersion(1, 3, 0), true, isModuleFE: false);
+        public static readonly FEInfo Info = new FEInfo("Or", 3, new FEVersion(1, 3, 0), true, false);
 
         /// <summary>
         /// Initializes a new instance of the <see cref="NforFE"/> class.

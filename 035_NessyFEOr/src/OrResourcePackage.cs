@@ -20,10 +20,10 @@ namespace NessyFE.Or
         {
             // The package is looked up in a Resources folder next to this assembly's own file, so
             // it depends on where the assembly is loaded from, not on the working directory.
-            var package = lib.ResourceManagement.ResourcePackageRepository.GetResourcePackage(assemblyPath: System.IO.Path.Combine(
+            var package = lib.ResourceManagement.ResourcePackageRepository.GetResourcePackage(System.IO.Path.Combine(
                 System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location),
                 "Resources"),
-                basename: "FE_00003");
+                "FE_00003");
 
             // The caller wraps this result in FE_00003 and caches it, so a given lookup runs only
             // until the first successful assignment.

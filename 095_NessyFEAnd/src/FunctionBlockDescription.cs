@@ -7,7 +7,7 @@ using NessyFE.And.Parameters;
 
 namespace NessyFE.And
 {
-  using Properties.FE_00002;
+  using static Properties.FE_00002;
   using static Dorreren.FE.Common.FE.FunctionBlockInfoExtensions;
 
   /// <summary>

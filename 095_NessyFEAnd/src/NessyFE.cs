@@ -168,6 +168,28 @@ namespace NessyFE.And
   {
     private readonly Microsoft.Practices.CompositeUI.WorkItem _workItem;
 
+    /// <summary>
+    /// Announces the AND element to the logic editor host: its description goes out on the new-function-block
+    /// topic.
+    /// </summary>
+    [Microsoft.Practices.ObjectBuilder.InjectionConstructor]
+    public AndModule([Microsoft.Practices.CompositeUI.ServiceDependency] Microsoft.Practices.CompositeUI.WorkItem parentWorkItem)
+    {
+      _workItem = parentWorkItem;
+      _workItem.Disposed += WorkItem_Disposed;
+
+      try
+      {
+        var args = new Microsoft.Practices.CompositeUI.Utility.DataEventArgs<Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockDescription>(new FunctionBlockDescription(new NfandFE()));
+        _workItem.EventTopics[Dorreren.AppEditor.LogicEditor.Common.LogicEditor.GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+      }
+      catch (System.IO.FileNotFoundException ex)
+      {
+        System.Windows.Forms.MessageBox.Show(ex.Message);
+        throw;
+      }
+    }
+
     private void WorkItem_Disposed(object sender, EventArgs e)
     {
       _workItem.Disposed -= WorkItem_Disposed;

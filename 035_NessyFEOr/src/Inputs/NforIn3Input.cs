@@ -30,7 +30,7 @@ namespace NessyFE.Or.Inputs
             Value = 0;
             MinValue = 0;
             MaxValue = 1;
-            _impl = new FEInputImpl(this, sourceElementTypeIsFixed: true);
+            _impl = new FEInputImpl(this, true);
         }
 
         /// <inheritdoc/>

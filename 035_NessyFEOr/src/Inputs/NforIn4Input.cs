@@ -18,7 +18,7 @@ namespace NessyFE.Or.Inputs
             // Note NforIn4Input must set these members in its ctor!
             Name = "In4";
             Description = "OR Gate Input 4";
-            TypeId = GlbBool8Type.TypeIdValue;
+            TypeId = NessyFETypes.Bool8Type.GlbBool8Type.TypeIdValue;
             DefaultValue = (System.Byte)(0);
             Value = (System.Byte)(0);
             MinValue = (System.Byte)(0);

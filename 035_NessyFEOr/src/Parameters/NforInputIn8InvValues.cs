@@ -1,4 +1,3 @@
-using Dorreren.FE.Common.UIParameters;
 
 namespace NessyFE.Or.Parameters
 {

@@ -1,6 +1,5 @@
 using System;
 using NessyFE.And.BL;
-using NessyFE.And.Types;
 using NessyFE.And.ViewModels;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.Factory;

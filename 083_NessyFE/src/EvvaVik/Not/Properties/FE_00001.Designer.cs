@@ -1,4 +1,4 @@
-namespace EvvaVik.Not.Properties
+namespace NessyFE.Not.Properties
 {
     using System.Collections.Generic;
     using System.Diagnostics;

@@ -2,7 +2,6 @@ using System.Drawing;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.Plugin;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using NessyFE.Not.Factory;
 
@@ -39,8 +38,8 @@ namespace NessyFE.Not.BL
       {
          get
          {
-            _fbInfo.Name = NotResourcePackage.Resources.Strings.cl0NessyFunctionElementsNotFunctionBlockName;
-            _fbInfo.SubName = NotResourcePackage.Resources.Strings.cl0NessyFunctionElementsNotFunctionBlockName;
+            _fbInfo.Name = NotResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsNotFunctionBlockName;
+            _fbInfo.SubName = NotResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsNotFunctionBlockName;
             _fbInfo.SetLogicCategory(FeResourcePackage.Resources.Strings);
             return _fbInfo;
          }
@@ -57,8 +56,8 @@ namespace NessyFE.Not.BL
             // descriptions are localized here, so indices 0 must exist.
             var retVal = base.DefaultInputOutput;
 
-            retVal.Inputs[0].InOutDescription = strings.cl0NessyFunctionElementsNotIn1;
-            retVal.Outputs[0].InOutDescription = strings.cl0NessyFunctionElementsNotOut1;
+            retVal.Inputs[0].InOutDescription = strings.cl0DorrerenFunctionElementsNotIn1;
+            retVal.Outputs[0].InOutDescription = strings.cl0DorrerenFunctionElementsNotOut1;
 
             return retVal;
          }

@@ -64,7 +64,7 @@ namespace NessyFE.Not.ViewModels
 
       public override string GetPageTitle()
       {
-         return NotResourcePackage.Resources.Strings.cl0NessyFunctionElementsNotFunctionBlockName;
+         return NotResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsNotFunctionBlockName;
       }
 
       /// <summary>
