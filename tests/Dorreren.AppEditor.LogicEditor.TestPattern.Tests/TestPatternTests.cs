@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.AppEditor.LogicEditor.Common.Simulation;
+using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
+using Dorreren.AppEditor.LogicEditor.TestPattern.Provider;
+using Dorreren.AppEditor.LogicEditor.TestPattern.Templates;
+using Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern;
+using Dorreren.FE.Data;
+using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using Microsoft.Practices.CompositeUI.Utility;
+using Moq;
+using Xunit;
+using DeviceErrorEntry = Dorreren.AppEditor.LogicEditor.Common.TestPattern.ErrorSpaceEntry;
+
+namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
+{
+    // The provider's own SaveTestPattern/LoadTestPattern open WPF file dialogs (PresentationFramework), which Mono
+    // lacks: the tests hand the files to the TestPatternDataControls those methods hand on to.
+    public sealed class TestPatternTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "tp-" + Guid.NewGuid().ToString("N"));
+        private string[] _outputValues = { "0", "1" };
+
+        public TestPatternTests()
+        {
+            Directory.CreateDirectory(_dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        [Fact]
+        public void OutputPatternSavedAsCsvLoadsBackEqual()
+        {
+            var output = new TestPatternDataControl(BlockList(), TestPatternMode.Outputs);
+            var reference = new TestPatternDataControl(null, TestPatternMode.Outputs);
+            output.InitialTestPatternStep();
+            output.NewTestPatternStep(reference.TestPatternData, 4);
+            _outputValues = new[] { "1", "1" };
+            output.NewTestPatternStep(reference.TestPatternData, 4);
+            var file = Path.Combine(_dir, "out.csv");
+
+            output.Save(file);
+            var loaded = new TestPatternDataControl(null, TestPatternMode.Outputs);
+            loaded.Load(file);
+
+            Assert.Equal(8, loaded.TestPatternData.Rows.Count);
+            Assert.Equal(Cells(output.TestPatternData), Cells(loaded.TestPatternData));
+        }
+
+        [Fact]
+        public void ComparedPatternsShowTheirDifferingStep()
+        {
+            var reference = LoadReference("1;4;0;1", "1;4;x;1");
+            var output = Simulate(reference, new[] { "0", "1" }, new[] { "1", "0" });
+            var provider = new TestPatternProvider(BlockList(), new List<IFunctionBlockDescription>());
+
+            var errors = reference.TestPatternData.Compare(output.TestPatternData, provider).ToList();
+
+            var error = Assert.Single(errors);
+            Assert.Equal(new[] { "7", "4", "1", "0" }, new[] { error.RowNumber, error.ColumnNumber, error.ReferenceValue, error.OutputValue });
+            Assert.Contains("Row 6 Error:", provider.Log);
+        }
+
+        [Fact]
+        public void RepeatedCyclesMatchAReferenceStepOfSeveralCycles()
+        {
+            var reference = LoadReference("1;4;0;1", "2;;1;1");
+            var output = Simulate(reference, new[] { "0", "1" }, new[] { "1", "1" }, new[] { "1", "1" });
+            var provider = new TestPatternProvider(BlockList(), new List<IFunctionBlockDescription>());
+
+            Assert.Empty(reference.TestPatternData.Compare(output.TestPatternData, provider));
+            Assert.Equal("2", output.TestPatternData.Rows[6][0]);
+            Assert.Contains("Reference and Output file are equal!", provider.Log);
+        }
+
+        [Fact]
+        public void PatternsOfDifferentLengthAreReportedAsOneRowCountError()
+        {
+            var reference = LoadReference("1;4;0;1", "1;4;1;1");
+            var output = Simulate(reference, new[] { "0", "1" });
+            var provider = new TestPatternProvider(BlockList(), new List<IFunctionBlockDescription>());
+
+            var error = Assert.Single(reference.TestPatternData.Compare(output.TestPatternData, provider));
+            Assert.Equal("-", error.RowNumber);
+        }
+
+        [Fact]
+        public void ErrorSpaceFileWithWrongColumnCountIsRefusedWithItsMessage()
+        {
+            var file = WriteFile("errors.csv", Enumerable.Repeat(string.Join(";", new string[11]), 4));
+            string errorText;
+
+            var passed = new TestErrorSpaceProvider().TestErrorSpace(new WorkItem(), 4, out errorText, file, false);
+
+            Assert.False(passed);
+            Assert.Contains("has 11 columns, but 12 are expected", errorText);
+        }
+
+        [Fact]
+        public void CsvWithARecordOfOtherLengthIsRefusedWithTheReadersMessage()
+        {
+            var row = string.Join(";", new string[12]);
+            var file = WriteFile("errors.csv", new[] { row, row, "a;b;c", row });
+            string errorText;
+
+            var passed = new TestErrorSpaceProvider().TestErrorSpace(new WorkItem(), 4, out errorText, file, false);
+
+            Assert.False(passed);
+            Assert.Contains("Record 3 has 3 fields", errorText);
+        }
+
+        [Fact]
+        public void ErrorSpaceTestMergesTheDevicesEntriesAndMarksTheWrongOne()
+        {
+            var first = Entry(0x11, 1, 2, 3, 4);
+            var second = Entry(0x22, 0, 0, 0, 0);
+            var file = WriteFile("errors.csv", new[]
+            {
+                "Entry;Expected;;;;;;Actual;;;;",
+                "Config return value;0;;;;;;;;;;",
+                "Entry;Code;P1;P2;P3;P4;;Code;P1;P2;P3;P4",
+                "first;" + first.ErrorCodeHexString + ";x;x;x;x;;;;;;",
+                "second;0x00000033;x;x;x;x;;;;;;"
+            });
+            var outputFile = Path.Combine(_dir, "result.csv");
+            var workItem = new WorkItem();
+            workItem.EventTopics[GlobalEvents.RunSimulationConfigureDeviceAndCheckErrorSpace]
+                .AddSubscription(new Device(first, second), "Run", workItem, ThreadOption.Publisher);
+            string errorText;
+            TestErrorSpaceHtmlTemplate report;
+
+            Assert.True(new TestErrorSpaceProvider().TestErrorSpace(workItem, 4, out errorText, out report, file, false, outputFile));
+
+            var result = File.ReadAllLines(outputFile);
+            Assert.Equal("second;0x00000033;x;x;x;x;;" + second.ErrorCodeHexString + ";0x0000;0x0000;0x0000;0x0000", result[4]);
+            Assert.False(report.TestPassed);
+            Assert.Equal(new[] { false, true }, report.ErrorSpaceRows.Select(row => row.HasError));
+        }
+
+        public sealed class Device
+        {
+            private readonly DeviceErrorEntry[] _entries;
+
+            public Device(params DeviceErrorEntry[] entries)
+            {
+                _entries = entries;
+            }
+
+            public void Run(object sender, DataEventArgs<ErrorSpaceResultObject> e)
+            {
+                e.Data.ConfigErrorCode = 0;
+                foreach (var entry in _entries)
+                    e.Data.AddEntry(entry);
+            }
+        }
+
+        private static DeviceErrorEntry Entry(uint code, params ushort[] parameters)
+        {
+            var bytes = BitConverter.GetBytes(code).Concat(parameters.SelectMany(BitConverter.GetBytes)).ToArray();
+            var entry = new DeviceErrorEntry();
+            entry.ReadFromStream(new NessyStreamReader(Alignment.NessyCompacted, bytes));
+            return entry;
+        }
+
+        private TestPatternDataControl LoadReference(params string[] steps)
+        {
+            var file = WriteFile("reference.csv", new[] { "Link ID;;;", "FE Name;;AND;", "FE ID;;17;", "Out Name;;Out1;Out2", "Cycles;Time;1;1" }.Concat(steps));
+            var reference = new TestPatternDataControl(null, TestPatternMode.Outputs);
+            reference.Load(file);
+            return reference;
+        }
+
+        /// <summary>One simulated cycle per value set, recorded as the simulation does it.</summary>
+        private TestPatternDataControl Simulate(TestPatternDataControl reference, params string[][] cycles)
+        {
+            var output = new TestPatternDataControl(BlockList(), TestPatternMode.Outputs);
+            foreach (var values in cycles)
+            {
+                _outputValues = values;
+                output.NewTestPatternStep(reference.TestPatternData, 4);
+            }
+            return output;
+        }
+
+        private string WriteFile(string name, IEnumerable<string> lines)
+        {
+            var file = Path.Combine(_dir, name);
+            File.WriteAllLines(file, lines);
+            return file;
+        }
+
+        private static string[][] Cells(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Select(row => row.ItemArray.Select(Convert.ToString).ToArray()).ToArray();
+        }
+
+        /// <summary>
+        /// The configured blocks: one block with two outputs whose simulated values are _outputValues. Stands in for
+        /// the And FE until that lands.
+        /// </summary>
+        private IConfiguredFunctionBlockListProvider BlockList()
+        {
+            var description = new Mock<IFunctionBlockDescription>();
+            description.Setup(d => d.FunctionBlockInfo).Returns(new FunctionBlockInfo { Name = "AND", SFB_ID = 17 });
+            description.As<IFunctionElementRI>().Setup(d => d.GetWorkspaceList(It.IsAny<object>())).Returns(new List<DiagnoseValue>());
+            description.As<ISimulationTemplateFunctionBlock>().Setup(d => d.InOutList(It.IsAny<object>()))
+                .Returns(() => _outputValues.Select(value => Mock.Of<ISimulationTemplateInOutObject>(o => !o.IsInput && o.StringValue == value)).ToList());
+            var inOut = new FunctionBlockInOutParamter();
+            inOut.Outputs.Add(new InOutParamter { Activated = true, InOutDescription = "Out1", Type = 1 });
+            inOut.Outputs.Add(new InOutParamter { Activated = true, InOutDescription = "Out2", Type = 1 });
+            var block = new Mock<IFunctionBlock>();
+            block.Setup(b => b.Description).Returns(description.Object);
+            block.Setup(b => b.FunctionBlockConfiguration).Returns(new FunctionBlockParameter { FunctionElementRI = new object() });
+            block.Setup(b => b.FunctionBlockInOutputs).Returns(inOut);
+            block.Setup(b => b.OutputNumberCount).Returns(2);
+            var blockList = new Mock<IConfiguredFunctionBlockListProvider>();
+            blockList.Setup(l => l.FunctionBlockList).Returns(new List<IFunctionBlock> { block.Object });
+            return blockList.Object;
+        }
+    }
+}
