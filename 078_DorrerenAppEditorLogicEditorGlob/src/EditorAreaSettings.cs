@@ -157,6 +157,7 @@ namespace Dorreren.AppEditor.LogicEditor.GlobalConfiguration
 		public static Color EditorViewBackgroundColorSimulation = Color.FromArgb(255, 224, 254, 222);
 		public static Color EditorViewBackgroundColorGroupedFunctionBlock = Color.FromArgb(255, 255, 228, 202);
 		public static Color EditorViewBackgroundColorGroupedFunctionBlockEditingMode = Color.FromArgb(255, 255, 228, 202);
+		public static Color EditorViewBackgroundColorOnlineEditing = Color.FromArgb(255, 212, 208, 200);
 		public static Color EditorViewBackgroundColorProtectedMode = Color.FromArgb(255, 255, 36, 36);
 		public static Color CustomToolbarBackgroundColorOffline = Color.FromArgb(255, 229, 229, 207);
 		public static Color CustomToolbarBackgroundColorOnline = Color.FromArgb(255, 180, 180, 180);

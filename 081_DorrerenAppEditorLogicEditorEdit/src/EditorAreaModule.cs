@@ -25,9 +25,10 @@ using Dorreren.AppEditor.LogicEditor.EditorArea.PO;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Norvatec.Dorreren.Misc.UIControls;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
 using FSInterfaces.V1.PlausibilityCheck;
-using FSResourceManagement;
+using Dorreren.ResourceManagement;
 using ResourceHelper = Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ResourceHelper;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea
@@ -197,11 +198,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
             if (_isDisposed)
                 return;
 
-            _workItem.EventTopics["GlobalEvents.Dorreren.AddEditorView"].RemovePublication(this, "AddEditorViewHandler");
-            _workItem.EventTopics["GlobalEvents.Dorreren.RemoveEditorView"].RemovePublication(this, "RemoveEditorViewHandler");
-            _workItem.EventTopics["GlobalEvents.Dorreren.StartSimulationMode"].RemovePublication(this, "StartSimulationModeHandler");
-            _workItem.EventTopics["GlobalEvents.Dorreren.StopSimulationMode"].RemovePublication(this, "StopSimulationModeHandler");
-            _workItem.EventTopics["GlobalEvents.Dorreren.SetDeviceToForceMode"].RemovePublication(this, "SetDeviceToForceModeHandler");
+            _workItem.EventTopics[GlobalEvents.AddEditorView].RemovePublication(this, "AddEditorViewHandler");
+            _workItem.EventTopics[GlobalEvents.RemoveEditorView].RemovePublication(this, "RemoveEditorViewHandler");
+            _workItem.EventTopics[GlobalEvents.StartSimulationMode].RemovePublication(this, "StartSimulationModeHandler");
+            _workItem.EventTopics[GlobalEvents.StopSimulationMode].RemovePublication(this, "StopSimulationModeHandler");
+            _workItem.EventTopics[GlobalEvents.SetDeviceToForceMode].RemovePublication(this, "SetDeviceToForceModeHandler");
 
             _onlineMonitorProvider.OnlineStateChanged -= _onlineMonitorProvider_OnlineStateChanged;
             _onlineMonitorProvider.OnlineEditModusChanged -= _onlineMonitorProvider_OnlineEditModusChanged;
@@ -319,7 +320,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
         /// </summary>
         /// <param name="sender">Caller of the event.</param>
         /// <param name="e">Transmission arguments.</param>
-        [EventSubscription("GlobalEvents.Dorreren.AddEditorView")]
+        [EventSubscription(GlobalEvents.AddEditorView)]
         public void AddEditorViewHandler(object sender, DataEventArgs<IEditorPageParameter> e)
         {
             try
@@ -685,7 +686,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
             {
                 PlausibilityOptions options = new PlausibilityOptions(false, LogicEditorPlausibility.ByFirmware);
 
-                PlausibilityCheckResultCollection resultCollection = plausibilityCheck.CheckPlausibility(options);
+                PlausibilityResultCollection resultCollection = plausibilityCheck.CheckPlausibility(options);
                 if (!resultCollection.ContainsOnlyValidResults)
                 {
                     MessageBox.Show(ResourceHelper.cl0AppGenLeCouldNotStartSimulationModeWhileConfigInvalid, "",
@@ -715,16 +716,16 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                 // Subscribers report success through the result object. If none of them sets
                 // SimulationStarted, a stop event follows, which unchecks the button again in
                 // StopSimulationModeHandler.
-                _workItem.EventTopics["GlobalEvents.Dorreren.StartSimulationMode"].Fire(this, ev, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.StartSimulationMode].Fire(this, ev, _workItem, PublicationScope.Global);
 
                 if (!result.SimulationStarted)
                 {
-                    _workItem.EventTopics["GlobalEvents.Dorreren.StopSimulationMode"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.StopSimulationMode].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
                 }
             }
             else
             {
-                _workItem.EventTopics["GlobalEvents.Dorreren.StopSimulationMode"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.StopSimulationMode].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
             }
 
         }
@@ -747,7 +748,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
         /// </summary>
         /// <param name="sender">Event triggerer.</param>
         /// <param name="e">Transferred parameters.</param>
-        [EventSubscription("GlobalEvents.Dorreren.StartSimulationMode")]
+        [EventSubscription(GlobalEvents.StartSimulationMode)]
         public void StartSimulationModeHandler(object sender, DataEventArgs<StartSimulationResultObject> e)
         {
             if (!_editorViewAdded)
@@ -765,7 +766,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
         /// </summary>
         /// <param name="sender">Event triggerer.</param>
         /// <param name="e">Transferred parameters.</param>
-        [EventSubscription("GlobalEvents.Dorreren.StopSimulationMode")]
+        [EventSubscription(GlobalEvents.StopSimulationMode)]
         public void StopSimulationModeHandler(object sender, EventArgs e)
         {
             if (!_editorViewAdded)
@@ -816,7 +817,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                     using (HourGlass.EnableForOpenForms())
                     {
 
-                        _workItem.EventTopics["GlobalEvents.Dorreren.RunHeadDevice"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.RunHeadDevice].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                         // Polls the device state up to 5 times, sleeping between reads. With a
                         // refresh time of 500 ms, for example, the UI thread blocks for at most
@@ -842,7 +843,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                             DataEventArgs<DropVerifiedStateInDeviceEventArgs> ev =
                                 new DataEventArgs<DropVerifiedStateInDeviceEventArgs>(
                                     new DropVerifiedStateInDeviceEventArgs());
-                            _workItem.EventTopics["GlobalEvents.Dorreren.DropVerifiedStateInDevice"].Fire(this, ev, _workItem,
+                            _workItem.EventTopics[GlobalEvents.DropVerifiedStateInDevice].Fire(this, ev, _workItem,
                                 PublicationScope.Global);
                         }
                     }
@@ -953,7 +954,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
         /// </summary>
         /// <param name="sender">Caller of the event.</param>
         /// <param name="e">Transmission arguments.</param>
-        [EventSubscription("GlobalEvents.Dorreren.RemoveEditorView")]
+        [EventSubscription(GlobalEvents.RemoveEditorView)]
         public void RemoveEditorViewHandler(object sender, DataEventArgs<IEditorPageParameter> e)
         {
             if (_pageManager != null)
@@ -967,7 +968,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
             }
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.SetDeviceToForceMode")]
+        [EventSubscription(GlobalEvents.SetDeviceToForceMode)]
         public void SetDeviceToForceModeHandler(object sender, DataEventArgs<SetForceModeEventArgs> e)
         {
             if (!_editorViewAdded)
@@ -1028,7 +1029,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                         _pageManager.SetPageName(editorPageParameter.WorkspaceName, editorPageParameter.PageName);
 
                         DataEventArgs<IEditorPageParameter> ev = new DataEventArgs<IEditorPageParameter>(editorPageParameter);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.RenamePage"].Fire(this, ev, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.RenamePage].Fire(this, ev, _workItem, PublicationScope.Global);
                     }
                     else if (_pageManager.ExistPageName(renameDialog.UserEnteredPageTitle) == true)
                     {

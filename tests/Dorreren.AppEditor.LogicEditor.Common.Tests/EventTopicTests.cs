@@ -26,6 +26,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Tests
             typeof(Dorreren.LogicEditor.Interfaces.IDorrerenAppGenerator).Assembly,              // 019
             typeof(GlobalConfiguration.GlobalSettings).Assembly,                                 // 078
             typeof(Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ResourceHelper).Assembly, // 056
+            typeof(Dorreren.AppEditor.LogicEditor.EditorArea.EditorAreaModule).Assembly,          // 081
         };
 
         [Fact]

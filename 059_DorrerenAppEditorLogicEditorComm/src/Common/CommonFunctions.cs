@@ -123,6 +123,45 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
         }
 
         /// <summary>
+        /// The rectangle around the items (the editor's drag preview and paste size).
+        /// </summary>
+        public static Rectangle GetDragDropRect(this IList<IDrawCommon> items)
+        {
+            Rectangle rect = Rectangle.Empty;
+            foreach (IDrawCommon item in items)
+            {
+                rect = rect.IsEmpty ? item.BoundingRectangle : Rectangle.Union(rect, item.BoundingRectangle);
+            }
+            return rect;
+        }
+
+        /// <summary>
+        /// The largest safety zone width and height among the items.
+        /// </summary>
+        public static System.Drawing.Size GetMaxSafetyZone(IList<IDrawCommon> items)
+        {
+            var zone = System.Drawing.Size.Empty;
+            foreach (IDrawCommon item in items)
+            {
+                zone = new System.Drawing.Size(Math.Max(zone.Width, item.SafetyZone.Width), Math.Max(zone.Height, item.SafetyZone.Height));
+            }
+            return zone;
+        }
+
+        /// <summary>
+        /// Whether the rectangle overlaps one of the items.
+        /// </summary>
+        public static bool IntersectDrawCommonItem(Rectangle rect, IList<IDrawCommon> items)
+        {
+            foreach (IDrawCommon item in items)
+            {
+                if (rect.IntersectsWith(item.BoundingRectangle))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Sets the optimal width for drop down.
         /// </summary>
         /// <param name="comboBox">The combo box.</param>
@@ -194,7 +233,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
 
     public static class WorkItemHelper
     {
-        public static bool ShouldValidateOptionalInputs(LogicEditorWorkItem workItem)
+        public static bool ShouldValidateOptionalInputs(this LogicEditorWorkItem workItem)
         {
             // A missing parameter provider means no validation, so the method returns false rather
             // than throwing.
@@ -202,7 +241,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
             return parameterProvider != null && parameterProvider.LogicEditorParamter.ShouldValidateOptionalInputs;
         }
 
-        public static bool ShouldValidateDisabledConnections(LogicEditorWorkItem workItem)
+        public static bool ShouldValidateDisabledConnections(this LogicEditorWorkItem workItem)
         {
             var parameterProvider = workItem.Services.Get<ILogicEditorParameterProvider>();
             return parameterProvider != null && parameterProvider.LogicEditorParamter.ShouldValidateDisabledConnections;

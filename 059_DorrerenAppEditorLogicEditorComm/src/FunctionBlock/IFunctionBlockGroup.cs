@@ -11,7 +11,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
     /// <summary>
     /// A group input or output as shown on the group block, tied to its connection point.
     /// </summary>
-    public interface IConfiguredFunctionBlockGroupInOut : IDrawCommon, IDrawable, IItemCloneable
+    public interface IConfiguredFunctionBlockGroupInOut : IDrawCommon, IDrawable, IScaling, IItemCloneable
     {
         IFunctionBlockGroupInOut InOutDescription { get; set; }
 

@@ -10,7 +10,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     /// <summary>
     /// Encapsulates the connection points of each FBs e.g. for drawing connection lines
     /// </summary>
-    public interface IConnectionPoint : IDrawCommon, IItemCloneable
+    public interface IConnectionPoint : IDrawCommon, IDrawable, IItemCloneable
     {        
         /// <summary>
         /// Delete flag to set

@@ -13,7 +13,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     /// One editor page view in Windows Forms, with coordinate conversion, snapshots and placement
     /// queries.
     /// </summary>
-    public interface IEditorAreaView
+    public interface IEditorAreaView : IEditorPageParameter
     {
         /// <summary>
         /// Occurs when page needs redrawing

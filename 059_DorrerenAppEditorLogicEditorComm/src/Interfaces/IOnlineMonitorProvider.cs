@@ -37,5 +37,11 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
         /// </summary>
         void SetOnlineMonitorInterface(IOnlineMonitor onlineMonitor);
         void UpdateData();
+
+        /// <summary>
+        /// Marks the items placed in the work item for online editing (the page calls it while it
+        /// paints in online editing mode).
+        /// </summary>
+        void SetOnlineEditingObjectMarkierung(LogicEditorWorkItem workItem);
     }
 }

@@ -23,10 +23,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
     using Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup;
     using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
     using Dorreren.AppEditor.LogicEditor.EditorArea.PO;
-    using Dorreren.AppEditor.LogicEditor.EditorArea.Utils;
     using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
     using Dorreren.FE.Interfaces;
-    using Norvatec.Dorreren.Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
     using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 
     internal class ConfigurationFunctionsProvider : IConfigurationFunctionsProvider
@@ -818,7 +817,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             _connectionLineList.MuteMessages = true;
             _roughPaperProvider.MuteMessages = true;
 
-            _workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, _workItem,
+            _workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, _workItem,
                 PublicationScope.Global);
 
             foreach (IDrawCommon item in drawableItemList)
@@ -857,12 +856,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             _connectionLineList.MuteMessages = false;
             _roughPaperProvider.MuteMessages = false;
 
-            _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(
+            _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(
                 this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
-            _workItem.EventTopics["GlobalEvents.Dorreren.ConfiguredProcessImageBitChanged"].Fire(
+            _workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(
                 this, EventArgs.Empty, _workItem , PublicationScope.Global);
-            _workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, _workItem,
+            _workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem,
                 PublicationScope.Global);
 
             if (BufferedDataChanged != null)
@@ -929,7 +928,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         IConnectionPoint inputConnectionPoint = functionBlock.GetInputPoint(inputIndex);
                         foreach (IConnectionPoint targetConnectionPoint in   inputConnectionPoint.GetTargetConnectedPoint())
                         {
-                            if (!targetConnectionPoint.GetParent().Selected
+                            if (!((IDrawCommon)targetConnectionPoint.GetParent()).Selected
                                 || !(targetConnectionPoint.GetParent() is IFunctionBlock))
                             {
                                 if (!inputPoints.Contains(targetConnectionPoint))
@@ -949,7 +948,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         IConnectionPoint outputConnectionPoint = functionBlock.GetOutputPoint(outputIndex);
                         foreach (IConnectionPoint targetConnectionPoint in outputConnectionPoint.GetTargetConnectedPoint())
                         {
-                            if (!targetConnectionPoint.GetParent().Selected 
+                            if (!((IDrawCommon)targetConnectionPoint.GetParent()).Selected 
                                 || !(targetConnectionPoint.GetParent() is IFunctionBlock))
                             {
                                 if (!outputPoints.Contains(targetConnectionPoint))
@@ -971,7 +970,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         foreach (IConnectionPoint targetConnectionPoint in
                             faultOutputConnectionPoint.GetTargetConnectedPoint())
                         {
-                            if (!targetConnectionPoint.GetParent().Selected 
+                            if (!((IDrawCommon)targetConnectionPoint.GetParent()).Selected 
                                 || !(targetConnectionPoint.GetParent() is IFunctionBlock))
                             {
                                 if (!outputPoints.Contains(targetConnectionPoint))
@@ -1017,7 +1016,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     zoomProvider.ZoomFactor = 1;
                 }
 
-                _workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
                 try
                 {
                     IDictionary<IConnectionPoint, IConnectionPoint>
@@ -1172,7 +1171,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
                                                 Point? centerPoint = null;
                                                 Point? freePoint = null;
-                                                editorAreaView.GetFreeInsertPlaceForDrawableItem(groupInputDrawableItem, ref centerPoint, out freePoint, cutCopyList);
+                                                editorAreaView.GetFreeInsertPlaceForDrawableItem(groupInputDrawableItem, ref centerPoint, ref freePoint, cutCopyList);
 
                                                 if (freePoint == null)
                                                 {
@@ -1238,7 +1237,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                             {
                                                 Point? centerPoint = null;
                                                 Point? freePoint = null;
-                                                editorAreaView.GetFreeInsertPlaceForDrawableItem(groupOutputDrawableItem, ref centerPoint, out freePoint, cutCopyList);
+                                                editorAreaView.GetFreeInsertPlaceForDrawableItem(groupOutputDrawableItem, ref centerPoint, ref freePoint, cutCopyList);
 
                                                 if (freePoint == null)
                                                 {
@@ -1292,7 +1291,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     zoomProvider.ZoomFactor = zoomFactor;
                 }
 
-                _workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
                 _pageManager.RedrawPages();
             }
         }
@@ -1350,7 +1349,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     if (unusedKConnectionPointToRemove == null || unusedYConnectionPointToRemove == null)
                     {
 
-                        if (entry.Key.GetParent().PageNumber == customPageNumber)
+                        if (((IDrawCommon)entry.Key.GetParent()).PageNumber == customPageNumber)
                         {
                             unusedVConnectionPointToRemove = entry.Key;
                             unusedKConnectionPointToRemove = entry.Key;
@@ -1363,7 +1362,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                             unusedKConnectionPointToRemove = entry.Value;
                         }
                     }
-                    else if (entry.Key.GetParent().PageNumber != customPageNumber)
+                    else if (((IDrawCommon)entry.Key.GetParent()).PageNumber != customPageNumber)
                     {
 
                         if (unusedYConnectionPointToRemove.Position.Y > entry.Key.Position.Y)
@@ -1511,7 +1510,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 if (!(drawableItem is ConnectionLine)
                     && _workItem.Services.Contains<IZoomProvider>())
                 {
-                    drawableItem.SetScaleFactor(_workItem.Services.Get<IZoomProvider>().ZoomFactor);
+                    ((IScaling)drawableItem).SetScaleFactor(_workItem.Services.Get<IZoomProvider>().ZoomFactor);
                 }
             }
 
@@ -1609,7 +1608,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
                 _undoRedoProvider.OnConfigurationChanged();
 
-                _workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty,
+                _workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty,
                                                                           _workItem, PublicationScope.Global);
 
                 // Messages are muted for the bulk insert and unmuted before AfterPiUpdate fires.
@@ -1773,7 +1772,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 _connectionLineList.MuteMessages = false;
                 _roughPaperProvider.MuteMessages = false;
 
-                _workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 // With deleteBuffer the buffer lists are emptied, so the same instances can't be
                 // inserted twice.

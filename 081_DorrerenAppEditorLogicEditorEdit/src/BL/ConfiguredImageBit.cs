@@ -12,7 +12,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
     using Dorreren.AppEditor.LogicEditor.Common.Signal;
     using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
     using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-    using Dorreren.AppEditor.LogicEditor.OnlineDataView.Common;
 
     #region using directives
 

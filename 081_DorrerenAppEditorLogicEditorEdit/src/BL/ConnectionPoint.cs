@@ -216,7 +216,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 // source is disabled, but target is connected - VALIDATION ERROR
                 if (!IsInput && !Activated)
                 {
-                    if (GetTargetConnectedPoint().Any(point => point.Activated))
+                    if (GetTargetConnectedPoint().Any(point => ((IInOutParamter)point).Activated))
                     {
                         return true;
                     }
@@ -488,6 +488,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         }
 
         public bool HighlightPoint { get; set; }
+
+        public bool DeleteFlag { get; set; }
 
         public bool HighlightAsRoutablePoint { get; set; }
 

@@ -8,7 +8,8 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.AccessManagement;
-using Dorreren.AppEditor.LogicEditor.Common.Common.WorkItemHelper;
+using Dorreren.AppEditor.LogicEditor.Common.Common;
+using static Dorreren.AppEditor.LogicEditor.Common.Common.WorkItemHelper;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
 using Dorreren.AppEditor.LogicEditor.Common.EditorView;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -22,9 +23,6 @@ using Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper;
 using Dorreren.AppEditor.LogicEditor.EditorArea.PO;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Dorreren.LogicEditor.Common.Logic;
-using Norvatec.Nessy.Monitor.LogicEditor.OnlineDataView;
-using Norvatec.Nessy.Monitor.OnlineView.Common.OnlineLogic;
 using Norvatec.Nessy.Misc.UIControls;
 using static Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.FunctionBlockDescriptionDragDropFormat;
 
@@ -67,9 +65,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// Published through the global event broker so other views can show a preview for items
         /// dragged from this page.
         /// </summary>
-        [EventPublication("GlobalEvents.Nessy.DragStarting")]        
+        [EventPublication(GlobalEvents.DragStarting)]        
         public event EventHandler<DragEventArgs> DragStarting;
-        [EventPublication("GlobalEvents.Nessy.DragEnded")]
+        [EventPublication(GlobalEvents.DragEnded)]
         public event EventHandler<DragEventArgs> DragEnded;
         
         [InjectionConstructorAttribute]
@@ -117,8 +115,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // The publication names given here are the subscribing method names, not the event
             // names. They must match the registrations exactly, or the publications stay
             // registered.
-            _workItem.EventTopics["GlobalEvents.Nessy.DragStarting"].RemovePublication(this, "DragStartingHandler");
-            _workItem.EventTopics["GlobalEvents.Nessy.DragEnded"].RemovePublication(this, "DragEndedHandler");
+            _workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
+            _workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
             _workItem.Disposed -= WorkItem_Disposed;
             _configuredFbProvider = null;
             _configuredImageBitProvider = null;
@@ -260,7 +258,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// <summary>
         /// handles the DragStarting Event (Global Nessy Event)
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.DragStarting")]
+        [EventSubscription(GlobalEvents.DragStarting)]
         public void DragStartingHandler(object sender, DragEventArgs e)
         {
             // While online monitoring is available the configuration is read-only, so every drag
@@ -293,7 +291,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// <summary>
         /// handles the DragEnded Event (Global Nessy Event)
         /// </summary>        
-        [EventSubscription("GlobalEvents.Nessy.DragEnded")]
+        [EventSubscription(GlobalEvents.DragEnded)]
         public void DragEndedHandler(object sender, DragEventArgs e)
         {
             if (_onlineMonitorProvider.IsMonitoringAvailable)
@@ -358,7 +356,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     // Registers the change with undo/redo before any item is moved, so the whole
                     // multi-item move forms one undo step.
                     this._undoRedoProvider.OnConfigurationChanged();
-                    this._workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                    this._workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                     //bundele Undo Operation
                     Point newCursorPosition = View.GetPosInView(new Point(e.X, e.Y));
@@ -392,7 +390,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                 if (connectionPoint != null)
                                 {
                                     string msgConnectionNotPossible = String.Empty;
-                                    if (LineRoutingRestrictionsHelper.CouldInsertLine(connectionPoint, image.GetConnectionPoint(), ref msgConnectionNotPossible))
+                                    if (LineRoutingRestrictionsHelper.CouldInsertLine(connectionPoint, image.GetConnectionPoint(), out msgConnectionNotPossible))
                                     {
                                         _lineListProvider.InsertConnectionLine(connectionPoint, image.GetConnectionPoint(), false, true);
                                     }
@@ -406,7 +404,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                 if (connectionPoint != null)
                                 {
                                     string msgConnectionNotPossible = String.Empty;
-                                    if (LineRoutingRestrictionsHelper.CouldInsertLine(connectionPoint, jumpAddress.GetConnectionPoint(), ref msgConnectionNotPossible))
+                                    if (LineRoutingRestrictionsHelper.CouldInsertLine(connectionPoint, jumpAddress.GetConnectionPoint(), out msgConnectionNotPossible))
                                     {
                                         _lineListProvider.InsertConnectionLine(connectionPoint, jumpAddress.GetConnectionPoint(), false, true);
                                     }
@@ -480,8 +478,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     _logicConfigurationProvider.OnLogicEditorConfigurationChanged();
                     // AfterPiUpdate is fired only when BeforePiUpdate was fired. Both are inside
                     // the same branch, so the pair stays balanced.
-                    _workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
-                    _workItem.EventTopics["GlobalEvents.Nessy.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 }
 
@@ -622,7 +620,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // BeforePiUpdate is fired even when the collision check below rejects the drop.
             // AfterPiUpdate is fired at the end in every case past this point, except when DropFE
             // returns early.
-            this._workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
             // The edge rule uses only the classification of the first bit for the whole list.
             if (bitImageData != null && bitImageData.ProcessImageBitList.Count > 0)
@@ -697,7 +695,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             this._dropAlreadyHandled = true;
 
-            this._workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
             return BaseDragDropHandler.Result.Handled;            
         }
@@ -790,14 +788,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
                 // Redraw is deferred because OnDragDropCore redraws everything once after the
                 // drop.
-                _configuredImageBitProvider.InsertImageBit(image, insertedFrom: PiBitInsertMode.Drag, redraw: false);
+                _configuredImageBitProvider.InsertImageBit(image, true, true);
 
                 // Every placed bit tries to connect to the same hovered point. Whether more than
                 // one line is added depends on CouldInsertLine.
                 if (autoConnectPoint != null)
                 {
                     string msgConnectionNotPossible = String.Empty;
-                    if (LineRoutingRestrictionsHelper.CouldInsertLine(autoConnectPoint, image.GetConnectionPoint(), ref msgConnectionNotPossible))
+                    if (LineRoutingRestrictionsHelper.CouldInsertLine(autoConnectPoint, image.GetConnectionPoint(), out msgConnectionNotPossible))
                     {
                         _lineListProvider.InsertConnectionLine(autoConnectPoint, image.GetConnectionPoint(), false, true);
                     }
@@ -820,11 +818,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
                 if (jai.JumpAddressType == JumpAddressDragDropFormat.SourceJumpAddress)
                 {
-                    this._workItem.EventTopics["GlobalEvents.Nessy.AddJumpAddressSource"].Fire(this, jaI, _workItem, PublicationScope.Global);
+                    this._workItem.EventTopics[GlobalEvents.AddJumpAddressSource].Fire(this, jaI, _workItem, PublicationScope.Global);
                 }
                 else
                 {
-                    this._workItem.EventTopics["GlobalEvents.Nessy.AddJumpAddressDestination"].Fire(this, jaI, _workItem, PublicationScope.Global);
+                    this._workItem.EventTopics[GlobalEvents.AddJumpAddressDestination].Fire(this, jaI, _workItem, PublicationScope.Global);
                 }
 
                 // When no subscriber reports a size, the remaining addresses are not placed, so
@@ -1182,7 +1180,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     tempFunctionBlockGroup.InOutManager.UpdateInOutActiveState();                    
                 }
             }
-            this._workItem.EventTopics["GlobalEvents.Nessy.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 {
     [DebuggerDisplay("Type = {GetType().Name}, TagName = {TagName}, IsSource = {IsSource}")]
-    public class FloatingJumpAddress : DrawCommon, IFloatingJumpAddress, IConnectable
+    public class FloatingJumpAddress : DrawCommon, IFloatingJumpAddress, IConnectable, IScaling
     {
         #region variables
 
@@ -413,6 +413,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 }
             }
 
+        }
+
+        public void GetPositions(Point topleft, Point topleft2)
+        {
+            // The arguments are values (see IFloatingJumpAddress): nothing reaches the caller.
         }
 
         public IConnectionPoint GetConnectionPoint()

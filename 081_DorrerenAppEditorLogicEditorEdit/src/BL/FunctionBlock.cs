@@ -28,7 +28,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using FSInterfaces.V1.PlausibilityCheck;
 using Dorreren.FE.Interfaces;
 using System.Collections.Specialized;
@@ -209,7 +209,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             }
 
             // notify the user interface that unit parameters has changed.
-            _workItem.EventTopics["GlobalEvents.Dorreren.UIParamsReceived"].Fire(this, new DataEventArgs<IFunctionBlock>(this), _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.UIParamsReceived].Fire(this, new DataEventArgs<IFunctionBlock>(this), _workItem, PublicationScope.Global);
         }
         /// <summary>
         /// The Inputs and Outputs of the argument are indexed by the same positions as InputPoints
@@ -228,7 +228,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     if (!((IInOutParamter)iInOutParameter.Inputs[i]).IsUsable && connectionPoint.IsUsable)
                     {
                         DataEventArgs<IConnectionPoint> eventArgs = new DataEventArgs<IConnectionPoint>(InputPoints[i]);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.DeleteLinesConnectedWithPoint"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.DeleteLinesConnectedWithPoint].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                     }
                     connectionPoint.Activated = iInOutParameter.Inputs[i].Activated;
                     connectionPoint.IsUsable = iInOutParameter.Inputs[i].IsUsable;
@@ -245,7 +245,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     if (!((IInOutParamter)iInOutParameter.Outputs[i]).IsUsable && connectionPoint.IsUsable)
                     {
                         DataEventArgs<IConnectionPoint> eventArgs = new DataEventArgs<IConnectionPoint>(this.OutputPoints[i]);
-                        this._workItem.EventTopics["GlobalEvents.Dorreren.DeleteLinesConnectedWithPoint"].Fire(this, eventArgs, this._workItem, PublicationScope.Global);
+                        this._workItem.EventTopics[GlobalEvents.DeleteLinesConnectedWithPoint].Fire(this, eventArgs, this._workItem, PublicationScope.Global);
                     }
                     connectionPoint.Activated = iInOutParameter.Outputs[i].Activated;
                     connectionPoint.IsUsable = iInOutParameter.Outputs[i].IsUsable;

@@ -1,16 +1,10 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.Configuration;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockGroup;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType.LogicBlocks;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType.LogicBlocks.Instance;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 {
     using EditorArea.BL.FunctionBlockGroup;
 
-    using Storage.XMLSerializer;
 
     using Common.Interfaces;
     using Common.LogicEditor;

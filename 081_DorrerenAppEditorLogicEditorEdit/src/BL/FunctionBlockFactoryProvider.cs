@@ -1,13 +1,6 @@
 using Microsoft.Practices.CompositeUI;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockGroup;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-using Dorreren.AppEditor.LogicEditor.Storage.XMLSerializer;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.Configuration;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType.LogicBlocks;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType.LogicBlocks.Instance;
 
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL

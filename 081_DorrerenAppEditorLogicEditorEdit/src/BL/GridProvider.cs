@@ -8,11 +8,8 @@ using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionLibrary;
-using Dorreren.AppEditor.LogicEditor.Common.XmlEntities.FunctionBlockType.LogicBlocks.Instance;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.EditorArea.BL;
-using Dorreren.AppEditor.LogicEditor.Storage.BL;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL

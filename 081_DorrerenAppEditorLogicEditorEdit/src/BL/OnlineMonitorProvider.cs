@@ -244,7 +244,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// Runs the resets through the UI synchroniser, which keeps the list and display changes
         /// off the publisher's thread.
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.ResetSimulationGui")]
+        [EventSubscription(GlobalEvents.ResetSimulationGui)]
         public void ResetSimulationGuiHandler(object sender, EventArgs e)
         {
             this._workItem.Services.Get<IUiSyncronizer>().Send(
@@ -254,6 +254,17 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     ResetImageBitForceState();
                     ResetFunctionBlockGroupForceState();
                 }));
+        }
+
+        public void SetOnlineEditingObjectMarkierung(LogicEditorWorkItem workItem)
+        {
+            var items = new System.Collections.Generic.List<object>(workItem.Services.Get<IConfiguredFunctionBlockListProvider>().FunctionBlockList);
+            items.AddRange(workItem.Services.Get<IConfiguredProcessImageBitListProvider>().ProcessImageBitList);
+            items.AddRange(workItem.Services.Get<IConfiguredFloatingJumpAddressListProvider>().FloatingJumpAddressList);
+            foreach (var drawable in items.OfType<IDrawable>())
+            {
+                drawable.DrawMarkedItem = true;
+            }
         }
 
         public bool IsOnlineEditingModus

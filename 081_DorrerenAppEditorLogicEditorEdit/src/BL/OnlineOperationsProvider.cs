@@ -8,6 +8,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Forcing.PO;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
+using Norvatec.Dorreren.Misc.UIControls;
 using Norvatec.Nessy.Misc.UIControls;
 using System.Windows.Forms;
 
@@ -127,7 +128,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     ResetForceModeRunningTime();
 
                     // NEVER USE _workItem.FireEvent(. ..) it cause deadlocks in combination with the WorkingIndicator
-                    _workItem.EventTopics["GlobalEvents.Nessy.SetDeviceToForceMode"].Fire(this,
+                    _workItem.EventTopics[GlobalEvents.SetDeviceToForceMode].Fire(this,
                         new DataEventArgs<SetForceModeEventArgs>(eventArgs), _workItem, PublicationScope.Global);
 
                     // The SetDeviceToForceMode handlers report through the shared args whether the
@@ -185,7 +186,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             // NEVER USE _workItem.FireEvent(. ..) it cause deadlocks in combination with the WorkingIndicator
             if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force)
-                _workItem.EventTopics["GlobalEvents.Nessy.SetDeviceToForceMode"].Fire(this,
+                _workItem.EventTopics[GlobalEvents.SetDeviceToForceMode].Fire(this,
                     new DataEventArgs<SetForceModeEventArgs>(new SetForceModeEventArgs(false)), _workItem, PublicationScope.Global);
         }
 
@@ -221,7 +222,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 // first keep-alive is sent after 50 s.
                 if (_timeToFireForceEvent >= 50000)
                 {
-                    _workItem.EventTopics["GlobalEvents.Nessy.ForceInputsOutputs"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.ForceInputsOutputs].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                     _timeToFireForceEvent = 0;
                 }
 

@@ -116,7 +116,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 			// throws, except the members that check for null.
 			_processImageProvider.ProcessImageChanged -= new ProcessImageChangedEventHandler(_processImageProvider_ProcessImageChanged);
 
-			this._workItem.EventTopics["GlobalEvents.Dorreren.ActivePageChanged"].RemovePublication(this, "ActivePageChangedHandler");
+			this._workItem.EventTopics[GlobalEvents.ActivePageChanged].RemovePublication(this, "ActivePageChangedHandler");
 
 			this._workItem.Disposed -= new EventHandler(_workItem_Disposed);
 
@@ -332,7 +332,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				this._roughPaperProvider.MuteMessages = true;
 
 				// BeforePiUpdate here pairs with AfterPiUpdate after the lists are updated.
-				this._workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
+				this._workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
 
                 // Matches are collected first and deleted afterwards, because deleting while
                 // stepping through the provider's list would shift its indexes.
@@ -422,9 +422,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				this._pageNameList.Remove(((IEditorPageParameter)editorView).WorkspaceName);
 				this._pageNumberList.Remove(((IEditorPageParameter)editorView).PageNumber);
 
-				this._workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
-				this._workItem.EventTopics["GlobalEvents.Dorreren.ConfiguredProcessImageBitChanged"].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
-				this._workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
+				this._workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
+				this._workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
+				this._workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
 				// Passing null means no particular image bit.
 				this._processImageProvider.UpdateUsageStateOfImageBit(null);
 
@@ -531,7 +531,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 		}
 		#endregion
 
-		[EventSubscription("GlobalEvents.Dorreren.ActivePageChanged")]
+		[EventSubscription(GlobalEvents.ActivePageChanged)]
 		public void ActivePageChangedHandler(object sender, DataEventArgs<string> e)
 		{
 			// The active page is changed on the UI thread, because the event can be raised from

@@ -37,7 +37,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         /// <summary>
         /// Localization
         /// </summary>
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
 
         /// <summary>
         /// In dragstarting it is checked if the mouse cursor has moved out of the drag-area
@@ -72,13 +72,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         /// <summary>
         /// Occurs when user starts dragging a drawcommon.
         /// </summary>
-        [EventPublication("GlobalEvents.Nessy.DragStarting", PublicationScope.Global)]
+        [EventPublication(GlobalEvents.DragStarting, PublicationScope.Global)]
         public event EventHandler<DragEventArgs> DragStarting;
 
         /// <summary>
         /// Occurs when user drags a drawcommon to the editing area
         /// </summary>
-        [EventPublication("GlobalEvents.Nessy.DragEnded", PublicationScope.Global)]
+        [EventPublication(GlobalEvents.DragEnded, PublicationScope.Global)]
         public event EventHandler<DragEventArgs> DragEnded;
 
         /// <summary>
@@ -600,8 +600,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 _onlineMonitorProvider.OnlineStateChanged -= _onlineMonitorProvider_OnlineStateChanged;
                 _configurationFunctionsProvider.BufferedDataChanged -= this.ConfigurationFunctionsProviderBufferedDataChanged;
                 _pageManager.ActivePageChanged -= this.PageManagerOnActivePageChanged;
-                _workItem.EventTopics["GlobalEvents.Nessy.DragStarting"].RemovePublication(this, "DragStartingHandler");
-                _workItem.EventTopics["GlobalEvents.Nessy.DragEnded"].RemovePublication(this, "DragEndedHandler");
+                _workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
+                _workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
                 _workItem.EventTopics["GlobalCabEvents.LockUI"].RemovePublication(this, "LockUIHandler");
                 // The tooltip manager and the image helper are disposed before their fields are
                 // cleared, so their resources are released rather than only dropped.
@@ -631,7 +631,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             this.button_AddDestinationJump = new System.Windows.Forms.Button();
             this.button_AddSourceJump = new System.Windows.Forms.Button();
             this.button_DeleteItems = new System.Windows.Forms.Button();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this._ultraToolTip = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.button_ClipBoard = new System.Windows.Forms.Button();
             this.button_AddRoughPaper = new System.Windows.Forms.Button();
@@ -990,8 +990,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                             // The drag data carries only the size and the largest safety zone of
                             // the buffered data, so the target can preview the footprint before
                             // the paste happens.
-                            info.DragDropSize = Dorreren.AppEditor.LogicEditor.EditorArea.BL.CommonFunctions.GetDragDropRect(_configurationFunctionsProvider.BufferedData).Size;
-                            info.SafetyZoneSize = Dorreren.AppEditor.LogicEditor.EditorArea.BL.CommonFunctions.GetMaxSafetyZone(_configurationFunctionsProvider.BufferedData);
+                            info.DragDropSize = Dorreren.AppEditor.LogicEditor.Common.Common.CommonFunctions.GetDragDropRect(_configurationFunctionsProvider.BufferedData).Size;
+                            info.SafetyZoneSize = Dorreren.AppEditor.LogicEditor.Common.Common.CommonFunctions.GetMaxSafetyZone(_configurationFunctionsProvider.BufferedData);
 
                             var dataObject = _workItem.Services.Get<IFactory>().CreateDragDropDataObject(info, this);
 

@@ -256,6 +256,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
 		public int? AccessUserId { get; set; }
 
+		public bool SaveInUndoRedo { get; set; }
+
 		public LogicEditorPageType PageMode
 		{
 			get { return _pageMode; }
@@ -268,7 +270,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 				if (_pageMode == LogicEditorPageType.GroupedFunctionBlock || _pageMode == LogicEditorPageType.GroupedFunctionBlockEditingMode)
 				{
 					_toolStripMenuItemGroupItems.Enabled = false;
-					WorkItem.EventTopics["GlobalEvents.Dorreren.UpdateGroupedFunctionBlockTree"].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
+					WorkItem.EventTopics[GlobalEvents.UpdateGroupedFunctionBlockTree].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
 				}
 				else
 				{
@@ -308,50 +310,49 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 				g.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
 			}
 
-			EditorAreaSettings s = EditorAreaSettings.Instance();
 
 			// set background color
 			if (drawForReport)
 			{
-				g.Clear(s.Properties.EditorViewBackgroundColorOffline);
+				g.Clear(EditorAreaSettings.EditorViewBackgroundColorOffline);
 			}
 			else if (_onlineMonitorProvider.IsMonitoringAvailable && _onlineMonitorProvider.IsMonitoring)
 			{
 				if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.RmaForceMode)
 				{
-					g.Clear(s.Properties.EditorViewBackgroundColorForceOnline);
+					g.Clear(EditorAreaSettings.EditorViewBackgroundColorForceOnline);
 				}
 				else if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Simulation)
 				{
-					g.Clear(s.Properties.EditorViewBackgroundColorSimulation);
+					g.Clear(EditorAreaSettings.EditorViewBackgroundColorSimulation);
 				}
 				else
 				{
-					g.Clear(s.Properties.EditorViewBackgroundColorOnline);
+					g.Clear(EditorAreaSettings.EditorViewBackgroundColorOnline);
 				}
 			}
 			else if (_onlineMonitorProvider.IsMonitoringAvailable)
 			{
-				g.Clear(s.Properties.EditorViewBackgroundColorInvalidOnline);
+				g.Clear(EditorAreaSettings.EditorViewBackgroundColorInvalidOnline);
 			}
 			else if (_onlineMonitorProvider.IsOnlineEditingModus)
 			{
 				//we need to set the markierung always when data transmission isn't in progress
 				_onlineMonitorProvider.SetOnlineEditingObjectMarkierung(WorkItem);
 
-				g.Clear(s.Properties.EditorViewBackgroundColorOnlineEditing);
+				g.Clear(EditorAreaSettings.EditorViewBackgroundColorOnlineEditing);
 			}
 			else if (PageMode == LogicEditorPageType.GroupedFunctionBlock)
 			{
-				g.Clear(s.Properties.EditorViewBackgroundColorGroupedFunctionBlock);
+				g.Clear(EditorAreaSettings.EditorViewBackgroundColorGroupedFunctionBlock);
 			}
 			else if (PageMode == LogicEditorPageType.GroupedFunctionBlockEditingMode)
 			{
-				g.Clear(s.Properties.EditorViewBackgroundColorGroupedFunctionBlockEditingMode);
+				g.Clear(EditorAreaSettings.EditorViewBackgroundColorGroupedFunctionBlockEditingMode);
 			}
 			else
 			{
-				g.Clear(s.Properties.EditorViewBackgroundColorOffline);
+				g.Clear(EditorAreaSettings.EditorViewBackgroundColorOffline);
 			}
 
 			// draw page type label
@@ -605,7 +606,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			IEditorAreaParameterProvider parameterProvider = WorkItem.Services.Get<IEditorAreaParameterProvider>();
 			if (parameterProvider != null && parameterProvider.ShowFbParamNoteInView && !drawForReport)
 			{
-				using (SolidBrush brush = new SolidBrush(EditorAreaSettings.Instance().Properties.FunctionBlockParameterNoteBackgroundColor))
+				using (SolidBrush brush = new SolidBrush(EditorAreaSettings.FunctionBlockParameterNoteBackgroundColor))
 				{
 					StringFormat format = new StringFormat() { Alignment = StringAlignment.Near };
 
@@ -719,7 +720,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			if (jumpAddressPOPO.ShowDialog(this) == DialogResult.OK && jumpAddressPOPO.GetJumpAddressLabel() != "")
 			{
 				// if input is already taken, shows errormessagebox
-				if (_configuredFloatingJumpAddressProvider.GetJumpAddress(jumpAddressPOPO.GetJumpAddressLabel()) != null)
+				if (_configuredFloatingJumpAddressProvider.GetJumpAddress(jumpAddressPOPO.GetJumpAddressLabel(), true) != null)
 				{
 					MessageBox.Show(ResourceHelper.cl0AppGenLeEditorAreaJumpAddressLabelTextIsAlreadyUsed, ResourceHelper.cl0AppGenLeEditorCreateJumpAddressDialogTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
@@ -735,7 +736,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 					jumpAddress.SetScaleFactor(_zoomProvider.ZoomFactor);
 					item.Position = new Point(point.X, point.Y);
 
-					_configuredFloatingJumpAddressProvider.InsertJumpAddress(jumpAddress, true);
+					_configuredFloatingJumpAddressProvider.InsertJumpAddress(jumpAddress, true, false);
 
 					// When the label is created from a connect-on-mouse-over gesture, the pending
 					// start point is wired to the new label, but only if the routing rules allow
@@ -748,9 +749,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 						{
 						    // The insert is wrapped in the before and after update events, so
 						    // subscribers see it as a single change.
-						    WorkItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
+						    WorkItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
                             _connectionLineList.InsertConnectionLine(ret, jumpAddress.GetConnectionPoint(), false, true);
-						    WorkItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
+						    WorkItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
 						}
 					}
 

@@ -12,9 +12,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.Common;
-using Dorreren.AppEditor.LogicEditor.Common.DragDrop;
 using Dorreren.AppEditor.LogicEditor.Common.EditorView;
-using Dorreren.AppEditor.LogicEditor.Common.EditorView.Print;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.CustomFunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
@@ -27,7 +25,8 @@ using Dorreren.AppEditor.LogicEditor.EditorArea.BL;
 using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Norvatec.Dorreren.Misc.UIControls;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 {
@@ -106,16 +105,16 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         if (LineRoutingRestrictionsHelper.CouldInsertLine(
                             connectionPoint,
                             jumpAddressTarget.GetConnectionPoint(),
-                            ref connectionRestrictionsMessage))
+                            out connectionRestrictionsMessage))
                         {
                             // The line insertion is wrapped in the before and after update events,
                             // so subscribers see one paired update around the change.
-                            this._workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                            this._workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                             _connectionLineList.InsertConnectionLine(connectionPoint,
                                                                      jumpAddressTarget.GetConnectionPoint(), false, true);
 
-                            this._workItem.EventTopics["GlobalEvents.AfterPiUpdate"].
+                            this._workItem.EventTopics[GlobalEvents.AfterPiUpdate].
                                 Fire(this,
                                     EventArgs.Empty,
                                     _workItem,
@@ -192,9 +191,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 _contextMenuStripForce.ToolStripMenuItemNotForced.Click -= _toolStripMenuItemNotForced_Click;
                 _toolStripMenuItemGroupItems.Click -= _toolStripMenuItemGroupItems_Click;
 
-                _workItem.EventTopics["GlobalEvents.Dorreren.AddJumpAddressSource"].RemovePublication(
+                _workItem.EventTopics[GlobalEvents.AddJumpAddressSource].RemovePublication(
                     this, nameof(AddJumpAddressSourceHandler));
-                _workItem.EventTopics["GlobalEvents.Dorreren.AddJumpAddressDestination"].RemovePublication(
+                _workItem.EventTopics[GlobalEvents.AddJumpAddressDestination].RemovePublication(
                     this, nameof(AddJumpAddressDestinationHandler));
                 _workItem.EventTopics["GlobalCabEvents.LockUI"].RemovePublication(this,
                     nameof(LockUIHandler));
@@ -251,8 +250,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             toolStripSeparator3 = new ToolStripSeparator();
             toolStripMenuItemProtectPage = new ToolStripMenuItem();
             toolStripMenuItemRemoveProtection = new ToolStripMenuItem();
-            _textLocalizer = new FSResourceManagement.TextLocalizer(components);
-            _genericLocalizer = new FSResourceManagement.GenericLocalizer(components);
+            _textLocalizer = new Dorreren.ResourceManagement.TextLocalizer(components);
+            _genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(components);
             toolStripMenuItemCut = new ToolStripMenuItem();
             _ultraToolTip = new UltraToolTipManager(components);
             _contextMenuStripEditFunctions = new ContextMenuStrip(components);
@@ -393,7 +392,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
         #region Event Handler
 
-        [EventSubscription("GlobalEvents.Dorreren.AddJumpAddressSource")]
+        [EventSubscription(GlobalEvents.AddJumpAddressSource)]
         public void AddJumpAddressSourceHandler(object sender, DataEventArgs<JumpAddressDragDropInfo> data)
         {
             // Every page receives this event. Only the page whose number matches acts on it, and
@@ -410,7 +409,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             }
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.AddJumpAddressDestination")]
+        [EventSubscription(GlobalEvents.AddJumpAddressDestination)]
         public void AddJumpAddressDestinationHandler(object sender, DataEventArgs<JumpAddressDragDropInfo> data)
         {
             if (data.Data.PageNumber == _pageNumber)
@@ -427,7 +426,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         }
 
 
-        [EventSubscription("GlobalEvents.Dorreren.LockGui")]
+        [EventSubscription(GlobalEvents.LockGui)]
         public void LockGuiHandler(object sender, DataEventArgs<bool> data)
         {
             this._workItem.Services.Get<IUiSyncronizer>().Send((MethodInvoker)delegate
@@ -558,7 +557,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             }
 
             var data = new DataEventArgs<IEditorAreaView>(_pageManager.GetEditorAreaView(functionBlock.FunctionBlockGroupGUID));
-            _workItem.EventTopics["GlobalEvents.Dorreren.SetFragmentToEditMode"].Fire(this, data, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.SetFragmentToEditMode].Fire(this, data, _workItem, PublicationScope.Global);
         }
 
         private void toolStripMenuItemEdit_Click(Object sender, EventArgs e)
@@ -570,7 +569,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 {
                     var data = new DataEventArgs<IFunctionBlock>(_functionBlockToEdit);
 
-                    _workItem.EventTopics["GlobalEvents.Dorreren.OpenFunctionBlockConfigurator"].Fire(this, data, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].Fire(this, data, _workItem, PublicationScope.Global);
 
                     RedrawAll();
                 }

@@ -15,8 +15,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
     using Dorreren.AppEditor.LogicEditor.Common.AccessManagement;
     using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
-    using Dorreren.AppEditor.LogicEditor.Common.Drawing;
-    using Dorreren.AppEditor.LogicEditor.Common.Drawing.Shapes;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO;
     using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
@@ -25,16 +23,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
     using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper;
     using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
     using Dorreren.AppEditor.LogicEditor.EditorArea.BL;
-    using Dorreren.AppEditor.LogicEditor.EditorArea.EditorAreaShapes;
     using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
     using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
     using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 
     using Norvatec.Nessy.Misc.UIControls;
     using Norvatec.Nessy.Misc.Utils;
-
-    using OnlineMonitorProvider =
-        Dorreren.AppEditor.LogicEditor.OnlineDataView.OnlineMonitorProvider;
 
 
     #endregion
@@ -243,7 +237,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 return;
             }
 
-            if (_onlineMonitorProvider.DeviceOperationState != OnlineMonitorProvider.DeviceOnlineStates.OperationMode)
+            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode.STATE_MONITORING_FORCE)
             {
                 return;
             }
@@ -266,7 +260,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 return;
             }
 
-            if (_onlineMonitorProvider.DeviceOperationState != OnlineMonitorProvider.DeviceOnlineStates.OperationMode)
+            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode.STATE_MONITORING_FORCE)
             {
                 return;
             }
@@ -285,7 +279,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 return;
             }
 
-            if (_onlineMonitorProvider.DeviceOperationState != OnlineMonitorProvider.DeviceOnlineStates.OperationMode)
+            if (_onlineMonitorProvider.DeviceOperationState != DeviceOnlineStates.OperationMode.STATE_MONITORING_FORCE)
             {
                 return;
             }

@@ -71,7 +71,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                                     groupedIoInGroupedFB.UserComment = pageTitleDlg.UserEnteredPageTitle;
                                     // The group tree is refreshed only when the matching point was
                                     // found and its comment was updated.
-                                    _workItem.EventTopics["GlobalEvents.Dorreren.UpdateGroupedFunctionBlockTree"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                                    _workItem.EventTopics[GlobalEvents.UpdateGroupedFunctionBlockTree].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
                                 }
                             }
                         }
@@ -661,7 +661,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 }
 
                 // check if mouse is over routable point => if so use point as start routing point
-                if (IsMouseInRoutablePoint(ptWithOffset, out pt))
+                if (IsMouseInRoutablePoint(ptWithOffset, ref pt))
                 {
                     _routableConnectionPoints.Clear();
 
@@ -726,7 +726,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                         // A target is highlighted only if a line from the start point to it passes
                         // the routing rules. The rejection message is discarded.
-                        if (LineRoutingRestrictionsHelper.CouldInsertLine(startConnectionPoint, point, ref messageCouldNotInsert))
+                        if (LineRoutingRestrictionsHelper.CouldInsertLine(startConnectionPoint, point, out messageCouldNotInsert))
                         {
                             _routableConnectionPoints.Add(point);
                         }

@@ -25,7 +25,6 @@ using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
-using Dorreren.AppEditor.LogicEditor.EditorArea.BL.BasicFunctionBlock;
 using Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
@@ -211,7 +210,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         _lastTooltipFunctionBlock = fb;
 
                         var eventArgs = new DataEventArgs<IDrawable>(item);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.ShowFunctionBlockInPreviewWindow"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                     }
                 }
                 else if (item is IConfiguredImageBit)
@@ -238,7 +237,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         _lastTooltipImageBit = imageBit;
 
                         var eventArgs = new DataEventArgs<IDrawable>(item);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.ShowFunctionBlockInPreviewWindow"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                     }
                 }
                 else if (item is IConfiguredFunctionBlockGroupInOut)
@@ -278,7 +277,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                     if (floatingJumpAddress != null)
                     {
                         var eventArgs = new DataEventArgs<IDrawable>(item);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.ShowFunctionBlockInPreviewWindow"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                     }
                 }
                 else if (item is IRoughPaper)
@@ -305,7 +304,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 // continues.
                 try
                 {
-                    _workItem.EventTopics["GlobalEvents.Dorreren.RedrawPreviewWindow"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.RedrawPreviewWindow].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                 }
                 catch (Exception ex)
                 {
@@ -460,7 +459,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 // Before/after events bracket the whole batch of line changes so listeners see a
                 // single update.
-                _workItem.EventTopics["GlobalEvents.BeforePiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.BeforePiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 foreach (var endRouting in _ptStartRoutingList)
                 {
@@ -500,7 +499,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 StopReroutingLine();
 
-                _workItem.EventTopics["GlobalEvents.AfterPiUpdate"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
             }
             else if (_pressedKey == Keys.ControlKey)
             {
@@ -544,7 +543,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 {
                     var eventArgs =
                         new DataEventArgs<IFunctionBlock>(drawableItem as IFunctionBlock);
-                    _workItem.EventTopics["GlobalEvents.Dorreren.OpenFunctionBlockConfigurator"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                 }
                 else if (drawableItem is IFunctionBlockGroup)
                 {
@@ -557,7 +556,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         var fbsInFbGroup = _configuredFbList.GetFunctionBlockGroupFunctionBlocks(fbGroup);
                         var eventArgs = new DataEventArgs<EasyAppConfigEventArgs>(
                             new EasyAppConfigEventArgs(fbGroup, fbsInFbGroup.ToList(), easyApp));
-                        _workItem.EventTopics["GlobalEvents.Dorreren.OpenFragmentFunctionBlockConfigurator"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.OpenFragmentFunctionBlockConfigurator].Fire(this, eventArgs, _workItem, PublicationScope.Global);
                     }
                     else
                     {

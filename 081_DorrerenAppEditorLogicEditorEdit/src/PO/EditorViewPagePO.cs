@@ -7,7 +7,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 	using System.Timers;
 	using System.Windows.Forms;
 
-	using FSResourceManagement;
+	using Dorreren.ResourceManagement;
 	using Common;
 	using Common.Interfaces;
 	using Common.LogicEditor;

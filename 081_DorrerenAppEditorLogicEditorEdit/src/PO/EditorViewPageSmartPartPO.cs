@@ -12,7 +12,6 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup;
 using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
-using Dorreren.AppEditor.LogicEditor.EditorArea.ViewModels;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 {

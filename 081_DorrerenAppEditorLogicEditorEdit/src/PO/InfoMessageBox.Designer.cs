@@ -15,7 +15,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
         #region Member
 
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
 
         private System.Windows.Forms.Button buttonOK;
         private System.Windows.Forms.PictureBox _infoIcon;
@@ -41,7 +41,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
         public static void ShowForMaxFEUsabilityReached(uint maxUsableInConfig, string feName)
         {
-            InfoMessageBox.ShowForMaxFEUsabilityReached(Norvatec.Dorreren.Misc.Utils.StringHelper.SafeFormat(ResourceHelper.cl_AppGen_UsabilityOfInsertableFeReachedDialogInfoText, maxUsableInConfig, feName));
+            InfoMessageBox.ShowForMaxFEUsabilityReached(Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(ResourceHelper.cl_AppGen_UsabilityOfInsertableFeReachedDialogInfoText, maxUsableInConfig, feName));
         }
 
         public static void ShowForMaxFEUsabilityReached(string message)
@@ -119,7 +119,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 		private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this.buttonOK = new System.Windows.Forms.Button();
             this._infoIcon = new System.Windows.Forms.PictureBox();
             this._labelInfoText = new System.Windows.Forms.Label();

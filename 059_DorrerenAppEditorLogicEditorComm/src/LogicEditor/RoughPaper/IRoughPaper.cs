@@ -10,7 +10,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper
     /// A note sheet placed on the drawing canvas, holding free text the user enters through its own
     /// dialog.
     /// </summary>
-    public interface IRoughPaper : IDrawCommon, IItemCloneable
+    public interface IRoughPaper : IDrawCommon, IDrawable, IScaling, IItemCloneable
     {
         string Text { get; set; }
         void ShowTextInputDialog();

@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Dorreren.AppEditor.LogicEditor.Common.ErrorHandler;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionBlockInterface;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.EditorArea.Interfaces;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using Norvatec.Dorreren.Misc.Utils;
-using FSResourceManagement.PlaceHolder;
-using FSResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
+using Dorreren.ResourceManagement;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
 {

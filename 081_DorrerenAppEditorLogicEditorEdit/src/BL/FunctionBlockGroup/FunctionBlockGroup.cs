@@ -19,7 +19,7 @@ using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.FE.Data;
 using Dorreren.FE.Interfaces;
 
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 using Debug = System.Diagnostics.Debug;
 

@@ -6,15 +6,14 @@ using System.Drawing;
 
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using Dorreren.AppEditor.LogicEditor.Common.Parameter;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.FE.Data;
 
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
-using FunctionBlock = Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlock.FunctionBlock;
+using FunctionBlock = Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlock;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
     /// <summary>

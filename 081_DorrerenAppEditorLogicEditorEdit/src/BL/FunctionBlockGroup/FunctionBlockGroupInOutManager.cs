@@ -122,7 +122,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
         public void InsertInOutBit(IConfiguredFunctionBlockGroupInOut bit)
         {
             // all relevant parameters have changed, so fire the event here
-            _workItem.EventTopics["GlobalEvents.Dorreren.ConfigurationChanged"].Fire(this, new DataEventArgs<string>("Function Block Changed"), _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, new DataEventArgs<string>("Function Block Changed"), _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
             IFunctionBlockInOutParamter reWrittenConfig = _fb.FunctionBlockInOutputs;
             if (bit.InOutDescription.Classification == GlobalConfiguration.EditorAreaSettings.CLASSIFICATION_INPUT)
             {
@@ -175,14 +175,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             //the temporary config for the function block must also be saved here
             _fb.SaveTempConfiguration(reWrittenConfig);
 
-            _workItem.EventTopics["GlobalEvents.Dorreren.UpdateGroupedFunctionBlockTree"].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
-            _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.UpdateGroupedFunctionBlockTree].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
 
             // While muted, only the SCID event is held back; the tree and summary page still
             // refresh.
             if (!this._muteScidEventGenerator)
             {
-                _workItem.EventTopics["GlobalEvents.Dorreren.ScidRelevantParameterChanged"].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
             }
         }
 
@@ -286,7 +286,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
                         // The lines are deleted through an event by key rather than here, because
                         // this class does not own the lines.
                         DataEventArgs<IConnectionPoint> keyArgs = new DataEventArgs<IConnectionPoint>(bit.ConnectionPoint);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.DeleteLinesConnectedWithPoint"].Fire(this, keyArgs, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.DeleteLinesConnectedWithPoint].Fire(this, keyArgs, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
                     }
                 }
             }
@@ -306,7 +306,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
                         RemoveBit(_outputs, bit);
 
                         DataEventArgs<IConnectionPoint> keyArgs = new DataEventArgs<IConnectionPoint>(bit.ConnectionPoint);
-                        _workItem.EventTopics["GlobalEvents.Dorreren.DeleteLinesConnectedWithPoint"].Fire(this, keyArgs, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+                        _workItem.EventTopics[GlobalEvents.DeleteLinesConnectedWithPoint].Fire(this, keyArgs, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
                     }
                 }
             }
@@ -314,12 +314,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             //the temporary config for the function block must also be saved here
             _fb.SaveTempConfiguration(reWrittenConfig);
 
-            _workItem.EventTopics["GlobalEvents.Dorreren.UpdateGroupedFunctionBlockTree"].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
-            _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.UpdateGroupedFunctionBlockTree].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
 
             if (!this._muteScidEventGenerator)
             {
-                _workItem.EventTopics["GlobalEvents.Dorreren.ScidRelevantParameterChanged"].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
             }
         }
 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper
 {
@@ -86,7 +86,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper
         {
             this.components = new System.ComponentModel.Container();
             this._textBoxNoteText = new System.Windows.Forms.TextBox();
-            this._genericLocalizer = new FSResourceManagement.GenericLocalizer(this.components);
+            this._genericLocalizer = new Dorreren.ResourceManagement.GenericLocalizer(this.components);
             this.buttonCancel = new System.Windows.Forms.Button();
             this.buttonOk = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -154,7 +154,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper
 
         }
         private System.ComponentModel.IContainer components;
-        private FSResourceManagement.GenericLocalizer _genericLocalizer;
+        private Dorreren.ResourceManagement.GenericLocalizer _genericLocalizer;
         private Button buttonCancel;
         private Button buttonOk;
 
