@@ -55,10 +55,38 @@ namespace Microsoft.Practices.CompositeUI
                 {
                     continue;
                 }
-                foreach (Type moduleType in assembly.GetExportedTypes().Where(t => typeof(ModuleInit).IsAssignableFrom(t) && !t.IsAbstract))
+                foreach (Type moduleType in ExportedTypes(assembly).Where(IsModuleType))
                 {
                     RootWorkItem.InnerBuilder.BuildUp(RootWorkItem.InnerLocator, moduleType, moduleType.FullName, null);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The public types of a module assembly; where some of them cannot be loaded (WPF views of an FE plug-in
+        /// where WPF is missing, as under Mono), the ones that can.
+        /// </summary>
+        private static IEnumerable<Type> ExportedTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetExportedTypes();
+            }
+            catch (ReflectionTypeLoadException ex)
+            {
+                return ex.Types.Where(t => t != null && t.IsVisible);
+            }
+        }
+
+        private static bool IsModuleType(Type type)
+        {
+            try
+            {
+                return typeof(ModuleInit).IsAssignableFrom(type) && !type.IsAbstract;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
             }
         }
     }
