@@ -21,7 +21,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
     /// A function block placed in the logic, with its number, IDs, connection points and
     /// configuration.
     /// </summary>
-    public interface IFunctionBlock : IConfiguredFunctionBlockInfo, IDrawCommon, IScaling, IItemCloneable
+    public interface IFunctionBlock : IConfiguredFunctionBlockInfo, IDrawCommon, IScaling, IFunctionBlockDraw, IItemCloneable
     {
         int Number { get; set; }
 

@@ -37,6 +37,16 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
         object GetParent();
 
         /// <summary>
+        /// Whether the pin is in use (its IInOutParamter value).
+        /// </summary>
+        bool Activated { get; set; }
+
+        /// <summary>
+        /// Kind of the pin (its IInOutParamter value).
+        /// </summary>
+        int Type { get; set; }
+
+        /// <summary>
         /// Gets the parent FB, taking also the FEs of groups into account.
         /// </summary>
         /// <returns>parent FB</returns>

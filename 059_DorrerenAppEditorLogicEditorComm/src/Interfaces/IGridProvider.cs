@@ -9,7 +9,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     /// Grid settings and snapping for one page view; ShowGridChanged lets views redraw when the
     /// grid is toggled.
     /// </summary>
-    public interface IGridProvider
+    public interface IGridProvider : System.ICloneable
     {
         event ShowGridEventHandler ShowGridChanged;
 

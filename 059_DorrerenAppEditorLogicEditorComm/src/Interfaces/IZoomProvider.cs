@@ -7,7 +7,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     /// </summary>
     public delegate void ZoomChangedHandler();
 
-    public interface IZoomProvider
+    public interface IZoomProvider : System.ICloneable
     {
         event ZoomChangedHandler ZoomChanged;
         /// <summary>

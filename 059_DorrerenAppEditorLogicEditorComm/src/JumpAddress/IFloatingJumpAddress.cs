@@ -12,7 +12,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.JumpAddress
     /// <summary>
     /// Encapsulates the floating JumpAddress
     /// </summary>
-    public interface IFloatingJumpAddress : IDrawCommon, IDrawable, IItemCloneable
+    public interface IFloatingJumpAddress : IDrawCommon, IDrawable, IScaling, IItemCloneable
     {
         /// <summary>
         /// Both arguments are passed by value, so this call cannot return positions to the caller.

@@ -7,7 +7,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ProcessImage
     /// One placement of a process image bit on the canvas, set apart from other placements by
     /// InstanceID.
     /// </summary>
-    public interface IConfiguredImageBit : IDrawCommon, IDrawable, IItemCloneable
+    public interface IConfiguredImageBit : IDrawCommon, IDrawable, IScaling, IItemCloneable
     {
         IProcessImageBit ImageBit { get; }
         IConnectionPoint GetConnectionPoint();

@@ -974,10 +974,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                             // Each group port is measured at scale 1 and set back to the current
                             // zoom at once. These ports are not cloned, so skipping the restore
                             // would leave them drawn at the wrong size.
-                            drawCommonInputElement.SetScaleFactor(1);
+                            ((IScaling)drawCommonInputElement).SetScaleFactor(1);
                             customPobInput.Xpos = drawCommonInputElement.Position.X;
                             customPobInput.YPos = drawCommonInputElement.Position.Y;
-                            drawCommonInputElement.SetScaleFactor(origZoomFactor);
+                            ((IScaling)drawCommonInputElement).SetScaleFactor(origZoomFactor);
                             customPobInput.Page = drawCommonInputElement.PageNumber;
                             customPobInput.Offset = (uint)inputElement.InOutDescription.Offset;
                             customPobInput.TagName = inputElement.InOutDescription.TagName;
@@ -991,10 +991,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         IDrawCommon drawCommonOutputElement = outputElement as IDrawCommon;
                         if (drawCommonOutputElement != null)
                         {
-                            drawCommonOutputElement.SetScaleFactor(1);
+                            ((IScaling)drawCommonOutputElement).SetScaleFactor(1);
                             customPobOutput.Xpos = drawCommonOutputElement.Position.X;
                             customPobOutput.YPos = drawCommonOutputElement.Position.Y;
-                            drawCommonOutputElement.SetScaleFactor(origZoomFactor);
+                            ((IScaling)drawCommonOutputElement).SetScaleFactor(origZoomFactor);
                             customPobOutput.Page = drawCommonOutputElement.PageNumber;
                             customPobOutput.Offset = (uint)outputElement.InOutDescription.Offset;
                             customPobOutput.TagName = outputElement.InOutDescription.TagName;
@@ -2460,7 +2460,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         // A line is created only when both ends resolve and lie on the same page.
                         // Other stored lines are dropped without notice.
-                        if (startPoint != null && endPoint != null && startPoint.GetParent().PageNumber == endPoint.GetParent().PageNumber)
+                        if (startPoint != null && endPoint != null && ((IDrawCommon)startPoint.GetParent()).PageNumber == ((IDrawCommon)endPoint.GetParent()).PageNumber)
                         {
                             if (itemList == null)
                             {

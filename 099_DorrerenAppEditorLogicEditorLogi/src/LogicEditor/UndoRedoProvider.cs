@@ -1110,4 +1110,15 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         #endregion
     }
+
+    internal static class FunctionBlockSizeExtensions
+    {
+        /// <summary>
+        /// The block's drawn size (its bounding rectangle), which no interface offers.
+        /// </summary>
+        public static System.Drawing.Size GetSize(this IFunctionBlock functionBlock)
+        {
+            return functionBlock.BoundingRectangle.Size;
+        }
+    }
 }

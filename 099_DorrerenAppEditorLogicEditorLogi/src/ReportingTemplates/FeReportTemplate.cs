@@ -1,6 +1,7 @@
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ReportingTemplates
 {
     using System;
+    using Dorreren.FE.Common.Report;
     
     /// <summary>
     /// Class to produce the transformation output of the template.
