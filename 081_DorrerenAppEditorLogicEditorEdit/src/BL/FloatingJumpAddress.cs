@@ -16,7 +16,7 @@ using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 {
     [DebuggerDisplay("Type = {GetType().Name}, TagName = {TagName}, IsSource = {IsSource}")]
-    public class FloatingJumpAddress : DrawCommon, IFloatingJumpAddress, IConnectable, IScaling
+    public class FloatingJumpAddress : DrawCommon, IFloatingJumpAddress, IConnectable
     {
         #region variables
 

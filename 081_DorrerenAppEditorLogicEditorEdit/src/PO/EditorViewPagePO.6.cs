@@ -371,7 +371,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         // Otherwise the click does nothing, with no message.
                         if (fb != null && fb.Description is IFunctionElementSimulation && (fb.Description as IFunctionElementSimulation).IsOutputSupportingSimulation(outputToFind) && simuProvider != null)
                         {
-                            
+                            ShowSimulationUi();
+                        }
+
+                        // The simulation window is WPF: a method of its own keeps this handler loadable where WPF is missing (Mono).
+                        void ShowSimulationUi()
+                        {
                             System.Windows.UIElement gui = (fb.Description as IFunctionElementSimulation).GetSimulationUi(fb.FunctionBlockConfiguration.FunctionElementRI,
                                 outputToFind, simuProvider.UpdateProcessData);
 

@@ -88,8 +88,15 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                                 // The 500 is passed to the live-value tooltip unchanged; this page
                                 // gives it no other meaning.
-                                _onlineDataToolTipVM = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
-                                _onlineDataToolTipVM.ShowToolTip(PointToScreen(cp.BoundingRectangle.Location));
+                                ShowOnlineToolTip();
+
+                                // The tooltip is a WPF window: a method of its own keeps this handler loadable where WPF is missing (Mono).
+                                void ShowOnlineToolTip()
+                                {
+                                    var toolTip = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
+                                    toolTip.ShowToolTip(PointToScreen(cp.BoundingRectangle.Location));
+                                    _onlineDataToolTipVM = toolTip;
+                                }
                             }
                         }
                         else

@@ -81,7 +81,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 		private object _connectOnMouseOverClassObject;
 		private Point? _connectOnMouseOverPointStart;
 		private Point? _connectOnMouseOverPointStop;
-        private OnlineDataToolTipVM _onlineDataToolTipVM;
+        // Typed by its interface: the view model holds a WPF window, which must not load with the page (Mono).
+        private IDisposable _onlineDataToolTipVM;
         private ContextMenuStripForce _contextMenuStripForce;
 		private readonly System.Timers.Timer _toolTipTimer;
 
