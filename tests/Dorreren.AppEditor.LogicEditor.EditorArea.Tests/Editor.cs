@@ -9,6 +9,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
+using Dorreren.LogicEditor.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper;
@@ -63,20 +64,24 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
             WorkItem = _host.RootWorkItem.WorkItems.AddNew<LogicEditorWorkItem>("LogicEditorWorkItem");
             _host.RootWorkItem.Services.Add(WorkItem);
             _host.RootWorkItem.Services.Get<IUIElementAdapterFactoryCatalog>().RegisterFactory(new ToolStripUIAdapterFactory());
-            WorkItem.Services.AddNew<LogicEditorParameterProvider, ILogicEditorParameterProvider>().LogicEditorParamter =
-                new LogicEditorParam { TimeSlotForLogicEngine = 1000, UsedInEnvironment = LogicEditorParam.Environment.DeviceParameterization };
+            var parameter = new LogicEditorParam { TimeSlotForLogicEngine = 1000, UsedInEnvironment = LogicEditorParam.Environment.DeviceParameterization };
+            WorkItem.Services.AddNew<LogicEditorParameterProvider, ILogicEditorParameterProvider>().LogicEditorParamter = parameter;
             var synchronizer = new Mock<IUiSyncronizer>();
             synchronizer.Setup(s => s.Send(It.IsAny<MethodInvoker>())).Callback<MethodInvoker>(m => m());
             synchronizer.Setup(s => s.Post(It.IsAny<MethodInvoker>())).Callback<MethodInvoker>(m => m());
             WorkItem.Services.Add(synchronizer.Object);
             var catalog = WorkItem.CreateNew<FunctionBlockListProvider>();
             foreach (var description in _host.Descriptions)
+            {
                 catalog.InsertFunctionBlockDescription(description);
+                // The station names no supported FEs: every block of the catalog is supported, with no resource usage.
+                var info = description.FunctionBlockInfo;
+                parameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock((int)info.SFB_ID, (int)info.ExSFB_ID, info.Revision, (int)info.MinExetime, uint.MaxValue, DorrerenResourceUsage.NoUsage));
+            }
             WorkItem.Services.Add<IFunctionBlockListProvider>(catalog);
             AddMainFrameServices();
 
-            var toolbar = new ToolStrip();
-            Form.Controls.Add(toolbar);
+            Form.Controls.Add(Toolbar);
             var undo = WorkItem.CreateNew<UndoRedoProvider>();
             undo.SetPageManagerGui(this);
             undo.ConfigurationChanged += () => { };
@@ -85,7 +90,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
             foreach (var site in new[] { "UIEditPageFunctions", "UIGrid", "UIEditFunctions", "UIToolBarFunctions", "UIEditorMarkFunctions", "UIUndoRedoFunctions", "OnlineOps" })
             {
                 var anchor = new ToolStripSeparator();
-                toolbar.Items.Add(anchor);
+                Toolbar.Items.Add(anchor);
                 WorkItem.UIExtensionSites.RegisterSite("Dorreren.LogicEditorUIExtensions." + site, anchor);
             }
             WorkItem.EventTopics[GlobalEvents.UIExtensionsRegistered].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
@@ -135,6 +140,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
         public int Changes { get; private set; }
 
         public Form Form { get; } = new Form { Width = 1200, Height = 900 };
+
+        /// <summary>The main frame's toolbar with the items the modules put into its UI extension sites.</summary>
+        public ToolStrip Toolbar { get; } = new ToolStrip();
 
         public T Get<T>() => WorkItem.Services.Get<T>();
 
@@ -193,26 +201,29 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
 
         /// <summary>
-        /// Answers the next modal dialog the action opens: the answer is given to its first text box or combo box
-        /// (null: the dialog is cancelled), then the dialog is closed with OK. Returns the dialog's title.
+        /// Answers the modal dialogs the action opens, one answer each in turn: the answer is typed into the
+        /// dialog's text box or picked in its combo box, and the dialog is closed with OK (a message box is just
+        /// closed). Returns the dialogs' titles and texts.
         /// </summary>
-        public static string AnswerDialog(string answer, Action action)
+        public static List<string> AnswerDialogs(Action action, params string[] answers)
         {
-            string title = null;
+            var seen = new List<string>();
+            var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !handled.Contains(f));
                 if (dialog == null)
                     return;
-                timer.Stop();
-                title = dialog.Text;
-                var input = Descendants(dialog).FirstOrDefault(c => c is TextBox || c is ComboBox);
-                if (answer != null && input is ComboBox comboBox)
+                handled.Add(dialog);
+                var controls = Descendants(dialog).ToList();
+                seen.Add(dialog.Text + ": " + string.Join(" ", controls.Where(c => c is Label).Select(c => c.Text)));
+                var answer = seen.Count <= answers.Length ? answers[seen.Count - 1] : null;
+                if (controls.OfType<ComboBox>().FirstOrDefault() is ComboBox comboBox)
                     comboBox.SelectedItem = answer;
-                else if (answer != null && input != null)
-                    input.Text = answer;
-                dialog.DialogResult = answer == null ? DialogResult.Cancel : DialogResult.OK;
+                else if (controls.OfType<TextBox>().FirstOrDefault() is TextBox textBox)
+                    textBox.Text = answer;
+                dialog.DialogResult = DialogResult.OK;
             };
             timer.Start();
             try
@@ -223,7 +234,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
             {
                 timer.Dispose();
             }
-            return title;
+            return seen;
         }
 
         private static IEnumerable<Control> Descendants(Control control) =>

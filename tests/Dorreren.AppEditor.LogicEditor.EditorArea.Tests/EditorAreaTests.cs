@@ -7,6 +7,8 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
+using NessyFE.And;
+using NessyFE.And.Parameters;
 using Xunit;
 
 namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
@@ -65,6 +67,119 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
                 var expected = new[] { (doorClosed, and.GetInputPoint(0)), (eStop, and.GetInputPoint(1)), (and.GetOutputPoint(0), or.GetInputPoint(0)), (or.GetOutputPoint(0), motorOn) };
                 Assert.Equal(expected.OrderBy(l => l.GetHashCode()), Lines(editor).Select(line => (line.GetStartPoint(), line.GetEndPoint())).OrderBy(l => l.GetHashCode()));
                 Assert.Equal(new[] { doorClosed }, and.GetInputPoint(0).GetTargetConnectedPoint());
+            }
+        }
+
+        [Fact]
+        public void ADropOnAPlaceThatIsTaken_IsRefused()
+        {
+            using (var editor = new Editor())
+            {
+                var page = editor.Page(editor.AddPage());
+                editor.Drop(page, editor.And, new Point(300, 100));
+                editor.Drop(page, editor.Or, new Point(320, 120));
+                Assert.Single(Blocks(editor));
+            }
+        }
+
+        [Fact]
+        public void AClickSelectsTheItemUnderTheMouse_ARubberBandWhatItEncloses()
+        {
+            using (var editor = new Editor())
+            {
+                var (page, and, or) = PlaceLogic(editor);
+                var doorClosed = PlacedBits(editor)[0];
+
+                editor.Click(page, Center(and));
+                Assert.Equal(new[] { true, false, false }, new IDrawCommon[] { and, or, doorClosed }.Select(item => item.Selected));
+                editor.Click(page, Center(doorClosed));
+                Assert.Equal(new[] { false, false, true }, new IDrawCommon[] { and, or, doorClosed }.Select(item => item.Selected));
+                editor.Click(page, new Point(700, 600));
+                Assert.DoesNotContain(new IDrawCommon[] { and, or, doorClosed }, item => item.Selected);
+
+                editor.MouseDrag(page, new Point(250, 50), new Point(700, 550));
+                Assert.Equal(new[] { true, true, false }, new IDrawCommon[] { and, or, doorClosed }.Select(item => item.Selected));
+            }
+        }
+
+        [Fact]
+        public void CopiedBlocksArePastedWithTheirParameters_CutAndDeletedItemsLeaveWithTheirLines()
+        {
+            using (var editor = new Editor())
+            {
+                var (page, and, or) = PlaceLogic(editor);
+                Connect(editor, page, and.GetOutputPoint(0), or.GetInputPoint(0));
+                Connect(editor, page, or.GetOutputPoint(0), PlacedBits(editor)[2].GetConnectionPoint());
+                var functions = editor.Get<IConfigurationFunctionsProvider>();
+                ((NfandFE)and.FunctionBlockConfiguration.FunctionElementRI).Input.In2Inv.Value = NfandInputIn2InvValues.Active;
+
+                editor.Click(page, Center(and));
+                functions.CopyItems();
+                functions.PasteItems(editor.Pages.ActivePageNumber, new Point(300, 500), false);
+                var copy = Assert.Single(Blocks(editor).Except(new[] { and, or }));
+                Assert.Same(editor.And, copy.Description);
+                Assert.Equal(NfandInputIn2InvValues.Active, ((NfandFE)copy.FunctionBlockConfiguration.FunctionElementRI).Input.In2Inv.Value);
+                Assert.Equal(new Point(300, 500), copy.Position);
+                Assert.NotEqual(and.Number, copy.Number);
+
+                editor.Click(page, Center(or));
+                functions.CutItems();
+                Assert.DoesNotContain(or, Blocks(editor));
+                Assert.Empty(Lines(editor));
+
+                functions.DeleteItems(new List<IDrawCommon> { copy, PlacedBits(editor)[0] });
+                Assert.Equal(new[] { and }, Blocks(editor));
+                Assert.Equal(new[] { "E-stop", "Motor on" }, PlacedBits(editor).Select(bit => bit.ImageBit.TagName));
+            }
+        }
+
+        [Fact]
+        public void PagesAreAddedRenamedAndRemoved_ANameThatExistsIsRefused()
+        {
+            using (var editor = new Editor())
+            {
+                var first = editor.AddPage("Main");
+                var second = editor.AddPage("Doors");
+                Assert.NotEqual(editor.Pages.GetPageNumberFromWorkspace(first), editor.Pages.GetPageNumberFromWorkspace(second));
+                Assert.True(editor.Pages.ExistPageName("Doors"));
+                editor.Drop(editor.Page(second), editor.Or, new Point(300, 100));
+                var rename = editor.Toolbar.Items["renamePage"];
+
+                // The active page is the one added last.
+                Assert.Equal(2, Editor.AnswerDialogs(rename.PerformClick, "Main").Count);
+                Assert.Equal("Doors", editor.Pages.GetPageNameFromWorkspace(second));
+                Assert.Single(Editor.AnswerDialogs(rename.PerformClick, "Guard doors"));
+                Assert.Equal("Guard doors", editor.Pages.GetPageNameFromWorkspace(second));
+                Assert.False(editor.Pages.ExistPageName("Doors"));
+
+                editor.DeletePage(new EditorPageParameter { WorkspaceName = second, SaveInUndoRedo = true });
+                Assert.Equal(new[] { first }, editor.Pages.WorkSpaceList);
+                Assert.Empty(Blocks(editor));
+            }
+        }
+
+        [Fact]
+        public void AJumpAddressDestinationOnAnotherPage_FollowsItsSource()
+        {
+            using (var editor = new Editor())
+            {
+                var (page, and, _) = PlaceLogic(editor);
+                var source = new List<JumpAddressInformation> { new JumpAddressInformation(JumpAddressDragDropFormat.SourceJumpAddress, "") };
+                Editor.AnswerDialogs(() => editor.Drop(page, source, new Point(500, 100)), "Door ok");
+                var jumps = editor.Get<IConfiguredFloatingJumpAddressListProvider>().FloatingJumpAddressList;
+                var sourceJump = Assert.Single(jumps);
+                Assert.Equal(("Door ok", true), (sourceJump.TagName, sourceJump.IsSource));
+                // A second source of the same name is refused with a message.
+                Assert.Equal(2, Editor.AnswerDialogs(() => editor.Drop(page, source, new Point(500, 500)), "Door ok").Count);
+                Assert.Single(jumps);
+
+                var second = editor.Page(editor.AddPage());
+                var destination = new List<JumpAddressInformation> { new JumpAddressInformation(JumpAddressDragDropFormat.DestinationJumpAddress, "") };
+                Editor.AnswerDialogs(() => editor.Drop(second, destination, new Point(60, 100)), "Door ok");
+                var destinationJump = Assert.Single(jumps, jump => !jump.IsSource);
+                Assert.Same(sourceJump, destinationJump.SourceJumpAddress);
+                Assert.Equal(editor.Pages.ActivePageNumber, destinationJump.PageNumber);
+                Assert.NotEqual(sourceJump.PageNumber, destinationJump.PageNumber);
             }
         }
     }

@@ -264,7 +264,11 @@ namespace Dorreren.FE.Common.FE
                 return false;
             }
 
-            fe.SetSourceOfInput(fe.Inputs[inputNumber], (short)targetInformation.TargetPobNumber, new IOAddress((byte)targetInformation.TargetOffset));
+            // No target information: the line to the input was removed (099's line list), the input has no source.
+            if (targetInformation == null)
+                fe.ResetSourceOfInput(fe.Inputs[inputNumber]);
+            else
+                fe.SetSourceOfInput(fe.Inputs[inputNumber], (short)targetInformation.TargetPobNumber, new IOAddress((byte)targetInformation.TargetOffset));
             return true;
         }
 
