@@ -216,7 +216,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 // source is disabled, but target is connected - VALIDATION ERROR
                 if (!IsInput && !Activated)
                 {
-                    if (GetTargetConnectedPoint().Any(point => ((IInOutParamter)point).Activated))
+                    if (GetTargetConnectedPoint().Any(point => point.Activated))
                     {
                         return true;
                     }
