@@ -39,9 +39,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
 {
     /// <summary>
     /// The program's part around the editor area. The host (080): the And and Or FEs announce their descriptions,
-    /// the toolbar adapter, the logic editor's work item with its parameter and the block catalog; MainFrameBL (099): the list providers
-    /// and the station's process image. The main frame's window (099 MainFramePO): the undo
-    /// provider, the toolbar anchors of the UI extension sites, EditorAreaModule, and a workspace per page
+    /// the toolbar adapter, the logic editor's work item with its parameter and the block catalog. MainFrameBL
+    /// (099): the list providers and the station's process image. The main frame's window (099 MainFramePO): the
+    /// undo provider, the toolbar anchors of the UI extension sites, EditorAreaModule, and a workspace per page
     /// (IPageManagerGui), shown in a form.
     /// </summary>
     internal sealed class Editor : IPageManagerGui, IDisposable
@@ -84,7 +84,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
             Form.Controls.Add(Toolbar);
             var undo = WorkItem.CreateNew<UndoRedoProvider>();
             undo.SetPageManagerGui(this);
-            undo.ConfigurationChanged += () => { };
+            undo.ConfigurationChanged += () => { }; // MainFramePO's handler (marks the editor dirty)
             WorkItem.Services.Add<IUndoRedoProvider>(undo);
             WorkItem.Services.Add<IPageManagerGui>(this);
             foreach (var site in new[] { "UIEditPageFunctions", "UIGrid", "UIEditFunctions", "UIToolBarFunctions", "UIEditorMarkFunctions", "UIUndoRedoFunctions", "OnlineOps" })
@@ -119,7 +119,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
             services.AddNew<Factory, IFactory>();
             var configuration = WorkItem.CreateNew<LogicEditorConfigurationProvider>();
             services.Add<ILogicEditorConfigurationProvider>(configuration);
-            configuration.LogicEditorChangedProviderChanged += () => Changes++;
+            // MainFrameBL's handler (it passes the change on); the provider calls it unchecked.
+            configuration.LogicEditorChangedProviderChanged += () => { };
             AddInternal("LogicEditor.DorrerenConfigStreamProvider", typeof(IDorrerenConfigStreamProvider), _host.RootWorkItem);
             services.AddNew<ResourceUsageValidator, IResourceUsageValidator>();
             AddInternal("LogicEditor.ExecutionTimeProvider", typeof(IExecutionTimeProvider));
@@ -135,9 +136,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
                 .Invoke((workItem ?? WorkItem).Services, null);
 
         public LogicEditorWorkItem WorkItem { get; }
-
-        /// <summary>How often the logic changed (MainFrameBL's LogicConfigurationChanged).</summary>
-        public int Changes { get; private set; }
 
         public Form Form { get; } = new Form { Width = 1200, Height = 900 };
 
@@ -156,8 +154,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
 
         /// <summary>The page's view (081 EditorViewPagePO).</summary>
         public Control Page(string workspace) => (Control)Pages.GetEditorAreaView(workspace);
-
-        public Control ActivePage => Page(Pages.GetWorkspaceFromPageNumber(Pages.ActivePageNumber));
 
         /// <summary>Adds a page as the main frame does (its "+" button) and returns its workspace.</summary>
         public string AddPage(string name = "")
