@@ -205,5 +205,38 @@ namespace Nessy.FE.StreamViewer.Tests
                 Assert.Equal(Hex(FEBytes(_delay)), Cells(All<DbPanel>(form).Single(), System.Drawing.Color.Green));
             });
         }
+    
+        [Fact]
+        public void PdfButtonWritesTheFEDocumentation()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "streamviewer-test.pdf");
+            File.Delete(file);
+            InViewer(form =>
+            {
+                // The user names the file in the save dialog, then confirms the PDF information dialog of 098.
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => !(f is StreamViewerPo)).ToArray())
+                        {
+                            var name = All<ComboBox>(dialog).FirstOrDefault(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown);
+                            if (name != null)
+                                name.Text = file;
+                            ((Button)dialog.AcceptButton).PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    All<ToolStrip>(form).Single().Items[0].PerformClick();
+                }
+            });
+            var psi = new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var pdftotext = System.Diagnostics.Process.Start(psi))
+            {
+                var text = pdftotext.StandardOutput.ReadToEnd();
+                Assert.Contains("Function Element 'Gate'", text);
+                Assert.Contains("Function Element 'Delay'", text);
+            }
+        }
     }
 }
