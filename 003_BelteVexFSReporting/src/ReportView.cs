@@ -10,16 +10,19 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using log4net;
-using BelteVex.FSInterfaces.V1.Report;
-using BelteVex.FSInterfaces.V1.Station.FlexiLink;
+using FSInterfaces.V1.Report;
+using FSInterfaces.V1.Station.FlexiLink;
 using BelteVex.FSReporting.BL;
-using BelteVex.FSReporting.Infrastructure;
-using BelteVex.FSReporting.Interfaces;
+using Dorreren.Reporting;
+using Dorreren.Reporting.BL;
+using Dorreren.Reporting.Infrastructure;
+using Dorreren.Reporting.Interfaces;
 using BelteVex.FSReporting.ProjectFile;
 using BelteVex.FSReporting.Properties;
-using BelteVex.Misc.ProgressWindow;
-using BelteVex.Misc.UIControls;
-using BelteVex.Misc.Utils;
+using ImageResourceHelper = Dorreren.Reporting.Properties.ImageResourceHelper;
+using Norvatec.Nessy.Misc.ProgressWindow;
+using Norvatec.Nessy.Misc.UIControls;
+using Norvatec.Nessy.Misc.Utils;
 using TreeNode = System.Windows.Forms.TreeNode;
 
 namespace BelteVex.FSReporting
@@ -36,7 +39,7 @@ namespace BelteVex.FSReporting
 
 		readonly ImageResourceHelper _images = new ImageResourceHelper();
 
-		IReportingInternal _reporting;
+		IReporting _reporting;
 
 		#endregion
 
@@ -78,7 +81,7 @@ namespace BelteVex.FSReporting
 
 		public ReportView()
 		{
-			_reporting = ReportingFactory.CreateReportingInternal();
+			_reporting = ReportingFactory.CreateReporting();
 
 			InitializeComponent();
 			ResourceHelper.ResourcePackage.LanguageChanged += ResourcePackage_LanguageChanged;
@@ -598,7 +601,7 @@ namespace BelteVex.FSReporting
 
 		void ToolStripButtonConfigView_Click(object sender, EventArgs e)
 		{
-			_reporting.View = _reporting.View == ReportingView.Configuration ? ReportingView.Debug : ReportingView.Configuration;
+			_reporting.View = _reporting.View == ReportingView.View1 ? ReportingView.View2 : ReportingView.View1;
 			UpdateView();
 		}
 

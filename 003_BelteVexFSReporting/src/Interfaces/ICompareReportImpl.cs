@@ -1,5 +1,5 @@
 using System;
-using BelteVex.FSReporting.Infrastructure;
+using Dorreren.Reporting.Infrastructure;
 
 namespace BelteVex.FSReporting.Interfaces
 {

@@ -11,7 +11,7 @@ using System.Security.Cryptography;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using log4net;
-using BelteVex.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using BelteVex.FSReporting.Properties;
 using System.Windows.Forms;
 using FSInterfaces.V1.Module.Atab;
@@ -97,7 +97,7 @@ namespace BelteVex.FSReporting.ProjectFile
 							return null;
 						}
 
-						using (MemoryStream unzippedReportXmlStream = new MemoryStream(StreamHelper.UnzipData(Convert.FromBase64String(reportXmlObject.ToString()))))
+						using (MemoryStream unzippedReportXmlStream = new MemoryStream(StreamHelper.UnzipData(new MemoryStream(Convert.FromBase64String(reportXmlObject.ToString())))))
 						{
 							string reportXmlData = new StreamReader( unzippedReportXmlStream).ReadToEnd();
 							return reportXmlData;

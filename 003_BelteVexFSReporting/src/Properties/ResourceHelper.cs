@@ -6,8 +6,8 @@ using System.Resources;
 using System.Text;
 using System.Reflection;
 using System.Drawing;
-using BelteVex.FSResourceManagement;
-using BelteVex.Misc.Utils;
+using Dorreren.ResourceManagement;
+using Norvatec.Nessy.Misc.Utils;
 
 namespace BelteVex.FSReporting.Properties
 {

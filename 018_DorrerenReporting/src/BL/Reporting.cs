@@ -67,7 +67,12 @@ namespace Dorreren.Reporting.BL
       return new ReportResult(html, xml, args.PdfDestinationFile);
     }
 
-    private string CreateReportXml()
+    public string CreateFullReportXml()
+    {
+      return CreateReportXml(true);
+    }
+
+    private string CreateReportXml(bool allChapters = false)
     {
       var documentations = new List<IDocumentation>();
       var coverInfo = new CoverInfo();
@@ -85,17 +90,17 @@ namespace Dorreren.Reporting.BL
       }
 
       var tree = new Tree<XmlGeneratorData>();
-      AddChapters(_chapters.ReportingTree.Nodes, null, true, tree, documentations, shown);
+      AddChapters(_chapters.ReportingTree.Nodes, null, true, allChapters, tree, documentations, shown);
       return XmlGenerator.CreateXmlReport(tree, coverInfo);
     }
 
-    private void AddChapters(IEnumerable<TreeNode<ReportingData>> nodes, TreeNode<XmlGeneratorData> parent, bool parentSelected,
+    private void AddChapters(IEnumerable<TreeNode<ReportingData>> nodes, TreeNode<XmlGeneratorData> parent, bool parentSelected, bool allChapters,
                              Tree<XmlGeneratorData> tree, List<IDocumentation> documentations, HashSet<IReportingUINode> shown)
     {
       foreach (var node in nodes)
       {
         var data = node.Data;
-        var selected = shown.Contains(data) ? data.Checked : parentSelected;
+        var selected = allChapters || (shown.Contains(data) ? data.Checked : parentSelected);
         var generatorData = new XmlGeneratorData { ChapterTitle = data.Text, IsDummyChapter = data.IsDummyChapter, ReportingNode = node };
 
         if (selected && (!data.OnlyVisibleWhenOnline || IsSystemOnline))
@@ -121,7 +126,7 @@ namespace Dorreren.Reporting.BL
         }
 
         var treeNode = parent == null ? tree.AddRootNode(generatorData) : tree.AddNode(parent, generatorData);
-        AddChapters(node.Nodes, treeNode, selected, tree, documentations, shown);
+        AddChapters(node.Nodes, treeNode, selected, allChapters, tree, documentations, shown);
       }
     }
   }

@@ -8,6 +8,11 @@ namespace Dorreren.Reporting.Interfaces
         IDocumentationProvider DocumentationProvider { get; set; }
         ReportResult CreateReport(CreateReportArgs args);
 
+        /// <summary>
+        /// The report XML of every chapter of the view, whatever is checked (003's project comparison).
+        /// </summary>
+        string CreateFullReportXml();
+
         ReportingView View { get; set; }
         /// <summary>
         /// Option tree that drives which report sections are produced; each node's Checked state

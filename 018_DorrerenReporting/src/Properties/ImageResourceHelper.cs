@@ -23,12 +23,18 @@ namespace Dorreren.Reporting.Properties
       {
         get
         {
+          yield return ExportBom;
           yield return ModifyTree;
           yield return Print;
+          yield return ProjectComparison;
           yield return Properties;
           yield return Refresh;
           yield return Save;
         }
+      }
+      public static string ExportBom
+      {
+        get { return "ExportBom"; }
       }
       public static string ModifyTree
       {
@@ -37,6 +43,10 @@ namespace Dorreren.Reporting.Properties
       public static string Print
       {
         get { return "Print"; }
+      }
+      public static string ProjectComparison
+      {
+        get { return "ProjectComparison"; }
       }
       public static string Properties
       {
@@ -125,6 +135,10 @@ namespace Dorreren.Reporting.Properties
       }
     }
 
+    public Bitmap CachedExportBom
+    {
+      get { return GetCachedImage(ResourceIds.ExportBom); }
+    }
     public Bitmap CachedModifyTree
     {
       get { return GetCachedImage(ResourceIds.ModifyTree); }
@@ -132,6 +146,10 @@ namespace Dorreren.Reporting.Properties
     public Bitmap CachedPrint
     {
       get { return GetCachedImage(ResourceIds.Print); }
+    }
+    public Bitmap CachedProjectComparison
+    {
+      get { return GetCachedImage(ResourceIds.ProjectComparison); }
     }
     public Bitmap CachedProperties
     {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
+using Dorreren.Reporting.Infrastructure;
 
 namespace BelteVex.FSReporting.Infrastructure.T4
 {
