@@ -19,6 +19,7 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
     public sealed class MainFrame : IDisposable
     {
         private readonly WorkItem _root = new WorkItem();
+        private readonly Form _form = new Form();
 
         public MainFrame()
         {
@@ -44,7 +45,9 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
         {
             foreach (var name in workspaces)
             {
-                WorkItem.Workspaces.Add(new DeckWorkspace(), "Dorreren.LogicEditorWorkspaces." + name);
+                var workspace = new DeckWorkspace();
+                _form.Controls.Add(workspace);
+                WorkItem.Workspaces.Add(workspace, "Dorreren.LogicEditorWorkspaces." + name);
             }
             var module = WorkItem.CreateNew<T>();
             WorkItem.EventTopics[GlobalEvents.LogicEditorMainFrameCreated].Fire(this, new DataEventArgs<string>("Main Frame Created"), WorkItem, PublicationScope.Global);
@@ -57,7 +60,14 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
 
         public void Fire(string topic) => WorkItem.EventTopics[topic].Fire(this, EventArgs.Empty, WorkItem, PublicationScope.Global);
 
-        public void Dispose() => _root.Dispose();
+        /// <summary>Shows the main frame's window with the workspaces.</summary>
+        public void Show() => _form.Show();
+
+        public void Dispose()
+        {
+            _root.Dispose();
+            _form.Dispose();
+        }
     }
 
     public static class ControlExtensions
