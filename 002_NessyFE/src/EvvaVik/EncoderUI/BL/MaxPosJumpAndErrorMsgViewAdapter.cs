@@ -2,17 +2,16 @@ using System;
 
 using lib.WpfExtensions.Core.Data;
 
-using EvvaVik.Common.BL;
-using EvvaVik.Types;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Types;
 
-using EvvaVik.Encoder.Contracts;
-using EvvaVik.EncoderUI.Contracts;
-using EvvaVik.EncoderUI.Resource;
+using NessyFE.Encoder.Contracts;
+using NessyFE.EncoderUI.Contracts;
 
-using IEncoderFeV2 = EvvaVik.Encoder.Contracts.IEncoderFeV2;
+using IEncoderFeV2 = NessyFE.Encoder.Contracts.IEncoderFeV2;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-namespace EvvaVik.EncoderUI.BL
+namespace NessyFE.EncoderUI.BL
 {
     /// <summary>
     /// Two modes: the SSI constructor binds every field to the function element, while the basic
@@ -188,7 +187,7 @@ namespace EvvaVik.EncoderUI.BL
 
         #endregion
 
-        private void AxisType_ValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+        private void AxisType_ValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             // A changed axis type alters units, so labels and converted values are re-read.
             PositionUnitLabel.OnPropertyChanged(nameof(PositionUnitLabel.Value));
@@ -365,19 +364,19 @@ namespace EvvaVik.EncoderUI.BL
 
         #region FE Event Handler
 
-        private void UIMaxPositionJumpEnabled_ValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
+        private void UIMaxPositionJumpEnabled_ValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
         {
             MaxPosJumpEnabled.OnPropertyChanged(nameof(MaxPosJumpEnabled.Value));
         }
 
-        private void DataTimeout_ValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+        private void DataTimeout_ValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             // DataTimeout affects the MaxSpeedJump plausibility check, so the value is re-read to
             // refresh its error.
             MaxSpeedJumpValue.OnPropertyChanged(nameof(MaxSpeedJumpValue.Value));
         }
 
-        private void FE_ValuesChanged(object sender, EvvaVik.Interfaces.ValuesChangedEventArgs e)
+        private void FE_ValuesChanged(object sender, Dorreren.FE.Interfaces.ValuesChangedEventArgs e)
         {
             if (_inOutParameters == null)
                 return;

@@ -1,10 +1,10 @@
-namespace EvvaVik.EncoderUI.BL
+namespace NessyFE.EncoderUI.BL
 {
-    using EvvaVik.GenericUI.FEBinding;
-    using EvvaVik.Interfaces;
-    using EvvaVik.EncoderUI.Contracts;
-    using EvvaVik.Encoder.Contracts;
-    using EvvaVikTypes.DMonUIMotionTypes;
+    using Dorreren.FE.GenericUI.FEBinding;
+    using Dorreren.FE.Interfaces;
+    using NessyFE.EncoderUI.Contracts;
+    using NessyFE.Encoder.Contracts;
+    using NessyFETypes.DMonUIMotionTypes;
     using lib.WpfExtensions.Core.Data;
     using System;
     using System.Diagnostics;

@@ -2,14 +2,14 @@ using System.Collections.Generic;
 
 using lib.ResourceManagement;
 
-using EvvaVik.Common.BL;
-using EvvaVik.Common.Report;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.Report;
 
-using EvvaVik.Encoder.Contracts;
+using NessyFE.Encoder.Contracts;
 
-using IEncoderFeV2 = EvvaVik.Encoder.Contracts.IEncoderFeV2;
+using IEncoderFeV2 = NessyFE.Encoder.Contracts.IEncoderFeV2;
 
-namespace EvvaVik.EncoderUI.BL
+namespace NessyFE.EncoderUI.BL
 {
     /// <summary>
     /// Generates report for PPI encoder.
@@ -71,10 +71,10 @@ namespace EvvaVik.EncoderUI.BL
 
             // Any PpiType other than the two known modes is reported as the literal "Invalid"
             // rather than failing the report.
-            if (EncoderFE.PpiType == PpiType.PpiMode_1Output)
+            if (EncoderFE.PpiType == PpiType.Ppi1Output)
                 parameterValueUI = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_PpiEncoder1Output;
             else 
-                parameterValueUI = EncoderFE.PpiType == PpiType.PpiMode_2Outputs ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_PpiEncoder2Outputs : "Invalid";
+                parameterValueUI = EncoderFE.PpiType == PpiType.Ppi2Outputs ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_PpiEncoder2Outputs : "Invalid";
             return new ReportTableRow(
                 Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_EncoderType, parameterValueUI);
         }

@@ -1,9 +1,8 @@
 using System;
-using EvvaVik.Common.BL;
+using Dorreren.FE.Common.BL;
 
-using EvvaVik.EncoderUI.Resource;
 
-namespace EvvaVik.EncoderUI.BL
+namespace NessyFE.EncoderUI.BL
 {
     /// <summary>
     /// Holds the speed acquisition resolution based on current speed acquisition interval,

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using log4net;
-using EvvaVik.Encoder.Contracts;
-using EvvaVik.EncoderUI.Contracts;
-using EvvaVik.EncoderUI.Factory;
+using NessyFE.Encoder.Contracts;
+using NessyFE.EncoderUI.Contracts;
+using NessyFE.EncoderUI.Factory;
 using lib.ResourceManagement;
 
-namespace EvvaVik.EncoderUI.BL
+namespace NessyFE.EncoderUI.BL
 {
     /// <summary>
     /// Adds the SSI V2 frame layout, increment, reference position and wrap-around checks to the

@@ -4,13 +4,13 @@ using System.Globalization;
 using System.Windows.Data;
 using lib.WpfExtensions.Core.Converters;
 using lib.WpfExtensions.Core.Data;
-using EvvaVik.EncoderUI.Properties;
-using EvvaVikTypes.DMonUIMotionTypes;
+using NessyFE.EncoderUI.Properties;
+using NessyFETypes.DMonUIMotionTypes;
 
 
 
 
-namespace EvvaVik.EncoderUI.Converters
+namespace NessyFE.EncoderUI.Converters
 {
 	/// <summary>
 	/// Turns a speed unit, given either as the enum itself or wrapped in IUIData, into localized
@@ -45,21 +45,21 @@ namespace EvvaVik.EncoderUI.Converters
 
 			switch (unit)
 			{
-				case GlbUI_MotionSpeedUnitValues.CmPerSec:
+				case GlbUI_MotionSpeedUnitValues.CmPerSecond:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_CmPerSecond);
-				case GlbUI_MotionSpeedUnitValues.DegreesPerSec:
+				case GlbUI_MotionSpeedUnitValues.DegPerSecond:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_DegPerSecond);
 				case GlbUI_MotionSpeedUnitValues.KmPerHour:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_KmPerHour);
-				case GlbUI_MotionSpeedUnitValues.MPerMin:
+				case GlbUI_MotionSpeedUnitValues.MPerMinute:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_MPerMinute);
-				case GlbUI_MotionSpeedUnitValues.MPerSec:
+				case GlbUI_MotionSpeedUnitValues.MPerSecond:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_MPerSecond);
-				case GlbUI_MotionSpeedUnitValues.MmPerSec:
+				case GlbUI_MotionSpeedUnitValues.MmPerSecond:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_MmPerSecond);
-				case GlbUI_MotionSpeedUnitValues.RpmPerSec2:
+				case GlbUI_MotionSpeedUnitValues.RotPerMinute:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_RotPerMinute);
-				case GlbUI_MotionSpeedUnitValues.RpsPerSec2:
+				case GlbUI_MotionSpeedUnitValues.RotPerSecond:
 					return AddPerMSIfNeeded(Resources.Strings.cl0DorrerenFunctionElementsEncoderUI_RotPerSecond);
 			}
 

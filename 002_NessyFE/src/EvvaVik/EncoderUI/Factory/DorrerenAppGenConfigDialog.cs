@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-namespace EvvaVik.EncoderUI.Factory
+namespace NessyFE.EncoderUI.Factory
 {
     internal sealed class DorrerenAppGenConfigDialog : IConfigDialog
     {

@@ -1,15 +1,15 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Interfaces;
-using EvvaVik.EncoderUI.ViewModels;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Interfaces;
+using NessyFE.EncoderUI.ViewModels;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Globalization;
-using EvvaVik.Common.Views;
+using Dorreren.FE.Common.Views;
 
-namespace EvvaVik.EncoderUI.Factory
+namespace NessyFE.EncoderUI.Factory
 {
     internal sealed class EncoderUIConfigDialog : IConfigDialog
     {

@@ -5,19 +5,19 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik;
-using EvvaVik.Common.BL;
-using EvvaVik.Interfaces;
-using EvvaVik.Encoder.Contracts;
-using EvvaVik.EncoderUI.BL;
-using EvvaVik.EncoderUI.Contracts;
-using EvvaVik.EncoderUI.ViewModels;
+using Dorreren.FE;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Interfaces;
+using NessyFE.Encoder.Contracts;
+using NessyFE.EncoderUI.BL;
+using NessyFE.EncoderUI.Contracts;
+using NessyFE.EncoderUI.ViewModels;
 using lib.ResourceManagement;
 
 
 
 
-namespace EvvaVik.EncoderUI.Factory
+namespace NessyFE.EncoderUI.Factory
 {
 	/// <summary>
 	/// Static factory that wires encoder function elements to their dialog pages, plausibility
@@ -32,7 +32,7 @@ namespace EvvaVik.EncoderUI.Factory
 		static EncoderUIFactory()
 		{
 			// Load used assemblies to make them known to view resource manager
-            Assembly.Load("EvvaVik.GenericUI");
+            Assembly.Load("Nessy.FE.GenericUI");
             Assembly.Load("WPFToolkit.Extended");
             Assembly.Load("lib.WpfExtensions.Core");
 		}
@@ -196,7 +196,7 @@ namespace EvvaVik.EncoderUI.Factory
             // unit view is then created only if the system type adapter reports an extended motion
             // type.
             if(feBasicEncV2 != null)
-                motionAdapter = new ExtendedMotionUiParameterAdapter((EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)encoderFE.Motion, (EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)encoderFE.Motion, SpeedPositionSync.AllFree);
+                motionAdapter = new ExtendedMotionUiParameterAdapter((NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)encoderFE.Motion, (NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)encoderFE.Motion, SpeedPositionSync.None);
 
             yield return CreateDirectionView(resources);
 
@@ -335,7 +335,7 @@ namespace EvvaVik.EncoderUI.Factory
 		{
 			// Returns null (filtered out by the callers) unless the encoder is AB sin/cos and both
 			// the resolution and voltage check settings are present.
-			if (encoderFE.Type != EncoderType.AB_SinCos || encoderFE.IncreaseResolutionEnabled == null || encoderFE.VoltageCheck == null)
+			if (encoderFE.Type != EncoderType.SinCos || encoderFE.IncreaseResolutionEnabled == null || encoderFE.VoltageCheck == null)
 				return null;
 
 			var viewAdapter = new SinCosAnalogMonitoringPageViewAdapter(encoderFE, logicCycleTime, resources);
@@ -362,7 +362,7 @@ namespace EvvaVik.EncoderUI.Factory
 		    var ssiV2Encoder = encoderFE as IEncoderSsiv2FE;
 		    if (ssiV2Encoder != null) {
 
-		        motionAdapter = new ExtendedMotionUiParameterAdapter((EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)ssiV2Encoder.Motion, (EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)ssiV2Encoder.Motion, SpeedPositionSync.AllFree);
+		        motionAdapter = new ExtendedMotionUiParameterAdapter((NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)ssiV2Encoder.Motion, (NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)ssiV2Encoder.Motion, SpeedPositionSync.None);
 
                 if(ssiV2Encoder.SupportsInhibitErrorMsg)
                     yield return CreateMaxPosJumpAndErrorMsgView(ssiV2Encoder, resources, motionAdapter, inOutParameters);

@@ -1,4 +1,4 @@
-namespace EvvaVik.EncoderUI.Factory
+namespace NessyFE.EncoderUI.Factory
 {
     public sealed class EncoderUISettings
     {

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace EvvaVik.EncoderUI.Factory
+namespace NessyFE.EncoderUI.Factory
 {
     /// <summary>
     /// Owns a view, view model and adapter and disposes whichever of them implement IDisposable.

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using lib.ResourceManagement;
 
-namespace EvvaVik.EncoderUI.Properties {
+namespace NessyFE.EncoderUI.Properties {
     public partial class FE_EncoderUI: DelegatingResourcePackage, IDisposable {
         public partial class StringsRP: DelegatingResourcePackage {
             public static partial class Ids {

@@ -1,4 +1,4 @@
-namespace EvvaVik.EncoderUI.Properties {
+namespace NessyFE.EncoderUI.Properties {
     
     public partial class FE_EncoderUI : lib.ResourceManagement.DelegatingResourcePackage, System.IDisposable {
 

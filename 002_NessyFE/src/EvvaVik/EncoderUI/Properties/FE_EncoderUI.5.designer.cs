@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace EvvaVik.EncoderUI.Properties
+namespace NessyFE.EncoderUI.Properties
 {
 	/// <summary>
 	/// Contains all resources for the <see cref="FE_EncoderUI"/>.

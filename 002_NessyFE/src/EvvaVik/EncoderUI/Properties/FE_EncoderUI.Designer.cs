@@ -1,4 +1,4 @@
-namespace EvvaVik.EncoderUI.Properties {
+namespace NessyFE.EncoderUI.Properties {
     
     
     /// <summary>

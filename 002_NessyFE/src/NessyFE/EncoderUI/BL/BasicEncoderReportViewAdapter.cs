@@ -39,36 +39,36 @@ namespace NessyFE.EncoderUI.BL
             if (string.IsNullOrEmpty(encoderType))
                 return null; // invisible encoder type row if encoderType is not configured
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_EncoderType, encoderType);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_EncoderType, encoderType);
         }
 
         private string GetEncoderType()
         {
-            if (EncoderFE.Type == EncoderType.NormInc)
+            if (EncoderFE.Type == EncoderType.NormalInc)
             {
                 // Only PwmUlim values 0, 14, 45 and 90 have texts; any other value falls through
                 // to the checks below and reaches the assert.
                 switch (EncoderFE.PwmUlim.Value)
                 {
                     case 0:
-                        return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NormalInc_0_PwmUlim;
+                        return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NormalInc_0_PwmUlim;
                     case 14:
-                        return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NormalInc_14_PwmUlim;
+                        return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NormalInc_14_PwmUlim;
                     case 45:
-                        return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NormalInc_45_PwmUlim;
+                        return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NormalInc_45_PwmUlim;
                     case 90:
-                        return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NormalInc_90_PwmUlim;
+                        return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NormalInc_90_PwmUlim;
                 }
             }
 
             if (EncoderFE.Type == EncoderType.SinCos)
-                return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SinCos;
+                return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SinCos;
 
             if (EncoderFE.Type == EncoderType.FastInc)
-                return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_FastInc;
+                return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_FastInc;
 
             if (EncoderFE.Type == EncoderType.NotUsed)
-                return Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NotUsed;
+                return Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NotUsed;
 
             Debug.Fail("Unsupported encoder type.");
             return null;

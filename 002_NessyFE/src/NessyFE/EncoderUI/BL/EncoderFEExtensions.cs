@@ -31,13 +31,13 @@ namespace NessyFE.EncoderUI.BL
                 }
 
                 if (motionScalingAxisType.Value == GlbMotionScalingAxisTypeValues.Linear &&
-                         speedDimension.Value == GlbUI_MotionSpeedDimensionValues.Linear)
+                         speedDimension.Value == GlbUI_MotionSpeedDimensionValues.CmPerSecond)
                 {
                     return EncoderSystemType.LinearWithLinarEncoder;
                 }
 
                 if (motionScalingAxisType.Value == GlbMotionScalingAxisTypeValues.Linear &&
-                         speedDimension.Value == GlbUI_MotionSpeedDimensionValues.Rotation)
+                         speedDimension.Value == GlbUI_MotionSpeedDimensionValues.RotPerMinute)
                 {
                     return EncoderSystemType.LinearWithRotEncoder;
                 }

@@ -48,7 +48,7 @@ namespace NessyFE.EncoderUI.BL
 
             var filter = new ErrorFilter(_resources);
             var messages = from error in filter.FilterForPlausiCheck(uiDataErrors, options)
-                           select new FEPlausiCheckMessage(FEPlausiCheckType.Error, error.UIText);
+                           select new FEPlausiCheckMessage(FEPlausiCheckType.Invalid, error.UIText);
 
             // Materialized here so the query is not run again, with new culture state, on each
             // enumeration.

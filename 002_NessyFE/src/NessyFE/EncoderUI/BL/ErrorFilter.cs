@@ -79,40 +79,40 @@ namespace NessyFE.EncoderUI.BL
       // falls back to the untranslated exception message.
       switch (error.Reason)
       {
-        case InvalidParameter.MaxSpeedDiffIsTooLarge:                   return _resources.cl0NessyFunctionElementsEncoderUI_Error_MaxSpeedDiffIsTooLarge;
-        case InvalidParameter.MaxSpeedDiffUserValueIsTooLarge:          return _resources.cl0NessyFunctionElementsEncoderUI_Error_MaxSpeedDiffUserValueIsTooLarge;
-        case InvalidParameter.FrameWidthIsTooSmall:                     return _resources.cl0NessyFunctionElementsEncoderUI_Error_FrameWidthIsTooSmall;
+        case InvalidParameter.MaxSpeedDiffIsTooLarge:                   return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_MaxSpeedDiffIsTooLarge;
+        case InvalidParameter.MaxSpeedDiffUserValueIsTooLarge:          return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_MaxSpeedDiffUserValueIsTooLarge;
+        case InvalidParameter.FrameWidthIsTooSmall:                     return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_FrameWidthIsTooSmall;
         // FirstBitPosIsInvalid and FirstRepeatedBitPosIsInvalid deliberately share the
         // FrameWidthIsTooSmall text. The same sharing appears in the plausibility-check switch.
-        case InvalidParameter.FirstBitPosIsInvalid:                     return _resources.cl0NessyFunctionElementsEncoderUI_Error_FrameWidthIsTooSmall;
-        case InvalidParameter.FirstRepeatedBitPosIsInvalid:             return _resources.cl0NessyFunctionElementsEncoderUI_Error_FrameWidthIsTooSmall;
-        case InvalidParameter.SsiEncoderConfigValuesInvalid:            return _resources.cl0NessyFunctionElementsEncoderUI_Error_SsiEncoderConfigValuesInvalid;
-        case InvalidParameter.ScalingUIValuesDontCorrespondToConfigValues: return _resources.cl0NessyFunctionElementsEncoderUI_Error_ScalingUIValuesDontCorrespondToConfigValues;
-        case InvalidParameter.CalculatedPosDenominatorLargerThan16Bits: return _resources.cl0NessyFunctionElementsEncoderUI_Error_CalculatedPosDenominatorLargerThan16Bits;
-        case InvalidParameter.CalculatedPosNumeratorLargerThan14Bits:   return _resources.cl0NessyFunctionElementsEncoderUI_Error_CalculatedPosNumeratorLargerThan14Bits;
-        case InvalidParameter.CalculatedPosDenominatorLargerThan14Bits: return _resources.cl0NessyFunctionElementsEncoderUI_Error_CalculatedPosDenominatorLargerThan14Bits;
-        case InvalidParameter.CalculatedPosNumeratorLargerThan16Bits:   return _resources.cl0NessyFunctionElementsEncoderUI_Error_CalculatedPosNumeratorLargerThan16Bits;
-        case InvalidParameter.NumeratorAssiValuesAreTooLarge:           return _resources.cl0NessyFunctionElementsEncoderUI_Error_NumeratorAssiValuesAreTooLarge;
-        case InvalidParameter.DenominatorAssiValuesAreTooLarge:         return _resources.cl0NessyFunctionElementsEncoderUI_Error_DenominatorAssiValuesAreTooLarge;
-        case InvalidParameter.PosFactorOrSpeedFactorInvalid:            return _resources.cl0NessyFunctionElementsEncoderUI_Error_PosFactorOrSpeedFactorInvalid;
-        case InvalidParameter.ErrorBitIsInvalid:                        return _resources.cl0NessyFunctionElementsEncoderUI_Error_ErrorBitIsInvalid;
-        case InvalidParameter.PpiEncoderPlausiPulseInvalid:             return _resources.cl0NessyFunctionElementsEncoderUI_Error_PpiEncoderPlausiPulseInvalid;
-        case InvalidParameter.SpeedFactorInvalid:                       return _resources.cl0NessyFunctionElementsEncoderUI_Error_SpeedFactorInvalid;
-        case InvalidParameter.PositionFactorInvalid:                    return _resources.cl0NessyFunctionElementsEncoderUI_Error_PositionFactorInvalid;
-        case InvalidParameter.MaxSampleAgeInvalid:                      return _resources.cl0NessyFunctionElementsEncoderUI_Error_MaxSampleAgeInvalid;
+        case InvalidParameter.FirstBitPosIsInvalid:                     return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_FrameWidthIsTooSmall;
+        case InvalidParameter.FirstRepeatedBitPosIsInvalid:             return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_FrameWidthIsTooSmall;
+        case InvalidParameter.SsiEncoderConfigValuesInvalid:            return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_SsiEncoderConfigValuesInvalid;
+        case InvalidParameter.ScalingUIValuesDontCorrespondToConfigValues: return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_ScalingUIValuesDontCorrespondToConfigValues;
+        case InvalidParameter.CalculatedPosDenominatorLargerThan16Bits: return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_CalculatedPosDenominatorLargerThan16Bits;
+        case InvalidParameter.CalculatedPosNumeratorLargerThan14Bits:   return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_CalculatedPosNumeratorLargerThan14Bits;
+        case InvalidParameter.CalculatedPosDenominatorLargerThan14Bits: return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_CalculatedPosDenominatorLargerThan14Bits;
+        case InvalidParameter.CalculatedPosNumeratorLargerThan16Bits:   return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_CalculatedPosNumeratorLargerThan16Bits;
+        case InvalidParameter.NumeratorAssiValuesAreTooLarge:           return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_NumeratorAssiValuesAreTooLarge;
+        case InvalidParameter.DenominatorAssiValuesAreTooLarge:         return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_DenominatorAssiValuesAreTooLarge;
+        case InvalidParameter.PosFactorOrSpeedFactorInvalid:            return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_PosFactorOrSpeedFactorInvalid;
+        case InvalidParameter.ErrorBitIsInvalid:                        return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_ErrorBitIsInvalid;
+        case InvalidParameter.PpiEncoderPlausiPulseInvalid:             return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_PpiEncoderPlausiPulseInvalid;
+        case InvalidParameter.SpeedFactorInvalid:                       return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_SpeedFactorInvalid;
+        case InvalidParameter.PositionFactorInvalid:                    return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_PositionFactorInvalid;
+        case InvalidParameter.MaxSampleAgeInvalid:                      return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_MaxSampleAgeInvalid;
         // These SsiV2 reasons use the PlausiCheck texts even in ordinary editing, so both switches
         // show identical wording for them.
-        case InvalidParameter.WrapAroundPeriodIsNoIntValue:             return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodIsNoIntValue;
-        case InvalidParameter.WrapAroundPeriodPlusOffsetTooHigh:        return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh;
-        case InvalidParameter.MachineOffset:                            return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMachineOffset;
+        case InvalidParameter.WrapAroundPeriodIsNoIntValue:             return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodIsNoIntValue;
+        case InvalidParameter.WrapAroundPeriodPlusOffsetTooHigh:        return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh;
+        case InvalidParameter.MachineOffset:                            return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMachineOffset;
         // The message template takes parameter names from the page resources. This keeps the
         // wording in step with the labels shown on the configuration page.
-        case InvalidParameter.MaxEncoderIncrements:                     return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements, _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange, _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod);
-        case InvalidParameter.MaxEncoderIncrementsNotSmallerPosData:    return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrementsNotSmallerPosData, _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements, _resources.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage_PosDataWidthV2);
-        case InvalidParameter.RefPosEncodeRawIsInvalid:                 return _resources.cl0NessyFunctionElementsEncoderUI_Error_RefPosEncodeRawIsInvalid;
-        case InvalidParameter.MaxSpeedJumpIsInvalid:                    return _resources.cl0NessyFunctionElementsEncoderUI_Error_MaxSpeedJumpIsInvalid;
-        case InvalidParameter.WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod: return _resources.cl0NessyFunctionElementsEncoderUI_Error_SsiV2EncoderWrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod;
-        case InvalidParameter.RefPosEncodeRawIsSmallerPosOffset:        return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderTeachPositionIsSmallerThanOffset;
+        case InvalidParameter.MaxEncoderIncrements:                     return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements, _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange, _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod);
+        case InvalidParameter.MaxEncoderIncrementsNotSmallerPosData:    return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrementsNotSmallerPosData, _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements, _resources.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage_PosDataWidthV2);
+        case InvalidParameter.RefPosEncodeRawIsInvalid:                 return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_RefPosEncodeRawIsInvalid;
+        case InvalidParameter.MaxSpeedJumpIsInvalid:                    return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_MaxSpeedJumpIsInvalid;
+        case InvalidParameter.WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod: return _resources.cl0DorrerenFunctionElementsEncoderUI_Error_SsiV2EncoderWrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod;
+        case InvalidParameter.RefPosEncodeRawIsSmallerPosOffset:        return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderTeachPositionIsSmallerThanOffset;
         // A new InvalidParameter value must be added here and in TranslateUITextForPlausiCheck,
         // otherwise Debug.Fail fires.
         default:
@@ -140,31 +140,31 @@ namespace NessyFE.EncoderUI.BL
         {
             switch (error.Reason)
             {
-            case InvalidParameter.MaxSpeedDiffIsTooLarge: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_MaxSpeedDiffIsTooLarge;
-            case InvalidParameter.MaxSpeedDiffUserValueIsTooLarge: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_MaxSpeedDiffUserValueIsTooLarge;
-            case InvalidParameter.FrameWidthIsTooSmall: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_FrameWidthIsTooSmall;
-            case InvalidParameter.FirstBitPosIsInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_FrameWidthIsTooSmall;
-            case InvalidParameter.FirstRepeatedBitPosIsInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_FrameWidthIsTooSmall;
-            case InvalidParameter.SsiEncoderConfigValuesInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiEncoderConfigValuesInvalid;
-            case InvalidParameter.ScalingUIValuesDontCorrespondToConfigValues: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_ScalingUIValuesDontCorrespondToConfigValues;
-            case InvalidParameter.CalculatedPosDenominatorLargerThan16Bits: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_CalculatedPosDenominatorLargerThan16Bits;
-            case InvalidParameter.CalculatedPosNumeratorLargerThan14Bits: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_CalculatedPosNumeratorLargerThan14Bits;
-            case InvalidParameter.CalculatedPosDenominatorLargerThan14Bits: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_CalculatedPosDenominatorLargerThan14Bits;
-            case InvalidParameter.CalculatedPosNumeratorLargerThan16Bits: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_CalculatedPosNumeratorLargerThan16Bits;
-            case InvalidParameter.NumeratorAssiValuesAreTooLarge: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_NumeratorAssiValuesAreTooLarge;
-            case InvalidParameter.DenominatorAssiValuesAreTooLarge: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_DenominatorAssiValuesAreTooLarge;
-            case InvalidParameter.PosFactorOrSpeedFactorInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_PosFactorOrSpeedFactorInvalid;
-            case InvalidParameter.ErrorBitIsInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_ErrorBitIsInvalid;
-            case InvalidParameter.PpiEncoderPlausiPulseInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_PpiEncoderPlausiPulseInvalid;
-            case InvalidParameter.WrapAroundPeriodIsNoIntValue: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodIsNoIntValue;
-            case InvalidParameter.WrapAroundPeriodPlusOffsetTooHigh: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh;
-            case InvalidParameter.MachineOffset: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMachineOffset;
-            case InvalidParameter.MaxEncoderIncrements: return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements, _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange, _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod);
-            case InvalidParameter.MaxEncoderIncrementsNotSmallerPosData: return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrementsNotSmallerPosData, _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements, _resources.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage_PosDataWidthV2);
-            case InvalidParameter.RefPosEncodeRawIsInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_RefPosEncodeRawIsInvalid;
-            case InvalidParameter.MaxSpeedJumpIsInvalid: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_MaxSpeedJumpIsInvalid;
-            case InvalidParameter.WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod: return  _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod;
-            case InvalidParameter.RefPosEncodeRawIsSmallerPosOffset: return _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderTeachPositionIsSmallerThanOffset;
+            case InvalidParameter.MaxSpeedDiffIsTooLarge: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_MaxSpeedDiffIsTooLarge;
+            case InvalidParameter.MaxSpeedDiffUserValueIsTooLarge: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_MaxSpeedDiffUserValueIsTooLarge;
+            case InvalidParameter.FrameWidthIsTooSmall: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_FrameWidthIsTooSmall;
+            case InvalidParameter.FirstBitPosIsInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_FrameWidthIsTooSmall;
+            case InvalidParameter.FirstRepeatedBitPosIsInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_FrameWidthIsTooSmall;
+            case InvalidParameter.SsiEncoderConfigValuesInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiEncoderConfigValuesInvalid;
+            case InvalidParameter.ScalingUIValuesDontCorrespondToConfigValues: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_ScalingUIValuesDontCorrespondToConfigValues;
+            case InvalidParameter.CalculatedPosDenominatorLargerThan16Bits: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_CalculatedPosDenominatorLargerThan16Bits;
+            case InvalidParameter.CalculatedPosNumeratorLargerThan14Bits: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_CalculatedPosNumeratorLargerThan14Bits;
+            case InvalidParameter.CalculatedPosDenominatorLargerThan14Bits: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_CalculatedPosDenominatorLargerThan14Bits;
+            case InvalidParameter.CalculatedPosNumeratorLargerThan16Bits: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_CalculatedPosNumeratorLargerThan16Bits;
+            case InvalidParameter.NumeratorAssiValuesAreTooLarge: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_NumeratorAssiValuesAreTooLarge;
+            case InvalidParameter.DenominatorAssiValuesAreTooLarge: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_DenominatorAssiValuesAreTooLarge;
+            case InvalidParameter.PosFactorOrSpeedFactorInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_PosFactorOrSpeedFactorInvalid;
+            case InvalidParameter.ErrorBitIsInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_ErrorBitIsInvalid;
+            case InvalidParameter.PpiEncoderPlausiPulseInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_PpiEncoderPlausiPulseInvalid;
+            case InvalidParameter.WrapAroundPeriodIsNoIntValue: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodIsNoIntValue;
+            case InvalidParameter.WrapAroundPeriodPlusOffsetTooHigh: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh;
+            case InvalidParameter.MachineOffset: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMachineOffset;
+            case InvalidParameter.MaxEncoderIncrements: return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements, _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange, _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod);
+            case InvalidParameter.MaxEncoderIncrementsNotSmallerPosData: return Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrementsNotSmallerPosData, _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements, _resources.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage_PosDataWidthV2);
+            case InvalidParameter.RefPosEncodeRawIsInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_RefPosEncodeRawIsInvalid;
+            case InvalidParameter.MaxSpeedJumpIsInvalid: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_MaxSpeedJumpIsInvalid;
+            case InvalidParameter.WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod: return  _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod;
+            case InvalidParameter.RefPosEncodeRawIsSmallerPosOffset: return _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderTeachPositionIsSmallerThanOffset;
             default:
               System.Diagnostics.Debug.Fail("Unknown parameter error '" + error.Reason + "' at this place in the code. Handle this enum value.");
               return error.Message;

@@ -217,11 +217,11 @@ namespace NessyFE.EncoderUI.BL
 
 		private static GlbUI_MotionSpeedUnitValues GetBaseUnit(GlbMotionScalingAxisTypeValues axisType)
 		{
-			if (axisType == GlbMotionScalingAxisTypeValues.ROTAXIS)
+			if (axisType == GlbMotionScalingAxisTypeValues.Rotation)
 			{
 				return GlbUI_MotionSpeedUnitValues.GlbUI_SPEED_UNIT_INCREMENTS_PER_CYCLE;
 			}
-			return GlbUI_MotionSpeedUnitValues.GlbUI_SPEED_UNIT_MM_PER_S;
+			return GlbUI_MotionSpeedUnitValues.MmPerSecond;
 		}
 
 		private void ClearErrors()

@@ -7,7 +7,7 @@ using Dorreren.FE.Common.BL;
 using Dorreren.FE.Interfaces;
 using NessyFE.Encoder.Contracts;
 using NessyFE.EncoderUI.Contracts;
-using NessyFE.EncoderUI.Properties.FE_EncoderUI;
+using static NessyFE.EncoderUI.Properties.FE_EncoderUI;
 using Norvatec.Nessy.Misc.Utils;
 using static NessyFE.EncoderUI.BL.SsiV2EncoderPlausibilityCheck;
 
@@ -30,9 +30,9 @@ namespace NessyFE.EncoderUI.BL
 
             _errorMaxEncIncNotMultiple = new UIDataError(new Exception(""))
             {
-                UIText = StringHelper.SafeFormat(_resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements,
-                    _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange,
-                    _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod)
+                UIText = StringHelper.SafeFormat(_resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements,
+                    _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange,
+                    _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod)
             };
 
             OffsetMachineDigit = new NumericUIData<double>
@@ -71,17 +71,17 @@ namespace NessyFE.EncoderUI.BL
             };
 
 
-            // Passing only addOffsetMin for both bounds adjusts the offset limits in one
-            // direction, while the period below uses all four flags.
+            // The offset gets its minimum and interval from the parameter, not its maximum; the
+            // period below gets all limits and starts at one.
             _motionAdapter.AutoAdjustPositionMinMaxValues(OffsetMachineDigit, 
                 _fe.UIWrapAroundOffset,
-                addOffsetMinToMin: true, addOffsetMaxToMin: false, 
-                addOffsetMinToMax: true, addOffsetMaxToMax: false);
+                true, false, 
+                true, false);
 
             _motionAdapter.AutoAdjustPositionMinMaxValues(WrapAroundPeriod,
                 _fe.MotionScaling.WrapAround.Period,
-                addOffsetMinToMin: true, addOffsetMaxToMin: true, 
-                addOffsetMinToMax: true, addOffsetMaxToMax: true);
+                true, true, 
+                true, true);
 
             var errorFilter = new ErrorFilter(resources);
 
@@ -223,7 +223,7 @@ namespace NessyFE.EncoderUI.BL
             {
                 if(OffsetPlusWrapAroundPeriodIsValid(_fe) == false)
                 {
-                    var error = new UIDataError(new Exception("")) { UIText = _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh };
+                    var error = new UIDataError(new Exception("")) { UIText = _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh };
                     errors.Add(error);
                 }
 
@@ -236,7 +236,7 @@ namespace NessyFE.EncoderUI.BL
 
                 if (WrapAroundPeriodIncrementIsInteger(_fe) == false)
                 {
-                    var error = new UIDataError(new Exception("")) { UIText = _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodIsNoIntValue };
+                    var error = new UIDataError(new Exception("")) { UIText = _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodIsNoIntValue };
                     errors.Add(error);
                 }
             }
@@ -317,12 +317,12 @@ namespace NessyFE.EncoderUI.BL
 
                 if (OffsetPlusWrapAroundPeriodIsValid(_fe) == false)
                 {
-                    errors.Add(new UIDataError(new Exception("")) { UIText = _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh });
+                    errors.Add(new UIDataError(new Exception("")) { UIText = _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderWrapAroundPeriodPlusOffsetTooHigh });
                 }
 
                 if (MachineOffsetIsValid(_fe) == false)
                 {
-                    errors.Add(new UIDataError(new Exception("")) { UIText = _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMachineOffset} );
+                    errors.Add(new UIDataError(new Exception("")) { UIText = _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMachineOffset} );
                 }
             }
 
@@ -360,8 +360,8 @@ namespace NessyFE.EncoderUI.BL
 
             if (newSsiType == SsiType.Relative)
             {
-                var result = MessageBox.Show(_resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_SSiTypeRelativeDialogWarningTxt,
-                    _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_SSiTypeRelativeDialogWarningCaption,
+                var result = MessageBox.Show(_resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_SSiTypeRelativeDialogWarningTxt,
+                    _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_SSiTypeRelativeDialogWarningCaption,
                     MessageBoxButton.YesNo, MessageBoxImage.Question);
 
                 // Choosing No leaves the type unchanged and commits nothing, so the selector goes

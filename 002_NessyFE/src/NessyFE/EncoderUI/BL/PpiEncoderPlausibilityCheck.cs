@@ -36,7 +36,7 @@ namespace NessyFE.EncoderUI.BL
 
             var uiDataErrors = CheckCore(options);
             var messages = from error in uiDataErrors
-                            select new FEPlausiCheckMessage(FEPlausiCheckType.Error, error.UIText);
+                            select new FEPlausiCheckMessage(FEPlausiCheckType.Invalid, error.UIText);
 
             return messages.ToArray();
         }

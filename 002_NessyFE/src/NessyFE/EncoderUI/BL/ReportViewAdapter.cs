@@ -6,7 +6,7 @@ using NessyFE.EncoderUI.BL;
 using NessyFE.EncoderUI.Converters;
 using NessyFE.EncoderUI.Properties;
 using Dorreren.FE.Common.BL;
-using Dorreren.FE.Common.FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.Report;
 using Dorreren.Reporting.BL;
 using NessyFETypes.DMonMotionTypes;
@@ -53,7 +53,7 @@ namespace NessyFE.EncoderUI.BL
         /// </summary>
         public string CreateReportHtml()
         {
-            string reportXml = EncoderFE is IEncoderSsiv2FE ? CreateReportV2Xml() : CreateReportXml(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_ReportTitle);
+            string reportXml = EncoderFE is IEncoderSsiv2FE ? CreateReportV2Xml() : CreateReportXml(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_ReportTitle);
             return HtmlGenerator.CreateHtmlReport(reportXml);
         }
 
@@ -94,14 +94,14 @@ namespace NessyFE.EncoderUI.BL
             var wrapper = new SimpleParameterReportTemplate();
 
             wrapper.ChapterTitle = chapterTitle;
-            wrapper.ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter;
-            wrapper.ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value;
+            wrapper.ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter;
+            wrapper.ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value;
 
             if (EncoderFE is IEncoderSsiv2FE encoder2)
             {
                 // The same motion object is passed as both adapter arguments. The adapter is
                 // disposed once the rows are built, so rows must not keep it for later use.
-                using (var motion = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)((IEncoderFE)encoder2).Motion, (GlbUI_XMotionType)((IEncoderFE)encoder2).Motion, SpeedPositionSync.ChangePosition))
+                using (var motion = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)((IEncoderFE)encoder2).Motion, (GlbUI_XMotionType)((IEncoderFE)encoder2).Motion, SpeedPositionSync.UpdatePosition))
                 {
                     // Row builders return null for settings that do not apply to this encoder.
                     // Those rows are dropped here rather than shown empty.
@@ -123,7 +123,7 @@ namespace NessyFE.EncoderUI.BL
         /// </summary>
         protected abstract IEnumerable<ReportTableRow> CreateParameterRows(IEncoderFeV2 feEncoder = null, ExtendedMotionUiParameterAdapter motion = null);
 
-        protected abstract IEnumerable<string> CreateReportWithChapters();
+        protected virtual IEnumerable<string> CreateReportWithChapters() => new[] { CreateReportChapterXml(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_ReportTitle) };
 
         public void UpdateView()
         {
@@ -135,10 +135,10 @@ namespace NessyFE.EncoderUI.BL
             // The format takes speed first, then position.
             if (EncoderFE.MotionScaling.PosFactor.Value != 0 || EncoderFE.MotionScaling.SpeedFactor.Value != 0)
             {
-                var format = Resources.cl2NessyFunctionElementsEncoderUIReportConfigPage_PosAndSpeedFactorInvalid;
+                var format = Resources.cl2DorrerenFunctionElementsEncoderUIReportConfigPage_PosAndSpeedFactorInvalid;
                 string value = StringHelper.SafeFormat(format, EncoderFE.MotionScaling.SpeedFactor.Value.ToString(), EncoderFE.MotionScaling.PosFactor.Value.ToString());
 
-                return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_PosAndSpeedFactor, value);
+                return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_PosAndSpeedFactor, value);
             }
 
             return null;
@@ -146,7 +146,7 @@ namespace NessyFE.EncoderUI.BL
 
         protected ReportTableRow CreateDirectionRow()
         {
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Dir, EncoderFE.IsNormalDirection ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NormalDir : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_InvertedDir);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Dir, EncoderFE.IsNormalDirection ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NormalDir : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_InvertedDir);
         }
 
         protected ReportTableRow CreateIncResRow()
@@ -159,8 +159,8 @@ namespace NessyFE.EncoderUI.BL
             if (EncoderFE.Type != EncoderType.SinCos)
                 return null;
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_IncRes,
-                                      EncoderFE.IncreaseResolutionEnabled.Value ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_IncResEnabled : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_IncResDisabled);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_IncRes,
+                                      EncoderFE.IncreaseResolutionEnabled.Value ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_IncResEnabled : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_IncResDisabled);
         }
 
         protected ReportTableRow CreateMaxSpeedDiffRow()
@@ -169,7 +169,7 @@ namespace NessyFE.EncoderUI.BL
                 return null;
 
             string maxSpeedDiffValue = GetMaxSpeedDiffValue();
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_MaxSpeedDiff, maxSpeedDiffValue);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_MaxSpeedDiff, maxSpeedDiffValue);
         }
 
         private string GetMaxSpeedDiffValue()
@@ -180,7 +180,7 @@ namespace NessyFE.EncoderUI.BL
             // converted speed.
             if (calculator.ConfigValue == 0)
             {
-                return StringHelper.SafeFormat(Resources.cl1NessyFunctionElementsEncoderUIReportConfigPage_WithoutObservation, calculator.ConfigValue);
+                return StringHelper.SafeFormat(Resources.cl1DorrerenFunctionElementsEncoderUIReportConfigPage_WithoutObservation, calculator.ConfigValue);
             }
 
             var converter = new UnitToStringConverter() { Resources = new FE_EncoderUI(Resources), DontAddPerMS = false };
@@ -190,24 +190,24 @@ namespace NessyFE.EncoderUI.BL
             // the calculator. It is truncated to int for display.
             var cfgValue = (int)UnitCalculator.CalculateSpeedConfigValue(calculator.UserValue, calculator.Unit.UserVal);
 
-            if (EncoderFE.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.ROTATION)
+            if (EncoderFE.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotation)
             {
-                return StringHelper.SafeFormat(Resources.cl3NessyFunctionElementsEncoderUIReportConfigPage_MaxSpeedDiffValueForRotatory, userValue, unit, cfgValue);
+                return StringHelper.SafeFormat(Resources.cl3DorrerenFunctionElementsEncoderUIReportConfigPage_MaxSpeedDiffValueForRotatory, userValue, unit, cfgValue);
             }
 
-            return StringHelper.SafeFormat(Resources.cl3NessyFunctionElementsEncoderUIReportConfigPage_MaxSpeedDiffValueForLinear, userValue, unit, cfgValue);
+            return StringHelper.SafeFormat(Resources.cl3DorrerenFunctionElementsEncoderUIReportConfigPage_MaxSpeedDiffValueForLinear, userValue, unit, cfgValue);
         }
 
         protected ReportTableRow CreateInterfaceRow()
         {
             // Interface is stored zero-based and shown one-based. For example, 0 is displayed as
             // 1.
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Interface, (EncoderFE.Interface + 1).ToString());
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Interface, (EncoderFE.Interface + 1).ToString());
         }
 
         protected ReportTableRow CreateAxisTypeRow()
         {
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_AxisType, EncoderFE.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.LINEAR ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Linear : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Rotation);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_AxisType, EncoderFE.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Linear : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Rotation);
         }
 
         protected ReportTableRow CreateScalingRow()
@@ -219,17 +219,17 @@ namespace NessyFE.EncoderUI.BL
             ulong ptnError = EncoderFE.PosNumerator.Value;
             string value;
 
-            if (EncoderFE.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.LINEAR)
+            if (EncoderFE.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear)
             {
                 ppnError *= 250;
-                value = Resources.cl0NessyFunctionElementsEncoderUIScalingConfigPage_MM;
+                value = Resources.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_MM;
             }
             else
             {
                 // Example: denominator 4 and numerator 1000 on a rotary axis give 120000 and 1000.
                 // Reduced by GCD 1000, that becomes 120 : 1.
                 ppnError *= 30000;
-                value = Resources.cl0NessyFunctionElementsEncoderUIScalingConfigPage_Revolutions;
+                value = Resources.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_Revolutions;
             }
 
             ulong greatestCommonDemoninator = Euclid.GreatestCommonDemoninator(ppnError, ptnError);
@@ -242,10 +242,10 @@ namespace NessyFE.EncoderUI.BL
                 ptnError /= greatestCommonDemoninator;
             }
 
-            string format = Resources.cl3NessyFunctionElementsEncoderUIReportConfigPage_Scaling;
+            string format = Resources.cl3DorrerenFunctionElementsEncoderUIReportConfigPage_Scaling;
             string content = StringHelper.SafeFormat(format, ppnError, ptnError, value);
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Scaling, content);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Scaling, content);
         }
 
         protected ReportTableRow CreateVoltageCheckRow()
@@ -256,13 +256,13 @@ namespace NessyFE.EncoderUI.BL
             if (EncoderFE.Type != EncoderType.SinCos)
                 return null;
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_VoltageCheck,
-                                      EncoderFE.VoltageCheck.Value ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_VoltageCheckEnabled : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_VoltageCheckDisabled);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_VoltageCheck,
+                                      EncoderFE.VoltageCheck.Value ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_VoltageCheckEnabled : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_VoltageCheckDisabled);
         }
 
         protected ReportTableRow CreateSplitIDRow() => new ReportTableRow(
-            Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SplitId,
-            EncoderFE.IsSplitIDActive ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SplitIdActive : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SplitIdInactive);
+            Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SplitId,
+            EncoderFE.IsSplitIDActive ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SplitIdActive : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SplitIdInactive);
 
         protected ReportTableRow CreateEnableInputInhibitErrorMsgRow()
         {
@@ -272,8 +272,8 @@ namespace NessyFE.EncoderUI.BL
             if (v2 == null || !v2.SupportsInhibitErrorMsg)
                 return null;
 
-            var useInputInhibitString = v2.InputInhibitErrorMsgUsed ? Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueEnabled : Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueDisabled;
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_InputInhibitErrorMsg, useInputInhibitString);
+            var useInputInhibitString = v2.InputInhibitErrorMsgUsed ? Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueEnabled : Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_InputInhibitErrorMsg, useInputInhibitString);
         }
 
         #endregion Private

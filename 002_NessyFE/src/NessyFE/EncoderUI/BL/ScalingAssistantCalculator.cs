@@ -23,7 +23,7 @@ namespace NessyFE.EncoderUI.BL
 			uint incrPerRotation = 1U, uint gearFactorNumerator = 1U, uint gearFactorDenominator = 1U,
 			uint mechanicFactorNumerator = 1U, uint mechanicFactorDenominator = 1U)
 		{
-			IsIncrPerRotationMultipliedBy4 = encoderType == EncoderType.RotarySineEncoder || encoderType == EncoderType.LinearSineEncoder || encoderType == EncoderType.NorvatecAuxiliaryEncoder;
+			IsIncrPerRotationMultipliedBy4 = encoderType == EncoderType.SinCos;
 
 			_systemType = systemType;
 			IncrPerRotation = incrPerRotation;

@@ -85,7 +85,7 @@ namespace NessyFE.EncoderUI.BL
 
             // True means below the threshold; the label is empty otherwise.
             bool thresholdExceeded = value < threshold;
-            IncreaseResolutionEnabled.Label = thresholdExceeded ? _resources.cl0NessyFunctionElementsEncoderUISinCosAnalogMonitoringPage_IncreaseResolutionHasNoEffect : string.Empty;
+            IncreaseResolutionEnabled.Label = thresholdExceeded ? _resources.cl0DorrerenFunctionElementsEncoderUISinCosAnalogMonitoringPage_IncreaseResolutionHasNoEffect : string.Empty;
 
             IncreaseResolutionEnabled.IsReadOnly = _isReadOnly;
             VoltageCheck.IsReadOnly = _isReadOnly;

@@ -6,6 +6,7 @@ using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Report;
 using Norvatec.Nessy.Misc.Utils;
 using NessyFE.Encoder.Contracts;
+using NessyFETypes.DMonUIExtendedMotionTypes;
 
 namespace NessyFE.EncoderUI.BL
 {
@@ -74,10 +75,10 @@ namespace NessyFE.EncoderUI.BL
 
             var generalChapter = new SimpleParameterReportTemplate
             {
-                ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPageGeneralChapter,
+                ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPageGeneralChapter,
 
-                ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
             };
             AddRow(generalChapter, CreateInterfaceRow());
             AddRow(generalChapter, CreateEncoderTypeRow());
@@ -86,18 +87,18 @@ namespace NessyFE.EncoderUI.BL
 
             var systemChapter = new SimpleParameterReportTemplate
             {
-                ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUISystemTypeConfigPage,
-                ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPage,
+                ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
             };
             AddRow(systemChapter, CreateAxisTypeRow());
             reportResult.Add(systemChapter.TransformText());
 
             var scalingChapter = new SimpleParameterReportTemplate
             {
-                ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUIScalingConfigPage,
-                ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage,
+                ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
             };
             AddRow(scalingChapter, CreatePosAndSpeedFactorRow());
             AddRow(scalingChapter, CreateScalingRow());
@@ -105,9 +106,9 @@ namespace NessyFE.EncoderUI.BL
 
             var directionChapter = new SimpleParameterReportTemplate
             {
-                ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUIDirectionConfigPage,
-                ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIDirectionConfigPage,
+                ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
             };
             AddRow(directionChapter, CreateDirectionRow());
             reportResult.Add(directionChapter.TransformText());
@@ -118,13 +119,13 @@ namespace NessyFE.EncoderUI.BL
             var ssiV2 = (IEncoderSsiv2FE)EncoderFE;
             // The motion adapter is disposed when this block ends. Every row that converts
             // normalized position or speed values must be built inside the block.
-            using (var motion = new ExtendedMotionUiParameterAdapter(ssiV2.Motion, ssiV2.Motion, SpeedPositionSync.Both))
+            using (var motion = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)ssiV2.Motion, (GlbUI_XMotionType)ssiV2.Motion, SpeedPositionSync.UpdateBoth))
             {
                 var ssiSettingsChapter = new SimpleParameterReportTemplate
                 {
-                    ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage,
-                    ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                    ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                    ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage,
+                    ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                    ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
                 };
                 AddRow(ssiSettingsChapter, CreateMaxSpeedDiffRow());
                 AddRow(ssiSettingsChapter, CreateBaudrateRow());
@@ -140,9 +141,9 @@ namespace NessyFE.EncoderUI.BL
 
                 var errorEvaluationChapter = new SimpleParameterReportTemplate
                 {
-                    ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUIErrorEvaluationConfigPage,
-                    ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                    ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                    ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIErrorEvaluationConfigPage,
+                    ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                    ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
                 };
                 AddRow(errorEvaluationChapter, CreateErrorEvaluation0IsErrorRow());
                 AddRow(errorEvaluationChapter, CreateErrorEvaluation1IsErrorRow());
@@ -151,9 +152,9 @@ namespace NessyFE.EncoderUI.BL
 
                 var limitsAndLimitActionsChapter = new SimpleParameterReportTemplate
                 {
-                    ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_Title,
-                    ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                    ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                    ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_Title,
+                    ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                    ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
                 };
                 AddRow(limitsAndLimitActionsChapter, CreateMaxPosJumpRow(ssiV2, motion));
                 AddRow(limitsAndLimitActionsChapter, CreateMaxSpeedJumpRow(ssiV2, motion));
@@ -162,9 +163,9 @@ namespace NessyFE.EncoderUI.BL
 
                 var positionRangeChapter = new SimpleParameterReportTemplate
                 {
-                    ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_Title,
-                    ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                    ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                    ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_Title,
+                    ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                    ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
                 };
                 AddRow(positionRangeChapter, CreateSsiTypeRow(ssiV2));
                 AddRow(positionRangeChapter, CreateWrapAroundPeriodRow(ssiV2, motion));
@@ -173,9 +174,9 @@ namespace NessyFE.EncoderUI.BL
 
                 var teachPositionChapter = new SimpleParameterReportTemplate
                 {
-                    ChapterTitle = Resources.cl0NessyFunctionElementsEncoderUITeachPositionConfigPage_Title,
-                    ParameterTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Parameter,
-                    ValueTitle = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Value
+                    ChapterTitle = Resources.cl0DorrerenFunctionElementsEncoderUITeachPositionConfigPage_Title,
+                    ParameterTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Parameter,
+                    ValueTitle = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Value
                 };
                 AddRow(teachPositionChapter, CreateEnableInputTeachRefRow(ssiV2));
                 AddRow(teachPositionChapter, CreateRefPosEncoderRawRow(ssiV2, motion));
@@ -209,7 +210,7 @@ namespace NessyFE.EncoderUI.BL
             var refPosForDisplay = motion.FromNormalizedPositionValue(refPosNormalized);
             var valueString = $"{refPosForDisplay} {motion.SelectedPositionUnitString}";
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUITeachPositionConfigPage_ParameterRefPos, valueString);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUITeachPositionConfigPage_ParameterRefPos, valueString);
         }
 
         private ReportTableRow CreateEnableInputTeachRefRow(IEncoderSsiv2FE ssiV2Fe)
@@ -217,8 +218,8 @@ namespace NessyFE.EncoderUI.BL
             if (ssiV2Fe == null)
                 return null;
 
-            var valueString = ssiV2Fe.InputUseTeachRefPos ? FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueEnabled : FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueDisabled;
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUITeachPositionConfigPage_TeachPosEnabledReport, valueString);
+            var valueString = ssiV2Fe.InputUseTeachRefPos ? FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueEnabled : FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUITeachPositionConfigPage_TeachPosEnabledReport, valueString);
         }
 
         private ReportTableRow CreateSsiTypeRow(IEncoderSsiv2FE ssiV2Fe)
@@ -227,8 +228,8 @@ namespace NessyFE.EncoderUI.BL
                 return null;
 
             // Any type other than Relative is reported as absolute.
-            var type = ssiV2Fe.SsiType == SsiType.Relative ? Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParamSSiTypeRelative : Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParamSSiTypeAbsolute;
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_SubTitleSsiType, type);
+            var type = ssiV2Fe.SsiType == SsiType.Relative ? Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParamSSiTypeRelative : Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParamSSiTypeAbsolute;
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_SubTitleSsiType, type);
         }
 
         private ReportTableRow CreateWrapAroundOrMachineOffsetRow(IEncoderSsiv2FE ssiV2Fe, ExtendedMotionUiParameterAdapter motion)
@@ -243,7 +244,7 @@ namespace NessyFE.EncoderUI.BL
             // Shows the value in the selected unit, followed by the raw position digits in
             // parentheses.
             var valueString = $"{valueForDisplay} {motion.SelectedPositionUnitString} ({motion.FormatPositionDigits(valueNormalized)})";
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterPositionOffset, valueString);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterPositionOffset, valueString);
         }
 
         private ReportTableRow CreateWrapAroundPeriodRow(IEncoderSsiv2FE ssiV2Fe, ExtendedMotionUiParameterAdapter motion)
@@ -253,7 +254,7 @@ namespace NessyFE.EncoderUI.BL
 
             var valueForDisplay = motion.FromNormalizedPositionValue(ssiV2Fe.MotionScaling.WrapAround.Period.Value);
             var valueString = $"{valueForDisplay} {motion.SelectedPositionUnitString} ({motion.FormatPositionDigits(ssiV2Fe.MotionScaling.WrapAround.Period.Value)})";
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod, valueString);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod, valueString);
         }
 
         private ReportTableRow CreateMaxEncIncrementsRow(IEncoderSsiv2FE ssiV2Fe)
@@ -265,13 +266,13 @@ namespace NessyFE.EncoderUI.BL
             // Zero means the increment limit is off, so the report shows "disabled" instead of 0.
             if (ssiV2Fe.MaxEncoderIncrements.Value == 0)
             {
-                valueString = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                valueString = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
             }
             else
             {
                 valueString = ssiV2Fe.MaxEncoderIncrements.Value.ToString();
             }
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements, valueString);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements, valueString);
         }
 
         private ReportTableRow CreateMaxPosJumpRow(IEncoderSsiv2FE ssiV2Fe, ExtendedMotionUiParameterAdapter motion)
@@ -284,14 +285,14 @@ namespace NessyFE.EncoderUI.BL
             // units followed by the raw digits in parentheses.
             if (ssiV2Fe.MaxPositionJump.Value == 0)
             {
-                valueString = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                valueString = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
             }
             else
             {
                 var valueForDisplay = motion.FromNormalizedPositionValue(ssiV2Fe.MaxPositionJump.Value);
                 valueString = $"{valueForDisplay} {motion.SelectedPositionUnitString} ({motion.FormatPositionDigits(ssiV2Fe.MaxPositionJump.Value)})"; ;
             }
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_ParameterMaxPosJumpReport, valueString);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_ParameterMaxPosJumpReport, valueString);
         }
 
         private ReportTableRow CreateMaxSpeedJumpRow(IEncoderSsiv2FE ssiV2Fe, ExtendedMotionUiParameterAdapter motion)
@@ -304,14 +305,14 @@ namespace NessyFE.EncoderUI.BL
             // conversion, while the unit label comes from the position unit string.
             if (ssiV2Fe.MaxSpeedJump.Value == 0)
             {
-                valueString = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                valueString = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
             }
             else
             {
                 var valueForDisplay = motion.FromNormalizedSpeedValue(ssiV2Fe.MaxSpeedJump.Value);
                 valueString = $"{valueForDisplay} {motion.SelectedPositionUnitString} ({motion.FormatSpeedDigits(ssiV2Fe.MaxSpeedJump.Value)})";
             }
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_ParameterMaxSpeedJumpReport, valueString);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_ParameterMaxSpeedJumpReport, valueString);
         }
 
         private ReportTableRow CreateEncoderTypeRow()
@@ -321,11 +322,11 @@ namespace NessyFE.EncoderUI.BL
             // The explicit comparison with true means that both false and a null value report as
             // slave.
             if (EncoderFE.IsMaster == true)
-                parameterValue = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SsiMaster;
+                parameterValue = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SsiMaster;
             else
-                parameterValue = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SsiSlave;
+                parameterValue = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SsiSlave;
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_EncoderType, parameterValue);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_EncoderType, parameterValue);
         }
 
         private ReportTableRow CreateBaudrateRow()
@@ -335,24 +336,24 @@ namespace NessyFE.EncoderUI.BL
             // A baud rate of zero is reported as listener mode instead of as a rate.
             if (EncoderFE.Baudrate.Value == 0)
             {
-                parameterValue = Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_BaudrateListener;
+                parameterValue = Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_BaudrateListener;
             }
             else
             {
-                parameterValue = StringHelper.SafeFormat(Resources.cl1NessyFunctionElementsEncoderUIReportConfigPage_BaudrateValue, EncoderFE.Baudrate.Value);
+                parameterValue = StringHelper.SafeFormat(Resources.cl1DorrerenFunctionElementsEncoderUIReportConfigPage_BaudrateValue, EncoderFE.Baudrate.Value);
             }
 
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Baudrate, parameterValue);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Baudrate, parameterValue);
         }
 
         private ReportTableRow CreateFrameWidthRow()
         {
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_FrameWidth, EncoderFE.FrameWidth.Value.ToString());
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_FrameWidth, EncoderFE.FrameWidth.Value.ToString());
         }
 
         private ReportTableRow CreatePosDataWidthRow()
         {
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_PosDataWidth, EncoderFE.PosDataWidth.Value.ToString());
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_PosDataWidth, EncoderFE.PosDataWidth.Value.ToString());
         }
 
         private ReportTableRow CreateFirstPosBitRow()
@@ -360,15 +361,15 @@ namespace NessyFE.EncoderUI.BL
             // FirstPosBit is stored one higher than the shown value, so the report subtracts one.
             // A stored 1 prints as 0.
             var valueDisplay = EncoderFE.FirstPosBit.Value - 1;
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_FirstPosBit, valueDisplay.ToString());
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_FirstPosBit, valueDisplay.ToString());
         }
 
         private ReportTableRow CreateTransmitPositionDataTwiceRow()
         {
             // A nonzero start bit for the repeated position word is what marks the data as
             // transmitted twice.
-            var value = EncoderFE.FirstRepPosBit.Value != 0 ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Active : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_Inactive;
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_TransmitPositionDataTwice, value);
+            var value = EncoderFE.FirstRepPosBit.Value != 0 ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Active : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_Inactive;
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_TransmitPositionDataTwice, value);
         }
 
         private ReportTableRow CreateNumberOfBitsBetweenPositionBitsRow()
@@ -382,13 +383,13 @@ namespace NessyFE.EncoderUI.BL
             // 2 - 24 = 4. The result is only meaningful when the repeat starts after the first
             // word ends.
             var numberOfBitsBetweenPositionBits = EncoderFE.FirstRepPosBit.Value - EncoderFE.FirstPosBit.Value - EncoderFE.PosDataWidth.Value;
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_NumberOfBitsBetweenPositionBits, numberOfBitsBetweenPositionBits.ToString());
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_NumberOfBitsBetweenPositionBits, numberOfBitsBetweenPositionBits.ToString());
         }
 
         private ReportTableRow CreateSsiCodeRow()
         {
             // Any code other than Binary is reported as Gray.
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_SsiCode, EncoderFE.Code == SsiCode.Binary ? Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_CodeBinary : Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_CodeGray);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_SsiCode, EncoderFE.Code == SsiCode.Binary ? Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_CodeBinary : Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_CodeGray);
         }
 
         private ReportTableRow CreateErrorEvaluation0IsErrorRow()
@@ -398,7 +399,7 @@ namespace NessyFE.EncoderUI.BL
             using (var errorEvaluationAdapter = new ErrorEvaluationViewAdapter(EncoderFE))
             {
                 var value = FormatErrorBits(errorEvaluationAdapter.GetLowErrorBits());
-                return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_ErrorEvaluation0IsError, value);
+                return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_ErrorEvaluation0IsError, value);
             }
         }
 
@@ -407,7 +408,7 @@ namespace NessyFE.EncoderUI.BL
             using (var errorEvaluationAdapter = new ErrorEvaluationViewAdapter(EncoderFE))
             {
                 var value = FormatErrorBits(errorEvaluationAdapter.GetHighErrorBits());
-                return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_ErrorEvaluation1IsError, value);
+                return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_ErrorEvaluation1IsError, value);
             }
         }
 
@@ -420,13 +421,13 @@ namespace NessyFE.EncoderUI.BL
                 return "-";
 
             var bitNumbersString = string.Join(", ", bitNumbers);
-            return StringHelper.SafeFormat(Resources.cl1NessyFunctionElementsEncoderUIReportConfigPage_BitX, bitNumbersString);
+            return StringHelper.SafeFormat(Resources.cl1DorrerenFunctionElementsEncoderUIReportConfigPage_BitX, bitNumbersString);
         }
 
         private ReportTableRow CreateDataTimeoutRow()
         {
-            var valueDisplay = StringHelper.SafeFormat(Resources.cl1NessyFunctionElementsEncoderUIReportConfigPage_DataTimeoutValue, EncoderFE.DataTimeout.Value);
-            return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_DataTimeout, valueDisplay);
+            var valueDisplay = StringHelper.SafeFormat(Resources.cl1DorrerenFunctionElementsEncoderUIReportConfigPage_DataTimeoutValue, EncoderFE.DataTimeout.Value);
+            return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_DataTimeout, valueDisplay);
         }
 
         private ReportTableRow CreateInvalidErrorBitsRow()
@@ -437,7 +438,7 @@ namespace NessyFE.EncoderUI.BL
                 // left out of the chapter.
                 if (errorEvaluation.IsAnyBitInvalid())
                 {
-                    return new ReportTableRow(Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_ErrorEvaluation, Resources.cl0NessyFunctionElementsEncoderUIReportConfigPage_ErrorEvaluationInvalidDescription);
+                    return new ReportTableRow(Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_ErrorEvaluation, Resources.cl0DorrerenFunctionElementsEncoderUIReportConfigPage_ErrorEvaluationInvalidDescription);
                 }
                 return null;
             }

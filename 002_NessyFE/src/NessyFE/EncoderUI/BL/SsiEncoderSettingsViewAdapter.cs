@@ -22,12 +22,12 @@ namespace NessyFE.EncoderUI.BL
             _logicCycleTime = (byte)logicCycleTime;
             _calc = CalculatorFactory.CreateSsiEncoderSettingsCalculator(_fe);
 
-            Baudrate = _bindings.Bind(_fe.Baudrate).UIData;
+            Baudrate = (NumericUIData<ushort>)_bindings.Bind(_fe.Baudrate).UIData;
             Baudrate.IsVisible = _fe.IsMaster;
             // The UI minimum is raised to at least the SSI master minimum and is never lowered.
             Baudrate.MinValue = Math.Max(Baudrate.MinValue, ssiMasterMinBaudrate);
 
-            DataTimeout = _bindings.Bind(_fe.DataTimeout, SetDataTimeout).UIData;
+            DataTimeout = (NumericUIData<byte>)_bindings.Bind(_fe.DataTimeout, SetDataTimeout).UIData;
             DataTimeout.Interval = _logicCycleTime;
 
             Code = new UIData<SsiCode>();

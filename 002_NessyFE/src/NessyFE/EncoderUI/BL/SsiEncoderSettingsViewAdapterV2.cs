@@ -29,9 +29,9 @@ namespace NessyFE.EncoderUI.BL
             // A single instance is built here and reused by both getters below.
             _errorMaxEncIncNotMultiple = new UIDataError(new System.Exception(""))
              {
-                 UIText = StringHelper.SafeFormat(_resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements
-                    , _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange,
-                    _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod)
+                 UIText = StringHelper.SafeFormat(_resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrements
+                    , _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_InfoMaxEncIncRange,
+                    _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterWrapAroundPeriod)
             };
 
             MaxEncoderIncrements = new NumericUIData<uint>()
@@ -169,9 +169,9 @@ namespace NessyFE.EncoderUI.BL
                     UIDataError uiDataError = new UIDataError(new System.Exception(""))
                     {
                         UIText = StringHelper.SafeFormat(
-                            _resources.cl0NessyFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrementsNotSmallerPosData,
-                            _resources.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements,
-                            _resources.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage_PosDataWidthV2
+                            _resources.cl0DorrerenFunctionElementsEncoderUI_PlausiCheck_SsiV2EncoderMaxEncoderIncrementsNotSmallerPosData,
+                            _resources.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_ParameterMaxEncoderIncrements,
+                            _resources.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage_PosDataWidthV2
                         )
                     };
 

@@ -48,53 +48,53 @@ namespace NessyFE.EncoderUI.BL
             switch ((EncoderSystemType)data.NewValue)
             {
                 case EncoderSystemType.Rotation:
-                    motionScalingAxisType.Value = GlbMotionScalingAxisTypeValues.RotaryPositionAxis;
+                    motionScalingAxisType.Value = GlbMotionScalingAxisTypeValues.Rotation;
                     if (uiMotion != null)
                     {
-                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.Revolutions_per_Minute;
-                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Revolution;
-                        uiMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.Angular_Velocity;
+                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.RotPerMinute;
+                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Rot;
+                        uiMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.RotPerMinute;
                     }
                     else if (xMotion != null)
                     {
-                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.Revolutions_per_Minute;
-                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Angular_Degree;
+                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.RotPerMinute;
+                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Deg;
                         ((IEncoderFeV2)_fe).UISpeedDimensionIsLinear.Value = true;
                     }
                     else
                         Debug.Fail("Couldn't set the system type: unsupported motion parameter.");
                     break;
                 case EncoderSystemType.LinearWithLinarEncoder:
-                    motionScalingAxisType.Value = GlbMotionScalingAxisTypeValues.LinearPositionAxis;
+                    motionScalingAxisType.Value = GlbMotionScalingAxisTypeValues.Linear;
                     if (uiMotion != null)
                     {
-                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.Meter_per_Second;
-                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Meter;
-                        uiMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.Linear_Velocity;
+                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.MPerSecond;
+                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.M;
+                        uiMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.CmPerSecond;
                     }
                     else if (xMotion != null)
                     {
-                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.Centimeter_per_second;
-                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Centimeter;
+                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Cm;
                         ((IEncoderFeV2)_fe).UISpeedDimensionIsLinear.Value = true;
                     }
                     else
                         Debug.Fail("Couldn't set the system type: unsupported motion parameter.");
                     break;
                 case EncoderSystemType.LinearWithRotEncoder:
-                    motionScalingAxisType.Value = GlbMotionScalingAxisTypeValues.LinearPositionAxis;
+                    motionScalingAxisType.Value = GlbMotionScalingAxisTypeValues.Linear;
                     if (uiMotion != null)
                     {
-                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.Meter_per_Second;
-                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Meter;
+                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.MPerSecond;
+                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.M;
                         // A linear axis driven by a rotary encoder keeps metric units but an
                         // angular speed dimension.
-                        uiMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.Angular_Velocity;
+                        uiMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.RotPerMinute;
                     }
                     else if (xMotion != null)
                     {
-                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.Centimeter_per_second;
-                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Centimeter;
+                        uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                        uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Cm;
                         ((IEncoderFeV2)_fe).UISpeedDimensionIsLinear.Value = false;
                     }
                     else

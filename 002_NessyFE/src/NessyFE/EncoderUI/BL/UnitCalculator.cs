@@ -13,35 +13,35 @@ namespace NessyFE.EncoderUI.BL
         {
             switch(unit)
             {
-                case GlbUI_MotionSpeedUnitValues.Deg_S:
+                case GlbUI_MotionSpeedUnitValues.RotPerMinute:
                     // 1 Dezimalstelle ist korrekt, data precision = 0,1 deg
                     return 1;
 
-                case GlbUI_MotionSpeedUnitValues.Deg_S_2:
+                case GlbUI_MotionSpeedUnitValues.RotPerSecond:
                     // 3 Dezimalstellen ist korrekt, data precision = 1/3600 deg
                     return 3;
 
-                case GlbUI_MotionSpeedUnitValues.DegInSec_S:
+                case GlbUI_MotionSpeedUnitValues.DegPerSecond:
                     // 0 Dezimalstellen ist korrekt, data precision = 4/5 deginsec
                     return 0;
 
-                case GlbUI_MotionSpeedUnitValues.Mm_S:
+                case GlbUI_MotionSpeedUnitValues.MmPerSecond:
                     // 0 Dezimalstellen ist korrekt, data precision = 1 mm
                     return 0;
 
-                case GlbUI_MotionSpeedUnitValues.Cm_S:
+                case GlbUI_MotionSpeedUnitValues.CmPerSecond:
                     // 1 Dezimalstelle ist korrekt, data precision = 0,1 cm
                     return 1;
 
-                case GlbUI_MotionSpeedUnitValues.M_S:
+                case GlbUI_MotionSpeedUnitValues.MPerSecond:
                     // 3 Dezimalstellen ist korrekt, data precision = 1/1200 m
                     return 3;
 
-                case GlbUI_MotionSpeedUnitValues.Mm_Sec:
+                case GlbUI_MotionSpeedUnitValues.MPerMinute:
                     // 2 Dezimalstellen ist korrekt, data precision = 1/60 mm
                     return 2;
 
-                case GlbUI_MotionSpeedUnitValues.Mm_M:
+                case GlbUI_MotionSpeedUnitValues.KmPerHour:
                     // 4 Dezimalstellen ist korrekt, data precision = 1/600000 mm
                     return 4;
 
@@ -85,28 +85,28 @@ namespace NessyFE.EncoderUI.BL
             Fraction result;
             switch(userUnit)
             {
-                case GlbUI_MotionSpeedUnitValues.Mm_S:
+                case GlbUI_MotionSpeedUnitValues.MmPerSecond:
                     result = new Fraction(1, 1);
                     break;
-                case GlbUI_MotionSpeedUnitValues.Cm_S:
+                case GlbUI_MotionSpeedUnitValues.CmPerSecond:
                     result = new Fraction(10, 1);
                     break;
-                case GlbUI_MotionSpeedUnitValues.Mm_M:
+                case GlbUI_MotionSpeedUnitValues.KmPerHour:
                     result = new Fraction(1000000, 3600);
                     break;
-                case GlbUI_MotionSpeedUnitValues.Mm_Sec:
+                case GlbUI_MotionSpeedUnitValues.MPerMinute:
                     result = new Fraction(1000, 60);
                     break;
-                case GlbUI_MotionSpeedUnitValues.M_S:
+                case GlbUI_MotionSpeedUnitValues.MPerSecond:
                     result = new Fraction(1000, 1);
                     break;
-                case GlbUI_MotionSpeedUnitValues.Deg_S:
+                case GlbUI_MotionSpeedUnitValues.RotPerMinute:
                     result = new Fraction(2, 1);
                     break;
-                case GlbUI_MotionSpeedUnitValues.Deg_S_2:
+                case GlbUI_MotionSpeedUnitValues.RotPerSecond:
                     result = new Fraction(120, 1);
                     break;
-                case GlbUI_MotionSpeedUnitValues.DegInSec_S:
+                case GlbUI_MotionSpeedUnitValues.DegPerSecond:
                     result = new Fraction(120, 360);
                     break;
                 default: throw new InvalidOperationException("Invalid user unit.");

@@ -1,4 +1,3 @@
-using NessyFE.EncoderUI.FunctionBlocks;
 using NessyFE.Encoder.Contracts;
 
 

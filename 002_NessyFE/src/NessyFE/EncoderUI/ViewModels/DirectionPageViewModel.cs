@@ -107,11 +107,11 @@ namespace NessyFE.EncoderUI.ViewModels
             }
         }
 
-        public override string Title => Resources.Strings.cl0NessyFunctionElementsEncoderUIDirectionConfigPage;
+        public override string Title => Resources.Strings.cl0DorrerenFunctionElementsEncoderUIDirectionConfigPage;
 
         public override string HeadLine => Title;
 
-        public override string HeadText => Resources.Strings.cl0NessyFunctionElementsEncoderUIDirectionConfigPage_Info;
+        public override string HeadText => Resources.Strings.cl0DorrerenFunctionElementsEncoderUIDirectionConfigPage_Info;
 
         /// <summary>
         /// A newly assigned FE may be of another type, so the pictures are chosen again.
@@ -123,7 +123,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             // SSI shows the SinCos pictures, and PPI and BasicEncoder share the A/B pictures. Any
             // other type, or no FE, hides and clears all four.
-            if (FE != null && FE.Type == EncoderType.SSI)
+            if (FE != null && FE.Type == EncoderType.Ssi)
             {
                 AreImagesVisible = true;
                 ImageNormal = Resources.Bin.CountingDirection_SinCos_normal.ToBitmapSource();
@@ -131,7 +131,7 @@ namespace NessyFE.EncoderUI.ViewModels
                 ImageInverted = Resources.Bin.CountingDirection_SinCos_inverted.ToBitmapSource();
                 ImageInvertedPopUp = Resources.Bin.CountingDirection_SinCos_inverted_Tooltip.ToBitmapSource();
             }
-            else if (FE != null && (FE.Type == EncoderType.PPI || FE.Type == EncoderType.BasicEncoder))
+            else if (FE != null && (FE.Type == EncoderType.PlausiPulseInput || FE.Type == EncoderType.NormalInc))
             {
                 AreImagesVisible = true;
                 ImageNormal = Resources.Bin.CountingDirection_AB_normal.ToBitmapSource();

@@ -40,7 +40,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       }
     }
 
-    public override string Title => Resources.Strings.cl0NessyFunctionElementsEncoderUIErrorEvaluationConfigPage;
+    public override string Title => Resources.Strings.cl0DorrerenFunctionElementsEncoderUIErrorEvaluationConfigPage;
 
     public IEnumerable<object> Bits => _bits;
 

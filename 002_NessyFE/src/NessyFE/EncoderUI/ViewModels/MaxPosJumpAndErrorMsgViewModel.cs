@@ -2,7 +2,7 @@ using System.Reflection;
 using System.Windows;
 using lib.ResourceManagement;
 using lib.WpfExtensions.Core.Data;
-using Dorreren.FE.Common.FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.FooterData;
 using static Norvatec.Nessy.Misc.Utils.StringHelper;
 using NessyFE.EncoderUI.BL;
@@ -37,11 +37,11 @@ namespace NessyFE.EncoderUI.ViewModels {
       get {
         if(_viewAdapter.IsEncoderSsiV2)
         {
-          return Resources.Strings.cl0NessyFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_Title;
+          return Resources.Strings.cl0DorrerenFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_Title;
         }
         else
         {
-          return Resources.Strings.cl0NessyFunctionElementsEncoderUIInhibitErrorMsgConfigPage_Title;
+          return Resources.Strings.cl0DorrerenFunctionElementsEncoderUIInhibitErrorMsgConfigPage_Title;
         }
       }
     }
@@ -75,8 +75,8 @@ namespace NessyFE.EncoderUI.ViewModels {
     /// with this page's input name.
     /// </summary>
     public string EnableInhibitErrorMsgInput
-      => SafeFormat(Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralEnableInputOption,
-        Resources.Strings.cl0NessyFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_InputInhibitErrorMsg);
+      => Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralEnableInputOption,
+        Resources.Strings.cl0DorrerenFunctionElementsEncoderUIMaxPosJumpAndErrorMsgConfigPage_InputInhibitErrorMsg);
 
     public Visibility IsEncoderSsi => _viewAdapter.IsEncoderSsiV2 ? Visibility.Visible : Visibility.Collapsed;
   }

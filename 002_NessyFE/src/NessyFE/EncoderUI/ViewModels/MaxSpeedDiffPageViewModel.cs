@@ -83,7 +83,7 @@ namespace NessyFE.EncoderUI.ViewModels
                 this.UpdateUserValueFormatString();
             }
 
-            if (e.PropertyName == nameof(IUIData.PossibleValues))
+            if (e.PropertyName == nameof(IChoiceUIData.PossibleValues))
             {
                 this.UpdateAllowedUserUnits();
             }
@@ -192,7 +192,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUIMaxSpeedDiffConfigPage;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUIMaxSpeedDiffConfigPage;
             }
         }
 

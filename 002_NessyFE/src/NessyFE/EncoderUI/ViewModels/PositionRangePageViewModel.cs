@@ -3,7 +3,7 @@ using System.Windows.Media;
 using lib.ResourceManagement;
 using lib.ResourceManagement.WpfExtensions;
 using lib.WpfExtensions.Core.Data;
-using Dorreren.FE.Common.FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.FooterData;
 using NessyFE.EncoderUI.BL;
 using NessyFE.EncoderUI.Contracts;
@@ -42,7 +42,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       => Title;
 
     public override string HeadText
-      => Resources.Strings.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_Header;
+      => Resources.Strings.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_Header;
 
     public ImageSource ImgWarningIcon
       => Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Icon_Navigation_Fehler.ToBitmapSource();
@@ -58,7 +58,7 @@ namespace NessyFE.EncoderUI.ViewModels {
     public IUIData PositionUnitLabel
       => _viewAdapter.PositionUnitLabel;
 
-    public override string Title => Resources.Strings.cl0NessyFunctionElementsEncoderUIPositionRangeConfigPage_Title;
+    public override string Title => Resources.Strings.cl0DorrerenFunctionElementsEncoderUIPositionRangeConfigPage_Title;
 
     public IUIData WrapAroundPeriod => _viewAdapter.WrapAroundPeriod;
 

@@ -22,6 +22,6 @@ namespace NessyFE.EncoderUI.ViewModels
         /// </summary>
         public IUIData FilterTime => _viewAdapter.FilterTime;
 
-        public override string Title => Resources.Strings.cl0NessyFunctionElementsEncoderUIPpiEncoderParameterPage;
+        public override string Title => Resources.Strings.cl0DorrerenFunctionElementsEncoderUIPpiEncoderParameterPage;
     }
 }

@@ -27,8 +27,8 @@ namespace NessyFE.EncoderUI.ViewModels
         /// SSI v2 elements get their own report title.
         /// </summary>
         public override string Title => _encoderFe is IEncoderSsiv2FE ? 
-            Resources.Strings.cl0NessyFunctionElementsEncoderUIReportConfigPageV2 : 
-            Resources.Strings.cl0NessyFunctionElementsEncoderUIReportConfigPage;
+            Resources.Strings.cl0DorrerenFunctionElementsEncoderUIReportConfigPageV2 : 
+            Resources.Strings.cl0DorrerenFunctionElementsEncoderUIReportConfigPage;
 
         public void UpdateView()
         {

@@ -19,7 +19,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUIResolutionConfigPage;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUIResolutionConfigPage;
             }
         }
     }

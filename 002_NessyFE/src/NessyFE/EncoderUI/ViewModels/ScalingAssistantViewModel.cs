@@ -32,15 +32,15 @@ namespace NessyFE.EncoderUI.ViewModels {
             // AB and any unknown type share the pulses-per-revolution wording; only SinCos
             // switches to periods per revolution.
             switch (_viewAdapter.EncoderType) {
-                case EncoderType.AB:
+                case EncoderType.NormalInc:
                 default:
-                    ((UIData)_viewAdapter.CalculatedIncrPerRotation).Label = Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForABEncoder;
-                    ((UIData)_viewAdapter.UserIncrPerRotation).Label = Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_PulsesPerRev;
+                    ((UIData)_viewAdapter.CalculatedIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForABEncoder;
+                    ((UIData)_viewAdapter.UserIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_PulsesPerRev;
                     break;
 
                 case EncoderType.SinCos:
-                    ((UIData)_viewAdapter.CalculatedIncrPerRotation).Label = Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForSinCosEncoder;
-                    ((UIData)_viewAdapter.UserIncrPerRotation).Label = Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_PeriodsPerRev;
+                    ((UIData)_viewAdapter.CalculatedIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForSinCosEncoder;
+                    ((UIData)_viewAdapter.UserIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_PeriodsPerRev;
                     break;
             }
         }

@@ -154,7 +154,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage;
             }
         }
 
@@ -171,8 +171,8 @@ namespace NessyFE.EncoderUI.ViewModels
             get
             {
                 return _viewAdapter.IsSsiV2
-                           ? Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_SpeedAcquisitionTooltipTextV2
-                           : Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_SpeedAcquisitionTooltipText;
+                           ? Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_SpeedAcquisitionTooltipTextV2
+                           : Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_SpeedAcquisitionTooltipText;
             }
         }
 
@@ -205,16 +205,16 @@ namespace NessyFE.EncoderUI.ViewModels
                 case EncoderSystemType.LinearWithRotEncoder:
                 case EncoderSystemType.LinearWithLinarEncoder:
                     ((UIData)_viewAdapter.PosNumerator).Label =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_MM;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_MM;
                     ((UIData)_viewAdapter.SpeedAcquisitionResolution).Label =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_MMPerSec;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_MMPerSec;
                     break;
 
                 case EncoderSystemType.Rotation:
                     ((UIData)_viewAdapter.PosNumerator).Label =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_Revolutions;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_Revolutions;
                     ((UIData)_viewAdapter.SpeedAcquisitionResolution).Label =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUIScalingConfigPage_RevPerMin;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_RevPerMin;
                     break;
             }
         }
@@ -226,21 +226,21 @@ namespace NessyFE.EncoderUI.ViewModels
             {
                 case EncoderSystemType.Rotation:
                     this.SystemType =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUISystemTypeConfigPage_RevolutionalOutput;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPage_RevolutionalOutput;
                     this.SystemTypeImage = Resources.Bin.RotatoryMotion.ToBitmapSource();
                     this.SystemTypeImagePopUp = Resources.Bin.RotatoryMotion_Tooltip.ToBitmapSource();
                     break;
 
                 case EncoderSystemType.LinearWithLinarEncoder:
                     this.SystemType =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUISystemTypeConfigPage_LinearOutputAndLinearEncoder;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPage_LinearOutputAndLinearEncoder;
                     this.SystemTypeImage = Resources.Bin.LinearMotionAndLinearEncoder.ToBitmapSource();
                     this.SystemTypeImagePopUp = Resources.Bin.LinearMotionAndLinearEncoder_Tooltip.ToBitmapSource();
                     break;
 
                 case EncoderSystemType.LinearWithRotEncoder:
                     this.SystemType =
-                        Resources.Strings.cl0NessyFunctionElementsEncoderUISystemTypeConfigPage_LinearOutputAndRotEncoder;
+                        Resources.Strings.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPage_LinearOutputAndRotEncoder;
                     this.SystemTypeImage = Resources.Bin.LinearMotionAndRotatoryEncoder.ToBitmapSource();
                     this.SystemTypeImagePopUp = Resources.Bin.LinearMotionAndRotatoryEncoder_Tooltip.ToBitmapSource();
                     break;

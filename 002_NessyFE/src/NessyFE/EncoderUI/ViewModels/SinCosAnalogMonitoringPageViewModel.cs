@@ -122,7 +122,7 @@ namespace NessyFE.EncoderUI.ViewModels
         }
 
         public override string Title
-            => Resources.Strings.cl0NessyFunctionElementsEncoderUISinCosAnalogMonitoringPage;
+            => Resources.Strings.cl0DorrerenFunctionElementsEncoderUISinCosAnalogMonitoringPage;
 
         private void UpdateVoltageCheckImage()
         {

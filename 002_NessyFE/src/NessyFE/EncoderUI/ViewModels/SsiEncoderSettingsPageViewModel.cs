@@ -162,7 +162,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage;
             }
         }
 

@@ -52,7 +52,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       base.Dispose(disposing);
     }
 
-    public override string HeadLine => Resources.Strings.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage;
+    public override string HeadLine => Resources.Strings.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage;
 
     public IUIData Code => _settingsViewAdapter.Code;
 
@@ -149,7 +149,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       bit.IsInvalid = _errorEvalViewAdapter.IsBitInvalid(bit.BitIndex - 1);
     }
     
-    public override string Title => Resources.Strings.cl0NessyFunctionElementsEncoderUISsiEncoderSettingsConfigPage;
+    public override string Title => Resources.Strings.cl0DorrerenFunctionElementsEncoderUISsiEncoderSettingsConfigPage;
 
     private void Clocking_PropertyChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs) {
       UpdateClockingImage();

@@ -42,7 +42,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUISystemTypeConfigPage;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPage;
             }
         }
     }

@@ -8,7 +8,7 @@ using NessyFE.EncoderUI.Views;
 
 namespace NessyFE.EncoderUI.ViewModels
 {
-    using Dorreren.FE.Common.FeResourcePackage.Resources;
+    using static Dorreren.FE.Common.FeResourcePackage;
 
     /// <summary>
     /// Second version of the system type page, which adds images and a warning text about the
@@ -80,7 +80,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUISystemTypeConfigPageTitleV2;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPageTitleV2;
             }
         }
 
@@ -88,7 +88,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUISystemTypeConfigPage_WarningV2;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUISystemTypeConfigPage_WarningV2;
             }
         }
     }

@@ -51,7 +51,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUITeachPositionConfigPage_Title;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUITeachPositionConfigPage_Title;
             }
         }
 
@@ -67,7 +67,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Resources.Strings.cl0NessyFunctionElementsEncoderUITeachPositionConfigPage_Header;
+                return Resources.Strings.cl0DorrerenFunctionElementsEncoderUITeachPositionConfigPage_Header;
             }
         }
 

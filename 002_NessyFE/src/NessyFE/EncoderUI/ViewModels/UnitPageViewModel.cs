@@ -5,7 +5,7 @@ using lib.ResourceManagement.WpfExtensions;
 using lib.WpfExtensions.Core.Data;
 
 using Dorreren.FE.Common.BL;
-using Dorreren.FE.Common.FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 
 using NessyFE.EncoderUI.Contracts;
 using NessyFE.EncoderUI.Views;
@@ -67,7 +67,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Strings.cl0NessyFunctionElementsGeneralUnitViewPageTitle;
+                return Strings.cl0DorrerenFunctionElementsGeneralUnitViewPageTitle;
             }
         }
 
@@ -75,7 +75,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Strings.cl0NessyFunctionElementsGeneralUnitViewPageTitle;
+                return Strings.cl0DorrerenFunctionElementsGeneralUnitViewPageTitle;
             }
         }
 
@@ -83,7 +83,7 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             get
             {
-                return Strings.cl0NessyFunctionElementsGeneralUnitViewPageHeaderText;
+                return Strings.cl0DorrerenFunctionElementsGeneralUnitViewPageHeaderText;
             }
         }
 

@@ -1,6 +1,6 @@
 namespace NessyFE.EncoderUI.Views
 {
-    using Norvatec.Nessy.Misc.UIControls;
+    using Norvatec.Dorreren.Misc.UIControls;
     using System;
     using Norvatec.Nessy.Misc.Utils;
     using System.Windows.Forms.Integration;
