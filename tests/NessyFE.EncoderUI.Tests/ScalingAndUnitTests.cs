@@ -1,0 +1,112 @@
+using System.Linq;
+using NessyFE.Encoder.Contracts;
+using NessyFE.EncoderUI.BL;
+using NessyFETypes.DMonMotionTypes;
+using NessyFETypes.DMonUIMotionTypes;
+using Xunit;
+
+namespace NessyFE.EncoderUI.Tests
+{
+    // Encoder settings: scaling (user increments -> reduced config fraction), the scaling assistant, the speed
+    // acquisition resolution, and the max speed difference in user units.
+    public class ScalingAndUnitTests
+    {
+        static TestEncoderFE Encoder(GlbMotionScalingAxisTypeValues axis, EncoderType type = EncoderType.NormalInc)
+        {
+            var fe = new TestEncoderFE();
+            fe.EncoderTypeParam.Value = type;
+            fe.MotionScaling.AxisType.Value = axis;
+            if (axis == GlbMotionScalingAxisTypeValues.Rotation)
+                fe.UIMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.RotPerMinute;
+            return fe;
+        }
+
+        [Theory]
+        // rotation: 30000 per revolution, 1/300 -> 100:1; speed resolution 15000 * 1 / 300 = 50.0 (4 ms cycle)
+        [InlineData(GlbMotionScalingAxisTypeValues.Rotation, 1u, 300u, 100, 1, 50.0)]
+        // linear: 250 per mm, 1/8000 -> 1:32; speed resolution 0.03 is raised to the smallest value 1
+        [InlineData(GlbMotionScalingAxisTypeValues.Linear, 1u, 8000u, 1, 32, 1.0)]
+        public void The_FE_call_reduces_the_user_scaling_into_config_values_and_resolution(GlbMotionScalingAxisTypeValues axis, uint num, uint den, int cfgNum, int cfgDen, double resolution)
+        {
+            var fe = Encoder(axis);
+
+            fe.UpdatePosNumeratorAndDenominator(num, den);
+
+            Assert.Equal(cfgNum, fe.PosNumerator.Value);
+            Assert.Equal(cfgDen, fe.PosDenominator.Value);
+            Assert.Equal(num, fe.UIMotion.PosNumerator.Value);
+            Assert.Equal(den, fe.UIMotion.PosDenominator.Value);
+            Assert.Equal(resolution, fe.UISpeedAcquisitionResolution.RoundedValue.Value);
+        }
+
+        [Fact]
+        public void Scaling_page_writes_the_FE_and_keeps_the_config_values_when_the_fraction_overflows_16_bits()
+        {
+            var fe = Encoder(GlbMotionScalingAxisTypeValues.Linear);
+            var page = new ScalingViewAdapter(fe, 4);
+            page.PosDenominator.Value = 8000u;
+            Assert.Equal(1, fe.PosNumerator.Value);
+            Assert.Equal(32, fe.PosDenominator.Value);
+            Assert.Empty(page.PosNumerator.Errors);
+
+            // 250 * 300 / 1 = 75000 does not fit into the 16-bit numerator.
+            page.PosNumerator.Value = 300u;
+            page.PosDenominator.Value = 1u;
+
+            Assert.NotEmpty(page.PosNumerator.Errors);
+            Assert.Equal(300u, fe.UIMotion.PosNumerator.Value);
+            Assert.Equal(1u, fe.UIMotion.PosDenominator.Value);
+        }
+
+        [Theory]
+        // sin/cos encoders count four increments per signal period: 1024 periods -> 4096 increments
+        [InlineData(EncoderType.SinCos, 4096u, 1875, 256)]
+        [InlineData(EncoderType.NormalInc, 1024u, 1875, 64)]
+        public void Scaling_assistant_takes_the_increments_per_revolution_over(EncoderType type, uint increments, int cfgNum, int cfgDen)
+        {
+            var fe = Encoder(GlbMotionScalingAxisTypeValues.Rotation, type);
+            var page = new ScalingViewAdapter(fe, 4);
+            var assistant = (ScalingAssistantViewAdapter)page.CreateAssistant();
+
+            assistant.UserIncrPerRotation.Value = 1024u;
+
+            Assert.Equal((ulong)increments, assistant.CalculatedIncrPerRotation.Value);
+            Assert.Equal(increments, fe.UIMotion.PosDenominator.Value);
+            Assert.Equal(cfgNum, fe.PosNumerator.Value);
+            Assert.Equal(cfgDen, fe.PosDenominator.Value);
+        }
+
+        [Fact]
+        public void Max_speed_difference_is_shown_and_entered_in_the_chosen_linear_unit()
+        {
+            var fe = Encoder(GlbMotionScalingAxisTypeValues.Linear);
+            fe.MaxSpeedDiff.Value = 100; // mm/s
+            fe.UIMotion.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.MPerMinute;
+            using (var page = new MaxSpeedDiffViewAdapter(fe, 4))
+            {
+                Assert.Equal(6.0, page.UserValue.Value);
+                Assert.True(page.IsWithMonitoring.Value);
+                Assert.Equal(new[] { GlbUI_MotionSpeedUnitValues.MmPerSecond, GlbUI_MotionSpeedUnitValues.CmPerSecond, GlbUI_MotionSpeedUnitValues.MPerSecond,
+                                     GlbUI_MotionSpeedUnitValues.MPerMinute, GlbUI_MotionSpeedUnitValues.KmPerHour }, page.UserUnit.PossibleValues.ToArray());
+
+                page.UserUnit.Value = GlbUI_MotionSpeedUnitValues.KmPerHour;
+                Assert.Equal(0.36, page.UserValue.Value);
+
+                // 1 km/h = 277.8 mm/s, stored as 278; shown again from the stored value with four decimals.
+                page.UserValue.Value = 1.0;
+                Assert.Equal(278, fe.MaxSpeedDiff.Value);
+                Assert.Equal(GlbUI_MotionSpeedUnitValues.KmPerHour, fe.UIMotion.SpeedUnit.Value);
+                Assert.Equal(1.0008, page.UserValue.Value);
+
+                // 40 m/s = 40000 mm/s does not fit the 16-bit config value: an error, the stored value stays.
+                page.UserUnit.Value = GlbUI_MotionSpeedUnitValues.MPerSecond;
+                page.UserValue.Value = 40.0;
+                Assert.NotEmpty(page.UserValue.Errors);
+                Assert.Equal(278, fe.MaxSpeedDiff.Value);
+
+                page.IsWithMonitoring.Value = false;
+                Assert.Equal(0, fe.MaxSpeedDiff.Value);
+            }
+        }
+    }
+}
