@@ -5,8 +5,9 @@ namespace NessyFE.SsiEncoder
     using Microsoft.Practices.CompositeUI.Utility;
     using Microsoft.Practices.ObjectBuilder;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+    using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
     using NessyFE.SsiEncoder.BL;
-    using Nessy.Misc.Utils;
+    using Norvatec.Nessy.Misc.Utils;
     using System;
     using System.Windows.Forms;
     using NessyFE.SsiEncoderV2;
@@ -49,7 +50,7 @@ namespace NessyFE.SsiEncoder
         private void RaiseNewFunctionBlockDescriptionEvent(IFEBase fe)
         {
             DataEventArgs<IFunctionBlockDescription> eventArgs = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(fe));
-            _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, eventArgs, this._workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, eventArgs, this._workItem, PublicationScope.Global);
         }
 
         private void WorkItem_Disposed(object sender, EventArgs e)

@@ -5,8 +5,7 @@ namespace NessyFE.SsiEncoderV2
     using Dorreren.FE.Common;
     using Dorreren.FE.Common.BL;
     using Dorreren.FE.Common.FE;
-    using Dorreren.FE.Common.FeResourcePackage;
-    using Dorreren.FE.Common.UI;
+    using static Dorreren.FE.Common.FeResourcePackage;
     using Dorreren.FE.Common.DataRecorderValues;
     using Dorreren.FE.Data;
     using Dorreren.FE.ExtensionPackages.Types;
@@ -24,12 +23,13 @@ namespace NessyFE.SsiEncoderV2
     using NessyFE.SsiEncoderV2.Parameters;
     using NessyFE.SsiEncoderV2.UIParameters;
     using NessyFETypes.DMonExtendedMotionTypes;
+    using NessyFETypes.DMonMotionTypes;
     using NessyFETypes.DMonUIExtendedMotionTypes;
     using NessyFETypes.DMonUIMotionTypes;
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class Nfssiv2FE : Dorreren.FE.FE.FEBase
         , Dorreren.LogicEditor.Interfaces.IDataRecorderValueProvider, NessyFE.Encoder.Contracts.IEncoderSsiv2FE, NessyFE.Encoder.Contracts.ISsiEncoderFE, NessyFE.Encoder.Contracts.IEncoderFE, Dorreren.FE.Interfaces.IFEBase, System.ICloneable, NessyFE.Encoder.Contracts.IEncoderFeV2, Dorreren.FE.Interfaces.IFEWithPlausibilityCheck, System.IDisposable, Dorreren.FE.Common.FE.IFEWithSpecialInterestForConfigDialog
     {
@@ -586,17 +586,17 @@ namespace NessyFE.SsiEncoderV2
     
         SsiType IEncoderSsiv2FE.SsiType
         {
-            get { return Type.Type.Value == Nfssiv2TypeTypeValues.Absolute ? SsiType.SsiAbsolute : SsiType.SsiRelative; }
+            get { return Type.Type.Value == Nfssiv2TypeTypeValues.Absolute ? SsiType.Absolute : SsiType.Relative; }
     
             set
             {
                 switch (value)
                 {
-                    case SsiType.SsiAbsolute:
+                    case SsiType.Absolute:
                         Type.Type.Value = Nfssiv2TypeTypeValues.Absolute;
                         break;
     
-                    case SsiType.SsiRelative:
+                    case SsiType.Relative:
                         Type.Type.Value = Nfssiv2TypeTypeValues.Relative;
                         break;
                 }
@@ -617,10 +617,10 @@ namespace NessyFE.SsiEncoderV2
                 {
                     case Nfssiv2TypeTypeValues.Absolute:
                     case Nfssiv2TypeTypeValues.Relative:
-                        return EncoderType.RotativSSI;
+                        return EncoderType.Ssi;
     
                     default:
-                        return EncoderType.LinearSSI;
+                        return EncoderType.Ssi;
                 }
             }
         }
@@ -794,8 +794,8 @@ namespace NessyFE.SsiEncoderV2
         private void TypeOnValueChanged(object sender, ValueChangedEventArgs valueChangedEventArgs)
         {
             UIMotionParam.MotionType.MotionType.Value = Type.Type.Value == Nfssiv2TypeTypeValues.Absolute
-                                                             ? GlbUI_MotionTypeMotionTypeValues.Absolute
-                                                             : GlbUI_MotionTypeMotionTypeValues.Relative;
+                                                             ? GlbUI_MotionTypeMotionTypeValues.AbsolutePosition
+                                                             : GlbUI_MotionTypeMotionTypeValues.RelativePosition;
         }
 
         private void CopyMotionScalingToUIParameter()

@@ -3,33 +3,31 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Practices.ObjectBuilder;
 
-using EvvaVik;
-using EvvaVik.BL.PartialParameterization;
-using EvvaVik.Common;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.DataRecorderValues;
-using EvvaVik.Data;
-using EvvaVik.ExtensionPackages.Types;
-using EvvaVik.FE;
-using EvvaVik.FE.ProtectionAreas;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using Dorreren.LogicEditor.Common;
+using Dorreren.FE;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.DataRecorderValues;
+using Dorreren.FE.Data;
+using Dorreren.FE.ExtensionPackages.Types;
+using Dorreren.FE.FE;
+using Dorreren.FE.FE.ProtectionAreas;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
 using Dorreren.LogicEditor.Interfaces;
-using Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
+using NessyFETypes.DMonUIMotionTypes;
 
-using EvvaVik.Encoder.Contracts;
-using EvvaVik.EncoderUI.BL;
-using EvvaVik.EncoderUI.Factory;
-using EvvaVik.SsiEncoder.Diagspace;
-using EvvaVik.SsiEncoder.Outputs;
-using EvvaVik.SsiEncoder.Parameters;
-using EvvaVik.SsiEncoder.UIParameters;
-using EvvaVik.ExtensionPackages.Plugins;
+using NessyFE.Encoder.Contracts;
+using NessyFE.EncoderUI.BL;
+using NessyFE.EncoderUI.Factory;
+using NessyFE.SsiEncoder.Diagspace;
+using NessyFE.SsiEncoder.Outputs;
+using NessyFE.SsiEncoder.Parameters;
+using NessyFE.SsiEncoder.UIParameters;
 
-namespace EvvaVik.SsiEncoder
+namespace NessyFE.SsiEncoder
 {
-    [System.CodeDom.Compiler.GeneratedCode("Examplesoft.Dorreren.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class SsiFE : FEBase, IDataRecorderValueProvider, ISsiEncoderFE, IFEWithPlausibilityCheck
     {
         IEnumerable<IDataRecorderValue> IDataRecorderValueProvider.Values
@@ -54,7 +52,7 @@ namespace EvvaVik.SsiEncoder
 
         private string GetSpeedUnitString()
         {
-            using (var uiParameter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == EvvaVikTypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Velocity, SpeedPositionSync.SpeedPosNumeratorDenominatorSync))
+            using (var uiParameter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == NessyFETypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.UpdateBoth))
             {
                 return uiParameter.SelectedSpeedUnitString;
             }
@@ -62,7 +60,7 @@ namespace EvvaVik.SsiEncoder
 
         private string GetPositionUnitString()
         {
-            using (var uiParameter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == EvvaVikTypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Velocity, SpeedPositionSync.SpeedPosNumeratorDenominatorSync))
+            using (var uiParameter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == NessyFETypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.UpdateBoth))
             {
                 return uiParameter.SelectedPositionUnitString;
             }
@@ -70,7 +68,7 @@ namespace EvvaVik.SsiEncoder
 
         private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == EvvaVikTypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Velocity, SpeedPositionSync.SpeedPosNumeratorDenominatorSync))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == NessyFETypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.UpdateBoth))
             {
                 foreach (double normedValue in baseValueList)
                 {
@@ -81,7 +79,7 @@ namespace EvvaVik.SsiEncoder
 
         private IEnumerable<double> CalculatePositionUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == EvvaVikTypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Velocity, SpeedPositionSync.SpeedPosNumeratorDenominatorSync))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == NessyFETypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.UpdateBoth))
             {
                 foreach (double normedValue in baseValueList)
                 {
@@ -92,7 +90,7 @@ namespace EvvaVik.SsiEncoder
 
         private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == EvvaVikTypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Velocity, SpeedPositionSync.SpeedPosNumeratorDenominatorSync))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == NessyFETypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.UpdateBoth))
             {
                 foreach (double valueFromUi in unitValueList)
                 {
@@ -103,7 +101,7 @@ namespace EvvaVik.SsiEncoder
 
         private IEnumerable<double> CalculatePositionBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == EvvaVikTypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Velocity, SpeedPositionSync.SpeedPosNumeratorDenominatorSync))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == NessyFETypes.DMonMotionTypes.GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.UpdateBoth))
             {
                 foreach (double valueFromUi in unitValueList)
                 {
@@ -137,128 +135,128 @@ namespace EvvaVik.SsiEncoder
 
         public SsiMotionOutput Motion
         {
-            get { return (EvvaVik.SsiEncoder.Outputs.SsiMotionOutput)Outputs.ByName("Motion"); }
+            get { return (NessyFE.SsiEncoder.Outputs.SsiMotionOutput)Outputs.ByName("Motion"); }
         }
 
         public SsiModeParam Mode
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiModeParam)Parameters.ByName("Mode"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiModeParam)Parameters.ByName("Mode"); }
         }
 
         public SsiInterfaceParam Interface
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiInterfaceParam)Parameters.ByName("Interface"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiInterfaceParam)Parameters.ByName("Interface"); }
         }
 
         public SsiDirParam Dir
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiDirParam)Parameters.ByName("Dir"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiDirParam)Parameters.ByName("Dir"); }
         }
 
         public SsiFormatParam Format
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiFormatParam)Parameters.ByName("Format"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiFormatParam)Parameters.ByName("Format"); }
         }
 
         public SsiCodeParam Code
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiCodeParam)Parameters.ByName("Code"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiCodeParam)Parameters.ByName("Code"); }
         }
 
         public SsiTerminationParam Termination
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiTerminationParam)Parameters.ByName("Termination"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiTerminationParam)Parameters.ByName("Termination"); }
         }
 
         public SsiParityParam Parity
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiParityParam)Parameters.ByName("Parity"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiParityParam)Parameters.ByName("Parity"); }
         }
 
         public SsiTypeParam Type
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiTypeParam)Parameters.ByName("Type"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiTypeParam)Parameters.ByName("Type"); }
         }
 
         public SsiSplitIdParam SplitId
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiSplitIdParam)Parameters.ByName("SplitId"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiSplitIdParam)Parameters.ByName("SplitId"); }
         }
 
         public SsiMotionScalingParam MotionScaling
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiMotionScalingParam)Parameters.ByName("MotionScaling"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiMotionScalingParam)Parameters.ByName("MotionScaling"); }
         }
 
         public SsiPosNumeratorParam PosNumerator
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiPosNumeratorParam)Parameters.ByName("PosNumerator"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiPosNumeratorParam)Parameters.ByName("PosNumerator"); }
         }
 
         public SsiPosDenominatorParam PosDenominator
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiPosDenominatorParam)Parameters.ByName("PosDenominator"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiPosDenominatorParam)Parameters.ByName("PosDenominator"); }
         }
 
         public SsiMaxSpeedDiffParam MaxSpeedDiff
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiMaxSpeedDiffParam)Parameters.ByName("MaxSpeedDiff"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiMaxSpeedDiffParam)Parameters.ByName("MaxSpeedDiff"); }
         }
 
         public SsiBaudrateParam Baudrate
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiBaudrateParam)Parameters.ByName("Baudrate"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiBaudrateParam)Parameters.ByName("Baudrate"); }
         }
 
         public SsiFrameWidthParam FrameWidth
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiFrameWidthParam)Parameters.ByName("FrameWidth"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiFrameWidthParam)Parameters.ByName("FrameWidth"); }
         }
 
         public SsiFirstPosBitParam FirstPosBit
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiFirstPosBitParam)Parameters.ByName("FirstPosBit"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiFirstPosBitParam)Parameters.ByName("FirstPosBit"); }
         }
 
         public SsiFirstRepPosBitParam FirstRepPosBit
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiFirstRepPosBitParam)Parameters.ByName("FirstRepPosBit"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiFirstRepPosBitParam)Parameters.ByName("FirstRepPosBit"); }
         }
 
         public SsiPosDataWidthParam PosDataWidth
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiPosDataWidthParam)Parameters.ByName("PosDataWidth"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiPosDataWidthParam)Parameters.ByName("PosDataWidth"); }
         }
 
         public SsiErrorBitMaskLowParam ErrorBitMaskLow
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiErrorBitMaskLowParam)Parameters.ByName("ErrorBitMaskLow"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiErrorBitMaskLowParam)Parameters.ByName("ErrorBitMaskLow"); }
         }
 
         public SsiErrorBitMaskHighParam ErrorBitMaskHigh
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiErrorBitMaskHighParam)Parameters.ByName("ErrorBitMaskHigh"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiErrorBitMaskHighParam)Parameters.ByName("ErrorBitMaskHigh"); }
         }
 
         public SsiDataTimeoutParam DataTimeout
         {
-            get { return (EvvaVik.SsiEncoder.Parameters.SsiDataTimeoutParam)Parameters.ByName("DataTimeout"); }
+            get { return (NessyFE.SsiEncoder.Parameters.SsiDataTimeoutParam)Parameters.ByName("DataTimeout"); }
         }
 
         public SsiUIMotionParamUIParam UIMotionParam
         {
-            get { return (EvvaVik.SsiEncoder.UIParameters.SsiUIMotionParamUIParam)UIParameters.ByName("UI_MotionParam"); }
+            get { return (NessyFE.SsiEncoder.UIParameters.SsiUIMotionParamUIParam)UIParameters.ByName("UI_MotionParam"); }
         }
 
         public SsiUISpeedAcquisitionResolutionUIParam UISpeedAcquisitionResolution
         {
-            get { return (EvvaVik.SsiEncoder.UIParameters.SsiUISpeedAcquisitionResolutionUIParam)UIParameters.ByName("UI_SpeedAcquisitionResolution"); }
+            get { return (NessyFE.SsiEncoder.UIParameters.SsiUISpeedAcquisitionResolutionUIParam)UIParameters.ByName("UI_SpeedAcquisitionResolution"); }
         }
 
         public new SsiDiagspace Diagspace
         {
             [System.Diagnostics.DebuggerStepThrough]
-            get { return (EvvaVik.SsiEncoder.Diagspace.SsiDiagspace)(base.Diagspace); }
+            get { return (NessyFE.SsiEncoder.Diagspace.SsiDiagspace)(base.Diagspace); }
         }
 
         protected override IEnumerable<IFEInput> GetInputs()
@@ -364,12 +362,12 @@ namespace EvvaVik.SsiEncoder
         bool IEncoderFE.IsNormalDirection
         {
             get { return Dir.Direction.Value == SsiDirDirectionValues.NormalDirection; }
-            set { Dir.Direction.Value = value ? SsiDirDirectionValues.NormalDirection : SsiDirDirectionValues.ReverseDirection; }
+            set { Dir.Direction.Value = value ? SsiDirDirectionValues.NormalDirection : SsiDirDirectionValues.InvertedDirection; }
         }
 
         EncoderType IEncoderFE.Type
         {
-            get { return Type.Type.Value == SsiTypeTypeValues.Single ? EncoderType.SsiSingle : EncoderType.SsiDouble; }
+            get { return EncoderType.Ssi; }
         }
 
         FEBoolType IEncoderFE.IncreaseResolutionEnabled
@@ -393,12 +391,12 @@ namespace EvvaVik.SsiEncoder
             get { return PosDenominator; }
         }
 
-        EvvaVikTypes.DMonMotionTypes.IMotionScalingType IEncoderFE.MotionScaling
+        NessyFETypes.DMonMotionTypes.IMotionScalingType IEncoderFE.MotionScaling
         {
             get { return MotionScaling; }
         }
 
-        EvvaVikTypes.DMonUIMotionTypes.IUIMotionBaseType IEncoderFE.Motion
+        NessyFETypes.DMonUIMotionTypes.IUIMotionBaseType IEncoderFE.Motion
         {
             get { return UIMotionParam; }
         }
@@ -438,12 +436,12 @@ namespace EvvaVik.SsiEncoder
             get { return UIMotionParam.MechanicFactorDenominator; }
         }
 
-        FEEnumType<EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues> IEncoderFE.UISpeedUnit
+        FEEnumType<NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues> IEncoderFE.UISpeedUnit
         {
             get { return UIMotionParam.SpeedUnit; }
         }
 
-        FEEnumType<EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues> IEncoderFE.UIPositionUnit
+        FEEnumType<NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues> IEncoderFE.UIPositionUnit
         {
             get { return UIMotionParam.PositionUnit; }
         }
@@ -552,14 +550,14 @@ namespace EvvaVik.SsiEncoder
         }
 
         // PLCBSUW3-3178: SSI doesn't have any serializable UI params any more
-        protected override void WriteUIConfigToCore(DorrerenStreamWriter writer)
+        protected override void WriteUIConfigToCore(NessyStreamWriter writer)
         {
             var uiParametersForSerialization = GetSerializableUIParams();
 
             writer.WriteFromDeprecated<IFEUIParameter>(uiParametersForSerialization);
         }
 
-        protected override void ReadUIConfigFromCore(DorrerenStreamReader reader, FEVersion feVersionInStream)
+        protected override void ReadUIConfigFromCore(NessyStreamReader reader, FEVersion feVersionInStream)
         {
             if (feVersionInStream < new FEVersion(1, 0, 18))
             {

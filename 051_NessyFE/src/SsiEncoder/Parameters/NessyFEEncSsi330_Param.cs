@@ -5,7 +5,6 @@ namespace NessyFE.SsiEncoder.Parameters
     using System.Windows.Forms;
 
     using Dorreren.FE.Interfaces;
-    using Dorreren.FE.Infra;
     using Dorreren.FE.TypedObjects;
     using Dorreren.FE.Types;
 
@@ -154,7 +153,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// value and its limits, plus an FEParameterImpl that carries the owner, offset, buffering
         /// and text form. Only the names, base types and the numbers passed to the base differ.
         /// </summary>
-        public SsiPosNumeratorParam() : base(1, 1, 1, 65535, Dorreren.FE.Types.FENumericType<UInt16>.BitField.BF16)
+        public SsiPosNumeratorParam() : base(1, 1, 1, 65535, 16)
         {
             Name = "PosNumerator";
             Description = "Position normalization numerator";
@@ -229,7 +228,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// pair stay symmetric. Zero is excluded from the range, and that keeps the denominator
         /// away from a division by zero wherever the ratio is applied.
         /// </summary>
-        public SsiPosDenominatorParam() : base(1, 1, 1, 65535, Dorreren.FE.Types.FENumericType<UInt16>.BitField.BF16)
+        public SsiPosDenominatorParam() : base(1, 1, 1, 65535, 16)
         {
             Name = "PosDenominator";
             Description = "Position normalization denominator";
@@ -290,7 +289,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// 32767 is Int16.MaxValue. With the lower numbers at 0, only the non-negative half of the
         /// signed type is in range, even though the stored type can hold negative values.
         /// </summary>
-        public SsiMaxSpeedDiffParam() : base(0, 0, 0, 32767, Dorreren.FE.Types.FENumericType<System.Int16>.BitField.BF16)
+        public SsiMaxSpeedDiffParam() : base(0, 0, 0, 32767, 16)
         {
             Name = "MaxSpeedDiff";
             Description = "Max possible speed difference (in delta v/msec)";
@@ -355,7 +354,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// The numbers here (100, 100, 0, 1000) are in kBaud, as the description states. Zero is
         /// inside the range.
         /// </summary>
-        public SsiBaudrateParam() : base(100, 100, 0, 1000, Dorreren.FE.Types.FENumericType<UInt16>.BitField.BF16)
+        public SsiBaudrateParam() : base(100, 100, 0, 1000, 16)
         {
             Name = "Baudrate";
             Description = "Baudrate in kBaud";
@@ -416,7 +415,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// The byte type could hold up to 255, but these numbers confine the frame width to 8..62
         /// in an 8-bit field.
         /// </summary>
-        public SsiFrameWidthParam() : base(8, 8, 8, 62, Dorreren.FE.Types.FENumericType<System.Byte>.BitField.BF8)
+        public SsiFrameWidthParam() : base(8, 8, 8, 62, 8)
         {
             Name = "FrameWidth";
             Description = "FrameWidth";
@@ -481,7 +480,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// The upper number, 55, is below the highest frame width (62). The lowest value here is 1,
         /// while the repeated position bit below allows 0.
         /// </summary>
-        public SsiFirstPosBitParam() : base(1, 1, 1, 55, Dorreren.FE.Types.FENumericType<System.Byte>.BitField.BF8)
+        public SsiFirstPosBitParam() : base(1, 1, 1, 55, 8)
         {
             Name = "FirstPosBit";
             Description = "1st Position Bit";
@@ -542,7 +541,7 @@ namespace NessyFE.SsiEncoder.Parameters
         /// Unlike the first position bit, this range starts at 0 (0, 0, 0, 55). Both bit parameters
         /// have the same upper number.
         /// </summary>
-        public SsiFirstRepPosBitParam() : base(0, 0, 0, 55, Dorreren.FE.Types.FENumericType<System.Byte>.BitField.BF8)
+        public SsiFirstRepPosBitParam() : base(0, 0, 0, 55, 8)
         {
             Name = "FirstRepPosBit";
             Description = "1st repeated Position Bit";

@@ -2,14 +2,12 @@ namespace NessyFE.SsiEncoderV2.Parameters
 {
 	using System;
 	using Dorreren.FE;
-	using NessyFEBasicTypes;
 	using NessyFETypes;
-	using NessyFEMotionTypes;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;
 	using Dorreren.FE.Common;
 	using Dorreren.FE.TypedObjects;
-	using Nessy.Misc.Utils;
+	using Norvatec.Nessy.Misc.Utils;
 	using System.ComponentModel;
 
 

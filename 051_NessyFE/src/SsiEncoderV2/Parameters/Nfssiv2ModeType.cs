@@ -1,9 +1,7 @@
 namespace NessyFE.SsiEncoderV2.Parameters
 {
 	using Dorreren.FE;
-	using NessyFEBasicTypes;
 	using NessyFETypes;
-	using NessyFEMotionTypes;
 	using System.Collections.Generic;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;

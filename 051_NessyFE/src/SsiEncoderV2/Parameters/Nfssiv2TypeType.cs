@@ -2,9 +2,7 @@ namespace NessyFE.SsiEncoderV2.Parameters
 {
 	using System;
 	using Dorreren.FE;
-	using NessyFEBasicTypes;
 	using NessyFETypes;
-	using NessyFEMotionTypes;
 	using System.Collections.Generic;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;

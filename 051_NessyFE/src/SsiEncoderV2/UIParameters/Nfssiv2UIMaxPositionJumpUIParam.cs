@@ -6,7 +6,6 @@ namespace NessyFE.SsiEncoderV2.UIParameters
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.TypedObjects;
 	using System.ComponentModel;
-	using NessyFEBasicTypes;
 
 
 	#pragma warning disable 1591 // Disable "MissingXMLComment as it's already documented

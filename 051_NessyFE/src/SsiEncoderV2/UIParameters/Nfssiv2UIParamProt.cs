@@ -3,7 +3,6 @@ namespace NessyFE.SsiEncoderV2.UIParameters {
     using Dorreren.FE.Interfaces;
     using Dorreren.FE.Types;
     using System;
-    using Dorreren.FE.Base;
     using NessyFE.SsiEncoderV2;
 
     /// <summary>
