@@ -27,7 +27,7 @@ namespace NessyFE.BasicEncoder
                 // always lands on one of them.
                 Dir.Dir.Value = value
                     ? BEDirDirValues.NormalDirection
-                    : BEDirDirValues.InverseDirection;
+                    : BEDirDirValues.InvertedDirection;
             }
         }
 
@@ -40,8 +40,8 @@ namespace NessyFE.BasicEncoder
                 switch (Type.Type.Value)
                 {
                     case BETypeTypeValues.NotUsed: return EncoderType.NotUsed;
-                    case BETypeTypeValues.NormalInc: return EncoderType.NormalIncremental;
-                    case BETypeTypeValues.FastInc: return EncoderType.FastIncremental;
+                    case BETypeTypeValues.NormalInc: return EncoderType.NormalInc;
+                    case BETypeTypeValues.FastInc: return EncoderType.FastInc;
                     case BETypeTypeValues.SinCos: return EncoderType.SinCos;
                     default:
                         return EncoderType.Unknown;

@@ -5,7 +5,6 @@ namespace NessyFE.BasicEncoder
     using System.Collections.Generic;
     using Dorreren.FE.Helper;
     using Dorreren.FE.FE;
-    using Dorreren.FE.FE.Conditions;
     using Dorreren.FE.FE.ProtectionAreas;
     using Dorreren.FE.Interfaces;
     using Dorreren.FE.Types;

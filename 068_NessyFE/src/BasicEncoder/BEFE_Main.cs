@@ -7,7 +7,7 @@ namespace NessyFE.BasicEncoder
     using System.Xml.Serialization;
     using Dorreren.FE.Common.BL;
     using Dorreren.FE.Common.DataRecorderValues;
-    using Dorreren.FE.Common.FeResourcePackage;
+    using static Dorreren.FE.Common.FeResourcePackage;
     using Dorreren.FE.Data;
     using Dorreren.FE.ExtensionPackages.Types;
     using Dorreren.FE.Helper;
@@ -27,7 +27,7 @@ namespace NessyFE.BasicEncoder
     using NessyFETypes.DMonUIMotionTypes;
 
     /// <summary> Function element for the encoder function element. </summary>
-    [GeneratedCode("Examplesoft.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public partial class BEFE : FEBase, IEncoderFE, IDataRecorderValueProvider
     {
         /// <summary> Information to the function element. </summary>
@@ -200,7 +200,7 @@ namespace NessyFE.BasicEncoder
 
         private string GetSpeedUnitString()
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotary))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear))
             {
                 return motionAdapter.SelectedSpeedUnitString;
             }
@@ -208,7 +208,7 @@ namespace NessyFE.BasicEncoder
 
         private string GetPositionUnitString()
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotary))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear))
             {
                 return motionAdapter.SelectedPositionUnitString;
             }
@@ -216,7 +216,7 @@ namespace NessyFE.BasicEncoder
 
         private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotary))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear))
             {
                 foreach (var speedValue in baseValueList)
                 {
@@ -227,7 +227,7 @@ namespace NessyFE.BasicEncoder
 
         private IEnumerable<double> CalculatePositionUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotary))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear))
             {
                 foreach (var speedValue in baseValueList)
                 {
@@ -238,7 +238,7 @@ namespace NessyFE.BasicEncoder
 
         private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotary))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear))
             {
                 foreach (var speedValue in unitValueList)
                 {
@@ -249,7 +249,7 @@ namespace NessyFE.BasicEncoder
 
         private IEnumerable<double> CalculatePositionBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Rotary))
+            using (var motionAdapter = new MotionUiParameterAdapter(MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear))
             {
                 foreach (var speedValue in unitValueList)
                 {

@@ -6,7 +6,7 @@ namespace NessyFE.BasicEncoder
     using Dorreren.FE.Data;
     using Dorreren.FE.Interfaces;
     using Dorreren.LogicEditor.Interfaces;
-    using Dorreren.FE.Common.FeResourcePackage;
+    using static Dorreren.FE.Common.FeResourcePackage;
     using Dorreren.FE.Types;
     using NessyFE.EncoderUI.BL;
     using NessyFE.EncoderUI.Factory;

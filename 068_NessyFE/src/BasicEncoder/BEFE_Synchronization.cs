@@ -2,6 +2,7 @@ namespace NessyFE.BasicEncoder
 {
     using System.CodeDom.Compiler;
     using Dorreren.FE.ExtensionPackages.Types;
+    using Dorreren.FE.FE;
     using Dorreren.FE.Interfaces;
     using Dorreren.FE.Types;
     using NessyFE.EncoderUI.BL;

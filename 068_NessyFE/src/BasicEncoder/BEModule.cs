@@ -2,6 +2,7 @@ namespace NessyFE.BasicEncoder
 {
     using Microsoft.Practices.ObjectBuilder;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+    using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
     using NessyFE.BasicEncoder.BL;
     using Dorreren.FE.Interfaces;
     using System;
@@ -43,7 +44,7 @@ namespace NessyFE.BasicEncoder
         private void RaiseNewFunctionBlockDescriptionEvent(IFEBase fe)
         {
             DataEventArgs<IFunctionBlockDescription> data = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(fe));
-            _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, data, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, data, _workItem, PublicationScope.Global);
         }
 
         private void WorkItem_Disposed(object sender, EventArgs e)

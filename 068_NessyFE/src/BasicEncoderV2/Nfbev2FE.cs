@@ -4,19 +4,17 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Dorreren.FE.Data;
-using Dorreren.FE.Exceptions;
 using Dorreren.FE.FE;
 using Dorreren.FE.FE.ProtectionAreas;
 using Dorreren.FE.Helper;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.ExtensionPackages.Types;
-using Dorreren.LogicEditor.Common.Core;
 using Dorreren.LogicEditor.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.FE.Common;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.DataRecorderValues;
-using Dorreren.FE.Common.FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 
 using NessyFE.Encoder.Contracts;
 
@@ -94,40 +92,40 @@ namespace NessyFE.BasicEncoderV2
 
         private string GetSpeedUnitString()
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.AcceptSpeed))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.UpdateSpeed))
                 return motionAdapter.SelectedSpeedUnitString;
         }
 
         private string GetPositionUnitString()
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.AcceptSpeed))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.UpdateSpeed))
                 return motionAdapter.SelectedPositionUnitString;
         }
 
         private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.AcceptSpeed))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.UpdateSpeed))
                 foreach (var value in baseValueList)
                     yield return motionAdapter.FromNormalizedSpeedValue(value);
         }
 
         private IEnumerable<double> CalculatePositionUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.AcceptSpeed))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.UpdateSpeed))
                 foreach (var value in baseValueList)
                     yield return motionAdapter.FromNormalizedPositionValue(value);
         }
 
         private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.AcceptSpeed))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.UpdateSpeed))
                 foreach (var value in unitValueList)
                     yield return motionAdapter.ToNormalizedRoundedSpeedValue(value);
         }
 
         private IEnumerable<double> CalculatePositionBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.AcceptSpeed))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(UIMotionParam, UIMotionParam, SpeedPositionSync.UpdateSpeed))
                 foreach (var value in unitValueList)
                     yield return motionAdapter.ToNormalizedRoundedPositionValue(value);
         }
@@ -204,7 +202,7 @@ namespace NessyFE.BasicEncoderV2
         bool IEncoderFE.IsNormalDirection
 	    {
 	        get { return Dir.Dir.Value == Nfbev2DirDirValues.NormalDirection;}
-	        set { Dir.Dir.Value = value ? Nfbev2DirDirValues.NormalDirection : Nfbev2DirDirValues.ReverseDirection;}
+	        set { Dir.Dir.Value = value ? Nfbev2DirDirValues.NormalDirection : Nfbev2DirDirValues.InvertedDirection;}
 	    }
 
         EncoderType IEncoderFE.Type
@@ -214,9 +212,9 @@ namespace NessyFE.BasicEncoderV2
                 switch (Type.Type.Value)
                 {
                     case Nfbev2TypeTypeValues.NormalInc:
-                        return EncoderType.NormalIncremental;
+                        return EncoderType.NormalInc;
                     case Nfbev2TypeTypeValues.FastInc:
-                        return EncoderType.FastIncremental;
+                        return EncoderType.FastInc;
                     case Nfbev2TypeTypeValues.SinCos:
                         return EncoderType.SinCos;
                     case Nfbev2TypeTypeValues.NotUsed:

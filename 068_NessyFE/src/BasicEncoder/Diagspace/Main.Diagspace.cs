@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 
-using Dorreren.FE.Elements;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.FE.TypedObjects;

@@ -1,6 +1,5 @@
 namespace NessyFE.BasicEncoder.Outputs
 {
-    using NessyFE.Generator;
     using System.ComponentModel;
     using System.Collections.Generic;
     

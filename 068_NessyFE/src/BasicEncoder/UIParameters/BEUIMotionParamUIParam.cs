@@ -1,6 +1,5 @@
 namespace NessyFE.BasicEncoder.UIParameters
 {
-    using NessyFE.Generator;
     using System;
     using System.ComponentModel;
     using System.Collections.Generic;

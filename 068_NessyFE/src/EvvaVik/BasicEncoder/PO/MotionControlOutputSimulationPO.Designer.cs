@@ -1,4 +1,4 @@
-namespace EvvaVik.BasicEncoder.PO
+namespace NessyFE.BasicEncoder.PO
 {
     partial class MotionControlOutputSimulationPO
     {

@@ -1,11 +1,11 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
-using EvvaVik.BasicEncoder.Outputs;
+using NessyFE.BasicEncoder.Outputs;
 using System;
 using System.Windows.Forms;
 using Infragistics.UltraGauge.Resources;
 using Infragistics.Win.UltraWinGauge;
 
-namespace EvvaVik.BasicEncoder.PO
+namespace NessyFE.BasicEncoder.PO
 {
     public partial class MotionControlOutputSimulationPO : UserControl
     {
