@@ -8,13 +8,11 @@ namespace NessyFE.BasicEncoder.BL
     using Dorreren.FE.Common.FE;
     using Dorreren.FE.Interfaces;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-    using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
-    using NessyFE.BasicEncoder.PO;
     
     /// <summary>
     /// Provides the FunctionBlockDescription for the Basic Encoder function block.
     /// </summary>
-    public sealed class FunctionBlockDescription : FunctionElementDescriptionBase, IFunctionElementSimulation
+    public sealed class FunctionBlockDescription : FunctionElementDescriptionBase
     {
         #region Fields
 
@@ -100,27 +98,6 @@ namespace NessyFE.BasicEncoder.BL
 
                 return fbInOut;
             }
-        }
-
-        #endregion
-
-        #region IFunctionElementSimulation
-
-        // The simulation view offers the gauges of MotionControlOutputSimulationPO for the V1 element's motion output.
-        public bool IsOutputSupportingSimulation(short outputPos)
-        {
-            return FunctionElement is BEFE fe && fe.Outputs[outputPos] == fe.Motion;
-        }
-
-        public System.Windows.UIElement GetSimulationUi(object feBase, short outputPos, SimulationUpdateProcessDataEvent updateProcessData)
-        {
-            var fe = feBase as BEFE;
-            if (fe == null || fe.Outputs[outputPos] != fe.Motion)
-            {
-                return null;
-            }
-
-            return new System.Windows.Forms.Integration.WindowsFormsHost { Child = new MotionControlOutputSimulationPO(fe.Motion, updateProcessData) };
         }
 
         #endregion
