@@ -14,8 +14,10 @@ namespace NessyFE.EncoderUI.Tests
 {
     // Encoder FEs built the way the encoder FE parts build theirs (068 BasicEncoder, 051 SSI, 085 plausi pulse
     // inputs: typed parameters that hand the FE interfaces on to the FE*Impl classes of 022, the encoder contract
-    // of 110 on top, and the calls into the encoder UI library that those FEs make). They stand in until a real
-    // encoder FE is in the build.
+    // of 110 on top, and the calls into the encoder UI library that those FEs make). The scaling, SSI settings and
+    // plausibility tests use the real FEs of 068 and 051; these stand in for the plausi pulse input encoder (085,
+    // not in the build) and in the report chapters, whose max speed difference row, which 068 and 051 always show,
+    // names its unit through a WPF converter that Mono cannot load (SupportsMaxSpeedDiff = false here).
     public class NumParam<T> : FENumericType<T>, IFEParameter
     {
         FEParameterImpl _impl;

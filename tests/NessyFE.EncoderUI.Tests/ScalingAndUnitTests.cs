@@ -1,5 +1,6 @@
 using System.Linq;
-using NessyFE.Encoder.Contracts;
+using NessyFE.BasicEncoder;
+using NessyFE.BasicEncoder.Parameters;
 using NessyFE.EncoderUI.BL;
 using NessyFETypes.DMonMotionTypes;
 using NessyFETypes.DMonUIMotionTypes;
@@ -8,16 +9,16 @@ using Xunit;
 namespace NessyFE.EncoderUI.Tests
 {
     // Encoder settings: scaling (user increments -> reduced config fraction), the scaling assistant, the speed
-    // acquisition resolution, and the max speed difference in user units.
+    // acquisition resolution, and the max speed difference in user units, on the basic encoder FE (068).
     public class ScalingAndUnitTests
     {
-        static TestEncoderFE Encoder(GlbMotionScalingAxisTypeValues axis, EncoderType type = EncoderType.NormalInc)
+        static BEFE Encoder(GlbMotionScalingAxisTypeValues axis, BETypeTypeValues type = BETypeTypeValues.NormalInc)
         {
-            var fe = new TestEncoderFE();
-            fe.EncoderTypeParam.Value = type;
+            var fe = new BEFE();
+            fe.Type.Type.Value = type;
             fe.MotionScaling.AxisType.Value = axis;
             if (axis == GlbMotionScalingAxisTypeValues.Rotation)
-                fe.UIMotion.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.RotPerMinute;
+                fe.UIMotionParam.SpeedDimension.Value = GlbUI_MotionSpeedDimensionValues.RotPerMinute;
             return fe;
         }
 
@@ -34,8 +35,8 @@ namespace NessyFE.EncoderUI.Tests
 
             Assert.Equal(cfgNum, fe.PosNumerator.Value);
             Assert.Equal(cfgDen, fe.PosDenominator.Value);
-            Assert.Equal(num, fe.UIMotion.PosNumerator.Value);
-            Assert.Equal(den, fe.UIMotion.PosDenominator.Value);
+            Assert.Equal(num, fe.UIMotionParam.PosNumerator.Value);
+            Assert.Equal(den, fe.UIMotionParam.PosDenominator.Value);
             Assert.Equal(resolution, fe.UISpeedAcquisitionResolution.RoundedValue.Value);
         }
 
@@ -54,15 +55,15 @@ namespace NessyFE.EncoderUI.Tests
             page.PosDenominator.Value = 1u;
 
             Assert.NotEmpty(page.PosNumerator.Errors);
-            Assert.Equal(300u, fe.UIMotion.PosNumerator.Value);
-            Assert.Equal(1u, fe.UIMotion.PosDenominator.Value);
+            Assert.Equal(300u, fe.UIMotionParam.PosNumerator.Value);
+            Assert.Equal(1u, fe.UIMotionParam.PosDenominator.Value);
         }
 
         [Theory]
         // sin/cos encoders count four increments per signal period: 1024 periods -> 4096 increments
-        [InlineData(EncoderType.SinCos, 4096u, 1875, 256)]
-        [InlineData(EncoderType.NormalInc, 1024u, 1875, 64)]
-        public void Scaling_assistant_takes_the_increments_per_revolution_over(EncoderType type, uint increments, int cfgNum, int cfgDen)
+        [InlineData(BETypeTypeValues.SinCos, 4096u, 1875, 256)]
+        [InlineData(BETypeTypeValues.NormalInc, 1024u, 1875, 64)]
+        public void Scaling_assistant_takes_the_increments_per_revolution_over(BETypeTypeValues type, uint increments, int cfgNum, int cfgDen)
         {
             var fe = Encoder(GlbMotionScalingAxisTypeValues.Rotation, type);
             var page = new ScalingViewAdapter(fe, 4);
@@ -71,7 +72,7 @@ namespace NessyFE.EncoderUI.Tests
             assistant.UserIncrPerRotation.Value = 1024u;
 
             Assert.Equal((ulong)increments, assistant.CalculatedIncrPerRotation.Value);
-            Assert.Equal(increments, fe.UIMotion.PosDenominator.Value);
+            Assert.Equal(increments, fe.UIMotionParam.PosDenominator.Value);
             Assert.Equal(cfgNum, fe.PosNumerator.Value);
             Assert.Equal(cfgDen, fe.PosDenominator.Value);
         }
@@ -81,7 +82,7 @@ namespace NessyFE.EncoderUI.Tests
         {
             var fe = Encoder(GlbMotionScalingAxisTypeValues.Linear);
             fe.MaxSpeedDiff.Value = 100; // mm/s
-            fe.UIMotion.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.MPerMinute;
+            fe.UIMotionParam.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.MPerMinute;
             using (var page = new MaxSpeedDiffViewAdapter(fe, 4))
             {
                 Assert.Equal(6.0, page.UserValue.Value);
@@ -95,7 +96,7 @@ namespace NessyFE.EncoderUI.Tests
                 // 1 km/h = 277.8 mm/s, stored as 278; shown again from the stored value with four decimals.
                 page.UserValue.Value = 1.0;
                 Assert.Equal(278, fe.MaxSpeedDiff.Value);
-                Assert.Equal(GlbUI_MotionSpeedUnitValues.KmPerHour, fe.UIMotion.SpeedUnit.Value);
+                Assert.Equal(GlbUI_MotionSpeedUnitValues.KmPerHour, fe.UIMotionParam.SpeedUnit.Value);
                 Assert.Equal(1.0008, page.UserValue.Value);
 
                 // 40 m/s = 40000 mm/s does not fit the 16-bit config value: an error, the stored value stays.

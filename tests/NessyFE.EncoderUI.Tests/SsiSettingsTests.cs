@@ -1,18 +1,29 @@
 using System.Linq;
 using NessyFE.Encoder.Contracts;
 using NessyFE.EncoderUI.BL;
+using NessyFE.SsiEncoder;
 using Xunit;
 
 namespace NessyFE.EncoderUI.Tests
 {
-    // SSI encoder settings: the frame and bit layout entered on the settings page, and the error bits.
+    // SSI encoder settings on the SSI encoder FE (051): the frame and bit layout entered on the settings page, and
+    // the error bits.
     public class SsiSettingsTests
     {
+        // 24 position data bits from config bit 2
+        static SsiFE Encoder(byte frameWidth)
+        {
+            var fe = new SsiFE();
+            fe.FrameWidth.Value = frameWidth;
+            fe.FirstPosBit.Value = 2;
+            fe.PosDataWidth.Value = 24;
+            return fe;
+        }
+
         [Fact]
         public void Double_telegram_clocking_places_the_repeated_position_after_the_first_one()
         {
-            var fe = new TestSsiEncoderFE();
-            fe.FrameWidth.Value = 50;
+            var fe = Encoder(50);
             var page = new SsiEncoderSettingsViewAdapter(fe, 4, 100);
             Assert.Equal((byte)1, page.FirstPosBit.Value); // config bit 2 is shown as bit 1
             Assert.False(page.FirstRepPosBit.IsVisible);
@@ -30,13 +41,13 @@ namespace NessyFE.EncoderUI.Tests
             Assert.NotEmpty(page.FrameWidth.Errors);
 
             page.Code.Value = SsiCode.Binary;
-            Assert.Equal(SsiCode.Binary, fe.Code);
+            Assert.Equal(SsiCode.Binary, ((ISsiEncoderFE)fe).Code);
         }
 
         [Fact]
         public void Error_bits_only_outside_the_data_bits_and_inside_the_frame()
         {
-            var fe = new TestSsiEncoderFE(); // frame 25, data bits 2..25
+            var fe = Encoder(25); // data bits 2..25
             using (var bits = new ErrorEvaluationViewAdapter(fe))
             {
                 bits.SetLowError(5, true); // a data bit: refused
