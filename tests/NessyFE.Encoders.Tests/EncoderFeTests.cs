@@ -26,6 +26,11 @@ namespace NessyFE.Encoders.Tests
             Assert.Equal(new[] { new Version(major, minor), new Version(2, 0) }, host.Descriptions.Select(d => d.FunctionBlockInfo.Revision));
             Assert.All(host.Descriptions, d => Assert.IsType<FunctionBlockParameter>(d.DefaultParameter));
             Assert.All(host.Descriptions, d => Assert.IsAssignableFrom<IEncoderFE>(d.DefaultParameter.FunctionElementRI));
+            // The code generator (001) takes an FE class only with its tool's GeneratedCode attribute on it (its
+            // FEInstantiator, internal; a refused FE would end in 001's error dialog).
+            var generatedType = typeof(Dorreren.Applications.CodeGenerator.FEUICodeGenerator).Assembly.GetType("Dorreren.Applications.CodeGenerator.FEInstantiator")
+                .GetMethod("GetCodeGeneratedFEType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            Assert.All(host.Descriptions, d => Assert.Equal(d.DefaultParameter.FunctionElementRI.GetType(), generatedType.Invoke(null, new[] { d.DefaultParameter.FunctionElementRI })));
         }
 
         // A placed block whose encoder is set off its defaults: inverted direction, scaling 1/300, SSI frame and code.
