@@ -1,6 +1,14 @@
 using System;
 using System.CodeDom.Compiler;
+using System.IO;
+using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using Microsoft.Practices.CompositeUI.Utility;
+using Microsoft.Practices.ObjectBuilder;
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using NessyFE.Edm.BL;
 
 namespace NessyFE.Edm
 {
@@ -8,6 +16,24 @@ namespace NessyFE.Edm
     public class EdmModule : ModuleInit
     {
         private readonly WorkItem _workItem;
+
+        [InjectionConstructor]
+        public EdmModule([ServiceDependency] WorkItem parentWorkItem)
+        {
+            _workItem = parentWorkItem;
+            _workItem.Disposed += WorkItem_Disposed;
+
+            try
+            {
+                var args = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(new NfedmFE()));
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, PublicationScope.Global);
+            }
+            catch (FileNotFoundException ex)
+            {
+                MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
 
         private void WorkItem_Disposed(object sender, EventArgs e)
         {

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.FE.GenericUI.FEBinding;
-using Dorreren.FE.GenericUI.FEBinding.BindingHelper;
-using NessyFE.Edm.Common;
 using NessyFE.Edm.Parameters;
-using NessyFE.Edm.Bindings.FE2UiDataBindings.Parameters;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.Edm.BL
@@ -14,7 +11,7 @@ namespace NessyFE.Edm.BL
     /// This class manages all bindings for the edm function element.
     /// 
     /// </summary>
-    internal sealed class EdmBL : IEdmBL
+    internal sealed class EdmBL : IEdmBL, IDisposable
     {
         /// <summary>
         /// Binds MaxFeedbackDelay to the editor and derives an on/off switch from it, where zero

@@ -3,7 +3,6 @@ using Dorreren.FE.Common.FE;
 using Dorreren.FE.Interfaces;
 using System;
 using System.Collections.Specialized;
-using NessyFE.Edm.Common;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.Edm.ViewModels;
 using Dorreren.FE.Common;

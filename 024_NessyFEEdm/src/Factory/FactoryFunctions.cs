@@ -6,7 +6,6 @@ using Dorreren.FE.Common.Report;
 using Dorreren.FE.Common.ViewModels;
 using System;
 using NessyFE.Edm.BL;
-using NessyFE.Edm.Common;
 using NessyFE.Edm.Parameters;
 using NessyFE.Edm.ViewModels;
 using NessyFE.Edm.Report;

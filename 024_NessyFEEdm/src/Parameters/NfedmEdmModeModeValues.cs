@@ -4,11 +4,7 @@ namespace NessyFE.Edm.Parameters
 	using System.Windows;
 	using System.Windows.Controls;
 	using lib.ResourceManagement;
-	using lib.WpfExtensions.Controls;
 	using lib.WpfExtensions.Core.Data;
-	using lib.WpfExtensions.Core.Threading;
-	using Bool8.Types;
-	using Dorreren.LogicEditor.Language.Types;
 	using NessyFE.Edm.Properties;
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
 	public enum NfedmEdmModeModeValues

@@ -40,7 +40,7 @@ namespace NessyFE.Edm.Report
                 if (blObj.FeedbackDelayActivated.Value)
 								    listParamItems.Add(resourcesStrings.cl0NessyFunctionElementsEdmParameterFeedbackDelay, feedbackDelayText);
                 else
-								    listParamItems.Add(resourcesStrings.cl0NessyFunctionElementsEdmParameterFeedbackDelay, StringHelper.SafeFormat(resourcesGeneral.cl0NessyFunctionElementsGeneralReportInactive,
+								    listParamItems.Add(resourcesStrings.cl0NessyFunctionElementsEdmParameterFeedbackDelay, StringHelper.SafeFormat(resourcesGeneral.cl0DorrerenFunctionElementsGeneralReportInactive,
                                                                                   0));
 						    reportSnippets.Add(new ChapterReportSnippet(
 		    			                 resourcesStrings.cl0NessyFunctionElementsEdmParameterConfigPageTitle,
