@@ -14,11 +14,11 @@ namespace NessyFE.ValveMonitoring {
     [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class VamFE : FEBase {
         public static readonly FEInfo Info = new FEInfo(
-            feBaseType: "ValveMonitoring",
-            feTypeVersion: 15,
-            feVersion: new FEVersion(1, 0, 0),
-            isSafe: true,
-            deleteOnDownload: false);
+            "ValveMonitoring",
+            15,
+            new FEVersion(1, 0, 0),
+            true,
+            false);
 
         public VamFE()
             : base(Info) {
@@ -40,8 +40,7 @@ namespace NessyFE.ValveMonitoring {
         public VamModeParam Mode { get { return (VamModeParam)Parameters.ByName("Mode"); } }
         public VamMaxOnFeedbackTimeParam MaxOnFeedbackTime { get { return (VamMaxOnFeedbackTimeParam)Parameters.ByName("MaxOnFeedbackTime"); } }
         public VamMaxOffFeedbackTimeParam MaxOffFeedbackTime { get { return (VamMaxOffFeedbackTimeParam)Parameters.ByName("MaxOffFeedbackTime"); } }
-        [DebuggerStepThrough]
-        public new VamDiagspace Diagspace { get { return (VamDiagspace)base.Diagspace; } }
+        public new VamDiagspace Diagspace { [DebuggerStepThrough] get { return (VamDiagspace)base.Diagspace; } }
 
         protected override IEnumerable<IFEInput> GetInputs() {
             yield return new VamControl1Input();

@@ -1,6 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
+using System.IO;
+using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using Microsoft.Practices.CompositeUI.Utility;
+using Microsoft.Practices.ObjectBuilder;
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using NessyFE.ValveMonitoring.BL;
 using NessyFE.ValveMonitoring.View;
 using NessyFE.ValveMonitoring.ViewModels;
@@ -9,6 +16,20 @@ namespace NessyFE.ValveMonitoring {
     [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class VamModule : ModuleInit {
         private readonly WorkItem _workItem;
+
+        [InjectionConstructor]
+        public VamModule([ServiceDependency] WorkItem parentWorkItem) {
+            _workItem = parentWorkItem;
+            _workItem.Disposed += new EventHandler(WorkItem_Disposed);
+
+            try {
+                var args = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(new VamFE()));
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, PublicationScope.Global);
+            } catch (FileNotFoundException ex) {
+                MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
 
         private void WorkItem_Disposed(object sender, EventArgs e) {
             _workItem.Disposed -= new EventHandler(WorkItem_Disposed);

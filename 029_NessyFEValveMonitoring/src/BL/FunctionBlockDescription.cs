@@ -34,7 +34,7 @@ namespace NessyFE.ValveMonitoring.BL {
       // and minor are carried over.
       _fbInfo.Revision = new Version((int)FunctionElement.Version.Major, (int)FunctionElement.Version.Minor);
       _fbInfo.SFB_ID = FunctionElement.FunctionId;
-      _fbInfo.Icon = (System.Drawing.Image)global::VamResourcePackage.Resources.Bin.ValvemonitoringFeIcon;
+      _fbInfo.Icon = (System.Drawing.Image)NessyFE.ValveMonitoring.VamResourcePackage.Resources.Bin.ValvemonitoringFeIcon;
       _fbInfo.FaultPresent = false;
       _fbInfo.OptionalTreeOrderNumber = 0;
     }
@@ -44,8 +44,8 @@ namespace NessyFE.ValveMonitoring.BL {
       get {
         // Name and sub name are set on every read rather than once in the constructor, so each
         // caller gets the current resource string.
-        _fbInfo.Name = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorFunctionBlockName;
-        _fbInfo.SubName = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorFunctionBlockName;
+        _fbInfo.Name = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorFunctionBlockName;
+        _fbInfo.SubName = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorFunctionBlockName;
 
         // The output category is refreshed together with the name on every read of the info.
         _fbInfo.SetEdmOutputCategory(global::Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
@@ -60,18 +60,18 @@ namespace NessyFE.ValveMonitoring.BL {
         // The base defaults are adjusted in place. The second and fourth input and output start
         // deactivated, which matches the layout ChangeValveMonitorMode sets for Single mode.
         IFunctionBlockInOutParamter ret = base.DefaultInputOutput;
-        ret.Inputs[0].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn1;
-        ret.Inputs[1].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn2;
+        ret.Inputs[0].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn1;
+        ret.Inputs[1].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn2;
         ret.Inputs[1].Activated = false;
-        ret.Inputs[2].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn3;
-        ret.Inputs[3].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn4;
+        ret.Inputs[2].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn3;
+        ret.Inputs[3].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorIn4;
         ret.Inputs[3].Activated = false;
 
-        ret.Outputs[0].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut1;
-        ret.Outputs[1].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut2;
+        ret.Outputs[0].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut1;
+        ret.Outputs[1].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut2;
         ret.Outputs[1].Activated = false;
-        ret.Outputs[2].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut3;
-        ret.Outputs[3].InOutDescription = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut4;
+        ret.Outputs[2].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut3;
+        ret.Outputs[3].InOutDescription = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsValveMonitorOut4;
         ret.Outputs[3].Activated = false;
         return ret;
       }
@@ -85,12 +85,11 @@ namespace NessyFE.ValveMonitoring.BL {
 
       // The report page is inserted first with no parent, so it comes before the parameter page.
       var report = factory.CreateReportPage();
-      configDialog.InsertConfigPage(functionBlock, fbInOut, report, null);
+      configDialog.InsertConfigPage(functionBlock, fbInOut, report, null, false, readOnly);
       var param = factory.CreateParameterPage();
-      // The trailing true makes this call return a handle for the parameter page, and the comment
-      // page below is inserted under that handle.
-      object addParam = configDialog.InsertConfigPage(functionBlock, fbInOut, param, null, true);
-      configDialog.InsertConfigPage(functionBlock, fbInOut, Dorreren.FE.Common.ViewModels.FeUserCommentPageVM.Create(), addParam);
+      // The parameter page opens active; the comment page below is inserted under its handle.
+      object addParam = configDialog.InsertConfigPage(functionBlock, fbInOut, param, null, true, readOnly);
+      configDialog.InsertConfigPage(functionBlock, fbInOut, Dorreren.FE.Common.ViewModels.FeUserCommentPageVM.Create(), addParam, false, readOnly);
 
       return configDialog;
     }

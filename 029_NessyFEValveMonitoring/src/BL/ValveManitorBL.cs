@@ -102,7 +102,7 @@ namespace NessyFE.ValveMonitoring.BL {
       maxSwitchOnFeedbackDelayData.DefaultValue = _fe.MaxOnFeedbackTime.DefaultValue;
       maxSwitchOnFeedbackDelayData.MinValue = 50;
       maxSwitchOnFeedbackDelayData.MaxValue = 10000;
-      _maxSwitchOnFeedbackDelay.UIData.Label = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+      _maxSwitchOnFeedbackDelay.UIData.Label = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       // When the numeric value changes, for example because a template is loaded, the enable flag
       // has to be re-announced because it is derived from that value.
       _maxSwitchOnFeedbackDelay.UIData.PropertyChanged += OnUIDataMaxSwitchOnFeedbackDelayChanged;
@@ -113,7 +113,7 @@ namespace NessyFE.ValveMonitoring.BL {
       maxSwitchOffFeedbackDelayData.DefaultValue = _fe.MaxOffFeedbackTime.DefaultValue;
       maxSwitchOffFeedbackDelayData.MinValue = 50;
       maxSwitchOffFeedbackDelayData.MaxValue = 10000;
-      _maxSwitchOffFeedbackDelay.UIData.Label = global::VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+      _maxSwitchOffFeedbackDelay.UIData.Label = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       _maxSwitchOffFeedbackDelay.UIData.PropertyChanged += OnUIDataMaxSwitchOffFeedbackDelayChanged;
     }
 
@@ -129,8 +129,8 @@ namespace NessyFE.ValveMonitoring.BL {
     /// <param name="sender">Not used.</param>
     /// <param name="args">Not used.</param>
     private void OnUIDataMaxSwitchOnFeedbackDelayChanged(object sender, PropertyChangedEventArgs args) {
-      ((UIData<bool>)EnableMaxSwitchOnFeedbackDelay).OnPropertyChanged(Norvatec.Nessy.Misc.Utils.ReflectionHelper.NameOfProperty((UIData<bool> obj) => obj.Value));
-      OnPropertyChanged(Norvatec.Nessy.Misc.Utils.ReflectionHelper.NameOfProperty((IValveMonitorBL obj) => obj.EnableMaxSwitchOnFeedbackDelay));
+      ((UIData<bool>)EnableMaxSwitchOnFeedbackDelay).OnPropertyChanged(nameof(UIData<bool>.Value));
+      OnPropertyChanged(nameof(IValveMonitorBL.EnableMaxSwitchOnFeedbackDelay));
     }
 
     /// <summary>

@@ -1,6 +1,4 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.FE.Common.Configurations;
-using Dorreren.FE.Common.Factory.LESF;
 using Dorreren.FE.Common.Interfaces;
 using Dorreren.FE.Common.Report;
 using System.Collections.Generic;
@@ -10,7 +8,7 @@ namespace NessyFE.ValveMonitoring.Report
     /// <summary>
     /// The VAM-Edit-Report
     /// </summary>
-    internal sealed class VamEditReport : BaseEditReport, IHasSimpleReport
+    internal sealed class VamEditReport : BaseSimpleReport, IHasSimpleReport
     {
         #region Fields
 
@@ -28,7 +26,7 @@ namespace NessyFE.ValveMonitoring.Report
         {
             // The stored element is kept here, while the simple report below reads the temporary
             // one.
-            _vamFE = vamFB.FunctionBlockConfiguration.FunctionElementRO as VamFE;
+            _vamFE = vamFB.FunctionBlockConfiguration.FunctionElementRI as VamFE;
         }
 
         #endregion Konstruktoren

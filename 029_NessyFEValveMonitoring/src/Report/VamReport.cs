@@ -1,3 +1,4 @@
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.Interfaces;
 using Dorreren.FE.Common.Report;
 using System.Collections.Generic;
@@ -7,12 +8,12 @@ namespace NessyFE.ValveMonitoring.Report
     /// <summary>
     /// The VAM-Report.
     /// </summary>
-    internal sealed class VamReport : BaseReport, IHasSimpleReport
+    internal sealed class VamReport : BaseSimpleReport, IHasSimpleReport
     {
         #region Fields
 
         private readonly VamFE _vamFE;
-        private readonly VamFB _vamFB;
+        private readonly IFunctionBlock _vamFB;
 
         #endregion
 
@@ -22,11 +23,11 @@ namespace NessyFE.ValveMonitoring.Report
         /// Simple constructor
         /// </summary>
         /// <param name="vamFB">the vam functionblock</param>
-        public VamReport(VamFB vamFB)
+        public VamReport(IFunctionBlock vamFB)
             : base(vamFB)
         {
             // The stored element is read here as VamFE, giving null if it is some other type.
-            _vamFE = vamFB.FunctionBlockConfiguration.FunctionElementRO as VamFE;
+            _vamFE = vamFB.FunctionBlockConfiguration.FunctionElementRI as VamFE;
             _vamFB = vamFB;
         }
 

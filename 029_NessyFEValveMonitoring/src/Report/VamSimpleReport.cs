@@ -77,7 +77,7 @@ namespace NessyFE.ValveMonitoring.Report
                 {
                     // A disabled delay is shown with the shared inactive text, formatted with 0
                     // instead of the stored time.
-                    infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorMaxSwitchOnFeedbackDelay, StringHelper.SafeFormat(feLang.cl0NessyFunctionElementsGeneralReportInactive, 0));
+                    infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorMaxSwitchOnFeedbackDelay, StringHelper.SafeFormat(feLang.cl0DorrerenFunctionElementsGeneralReportInactive, 0));
                 }
 
                 string timerOffValueText = StringHelper.SafeFormat("{0} {1}", bL.MaxSwitchOffFeedbackDelay.Value, ((IUIData)bL.MaxSwitchOffFeedbackDelay).Label);
@@ -87,7 +87,7 @@ namespace NessyFE.ValveMonitoring.Report
                 }
                 else
                 {
-                    infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorMaxSwitchOffFeedbackDelay, StringHelper.SafeFormat(feLang.cl0NessyFunctionElementsGeneralReportInactive, 0));
+                    infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorMaxSwitchOffFeedbackDelay, StringHelper.SafeFormat(feLang.cl0DorrerenFunctionElementsGeneralReportInactive, 0));
                 }
 
                 // All four entries go into one chapter under the parameter page title.

@@ -6,7 +6,7 @@ using NessyFE.ValveMonitoring.ViewModels;
 namespace NessyFE.ValveMonitoring.View {
     public partial class VamParameterView {
         /// <summary>
-        /// Loads the empty bordered grid declared in the page markup.
+        /// Loads the mode, monitoring and feedback delay controls declared in the page markup.
         /// </summary>
         public VamParameterView() {
             InitializeComponent();
