@@ -19,7 +19,7 @@ namespace NessyFE.MotionValidToBool8Converter
 	#region using
 	#endregion using
 
-	[GeneratedCode("Fabrikam.Nessy.CodeGen.CSProject", "1.2.6.0")]
+	[GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
 	public class MV2OFE : Dorreren.FE.FE.FEBase
 	{
 		public static readonly FEInfo Info = new FEInfo(@"MotionValidToBool8Converter"

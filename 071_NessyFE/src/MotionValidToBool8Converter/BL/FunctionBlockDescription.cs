@@ -2,13 +2,10 @@ using System;
 
 using System.Drawing;
 
-using Dorreren.AppEditor.LogicEditor.Common.FeElementConfig;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
 using Dorreren.FE.Common;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.Resources;
-using Dorreren.FE.Interfaces.OnlineMonitoring;
 
 using NessyFE.MotionValidToBool8Converter.Factory;
 using NessyFE.MotionValidToBool8Converter.ViewModels;

@@ -3,7 +3,6 @@ using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Interfaces.OnlineMonitoring;
 
 using NessyFE.MotionValidToBool8ConverterV2;
 using NessyFE.MotionValidToBool8Converter.Factory;

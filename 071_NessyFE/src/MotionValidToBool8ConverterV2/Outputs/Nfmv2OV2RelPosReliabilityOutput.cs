@@ -7,7 +7,6 @@ using System.CodeDom.Compiler;
 
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.TypeSpec;
 using NessyFETypes.Bool8Type;
 using NessyFETypes.DMonMotionTypes;
 using Microsoft.Practices.ObjectBuilder;
