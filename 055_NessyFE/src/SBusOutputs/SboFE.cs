@@ -237,7 +237,7 @@ namespace NessyFE.SBusOutputs
                      this,
                      pdoBit,
                      FeResourcePackage.Resources.Bin.OutputOnlineElementImage,
-                     string.Format(FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsDataRecorderOutputTitle, index),
+                     string.Format(FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsDataRecorderOutputTitle, index),
                      string.Empty,
                      dataRecorderGroup);
             result.Add(dataRecorderValue);

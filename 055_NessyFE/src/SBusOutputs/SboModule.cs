@@ -12,6 +12,7 @@ namespace NessyFE.SBusOutputs
     using Microsoft.Practices.ObjectBuilder;
 
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+    using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
     using Dorreren.FE.Interfaces;
 
 	using NessyFE.SBusOutputs.BL;
@@ -57,7 +58,7 @@ namespace NessyFE.SBusOutputs
         {
             DataEventArgs<IFunctionBlockDescription> data =
                 new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(fe));
-            _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, data, _workItem, PublicationScope.Global);
+            _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, data, _workItem, PublicationScope.Global);
         }
 
         private void WorkItem_Disposed(object sender, EventArgs e)		

@@ -186,7 +186,7 @@ namespace NessyFE.SBusOutputsV2 {
                 this,
                 pdoBit,
                 Dorreren.FE.Common.FeResourcePackage.Resources.Bin.OutputOnlineElementImage,
-                string.Format(Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsDataRecorderOutputTitle, index),
+                string.Format(Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsDataRecorderOutputTitle, index),
                 string.Empty,
                 dataRecorderGroup
             );
