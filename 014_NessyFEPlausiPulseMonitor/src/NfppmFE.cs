@@ -13,7 +13,7 @@ using NessyFE.PlausiPulseMonitor.UIParameters;
 
 namespace NessyFE.PlausiPulseMonitor
 {
-  [GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+  [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
   public class NfppmFE : Dorreren.FE.FE.FEBase, Dorreren.FE.Common.FE.IFEWithSpecialInterestForConfigDialog
   {
     public static readonly FEInfo Info = new FEInfo("PlausiPulseMonitor", 3007, new Dorreren.FE.Interfaces.FEVersion(1, 0, 8), true, false);

@@ -3,10 +3,10 @@ using System.Windows.Media.Imaging;
 using lib.ResourceManagement.WpfExtensions;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.BL;
-using EvvaVik.PlausiPulseMonitor.Parameters;
+using Dorreren.FE.Common.BL;
+using NessyFE.PlausiPulseMonitor.Parameters;
 
-namespace EvvaVik.PlausiPulseMonitor.BL
+namespace NessyFE.PlausiPulseMonitor.BL
 {
     /// <summary>
     /// Adapts the function block's parameters to UI data objects. Each setter writes straight into
@@ -257,7 +257,7 @@ namespace EvvaVik.PlausiPulseMonitor.BL
 
         private void SetMinPostionChangeAfterEdge(SetValue data)
         {
-            ushort value = Convert.ToUInt16(data.NewValue);
+            uint value = Convert.ToUInt32(data.NewValue);
             _fe.MinPositionChangeAfterEdge.Value = value;
             data.CommitValue();
         }
@@ -269,7 +269,7 @@ namespace EvvaVik.PlausiPulseMonitor.BL
 
         private void SetCamTolerance(SetValue data)
         {
-            ushort value = Convert.ToUInt16(data.NewValue);
+            uint value = Convert.ToUInt32(data.NewValue);
             _fe.EdgeTolerance.Value = value;
             data.CommitValue();
         }
@@ -354,7 +354,7 @@ namespace EvvaVik.PlausiPulseMonitor.BL
             _feInOutParam.Inputs[2].Activated = isActive;
             // The value is committed as the converted bool, so it is stored as a bool whatever
             // type NewValue had.
-            data.CommitValue(value: isActive);
+            data.CommitValue(isActive);
         }
 
         private void GetPlausiPulse2(GetValue data)
@@ -371,7 +371,7 @@ namespace EvvaVik.PlausiPulseMonitor.BL
         /// </summary>
         private void SetMaxTimeNextEdge(SetValue data)
         {
-            ushort value = Convert.ToUInt16(data.NewValue);
+            uint value = Convert.ToUInt32(data.NewValue);
             _fe.MaxTimeUntilNextEdge.Value = value;
         }
 

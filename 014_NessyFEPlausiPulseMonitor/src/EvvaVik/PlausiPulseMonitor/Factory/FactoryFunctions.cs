@@ -1,14 +1,14 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.BL.EasyApp;
-using EvvaVik.Common.Factory;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.PlausiPulseMonitor.BL;
-using EvvaVik.PlausiPulseMonitor.ViewModels;
-using static EvvaVik.Common.BL.BasicMotionUiParameterAdapter;
-using AxisType = EvvaVik.Common.BL.AxisType;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.BL.EasyApp;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.PlausiPulseMonitor.BL;
+using NessyFE.PlausiPulseMonitor.ViewModels;
+using static Dorreren.FE.Common.BL.BasicMotionUiParameterAdapter;
+using AxisType = Dorreren.FE.Common.BL.AxisType;
 
-namespace EvvaVik.PlausiPulseMonitor.Factory
+namespace NessyFE.PlausiPulseMonitor.Factory
 {
     /// <summary>
     /// Builds the configuration pages for one function block. The units page and the business logic
@@ -25,9 +25,9 @@ namespace EvvaVik.PlausiPulseMonitor.Factory
             var fe = FeRI as NfppmFE;
             // A single motion adapter feeds both the units page and the business logic, so a unit
             // change made on one page is seen by the other.
-            var feMotion = new ExtendedMotionUiParameterAdapter((EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)fe.MotionUI,
-                (EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)fe.InMotion1);
-            _unitsVM = new UnitAndAxisVM(feMotion, motionInput: null, unitViewMode: UnitViewMode.Input, setMotionCallback: null, getMotionCallback: null, axisType: AxisType.Input);
+            var feMotion = new ExtendedMotionUiParameterAdapter((NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)fe.MotionUI,
+                (NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)fe.InMotion1);
+            _unitsVM = new UnitAndAxisVM(feMotion, null, UnitViewMode.SpeedAndPositions, false, null, null, null, AxisType.LinearAndRotatory);
             _plausiPulseMonitorBL = new PlausiPulseMonitorBL(fe, tempInOuts, feMotion);
         }
 
@@ -87,7 +87,7 @@ namespace EvvaVik.PlausiPulseMonitor.Factory
         public IFunctionBlockConfigPage CreateReportPage()
         {
             // The report page gets no data from this factory.
-            return new FeReportVM(ModifyReportOutput: false);
+            return new FeReportVM(false);
         }
     }
 }

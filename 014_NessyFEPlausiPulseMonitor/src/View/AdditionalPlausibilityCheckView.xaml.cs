@@ -1,0 +1,10 @@
+namespace NessyFE.PlausiPulseMonitor.View
+{
+    public partial class AdditionalPlausibilityCheckView
+    {
+        public AdditionalPlausibilityCheckView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NessyFE.PlausiPulseMonitor.View
+{
+    public partial class CamParameterView
+    {
+        public CamParameterView()
+        {
+            InitializeComponent();
+        }
+    }
+}

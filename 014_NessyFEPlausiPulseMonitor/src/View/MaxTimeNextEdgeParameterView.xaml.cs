@@ -1,0 +1,10 @@
+namespace NessyFE.PlausiPulseMonitor.View
+{
+    public partial class MaxTimeNextEdgeParameterView
+    {
+        public MaxTimeNextEdgeParameterView()
+        {
+            InitializeComponent();
+        }
+    }
+}

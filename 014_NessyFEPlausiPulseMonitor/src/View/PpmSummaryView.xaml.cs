@@ -1,0 +1,10 @@
+namespace NessyFE.PlausiPulseMonitor.View
+{
+    public partial class PpmSummaryView
+    {
+        public PpmSummaryView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace NessyFE.PlausiPulseMonitor.View
+{
+    public partial class SensorInputsView
+    {
+        public SensorInputsView()
+        {
+            InitializeComponent();
+        }
+    }
+}
