@@ -29,7 +29,7 @@ namespace NessyFE.PlausiPulseInputs
     using NessyFETypes.DMonUIMotionTypes;
     using NessyFETypes.DMonTimeCaptureType;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfppiFE: Dorreren.FE.FE.FEBase, NessyFE.Encoder.Contracts.IPpiEncoderFE
     {
        public static readonly FEInfo Info = new FEInfo("PlausiPulseInputs", 13009, new FEVersion(1, 0, 3), true, false);
@@ -57,7 +57,7 @@ namespace NessyFE.PlausiPulseInputs
 
         bool IEncoderFE.IsNormalDirection { get => true; set { } }
 
-        EncoderType IEncoderFE.Type => EncoderType.PlausiPuls;
+        EncoderType IEncoderFE.Type => EncoderType.PlausiPulseInput;
 
         FEBoolType IEncoderFE.IncreaseResolutionEnabled => null;
         FEBoolType IEncoderFE.VoltageCheck => null;
@@ -92,9 +92,9 @@ namespace NessyFE.PlausiPulseInputs
             {
                 var plausiA = HwConfig.PlusiPulse1.Value == NfppiHwConfigPlusiPulse1Values.Used;
                 var plausiB = HwConfig.PlusiPulse2.Value == NfppiHwConfigPlusiPulse2Values.Used;
-                if (plausiA && plausiB) return PpiType.TrackAB;
-                if (plausiA) return PpiType.TrackA;
-                return PpiType.TrackB;
+                if (plausiA && plausiB) return PpiType.Ppi2Outputs;
+                if (plausiA) return PpiType.Ppi1Output;
+                return PpiType.Invalid;
             }
         }
 
@@ -217,7 +217,7 @@ namespace NessyFE.PlausiPulseInputs
             try
             {
                 var args = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(new NfppiFE()));
-                _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"]
+                _workItem.EventTopics[Dorreren.AppEditor.LogicEditor.Common.LogicEditor.GlobalEvents.NewFunctionBlockDescription]
                     .Fire(this, args, _workItem, PublicationScope.Global);
             }
             catch (FileNotFoundException ex)

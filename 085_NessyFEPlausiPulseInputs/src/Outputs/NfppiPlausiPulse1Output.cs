@@ -1,7 +1,6 @@
 using Dorreren.FE;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.UIParams;
 using NessyFETypes.DMonTimeCaptureType;
 using System;
 using System.CodeDom.Compiler;

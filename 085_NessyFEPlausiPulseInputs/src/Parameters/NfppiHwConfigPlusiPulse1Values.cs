@@ -1,5 +1,4 @@
 using Dorreren.FE;
-using NessyFE.Encoder.BL.VAR;
 using System;
 using System.CodeDom.Compiler;
 namespace NessyFE.PlausiPulseInputs.Parameters
