@@ -20,7 +20,7 @@ namespace NessyFE.Edm.Parameters
 			,
 			0x12C
 			,
-			0x1
+			0x0
 			,
 			0xEA60
 			,
