@@ -233,7 +233,7 @@ namespace NessyFE.SBusOutputs
         private void AttachOutputDataRecorderValue(GlbBool8Type pdoBit, string index, IDataRecorderGroup dataRecorderGroup, List<IDataRecorderValue> result)
         {
             var dataRecorderValue = new DataRecorderValue(
-                     DataRecorderValueType.Output,
+                     DataRecorderValueType.Input,
                      this,
                      pdoBit,
                      FeResourcePackage.Resources.Bin.OutputOnlineElementImage,

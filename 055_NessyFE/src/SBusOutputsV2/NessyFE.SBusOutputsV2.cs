@@ -182,7 +182,7 @@ namespace NessyFE.SBusOutputsV2 {
 
         private void AttachOutputDataRecorderValue(GlbBool8Type pdoBit, string index, IDataRecorderGroup dataRecorderGroup, List<IDataRecorderValue> result) {
             DataRecorderValue dataRecorderValue = new DataRecorderValue(
-                DataRecorderValueType.Output,
+                DataRecorderValueType.Input,
                 this,
                 pdoBit,
                 Dorreren.FE.Common.FeResourcePackage.Resources.Bin.OutputOnlineElementImage,
