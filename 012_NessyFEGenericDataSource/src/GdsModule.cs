@@ -6,6 +6,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using NessyFE.GenericDataSource.BL;
 
 namespace NessyFE.GenericDataSource
@@ -24,7 +25,7 @@ namespace NessyFE.GenericDataSource
             try
             {
                 DataEventArgs< IFunctionBlockDescription > args = new DataEventArgs< IFunctionBlockDescription > ( new FunctionBlockDescription( new NfgdsFE() ) );
-                _workItem.EventTopics[ "GlobalEvents.Nessy.NewFunctionBlockDescription" ].Fire( this, args, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[ GlobalEvents.NewFunctionBlockDescription ].Fire( this, args, _workItem, PublicationScope.Global);
             }
             catch ( FileNotFoundException ex )
             {

@@ -9,7 +9,7 @@ using NessyFE.GenericDataSource.Outputs;
 
 namespace NessyFE.GenericDataSource
 {
-    [GeneratedCode( "Acme.Nessy.CodeGen.CSProject", "1.2.6.0" )]
+    [GeneratedCode( "Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0" )]
     public class NfgdsFE : FEBase
     {
         public static readonly FEInfo Info = new FEInfo( "GenericDataSource",
@@ -22,7 +22,7 @@ namespace NessyFE.GenericDataSource
         {
             if ( feVersionInStream < new FEVersion( 1, 0, 3 ) )
             {
-                reader.ReadIntoDeprecated( NameUIParam );
+                reader.ReadIntoDeprecated( new IFEUIParameter[] { NameUIParam } );
             }
             else
             {

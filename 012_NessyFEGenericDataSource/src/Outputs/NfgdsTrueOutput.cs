@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.ComponentModel;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.Types.General;
 using NessyFETypes.Bool8Type;
 
 namespace NessyFE.GenericDataSource.Outputs
