@@ -19,7 +19,7 @@ namespace NessyFE.SbusLocalInputs
     /// <summary>
     /// Vollständige Klasse: Klasse NfsliFE
     /// </summary>
-    [GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfsliFE : FEBase
     {
         public static readonly FEInfo Info = new FEInfo("SbusLocalInputs", 0x32CF, new FEVersion(0x01, 0x00, 0x05), true, false);

@@ -5,6 +5,7 @@ namespace NessyFE.SbusLocalInputs
     using Microsoft.Practices.CompositeUI.Utility;
     using Microsoft.Practices.ObjectBuilder;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+    using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
     using NessyFE.SbusLocalInputs.BL;
     using System;
     using System.CodeDom.Compiler;
@@ -34,7 +35,7 @@ namespace NessyFE.SbusLocalInputs
                 // but they could be manipulated in configuration after creation here
 
                 var eventArgs = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(new NfsliFE()));
-                _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, eventArgs, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, eventArgs, _workItem, PublicationScope.Global);
             }
             catch (FileNotFoundException ex)
             {

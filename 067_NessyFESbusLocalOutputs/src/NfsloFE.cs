@@ -9,16 +9,13 @@ using Dorreren.FE.FE.ProtectionAreas;
 
 namespace NessyFE.SbusLocalOutputs
 {
-    [System.CodeDom.Compiler.GeneratedCode("Examplesoft.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfsloFE : FEBase
     {
         public static readonly FEInfo Info = new FEInfo(
            "SbusLocalOutputs",
            13008,
-           new FEVersion(
-            Revision : 1,
-            Major : 0,
-            Minor: 5),
+           new FEVersion(1, 0, 5),
           true,
           false);
 

@@ -6,6 +6,7 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.ObjectBuilder;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 namespace NessyFE.SbusLocalOutputs
 {
     [System.CodeDom.Compiler.GeneratedCode("Examplesoft.Nessy.CodeGen.CSProject", "1.2.6.0")]
@@ -22,7 +23,7 @@ namespace NessyFE.SbusLocalOutputs
             {
                 var e = new DataEventArgs<Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockDescription>( new BL.FunctionBlockDescription(new NfsloFE()));
 
-                _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, (EventArgs)e, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, (EventArgs)e, _workItem, PublicationScope.Global);
             }
             catch (FileNotFoundException e)
             {
