@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Dorreren.FE.Common;
-using Dorreren.FE.Common.FeResourcePackage;
-using Dorreren.FE.Common.FeResourcePackage.Resources;
-using Dorreren.FE.Common.Validations;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.DataRecorderValues;
 using Dorreren.FE.Data;
 using Dorreren.FE.FE;
@@ -17,10 +15,10 @@ using NessyFE.SBusInputs.Outputs;
 
 namespace NessyFE.SBusInputs
 {
-    [GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfsbiFE: FEBase, IDataRecorderValueProvider
     {
-      public static readonly FEInfo Info = new FEInfo("SBusInputs", 13002, new FEVersion(1, 1, 0), allowMultipleInstances: true, allowUserFunction: false);
+      public static readonly FEInfo Info = new FEInfo("SBusInputs", 13002, new FEVersion(1, 1, 0), true, false);
 
       public NfsbiFE()
         : base(Info)
@@ -125,7 +123,7 @@ namespace NessyFE.SBusInputs
       {
           return
               new DataRecorderValue(DataRecorderValueType.Input, this, pdoBit, Bin.InputOnlineElementImage,
-                  string.Format(Strings.cl0NessyFunctionElementsDataRecorderInputTitle, index), string.Empty, dataRecorderGroup, DataRecorderVisualizationType.Boolean, null, null, null);
+                  string.Format(Strings.cl0DorrerenFunctionElementsDataRecorderInputTitle, index), string.Empty, dataRecorderGroup, DataRecorderVisualizationType.Boolean, null, null, null);
       }
 
       event System.Action IDataRecorderValueProvider.ValuesChanged

@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 using NessyFE.SBusInputs.BL;
 
-using Dorreren.FE.ModuleInterface;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 
 namespace NessyFE.SBusInputs
 {
@@ -31,7 +31,7 @@ namespace NessyFE.SBusInputs
       try
       {
         DataEventArgs<IFunctionBlockDescription> eventArgObject = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(new NfsbiFE()));
-        _workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this,
+        _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this,
           eventArgObject, _workItem,
           PublicationScope.Global);
       }

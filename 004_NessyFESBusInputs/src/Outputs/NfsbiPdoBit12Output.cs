@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 
-using Dorreren.FE.Common.FeResourcePackage.Resources;
-using Dorreren.FE.Common.Validations;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Interfaces.Validations;
 using Dorreren.FE.TypedObjects;
 using NessyFETypes.Bool8Type;
 
