@@ -1,8 +1,6 @@
 namespace NessyFE.Xor
 {
-    using Dorreren.FE.Behaviors;
     using Dorreren.FE.FE;
-    using Nsy.Communication.Datatype;
     using System.Collections.Generic;
     using Dorreren.FE.Interfaces;
     using Dorreren.FE.Data;
@@ -16,7 +14,7 @@ namespace NessyFE.Xor
     ///  This function element acts as a XOR.
     /// </summary>
     /// :description:XOR function block
-    [System.CodeDom.Compiler.GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfxorFE : FEBase
     {
         public NfxorFE()

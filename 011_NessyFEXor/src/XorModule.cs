@@ -1,7 +1,13 @@
 namespace NessyFE.Xor
 {
+    using System.IO;
+    using System.Windows.Forms;
     using Microsoft.Practices.ObjectBuilder;
     using Microsoft.Practices.CompositeUI;
+    using Microsoft.Practices.CompositeUI.EventBroker;
+    using Microsoft.Practices.CompositeUI.Utility;
+    using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+    using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
     using Microsoft.Practices.CompositeUI.SmartParts;
     using NessyFE.Xor.ViewModels;
     using NessyFE.Xor.Outputs;
@@ -15,6 +21,24 @@ namespace NessyFE.Xor
     public class XorModule : ModuleInit
     {
         private readonly WorkItem _workItem;
+
+        [InjectionConstructor]
+        public XorModule([ServiceDependency] WorkItem parentWorkItem)
+        {
+            _workItem = parentWorkItem;
+            _workItem.Disposed += WorkItem_Disposed;
+
+            try
+            {
+                var args = new DataEventArgs<IFunctionBlockDescription>(new FunctionBlockDescription(new NfxorFE()));
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, PublicationScope.Global);
+            }
+            catch (FileNotFoundException ex)
+            {
+                MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
 
         private void WorkItem_Disposed(object sender, System.EventArgs e)
         {

@@ -4,7 +4,6 @@ namespace NessyFE.Xor.View
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
 
-    using Dorreren.FE.Common.Behaviors;
     using Dorreren.FE.Common.ViewModels;
 
     /// <summary>
