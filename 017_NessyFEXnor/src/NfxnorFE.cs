@@ -11,7 +11,7 @@ using Dorreren.FE.Data;
 
 namespace NessyFE.Xnor
 {
-    [GeneratedCode("Examplecorp.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfxnorFE : FEBase
     {
         public static readonly FEInfo Info =

@@ -1,7 +1,6 @@
 using System.Drawing;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.Services;
 using Dorreren.FE.Interfaces;
 using NessyFE.Xnor.Factory;
 
