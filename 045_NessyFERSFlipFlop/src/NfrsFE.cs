@@ -12,18 +12,18 @@ namespace NessyFE.RSFlipFlop
     /// <summary>
     /// RS-FlipFlop
     /// </summary>
-    [GeneratedCode("Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfrsFE : FEBase
     {
         /// <summary>
         /// INTERNAL Fe Info (used @ Creation Time)
         /// </summary>
         public static readonly FEInfo Info = new FEInfo
-            ( implementationId: "RSFlipFlop"
-            , typeId: 6
-            , version: new FEVersion(1, 2, 0)
-            , supportsDynamicInOuts: true
-            , supportsReset: false);
+            ( "RSFlipFlop"
+            , 6
+            , new FEVersion(1, 2, 0)
+            , true
+            , false);
 
         /// <summary>
         /// RS-FE constructor

@@ -1,10 +1,6 @@
-using Dorreren.AppEditor.LogicEditor.Common.Interfaces.ViewModels;
 using Dorreren.FE.Common.ViewModels;
-using Nessy.Utils.UIData;
 using NessyFE.RSFlipFlop.BL;
 using NessyFE.RSFlipFlop.View;
-using Nessy.Editor.ViewPageNavigation;
-using Nessy.UIData.ViewModels.Interfaces.PageAttributes;
 using lib.WpfExtensions.Core.Data;
 using Microsoft.Practices.ObjectBuilder;
 
