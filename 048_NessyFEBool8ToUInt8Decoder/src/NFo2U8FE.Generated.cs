@@ -2,19 +2,14 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Dorreren.FE.BaseData;
 using Dorreren.FE.Data;
-using Dorreren.FE.Exceptions;
 using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.FE;
 using Dorreren.FE.FE.ProtectionAreas;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Common.LogReader;
 using Dorreren.FE.Common.DataRecorderValues;
 using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
-using Dorreren.FE.Types.UIParams;
-using Dorreren.FE.Types.UIParams.Constraints;
 using Dorreren.FE.Common;
 using Dorreren.LogicEditor.Interfaces;
 
@@ -25,10 +20,10 @@ namespace NessyFE.Bool8ToUInt8Decoder
 {
     #region class Bool8ToUInt8DecoderElement
 
-    [GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class Bool8ToUInt8DecoderElement : FEBase, Dorreren.LogicEditor.Interfaces.IDataRecorderValueProvider
     {
-    	public static readonly FEInfo Info = new FEInfo("Bool8ToUInt8Decoder", 11, new FEVersion(1, 1, 0), isEditable: true, isCoreLibraryElement: false);
+    	public static readonly FEInfo Info = new FEInfo("Bool8ToUInt8Decoder", 11, new FEVersion(1, 1, 0), true, false);
     	
     	public Bool8ToUInt8DecoderElement()
             : base(Info)
@@ -268,6 +263,24 @@ namespace NessyFE.Bool8ToUInt8Decoder
     public class NFo2U8FEModule : ModuleInit
     {
         private readonly WorkItem _workItem;
+
+        [Microsoft.Practices.ObjectBuilder.InjectionConstructor]
+        public NFo2U8FEModule([ServiceDependency] WorkItem parentWorkItem)
+        {
+            _workItem = parentWorkItem;
+            _workItem.Disposed += WorkItem_Disposed;
+
+            try
+            {
+                var args = new Microsoft.Practices.CompositeUI.Utility.DataEventArgs<Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockDescription>(new BL.FunctionBlockDescription(new Bool8ToUInt8DecoderElement()));
+                _workItem.EventTopics[Dorreren.AppEditor.LogicEditor.Common.LogicEditor.GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            }
+            catch (System.IO.FileNotFoundException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
 
         private void WorkItem_Disposed(object sender, EventArgs e)
         {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using NessyFE.Bool8ToUInt8Decoder.BL;
-using NessyFE.Bool8ToUInt8Decoder.Properties.ResourceBundle;
+using static NessyFE.Bool8ToUInt8Decoder.Properties.ResourceBundle;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.FlowDocuments;
 using Dorreren.FE.Common.FooterData;

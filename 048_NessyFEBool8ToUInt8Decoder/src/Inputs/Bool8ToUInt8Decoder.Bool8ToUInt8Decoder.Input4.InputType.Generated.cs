@@ -2,17 +2,12 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
-using Dorreren.FE.BaseData;
 using Dorreren.FE.Data;
-using Dorreren.FE.Exceptions;
 using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.FE;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Common.LogReader;
 using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
-using Dorreren.FE.Types.UIParams;
-using Dorreren.FE.Types.UIParams.Constraints;
 
 using NessyFETypes.Bool8Type;
 

@@ -6,7 +6,6 @@ namespace NessyFE.Bool8ToUInt8Decoder.ViewModels {
     using Dorreren.FE.Common;
     using Dorreren.FE.Common.FooterData;
     using Dorreren.FE.Common.ViewModels;
-    using Dorreren.FE.Types.Logic;
     using NessyFE.Bool8ToUInt8Decoder;
     using NessyFE.Bool8ToUInt8Decoder.BL;
     using NessyFE.Bool8ToUInt8Decoder.Footer;
