@@ -11,7 +11,7 @@ namespace NessyFE.UInt8ToBool8Decoder
     /// <summary>
 		///   Decoder to decode UInt8 input to Bool8 output
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+	[System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
 	public class NFu82OFE: FEBase, Dorreren.LogicEditor.Interfaces.IDataRecorderValueProvider
 	{
 
@@ -151,6 +151,25 @@ namespace NessyFE.UInt8ToBool8Decoder
 	public class NFu82OFEModule : Microsoft.Practices.CompositeUI.ModuleInit
 	{
 		private readonly Microsoft.Practices.CompositeUI.WorkItem _workItem;
+
+		[Microsoft.Practices.ObjectBuilder.InjectionConstructor]
+		public NFu82OFEModule([Microsoft.Practices.CompositeUI.ServiceDependency] Microsoft.Practices.CompositeUI.WorkItem parentWorkItem)
+		{
+			_workItem = parentWorkItem;
+			_workItem.Disposed += WorkItem_Disposed;
+
+			try
+			{
+				var args = new Microsoft.Practices.CompositeUI.Utility.DataEventArgs<Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockDescription>(new BL.FunctionBlockDescription(new NFu82OFE()));
+				_workItem.EventTopics[Dorreren.AppEditor.LogicEditor.Common.LogicEditor.GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+			}
+			catch (System.IO.FileNotFoundException ex)
+			{
+				System.Windows.Forms.MessageBox.Show(ex.Message);
+				throw;
+			}
+		}
+
 		private void WorkItem_Disposed(object sender, EventArgs e)
 		{
 			_workItem.Disposed -= WorkItem_Disposed;

@@ -6,7 +6,7 @@ using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common;
 using NessyFE.UInt8ToBool8Decoder.BL;
 using NessyFE.UInt8ToBool8Decoder.Footer;
-using NessyFE.UInt8ToBool8Decoder.Properties.FE_00012;
+using static NessyFE.UInt8ToBool8Decoder.Properties.FE_00012;
 
 namespace NessyFE.UInt8ToBool8Decoder.BL
 {
@@ -112,8 +112,8 @@ namespace NessyFE.UInt8ToBool8Decoder.BL
       NFu82OFE fe = functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as NFu82OFE;
       // The comment page is nested under the parameter page, so the parameter page has to be
       // inserted first.
-      object parameterNavItem = configDialog.InsertConfigPage(functionBlock, fbInOut, Factory.FactoryFunctions.CreateParameterPage(fe), parentNavItem, true);
-      configDialog.InsertConfigPage(functionBlock, fbInOut, FeUserCommentPageVM.Create(), parameterNavItem);
+      object parameterNavItem = configDialog.InsertConfigPage(functionBlock, fbInOut, Factory.FactoryFunctions.CreateParameterPage(fe), parentNavItem, true, readOnly);
+      configDialog.InsertConfigPage(functionBlock, fbInOut, FeUserCommentPageVM.Create(), parameterNavItem, false, readOnly);
     }
 
 

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using Dorreren.FE.Common.FooterData;
 using Norvatec.Nessy.Misc.Utils;
 using NessyFE.UInt8ToBool8Decoder.BL;
-using NessyFE.UInt8ToBool8Decoder.Properties.FE_00012;
+using static NessyFE.UInt8ToBool8Decoder.Properties.FE_00012;
 
 namespace NessyFE.UInt8ToBool8Decoder.Footer
 {
