@@ -122,7 +122,7 @@ namespace NessyFE.SBusInputs
       IDataRecorderValue GetInputDataRecorderValue(NessyFETypes.Bool8Type.GlbBool8Type pdoBit, string index, IDataRecorderGroup dataRecorderGroup)
       {
           return
-              new DataRecorderValue(DataRecorderValueType.Input, this, pdoBit, Bin.InputOnlineElementImage,
+              new DataRecorderValue(DataRecorderValueType.Output, this, pdoBit, Bin.InputOnlineElementImage,
                   string.Format(Strings.cl0DorrerenFunctionElementsDataRecorderInputTitle, index), string.Empty, dataRecorderGroup, DataRecorderVisualizationType.Boolean, null, null, null);
       }
 

@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using System.IO;
+using System.Runtime.CompilerServices;
 
 namespace lib.ResourceManagement
 {
@@ -36,8 +38,11 @@ namespace lib.ResourceManagement
                 //Get localizable string resources from the resources
                 IResourceContainer strings = new StringResourceContainer(baseDirectory, resourcePackageName);
 
-                //Get localizable WPF controls resources from the XAML resources
-                IResourceContainer controls = new ResourceDictionaryContainer(baseDirectory, resourcePackageName);
+                //Get localizable WPF controls resources from the XAML resources. The XAML container needs WPF (which
+                // Mono lacks), so it is made only where the package has XAML files; without them it would be empty.
+                if (!Directory.Exists(baseDirectory) || Directory.GetFiles(baseDirectory, resourcePackageName + ".Resources*.xaml").Length == 0)
+                    return new ResourcePackage(new IResourceContainer[] { binaries, strings });
+                IResourceContainer controls = CreateResourceDictionaryContainer(baseDirectory, resourcePackageName);
 
                 // On every call, all three containers scan the directory and the XAML files are
                 // parsed.
@@ -48,6 +53,12 @@ namespace lib.ResourceManagement
             {
                 throw;
             }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static IResourceContainer CreateResourceDictionaryContainer(string baseDirectory, string resourcePackageName)
+        {
+            return new ResourceDictionaryContainer(baseDirectory, resourcePackageName);
         }
 
         /// <summary>
