@@ -18,18 +18,12 @@ namespace NessyFE.SpeedDirMon {
     /// <summary>
     /// Represents the FE 'SpeedDirMon'. 
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class SdmFE : FEBase, IDataRecorderValueProvider
     {
         #region Definition
 
-        public static readonly FEInfo Info = new FEInfo(
-            FE_GUID: "SpeedDirMon",
-            FE_ID: 0x0BC0,
-            FE_Version: new FEVersion(1, 0, 5),
-            RevisionParameterVisible: true,
-            FunctionIdParameterVisible: true
-            );
+        public static readonly FEInfo Info = new FEInfo("SpeedDirMon", 0x0BC0, new FEVersion(1, 0, 5), true, true);
 
         public SdmFE() : base(Info)
         {

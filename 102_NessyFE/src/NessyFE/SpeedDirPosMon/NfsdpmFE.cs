@@ -29,7 +29,7 @@ namespace NessyFE.SpeedDirPosMon
     using NessyFETypes.DMonUIMotionTypes;
 
     /// <summary>Full definition of a "Speed and Direction Position Monitoring" FE.</summary>
-    [GeneratedCode("Examplesoft.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfsdpmFE : FEBase, IDataRecorderValueProvider
     {
         event Action IDataRecorderValueProvider.ValuesChanged
@@ -128,7 +128,7 @@ namespace NessyFE.SpeedDirPosMon
                     this,
                     Diagspace.SpeedLimit,
                     FeResourcePackage.Resources.Bin.Speed_24er,
-                    NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonDiagnoseSpeedLimit,
+                    NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonDiagnoseSpeedLimit,
                     string.Empty,
                     dataRecorderGroup,
                     DataRecorderVisualizationType.Scale,

@@ -2,23 +2,21 @@ using JetBrains.Annotations;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.FeResourcePackage.Resources;
-using EvvaVik.Common.PlausiChecks;
-using EvvaVik.Interfaces;
-using EvvaVik.SpeedAndPositionMonitorCommon.FEs.SdpmV1;
-using EvvaVik.SpeedAndPositionMonitorCommon.Inputs;
-using EvvaVik.SpeedDirMon;
-using EvvaVik.SpeedDirMonV2;
-using EvvaVik.SpeedDirMonV2.Inputs;
-using EvvaVik.SpeedDirPosMon;
-using EvvaVikTypes.DMonUIExtendedMotionTypes;
-using EvvaVikTypes.DMonUIMotionTypes;
-using SdpmResourcePackage.Resources;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.PlausiChecks;
+using Dorreren.FE.Interfaces;
+using NessyFE.SpeedAndPositionMonitorCommon.FEs.SdpmV1;
+using NessyFE.SpeedAndPositionMonitorCommon.Inputs;
+using NessyFE.SpeedDirMon;
+using NessyFE.SpeedDirMonV2;
+using NessyFE.SpeedDirMonV2.Inputs;
+using NessyFE.SpeedDirPosMon;
+using NessyFETypes.DMonUIExtendedMotionTypes;
+using NessyFETypes.DMonUIMotionTypes;
 using System;
 using System.Collections.Generic;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.PlausiChecks
+namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
 {
     /// <summary>
     /// Unit and motion-type checks between a monitoring block and the motion input wired to it.
@@ -116,7 +114,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.PlausiChecks
                 return CheckFlagsForSpeedMonitor;
             }
 
-            if (variant == SpeedDirPosMonVariant.PositionMonitor)
+            if (variant == SpeedDirPosMonVariant.TenSpeedLimits)
             {
                 return CheckFlagsForPositionMonitor;
             }
@@ -136,7 +134,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.PlausiChecks
                 // connected input, not a value the user entered.
                 var checkResult = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementssGeneralUnitPlausiCheckMotionInMustSupportPositionMotionTypesParamName,
+                    ParameterName = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementssGeneralUnitPlausiCheckMotionInMustSupportPositionMotionTypesParamName,
                     FailureText = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPlausiCheckMotionInMustSupportPositionMotionTypes,
                     ParameterValue = string.Empty
                 };
@@ -167,7 +165,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.PlausiChecks
 
             // Reads the motion type through InMotion1, not through Motion. The two must refer to
             // the same input for this check to mean anything.
-            return EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_MotionTypeMotionTypeValues.PositionMotion.Equals(sdmFE.InMotion1.MotionType.MotionType.Value);
+            return !NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_MotionTypeMotionTypeValues.Speed.Equals(sdmFE.InMotion1.MotionType.MotionType.Value);
         }
     }
 }

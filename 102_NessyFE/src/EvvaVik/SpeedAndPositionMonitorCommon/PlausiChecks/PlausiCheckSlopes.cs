@@ -1,12 +1,12 @@
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL;
-using EvvaVik.SpeedDirMonV2;
-using EvvaVik.SpeedDirMonV2.Inputs;
-using EvvaVik.SpeedDirPosMon;
+using NessyFE.SpeedAndPositionMonitorCommon.BL;
+using NessyFE.SpeedDirMonV2;
+using NessyFE.SpeedDirMonV2.Inputs;
+using NessyFE.SpeedDirPosMon;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.PlausiChecks
+namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
 {
     /// <summary>
     /// Provides several plausibility checks for the slope control

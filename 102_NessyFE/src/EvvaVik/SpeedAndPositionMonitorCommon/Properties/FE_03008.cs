@@ -1,4 +1,4 @@
-namespace EvvaVik.SpeedAndPositionMonitorCommon.Properties {
+namespace NessyFE.SpeedAndPositionMonitorCommon.Properties {
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     

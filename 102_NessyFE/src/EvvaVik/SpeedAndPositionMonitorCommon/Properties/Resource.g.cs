@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using lib.ResourceManagement;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.Properties
+namespace NessyFE.SpeedAndPositionMonitorCommon.Properties
 {
     [System.CodeDom.Compiler.GeneratedCode("Tools.ResourceCodegen2.ResourceCodegen2", "1.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCode]

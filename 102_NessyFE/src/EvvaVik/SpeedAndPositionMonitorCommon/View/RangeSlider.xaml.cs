@@ -1,10 +1,10 @@
-namespace EvvaVik.SpeedAndPositionMonitorCommon.View
+namespace NessyFE.SpeedAndPositionMonitorCommon.View
 {
     using System;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Threading;
-    using EvvaVik.SpeedAndPositionMonitorCommon.ViewModels;
+    using NessyFE.SpeedAndPositionMonitorCommon.ViewModels;
 
     /// <summary>
     ///     Interaction logic for RangeSlider.xaml.

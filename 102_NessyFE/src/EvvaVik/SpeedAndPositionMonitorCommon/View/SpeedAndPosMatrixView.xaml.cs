@@ -1,7 +1,7 @@
-namespace EvvaVik.SpeedAndPositionMonitorCommon.View
+namespace NessyFE.SpeedAndPositionMonitorCommon.View
 {
     using System.Windows.Controls;
-    using EvvaVik.Common.Views;
+    using Dorreren.FE.Common.Views;
     using BL.Sdpm;
     using ViewModels;
     using System.Windows.Input;

@@ -1,8 +1,8 @@
-namespace EvvaVik.SpeedAndPositionMonitorCommon.View
+namespace NessyFE.SpeedAndPositionMonitorCommon.View
 {
     using System.Windows.Controls;
     using System.Windows.Input;
-    using EvvaVik.Common.Views;
+    using Dorreren.FE.Common.Views;
     using ViewModels;
 
     /// <summary>

@@ -1,4 +1,4 @@
-namespace EvvaVik.SpeedAndPositionMonitorCommon.ViewModels
+namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 {
     using System.Windows;
     using System.Windows.Controls;

@@ -3,13 +3,13 @@ using lib.ResourceManagement;
 using lib.WpfExtensions.Core.Data;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.ObjectBuilder;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp;
-using EvvaVik.SpeedAndPositionMonitorCommon.View;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.SpeedAndPositionMonitorCommon.BL;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp;
+using NessyFE.SpeedAndPositionMonitorCommon.View;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.ViewModels
+namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 {
     /// <summary>
     /// ViewModels providing helper logic to handle the GUI.

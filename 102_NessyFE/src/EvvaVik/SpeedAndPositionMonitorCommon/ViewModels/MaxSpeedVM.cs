@@ -1,12 +1,12 @@
 using lib.ResourceManagement;
 using lib.WpfExtensions.Core.Data;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL;
-using EvvaVik.SpeedAndPositionMonitorCommon.View;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp;
+using NessyFE.SpeedAndPositionMonitorCommon.BL;
+using NessyFE.SpeedAndPositionMonitorCommon.View;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.ViewModels
+namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 {
     /// <summary>
     /// View-Model enriching the <see cref="BL.ISpeedMonitorBL"/> with usability methods to the View.

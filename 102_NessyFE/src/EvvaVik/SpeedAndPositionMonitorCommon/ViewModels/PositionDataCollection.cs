@@ -1,8 +1,8 @@
 using System;
 using lib.WpfExtensions.Core.Tools;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.ViewModels
+namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 {
     /// <summary>
     ///     Synchronizes the position data collection with the given maximum positions and speeds.

@@ -1,5 +1,6 @@
 using System.Reflection;
 using lib.WpfExtensions.Core.Command;
+using DelegateCommand = lib.WpfExtensions.Core.Command.DelegateCommand;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.FE.Common.ViewModels;
 using Norvatec.Nessy.Misc.Utils;

@@ -46,20 +46,20 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
             // Each direction always adds exactly one line, so the message is never empty.
             if (_inOutBL.ForwardDirection.Value)
             {
-                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterDirectionInputActive, forwardDirection)).Append("<LineBreak/>");
+                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterDirectionInputActive, forwardDirection)).Append("<LineBreak/>");
             }
             else
             {
-                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterDirectionInputdDeactive, forwardDirection)).Append("<LineBreak/>");
+                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterDirectionInputdDeactive, forwardDirection)).Append("<LineBreak/>");
             }
 
             if (_inOutBL.BackwardDirection.Value)
             {
-                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterDirectionInputActive, backwardDirection)).Append("<LineBreak/>");
+                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterDirectionInputActive, backwardDirection)).Append("<LineBreak/>");
             }
             else
             {
-                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterDirectionInputdDeactive, backwardDirection)).Append("<LineBreak/>");
+                messageBuilder.Append(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterDirectionInputdDeactive, backwardDirection)).Append("<LineBreak/>");
             }
 
             // The footer type is always Information here; the null-document branch is reached only

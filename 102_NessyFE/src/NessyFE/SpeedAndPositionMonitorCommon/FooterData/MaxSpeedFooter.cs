@@ -54,7 +54,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
             if (!_speedMonitorBL.MaxSpeed.Errors.IsValid)
             {
                 contentFooterType = ContentFooterType.Error;
-                messageBuilder.Append(FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage));
+                messageBuilder.Append(FlowDocumentFactory.ToParameterErrorFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage));
             }
 
             return messageBuilder.Length > 0 ? new ContentFooterData(contentFooterType, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(messageBuilder.ToString()))) : new ContentFooterData(contentFooterType, null);

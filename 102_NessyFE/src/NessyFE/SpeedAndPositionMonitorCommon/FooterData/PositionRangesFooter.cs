@@ -56,8 +56,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
                 if (isPositionInRange == false)
                 {
                     // Positions are shown numbered from 1, so index 0 appears as position 1.
-                    var positionNumber = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangesPageSinglePositionRange, i + 1));
-                    messageBuilder.Append(StringHelper.SafeFormat(feStrings.cl0NessyFunctionElementsPlausiCheckParameterOutOfWrapAroundRange, positionNumber)).Append("<LineBreak/>");
+                    var positionNumber = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPageSinglePositionRange, i + 1));
+                    messageBuilder.Append(StringHelper.SafeFormat(feStrings.cl0DorrerenFunctionElementsPlausiCheckParameterOutOfWrapAroundRange, positionNumber)).Append("<LineBreak/>");
                 }
             }
 

@@ -83,12 +83,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 			if (!_speedLimitTransitions.DoAllSlopesMatchUserInput)
 			{
 				footerType = Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Invalid;
-				footerText += Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopeDoesntMatchUIValuesPlausiMessage) + "<LineBreak/>";
+				footerText += Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopeDoesntMatchUIValuesPlausiMessage) + "<LineBreak/>";
 			}
 			if (!_speedLimitTransitions.SlopeConfigValid)
 			{
 				footerType = Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Invalid;
-				footerText += Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopePlausiMessage) + "<LineBreak/>";
+				footerText += Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopePlausiMessage) + "<LineBreak/>";
 			}
 			// Text stays empty only when both checks pass; in that case the footer is Valid and
 			// carries no document.
@@ -131,7 +131,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 				// separator does not follow the user's locale; an invalid value is shown in the
 				// error format instead of being hidden.
 				string baseSlopeValue = _speedLimitTransitions.BaseSlopeValue1.Errors.IsValid ? Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.BaseSlopeValue1.Value.ToString(CultureInfo.InvariantCulture)) : Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(_speedLimitTransitions.BaseSlopeValue1.Value.ToString(CultureInfo.InvariantCulture));
-				infoText += StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 1, slopeTypeText, slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
+				infoText += StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 1, slopeTypeText, slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
 			}
 			if (slopeCount >= 2)
 			{
@@ -147,7 +147,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 				string slopeSpeedValue = Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.SlopeSpeed2.Value.ToString() + " " + _speedLimitTransitions.SlopeSpeed2.Label?.ToString());
 				string slopeTimeValue = Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.SlopeTime2.Value.ToString() + " " + _speedLimitTransitions.SlopeTime2.Label?.ToString());
 				string baseSlopeValue = _speedLimitTransitions.BaseSlopeValue2.Errors.IsValid ? Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.BaseSlopeValue2.Value.ToString(CultureInfo.InvariantCulture)) : Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(_speedLimitTransitions.BaseSlopeValue2.Value.ToString(CultureInfo.InvariantCulture));
-				infoText += StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 2, slopeTypeText, slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
+				infoText += StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 2, slopeTypeText, slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
 			}
 			// Ramps 3 and 4 only exist when the count is above two, so their type labels are fixed
 			// at "1-0" and "1-1".
@@ -156,14 +156,14 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 				string slopeSpeedValue = Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.SlopeSpeed3.Value.ToString() + " " + _speedLimitTransitions.SlopeSpeed3.Label?.ToString());
 				string slopeTimeValue = Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.SlopeTime3.Value.ToString() + " " + _speedLimitTransitions.SlopeTime3.Label?.ToString());
 				string baseSlopeValue = _speedLimitTransitions.BaseSlopeValue3.Errors.IsValid ? Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.BaseSlopeValue3.Value.ToString(CultureInfo.InvariantCulture)) : Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(_speedLimitTransitions.BaseSlopeValue3.Value.ToString(CultureInfo.InvariantCulture));
-				infoText += StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 3, "1-0", slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
+				infoText += StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 3, "1-0", slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
 			}
 			if (slopeCount >= 4)
 			{
 				string slopeSpeedValue = Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.SlopeSpeed4.Value.ToString() + " " + _speedLimitTransitions.SlopeSpeed4.Label?.ToString());
 				string slopeTimeValue = Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.SlopeTime4.Value.ToString() + " " + _speedLimitTransitions.SlopeTime4.Label?.ToString());
 				string baseSlopeValue = _speedLimitTransitions.BaseSlopeValue4.Errors.IsValid ? Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterFormat(_speedLimitTransitions.BaseSlopeValue4.Value.ToString(CultureInfo.InvariantCulture)) : Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(_speedLimitTransitions.BaseSlopeValue4.Value.ToString(CultureInfo.InvariantCulture));
-				infoText += StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 4, "1-1", slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
+				infoText += StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonFooterSlopeFooterRampInfo, 4, "1-1", slopeSpeedValue, slopeTimeValue, baseSlopeValue) + "<LineBreak/>";
 			}
 			return infoText;
 		}

@@ -72,7 +72,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
                 {
                     contentFooterType = ContentFooterType.Error;
                     // Adds a single message however many reduced speeds are invalid.
-                    messageBuilder.Append(FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage)).Append("<LineBreak/>");
+                    messageBuilder.Append(FlowDocumentFactory.ToParameterErrorFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage)).Append("<LineBreak/>");
                 }
             }
 

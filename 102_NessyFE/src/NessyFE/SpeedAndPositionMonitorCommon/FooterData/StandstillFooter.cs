@@ -72,7 +72,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 			
 			{
 				type = ContentFooterType.Invalid;
-				text += Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage);
+				text += Dorreren.FE.Common.FlowDocuments.FlowDocumentFactory.ToParameterErrorFormat(strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage);
 			}
 			if (!string.IsNullOrEmpty(text))
 			{

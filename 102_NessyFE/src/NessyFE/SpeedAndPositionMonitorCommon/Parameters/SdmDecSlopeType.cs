@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using Dorreren.FE.Types;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Logging;
 using System.CodeDom.Compiler;
 
 namespace NessyFE.SpeedAndPositionMonitorCommon.Parameters 

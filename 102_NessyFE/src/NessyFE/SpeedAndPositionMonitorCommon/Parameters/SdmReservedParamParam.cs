@@ -1,13 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using NessyFE.FE;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Logging;
 using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
 using System.CodeDom.Compiler;
-using Dorreren.FE.Types.StandardParameters;
 
 namespace NessyFE.SpeedAndPositionMonitorCommon.Parameters 
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2;
-using Resources = SdmResourcePackage.Resources;
+using static NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
 
 namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
 {
@@ -22,8 +22,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 using (var uiData = new BL.SdmV1.SpeedMonitorBL(fe))
                 {
                     var functionBlockPlausibilityResultObject = new FunctionBlockPlausibilityResultObject();
-                    functionBlockPlausibilityResultObject.ParameterName = Resources.Strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam;
-                    functionBlockPlausibilityResultObject.FailureText = Resources.Strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage;
+                    functionBlockPlausibilityResultObject.ParameterName = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam;
+                    functionBlockPlausibilityResultObject.FailureText = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage;
                     // The reported value is the max speed followed by its unit label, separated by
                     // a space.
                     functionBlockPlausibilityResultObject.ParameterValue = uiData.MaxSpeed.Value + " " + uiData.MaxSpeed.Label;
@@ -43,8 +43,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 using (var uiData = new SpeedMonitorV2BL(fe))
                 {
                     var functionBlockPlausibilityResultObject = new FunctionBlockPlausibilityResultObject();
-                    functionBlockPlausibilityResultObject.ParameterName = Resources.Strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam;
-                    functionBlockPlausibilityResultObject.FailureText = Resources.Strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage;
+                    functionBlockPlausibilityResultObject.ParameterName = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam;
+                    functionBlockPlausibilityResultObject.FailureText = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage;
                     functionBlockPlausibilityResultObject.ParameterValue = uiData.MaxSpeed.Value + " " + uiData.MaxSpeed.Label;
                     returnList.Add(functionBlockPlausibilityResultObject);
                 }
@@ -63,8 +63,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 using (var uiData = new BL.Sdpm.SpeedMonitorBL(fe, fbInOut)) 
                 {
                    var functionBlockPlausibilityResultObject = new FunctionBlockPlausibilityResultObject();
-                   functionBlockPlausibilityResultObject.ParameterName = Resources.Strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam;
-                   functionBlockPlausibilityResultObject.FailureText = Resources.Strings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage;
+                   functionBlockPlausibilityResultObject.ParameterName = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam;
+                   functionBlockPlausibilityResultObject.FailureText = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage;
                    functionBlockPlausibilityResultObject.ParameterValue = uiData.MaxSpeed.Value + " " + uiData.MaxSpeed.Label;
                    returnList.Add(functionBlockPlausibilityResultObject);
                 }

@@ -27,9 +27,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 {
                     var standstillSpeedLimitPlausibilityResult = new FunctionBlockPlausibilityResultObject();
                     standstillSpeedLimitPlausibilityResult.ParameterName = 
-                        SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessageParam;
+                        SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessageParam;
                     standstillSpeedLimitPlausibilityResult.FailureText = 
-                        SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage;
+                        SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage;
                     // The reported value is the standstill speed plus its unit label, separated by
                     // a space.
                     standstillSpeedLimitPlausibilityResult.ParameterValue = executionEngine.StandstillSpeed.Value + " " + executionEngine.StandstillSpeed.Label;
@@ -57,9 +57,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 {
                     var standstillSpeedLimitPlausibilityResult = new FunctionBlockPlausibilityResultObject();
                     standstillSpeedLimitPlausibilityResult.ParameterName =
-                        SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessageParam;
+                        SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessageParam;
                     standstillSpeedLimitPlausibilityResult.FailureText =
-                        SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage;
+                        SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage;
                     standstillSpeedLimitPlausibilityResult.ParameterValue = executionEngine.StandstillSpeed.Value + " " + executionEngine.StandstillSpeed.Label;
                     plausibilityResult.Add(standstillSpeedLimitPlausibilityResult);
                 }
@@ -86,9 +86,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 {
                     var standstillSpeedLimitPlausibilityResult = new FunctionBlockPlausibilityResultObject();
                     standstillSpeedLimitPlausibilityResult.ParameterName =
-                        SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessageParam;
+                        SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessageParam;
                     standstillSpeedLimitPlausibilityResult.FailureText =
-                        SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage;
+                        SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedPagePlausiMessage;
                     standstillSpeedLimitPlausibilityResult.ParameterValue = executionEngine.StandstillSpeed.Value + " " + executionEngine.StandstillSpeed.Label;
                     plausibilityResult.Add(standstillSpeedLimitPlausibilityResult);
                 }

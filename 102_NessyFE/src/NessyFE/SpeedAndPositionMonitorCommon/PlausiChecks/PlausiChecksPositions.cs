@@ -4,8 +4,9 @@ using System;
 using System.Collections.Generic;
 
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
+using static NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
 using System.Linq;
+using Dorreren.FE.Types;
 using NessyFE.SpeedAndPositionMonitorCommon.BL;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Norvatec.Nessy.Misc.Utils;
@@ -65,8 +66,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 if ((fe.PositionLimit[i + 1].Value > 0) && (fe.PositionLimit[i].Value >= fe.PositionLimit[i + 1].Value))
                 {
                     var positionPlausibilityResult = new FunctionBlockPlausibilityResultObject();
-                    positionPlausibilityResult.ParameterName = Strings.cl0NessyFunctionElementsSpeedDirMonPositionPagePlausiMessageParam;
-                    positionPlausibilityResult.FailureText = Strings.cl0NessyFunctionElementsSpeedDirMonPositionPagePlausiMessage;
+                    positionPlausibilityResult.ParameterName = Strings.cl0DorrerenFunctionElementsSpeedDirMonPositionPagePlausiMessageParam;
+                    positionPlausibilityResult.FailureText = Strings.cl0DorrerenFunctionElementsSpeedDirMonPositionPagePlausiMessage;
 
                     resultList.Add(positionPlausibilityResult);
                 }
@@ -82,7 +83,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         {
             // The order of this array gives each profile its index, so Profile1 is index 0. The
             // same order is used by every profile check in this class.
-            var profiles = new[]
+            var profiles = new FEArrayType<FENumericType<byte>>[]
             {
                 fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7
             };
@@ -94,8 +95,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 if (profiles[iProfile].Length > 0)
                 {
                     var profilePlausibilityResult = new FunctionBlockPlausibilityResultObject();
-                    profilePlausibilityResult.ParameterName = Strings.cl0NessyFunctionElementsSpeedDirMonSpeedPositionMatrixPagePlausiMessageParam;
-                    profilePlausibilityResult.FailureText = Strings.cl0NessyFunctionElementsSpeedDirMonSpeedPositionMatrixPagePlausiMessage;
+                    profilePlausibilityResult.ParameterName = Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedPositionMatrixPagePlausiMessageParam;
+                    profilePlausibilityResult.FailureText = Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedPositionMatrixPagePlausiMessage;
 
                     resultList.Add(profilePlausibilityResult);
                 }
@@ -110,7 +111,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         /// </summary>
         private static void EnabledProfilesHaveValidSpeedIDs(NfsdpmFE fe, List<IFunctionBlockPlausibilityResultObject> resultList)
         {
-            var profiles = new[]
+            var profiles = new FEArrayType<FENumericType<byte>>[]
             {
                 fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7
             };
@@ -125,8 +126,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                     if ((speedID == 0) || ((speedID == 1) && (!fe.StandstillSpeedMonitoringEna.Value && !fe.StandstillPositionMonitoringEna.Value)))
                     {
                         var speedIDsPlausibilityResult = new FunctionBlockPlausibilityResultObject();
-                        speedIDsPlausibilityResult.ParameterName = Strings.cl0NessyFunctionElementsSpeedIDsInvalidPlausiMessageParam;
-                        speedIDsPlausibilityResult.FailureText = Strings.cl0NessyFunctionElementsSpeedIDsInvalidPlausiMessage;
+                        speedIDsPlausibilityResult.ParameterName = Strings.cl0DorrerenFunctionElementsSpeedIDsInvalidPlausiMessageParam;
+                        speedIDsPlausibilityResult.FailureText = Strings.cl0DorrerenFunctionElementsSpeedIDsInvalidPlausiMessage;
 
                         resultList.Add(speedIDsPlausibilityResult);
                     }
@@ -141,7 +142,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         /// </summary>
         private static void NoOfProfileElementsIsValid(NfsdpmFE fe, List<IFunctionBlockPlausibilityResultObject> resultList)
         {
-            var profiles = new[]
+            var profiles = new FEArrayType<FENumericType<byte>>[]
             {
                 fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7
             };
@@ -152,8 +153,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 if (profile.Length > 0 && profile.Length != fe.PositionLimit.Length + 1)
                 {
                     var positionRangePlausibilityResult = new FunctionBlockPlausibilityResultObject();
-                    positionRangePlausibilityResult.ParameterName = Strings.cl0NessyFunctionElementsNoOfProfileEntriesInvalidPlausiMessageParam;
-                    positionRangePlausibilityResult.FailureText = Strings.cl0NessyFunctionElementsNoOfProfileEntriesInvalidPlausiMessage;
+                    positionRangePlausibilityResult.ParameterName = Strings.cl0DorrerenFunctionElementsNoOfProfileEntriesInvalidPlausiMessageParam;
+                    positionRangePlausibilityResult.FailureText = Strings.cl0DorrerenFunctionElementsNoOfProfileEntriesInvalidPlausiMessage;
 
                     resultList.Add(positionRangePlausibilityResult);
 
@@ -169,7 +170,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         /// </summary>
         private static void EnabledProfileAreConsecutive(NfsdpmFE fe, List<IFunctionBlockPlausibilityResultObject> resultList)
         {
-            var profiles = new[]
+            var profiles = new FEArrayType<FENumericType<byte>>[]
             {
                 fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7
             };
@@ -181,8 +182,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 if (profiles[index].Length > 0 && profiles[index - 1].Length == 0)
                 {
                     var enabledProfilePlausibilityResult = new FunctionBlockPlausibilityResultObject();
-                    enabledProfilePlausibilityResult.ParameterName = Strings.cl0NessyFunctionElementsEnabledProfilesNotConsecutivePlausiMessageParam;
-                    enabledProfilePlausibilityResult.FailureText = Strings.cl0NessyFunctionElementsEnabledProfilesNotConsecutivePlausiMessage;
+                    enabledProfilePlausibilityResult.ParameterName = Strings.cl0DorrerenFunctionElementsEnabledProfilesNotConsecutivePlausiMessageParam;
+                    enabledProfilePlausibilityResult.FailureText = Strings.cl0DorrerenFunctionElementsEnabledProfilesNotConsecutivePlausiMessage;
 
                     resultList.Add(enabledProfilePlausibilityResult);
                 }
@@ -195,7 +196,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         /// </summary>
         private static void EnableProfModeAndNoOfProfilesIsValid(NfsdpmFE fe, List<IFunctionBlockPlausibilityResultObject> resultList)
         {
-            var profiles = new[]
+            var profiles = new FEArrayType<FENumericType<byte>>[]
             {
                 fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7
             };
@@ -214,8 +215,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 if (fe.EnableProfileMode.Value && !isValid)
                 {
                     var profileEntryConfigPlausibilityResult = new FunctionBlockPlausibilityResultObject();
-                    profileEntryConfigPlausibilityResult.ParameterName = Strings.cl0NessyFunctionElementsEnabledProfilesAndEnabledModeAreValidPlausiMessageParam;
-                    profileEntryConfigPlausibilityResult.FailureText = Strings.cl0NessyFunctionElementsEnabledProfilesAndEnabledModeAreValidPlausiMessage;
+                    profileEntryConfigPlausibilityResult.ParameterName = Strings.cl0DorrerenFunctionElementsEnabledProfilesAndEnabledModeAreValidPlausiMessageParam;
+                    profileEntryConfigPlausibilityResult.FailureText = Strings.cl0DorrerenFunctionElementsEnabledProfilesAndEnabledModeAreValidPlausiMessage;
 
                     resultList.Add(profileEntryConfigPlausibilityResult);
                 }
@@ -236,8 +237,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 {
                     var limitOutRangePlausibilityResult = new FunctionBlockPlausibilityResultObject
                     {
-                        ParameterName = StringHelper.SafeFormat(Strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangesPageSinglePositionRange, new object[] { i + 1 }),
-                        FailureText = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsPlausiCheckParameterOutOfWrapAroundRange,
+                        ParameterName = StringHelper.SafeFormat(Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPageSinglePositionRange, new object[] { i + 1 }),
+                        FailureText = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPlausiCheckParameterOutOfWrapAroundRange,
                         ParameterValue = string.Empty
                     };
                     resultList.Add(limitOutRangePlausibilityResult);

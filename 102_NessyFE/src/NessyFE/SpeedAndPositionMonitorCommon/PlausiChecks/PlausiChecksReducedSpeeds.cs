@@ -36,9 +36,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                         // invalid.
                         var reducedSpeedRangeCheck = new FunctionBlockPlausibilityResultObject();
                         reducedSpeedRangeCheck.ParameterName =
-                            SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessageParam;
+                            SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessageParam;
                         reducedSpeedRangeCheck.FailureText =
-                            SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage;
+                            SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage;
                         plausibilityResult.Add(reducedSpeedRangeCheck);
                     }
                 }
@@ -67,9 +67,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                     {
                         var reducedSpeedRangeCheck = new FunctionBlockPlausibilityResultObject();
                         reducedSpeedRangeCheck.ParameterName =
-                            SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessageParam;
+                            SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessageParam;
                         reducedSpeedRangeCheck.FailureText =
-                            SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage;
+                            SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage;
                         plausibilityResult.Add(reducedSpeedRangeCheck);
                     }
                 }
@@ -100,9 +100,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                     {
                         var reducedSpeedRangeCheck = new FunctionBlockPlausibilityResultObject();
                         reducedSpeedRangeCheck.ParameterName =
-                            SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessageParam;
+                            SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessageParam;
                         reducedSpeedRangeCheck.FailureText =
-                            SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage;
+                            SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPagePlausiMessage;
                         plausibilityResult.Add(reducedSpeedRangeCheck);
                     }
                 }

@@ -11,9 +11,9 @@ using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.ViewModels;
 using lib.WpfExtensions.Core.Command;
+using DelegateCommand = lib.WpfExtensions.Core.Command.DelegateCommand;
 using lib.WpfExtensions.Core.Tools;
-using Dorreren.FE.Common.Tools;
-using Nessy.Misc.ControlExtenderLib;
+using Norvatec.Nessy.Misc.ControlExtenderLib;
 using Norvatec.Nessy.Misc.Utils;
 using Norvatec.Nessy.Misc.UIControls.UpDown;
 
@@ -91,7 +91,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
         {
             get
             {
-                return SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangesPagePositionTitle;
+                return SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPagePositionTitle;
             }
         }
 
@@ -204,10 +204,10 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
                 // IsSpeedMonV1 is always false here, so the V2 text is always returned.
                 if (!IsSpeedMonV1)
                 {
-                    return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonV2ReducedSpeedEnable;
+                    return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonV2ReducedSpeedEnable;
                 }
 
-                return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedEnable;
+                return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedEnable;
 
             }
         }
@@ -217,7 +217,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
         /// </summary>
         public string TxtSpeedEnableId
         {
-            get { return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedEnableInfoText; }
+            get { return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedEnableInfoText; }
         }
 
         #endregion

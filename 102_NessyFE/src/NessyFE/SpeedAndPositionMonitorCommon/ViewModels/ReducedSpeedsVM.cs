@@ -5,7 +5,6 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
     using System.ComponentModel;
     using System.Globalization;
     using System.Windows;
-    using Misc.BaseResources;
     using Microsoft.Practices.CompositeUI;
     using NessyFE.SpeedAndPositionMonitorCommon.BL;
     using NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp;
@@ -13,18 +12,16 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
     using NessyFE.SpeedAndPositionMonitorCommon.Properties;
     using NessyFE.SpeedAndPositionMonitorCommon.View;
     using lib.WpfExtensions.Core.Command;
+    using DelegateCommand = lib.WpfExtensions.Core.Command.DelegateCommand;
     using lib.WpfExtensions.Core.Data;
     using lib.WpfExtensions.Core.Tools;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
     using Dorreren.FE.Common;
     using Dorreren.FE.Common.EasyApps;
     using Dorreren.FE.Common.ViewModels;
-    using Nessy.Types.DmonMotion;
     using Norvatec.Nessy.Misc;
     using Norvatec.Nessy.Misc.Utils;
-    using SpeedRangeControl;
     using System.Diagnostics.CodeAnalysis;
-    using UIControls;
 
     /// <summary>
     /// View model for the reduced speed limits page; it lets the user enter a new speed and append
@@ -54,20 +51,20 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 
         public override string GetPageTitle()
         {
-            return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedsPageTitle;
+            return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedsPageTitle;
         }
 
         public override string HeadLine
         {
             get
             {
-                return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedLimitsTitle;
+                return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedLimitsTitle;
             }
         }
 
         public override string HeadText
         {
-            get { return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedLimitsInfoText; }
+            get { return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedLimitsInfoText; }
         }
 
         public override IEnumerable<int> HeadHighlightInputs
@@ -199,9 +196,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             get
             {
                 if (IsSpeedMonV1)
-                    return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedEnable;
+                    return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedEnable;
 
-                return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonV2ReducedSpeedEnable;
+                return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonV2ReducedSpeedEnable;
             }
         }
 
@@ -211,7 +208,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             {
                 return
                     SdmResourcePackage.Resources.Strings.
-                        cl0NessyFunctionElementsSpeedDirMonReducedSpeedEnableInfoText;
+                        cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedEnableInfoText;
             }
         }
 

@@ -14,7 +14,7 @@ using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.SpeedAndPositionMonitorCommon.BL;
 using NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm;
-using NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
+using static NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
 using NessyFE.SpeedAndPositionMonitorCommon.View;
 using Norvatec.Nessy.Misc.WpfControls.SpeedRangeControl.BL;
 
@@ -354,7 +354,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 
         public override string GetPageTitle()
         {
-            return SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageTitle;
+            return SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageTitle;
         }
 
         private void BuildUpAuxList()
@@ -497,8 +497,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             // Confirmation is only asked when the last enabled profile was edited by the user;
             // answering No leaves the profiles unchanged.
             if (SpeedPosMatrixBL.WasLastEnabledProfileEditedByTheUser)
-                if (MessageBox.Show(_strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageDeleteProfileConfirmation,
-                        _strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageDeleteProfileConfirmationCaption,
+                if (MessageBox.Show(_strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageDeleteProfileConfirmation,
+                        _strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageDeleteProfileConfirmationCaption,
                         MessageBoxButton.YesNo) == MessageBoxResult.No)
                     return;
 

@@ -11,7 +11,6 @@ using System.Windows.Media.Imaging;
 using lib.WpfExtensions.Core.Tools;
 using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.Common;
-using Dorreren.FE.Common.Tools;
 using System.Windows;
 using System.ComponentModel;
 
@@ -110,12 +109,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 
         public override string GetPageTitle()
         {
-            return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle;
+            return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle;
         }
 
         public override string HeadLine
         {
-            get { return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle; }
+            get { return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle; }
         }
 
         public override bool ShowHeaderInfo
@@ -446,19 +445,19 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 
             if (activeSlopedCount > 1)
             {
-                this.RampDescriptionText1 = SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageInputRamp0Select;
+                this.RampDescriptionText1 = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageInputRamp0Select;
             }
             else
             {
-                this.RampDescriptionText1 = SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageNoInputForSlopeDetection;
+                this.RampDescriptionText1 = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageNoInputForSlopeDetection;
             }
             if (activeSlopedCount > 2)
             {
-                this.RampDescriptionText2 = SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageInputRamp1Select;
+                this.RampDescriptionText2 = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageInputRamp1Select;
             }
             else
             {
-                this.RampDescriptionText2 = SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageNoInputForSlopeDetection;
+                this.RampDescriptionText2 = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedLimitTransitionsPageNoInputForSlopeDetection;
             }
         }
 
@@ -467,7 +466,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
         /// </summary>
         public string TxtRampPerMs
         {
-            get { return Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsRampReductionLabelPerMs; }
+            get { return Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsRampReductionLabelPerMs; }
         }
 
         /// <summary>

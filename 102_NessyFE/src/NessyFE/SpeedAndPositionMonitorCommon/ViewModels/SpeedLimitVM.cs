@@ -2,7 +2,6 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 {
     using System.Collections.Generic;
 
-    using Misc.BaseResources;
     using Microsoft.Practices.CompositeUI;
     using Microsoft.Practices.ObjectBuilder;
     using NessyFE.SpeedAndPositionMonitorCommon.BL;
@@ -44,17 +43,17 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 
         public override string GetPageTitle()
         {
-            return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle;
+            return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle;
         }
 
         public override string HeadText
         {
-            get { return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageInfoText; }
+            get { return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageInfoText; }
         }
 
         public override string HeadLine
         {
-            get { return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle; }
+            get { return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle; }
         }
 
         public override bool ShowHeaderInfo

@@ -57,11 +57,11 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
     public ISpeedLimitTransitions SpeedLimitTransitions { get; set; }
 
 
-    public override string HeadText => SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedOverviewInfoText;
+    public override string HeadText => SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedOverviewInfoText;
 
     public override bool ShowHeaderInfo => true;
 
-    public override string HeadLine => SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonSpeedOverviewHeaderLine;    
+    public override string HeadLine => SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonSpeedOverviewHeaderLine;    
 
     public override event OnJumpToContentHandler OnJumpToContent;
     
@@ -84,7 +84,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
       }
     }
 
-    public override string GetPageTitle() => SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonPageTitle;
+    public override string GetPageTitle() => SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonPageTitle;
 
     /// <summary>
     /// Each footer property builds fresh footer data on every read, so bindings see the current

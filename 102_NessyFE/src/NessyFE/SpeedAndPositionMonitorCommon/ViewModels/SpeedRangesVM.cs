@@ -7,7 +7,6 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
     using System.Linq;
     using System.Resources;
     using System.Windows;
-    using Misc.BaseResources;
     using Microsoft.Practices.CompositeUI;
     using Microsoft.Practices.ObjectBuilder;
     using NessyFE.SpeedAndPositionMonitorCommon.BL;
@@ -16,17 +15,15 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
     using NessyFE.SpeedAndPositionMonitorCommon.Properties;
     using NessyFE.SpeedAndPositionMonitorCommon.View;
     using lib.WpfExtensions.Core.Command;
+    using DelegateCommand = lib.WpfExtensions.Core.Command.DelegateCommand;
     using lib.WpfExtensions.Core.Data;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
     using Dorreren.FE.Common;
     using Dorreren.FE.Common.EasyApps;
     using Dorreren.FE.Common.ViewModels;
-    using Nessy.Types.DmonMotion;
     using Norvatec.Nessy.Misc;
     using Norvatec.Nessy.Misc.Utils;
-    using SpeedRangeControl;
     using System.Diagnostics.CodeAnalysis;
-    using UIControls;
 
     /// <summary>
     /// View model for the speed ranges page; it shows the configured reduced speeds and derives the
@@ -56,7 +53,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
 
         public override string GetPageTitle()
         {
-            return SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedRangesPageTitle;
+            return SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedRangesPageTitle;
         }
 
         /// <summary>
@@ -279,9 +276,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             get
             {
                 if (IsSpeedMonV1)
-                    return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedEnable;
+                    return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedEnable;
 
-                return SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonV2ReducedSpeedEnable;
+                return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonV2ReducedSpeedEnable;
             }
         }
 
@@ -291,7 +288,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             {
                 return
                     SdmResourcePackage.Resources.Strings.
-                        cl0NessyFunctionElementsSpeedDirMonReducedSpeedEnableInfoText;
+                        cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedEnableInfoText;
             }
         }
 

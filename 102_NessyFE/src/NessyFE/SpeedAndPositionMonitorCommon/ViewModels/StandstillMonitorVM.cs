@@ -69,9 +69,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
     public IUIData BaseStandStillSpeedValue => SpeedMonitorBL.BaseStandstillSpeed;
     
     public IUIData StandStillAcceptanceTime => StandstillMonitorBL.AcceptanceTime;
-    public override string HeadLine => SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillPageTitle;
+    public override string HeadLine => SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillPageTitle;
 
-    public override string GetPageTitle() => SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonStandstillPageTitle;
+    public override string GetPageTitle() => SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonStandstillPageTitle;
     
     public IUIData StandStillPosWindow => StandstillMonitorBL.StandstillPosWindow;
     public IUIData BaseStandStillPosWindow => StandstillMonitorBL.BaseStandstillPosWindow;

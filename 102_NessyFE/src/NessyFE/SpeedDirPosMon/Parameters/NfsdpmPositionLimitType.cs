@@ -11,7 +11,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmPositionLimitType() :
-            base(length: 62, createElementFunc: CreateElement, isGlobalType: true)
+            base(62u, CreateElement, true)
 		{
 			Name = "PositionLimit";
 			Description = "Position Limit Distance 1..30";

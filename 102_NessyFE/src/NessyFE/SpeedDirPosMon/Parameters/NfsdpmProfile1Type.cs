@@ -12,7 +12,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmProfile1Type() :
-            base(length: 63, createElementFunc: CreateElement, isGlobalType: true)
+            base(63u, CreateElement, true)
 		{
 			Name = "Profile1";
 			Description = "Enable Profile 1 for Position Range action specification.";

@@ -12,7 +12,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmProfile2Type() :
-            base(length: 63, createElementFunc: CreateElement, isGlobalType: true)
+            base(63u, CreateElement, true)
 		{
 			Name = "Profile2";
 			Description = "Enable Profile 2 for Position Range action specification.";

@@ -12,7 +12,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmProfile3Type() :
-            base(length: 63, createElementFunc: CreateElement, isGlobalType: true)
+            base(63u, CreateElement, true)
 		{
 			Name = "Profile3";
 			Description = "Enable Profile 3 for Position Range action specification.";

@@ -12,7 +12,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmProfile4Type() :
-            base(length: 63, createElementFunc: CreateElement, isGlobalType: true)
+            base(63u, CreateElement, true)
 		{
 			Name = "Profile4";
 			Description = "Enable Profile 4 for Position Range action specification.";

@@ -12,7 +12,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmProfile5Type() :
-            base(length: 63, createElementFunc: CreateElement, isGlobalType: true)
+            base(63u, CreateElement, true)
 		{
 			Name = "Profile5";
 			Description = "Enable Profile 5 for Position Range action specification.";

@@ -15,7 +15,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
         #region Constructors
 
         public NfsdpmProfilesMaxCntParam() :
-            base(value: 2, defaultValue: 2, minValue: 0, maxValue: 7, bitLength: 8)
+            base(2, 2, 0, 7, 8)
         {
             Name        = "ProfilesMaxCnt";
             Description = "Speed Limit Max Count (internal use only)";

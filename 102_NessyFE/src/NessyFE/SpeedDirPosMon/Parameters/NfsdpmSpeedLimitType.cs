@@ -11,7 +11,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmSpeedLimitType() :
-            base(length: 30, createElementFunc: CreateElement, isGlobalType: true)
+            base(30u, CreateElement, true)
 		{
 			Name = "SpeedLimit";
 			Description = "Speed Limit Level 1..30,Speed Limit 1 is Standstill Speed";

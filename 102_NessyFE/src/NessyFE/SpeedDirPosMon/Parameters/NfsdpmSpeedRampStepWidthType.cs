@@ -11,7 +11,7 @@ namespace NessyFE.SpeedDirPosMon.Parameters
 		#region Constructor
 
 		public NfsdpmSpeedRampStepWidthType() :
-            base(length: 4, createElementFunc: CreateElement, isGlobalType: false)
+            base(4u, CreateElement, false)
 		{
 			Name = "SpeedRampStepWidth";
 			Description = "Deceleration  Ramp - Integer and fraction part";

@@ -1,9 +1,9 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.SpeedDirMon;
+using Dorreren.FE.Common.EasyApps;
+using NessyFE.SpeedDirMon;
 using System;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 {
     /// <summary>
     /// Binds the forward and backward enable inputs of the function block to UI fields that hold

@@ -1,11 +1,10 @@
 using System;
-using EvvaVik.UiExtenderCommon;
-using EvvaVik.SpeedDirMon;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
+using NessyFE.SpeedDirMon;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 {
     /// <summary>
     /// Binds the maximum speed limit to one UI field, with a live value, a buffered value and a

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.SpeedDirMon;
-using EvvaVikTypes.DMonUIMotionTypes;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
+using NessyFE.SpeedDirMon;
+using NessyFETypes.DMonUIMotionTypes;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 {
     /// <summary>
     /// Quick-setup adapter that exposes the reduced speed limits and the speed-enable input as
@@ -66,7 +66,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
             _fe.MotionUI.SpeedUnit.ValueChanged += UpdateReducedSpeedsExtender;
         }
 
-        private void UpdateReducedSpeedsExtender(object sender, EvvaVik.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
+        private void UpdateReducedSpeedsExtender(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
         {
             BuildUpReducedSpeeds();
             ReducedSpeedsExtenderData.UpdateData();
@@ -123,7 +123,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
                                                     GetBufferedValueReducedSpeed,
                                                     GetUnitReducedSpeed,
                                                     null,
-                                                    UiValueConverter: SpeedUnitConverter));
+                                                    SpeedUnitConverter));
             }
 
             ReducedSpeedsExtenderData.AddItems(tmpSpList.ToArray<ComplexListItem>());

@@ -3,18 +3,17 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
 
-using EvvaVik.SpeedDirMon;
+using NessyFE.SpeedDirMon;
 
-using EvvaVikTypes.DMonUIMotionTypes;
-using EvvaVikTypes.DMonUISlopesType;
+using NessyFETypes.DMonUIMotionTypes;
+using NessyFETypes.DMonUISlopesType;
 
-using SdmResourcePackage.Resources;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV1;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 {
     /// <summary>
     /// Quick-setup adapter for the slope start delay and four deceleration slope steps, each with a
@@ -56,7 +55,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
             _fe.MotionUI.SpeedUnit.ValueChanged += UpdateSlopeExtenderData;
         }
 
-        private void UpdateSlopeExtenderData(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+        private void UpdateSlopeExtenderData(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             SlopeExtenderData.UpdateData();
         }
@@ -94,44 +93,44 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
             // Row order is delay, then speed and time for steps 0 to 3; the item number picks the
             // slope index, so the delay row's 0 does not refer to a slope.
             tmpList.Add(new ComplexListItem( 0,
-                GetValueSlopeDelay, GetBufferedValueSlopeDelay , GetUnitSlopeDelay, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSlopeDelay));
+                GetValueSlopeDelay, GetBufferedValueSlopeDelay , GetUnitSlopeDelay, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSlopeDelay));
 
 
             tmpList.Add(new ComplexListItem( 0,
                 GetValueSpeed, GetBufferedValueSpeed,
-                 GetUnitSpeed, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
-                UiValueConverter: SpeedUnitConverter));
+                 GetUnitSpeed, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
+                SpeedUnitConverter));
 
             tmpList.Add(new ComplexListItem( 0,
                 GetValueTime, GetBufferedValueTime,
-                 GetUnitTime, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
+                 GetUnitTime, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
 
             tmpList.Add(new ComplexListItem( 1,
                 GetValueSpeed, GetBufferedValueSpeed,
-                 GetUnitSpeed, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
-                UiValueConverter: SpeedUnitConverter));
+                 GetUnitSpeed, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
+                SpeedUnitConverter));
 
             tmpList.Add(new ComplexListItem( 1,
                 GetValueTime, GetBufferedValueTime,
-                 GetUnitTime, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
+                 GetUnitTime, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
 
             tmpList.Add(new ComplexListItem( 2,
                 GetValueSpeed, GetBufferedValueSpeed,
-                 GetUnitSpeed, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
-                UiValueConverter: SpeedUnitConverter));
+                 GetUnitSpeed, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
+                SpeedUnitConverter));
 
             tmpList.Add(new ComplexListItem( 2,
                 GetValueTime, GetBufferedValueTime,
-                 GetUnitTime, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
+                 GetUnitTime, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
 
             tmpList.Add(new ComplexListItem( 3,
                 GetValueSpeed, GetBufferedValueSpeed,
-                 GetUnitSpeed, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
-                UiValueConverter: SpeedUnitConverter));
+                 GetUnitSpeed, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoSpeed,
+                SpeedUnitConverter));
 
             tmpList.Add(new ComplexListItem( 3,
                 GetValueTime, GetBufferedValueTime,
-                GetUnitTime, Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
+                GetUnitTime, SdmResourcePackage.Resources.Strings.cl0FunctionElementsSpeedDirMonApplyProposedValuesExtenderInfoTime));
             
             SlopeExtenderData.AddItems(tmpList.ToArray());
         }
@@ -153,7 +152,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
 
         private string GetUnitSlopeDelay(int itemnumber)
         {
-            return Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
+            return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
         }
 
         private string GetBufferedValueSlopeDelay(int itemnumber)
@@ -168,7 +167,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
 
         private string GetUnitTime(int itemnumber)
         {
-            return Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
+            return SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
         }
 
         private string GetBufferedValueTime(int itemnumber)
@@ -237,7 +236,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
             _speedLimitTransitions.SlopeSpeed2.OnPropertyChanged("Value");
             _speedLimitTransitions.SlopeSpeed3.OnPropertyChanged("Value");
             _speedLimitTransitions.SlopeSpeed4.OnPropertyChanged("Value");
-            _speedLimitTransitions.SlopeStartDelay.OnPropertyChanged("Value");
+            ((lib.WpfExtensions.Core.Data.UIData)_speedLimitTransitions.SlopeStartDelay).OnPropertyChanged("Value");
             _speedLimitTransitions.WithDelay.OnPropertyChanged("Value");
             // SlopeCount is copied from the buffered count, so a count below four leaves extra
             // steps written but not counted.

@@ -1,15 +1,15 @@
 using System;
-using EvvaVik.Common;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Types;
-using EvvaVik.SpeedDirMon;
-using EvvaVikTypes.DMonMotionTypes;
-using EvvaVikTypes.DMonUIMotionTypes;
+using Dorreren.FE.Types;
+using NessyFE.SpeedDirMon;
+using NessyFETypes.DMonMotionTypes;
+using NessyFETypes.DMonUIMotionTypes;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 {
     /// <summary>
     /// Wraps the standstill settings of one function element as UI items, each pairing a committed

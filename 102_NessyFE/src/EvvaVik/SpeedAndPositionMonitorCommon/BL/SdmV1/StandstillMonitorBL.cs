@@ -1,15 +1,12 @@
 using System;
 using lib.WpfExtensions.Core.Data;
-using EvvaVik.Common.BL;
-using EvvaVik.GenericUI.FEBinding;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using EvvaVik.Misc.DataProviderHelper;
-using EvvaVik.SpeedDirMon;
-using EvvaVik.SpeedDirMon.UI;
-using SdmResourcePackage.Resources;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.GenericUI.FEBinding;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using NessyFE.SpeedDirMon;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV1
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
 {
     /// <summary>
     /// Presents the standstill settings of one function element as UI data. Every displayed value
@@ -35,7 +32,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV1
 
             _acceptanceTime = FEToUIDataBinder.BindToUIData(_fe.AcceptanceTime);
 
-            AcceptanceTime.Label = Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
+            AcceptanceTime.Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             // Acceptance time is entered in steps of 4 ms.
             AcceptanceTime.Interval = 4;
 

@@ -1,14 +1,13 @@
 using System;
 using lib.WpfExtensions.Core.Data;
-using EvvaVik.Common.BL;
-using EvvaVik.GenericUI.FEBinding;
-using EvvaVik.Interfaces;
-using EvvaVik.SpeedDirMonV2;
-using SdmResourcePackage.Resources;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.GenericUI.FEBinding;
+using Dorreren.FE.Interfaces;
+using NessyFE.SpeedDirMonV2;
 using GetValueCallback = lib.WpfExtensions.Core.Data.GetValueCallback;
 using SetValueCallback = lib.WpfExtensions.Core.Data.SetValueCallback;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV2
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
 {
     /// <summary>
     /// Presents the standstill speed and position settings of an Nfsdmv2FE to the UI. Values are
@@ -30,13 +29,13 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV2
 
             _fe = fe;
 
-            // Speed and position are not synchronized for this monitor (SpeedPositionSync.Off).
-            _motionAdapter = new ExtendedMotionUiParameterAdapter( _fe.MotionUI, _fe.InMotion1, SpeedPositionSync.Off );
+            // Speed and position are not synchronized for this monitor (SpeedPositionSync.None).
+            _motionAdapter = new ExtendedMotionUiParameterAdapter( _fe.MotionUI, _fe.InMotion1, SpeedPositionSync.None );
             _motionAdapter.OnSelectedPositionUnitChanged += MotionAdapterOnOnSelectedPositionUnitChanged;
 
             _acceptanceTime = FEToUIDataBinder.BindToUIData<byte>( _fe.StandstillSpeedAcceptanceTime, null, null );
             NumericUIData<byte> acceptanceTimeData = AcceptanceTime;
-            acceptanceTimeData.Label = Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
+            acceptanceTimeData.Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             // The UI steps the acceptance time in increments of 4 (ms).
             acceptanceTimeData.Interval = 4;
 
@@ -155,7 +154,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV2
             // A separate adapter built only from linearity always reports the tolerance in the
             // base unit. The value shown beside it in StandstillPosWindow follows the unit the
             // user selected.
-            using (var sdmAdapter = new MotionUiParameterAdapter( _motionAdapter.IsPositionLinear( _motionAdapter.SelectedPosition ), SpeedPositionSync.Off ))
+            using (var sdmAdapter = new MotionUiParameterAdapter( _motionAdapter.IsPositionLinear( _motionAdapter.SelectedPosition ), SpeedPositionSync.None ))
             {
                 double value = sdmAdapter.FromNormalizedPositionValue( _fe.StandstillPosTolerance.Value );
                 data.OverrideReturnValue( value );
@@ -164,7 +163,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV2
 
         private void UpdateBaseStandstillPosWindowLabel()
         {
-            using (var sdmAdapter = new MotionUiParameterAdapter( _motionAdapter.IsPositionLinear( _motionAdapter.SelectedPosition ), SpeedPositionSync.Off ))
+            using (var sdmAdapter = new MotionUiParameterAdapter( _motionAdapter.IsPositionLinear( _motionAdapter.SelectedPosition ), SpeedPositionSync.None ))
             {
                 BaseStandstillPosWindow.Label = sdmAdapter.SelectedPositionUnitString;
             }
@@ -194,7 +193,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV2
 
             _fe.StandstillPositionMonitoringEna.Value = activate;
 
-            using (var sdmAdapter = new MotionUiParameterAdapter( _motionAdapter.IsPositionLinear( _motionAdapter.SelectedPosition ), SpeedPositionSync.Off ))
+            using (var sdmAdapter = new MotionUiParameterAdapter( _motionAdapter.IsPositionLinear( _motionAdapter.SelectedPosition ), SpeedPositionSync.None ))
             {
                 // The tolerance applied on enable is one unit in the base unit (linear or rotary,
                 // per the selected position), normalized and rounded. It does not depend on the

@@ -1,7 +1,7 @@
-using EvvaVik.Common.ViewModels;
-using EvvaVik.SpeedDirPosMon;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.SpeedDirPosMon;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 {
     /// <summary>
     /// Tells the parameter view which profile-select inputs and which per-profile entries are

@@ -1,8 +1,8 @@
-using EvvaVik.SpeedDirPosMon;
+using NessyFE.SpeedDirPosMon;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using System.Linq;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 {
     /// <summary>
     /// Static helpers that switch function block pins on or off from the current parameter values.

@@ -1,19 +1,17 @@
-using EvvaVik;
-using EvvaVik.Common.BL;
-using EvvaVik.GenericUI.FEBinding;
-using EvvaVik.Interfaces;
-using EvvaVik.Types.Bool;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.GenericUI.FEBinding;
+using Dorreren.FE.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Norvatec.Dorreren.Misc.Utils;
-using Norvatec.Dorreren.Misc.Utils.Misc;
+using Norvatec.Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils.Misc;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using EvvaVik.SpeedDirPosMon;
-using EvvaVik.SpeedAndPositionMonitorCommon.PlausiChecks;
+using NessyFE.SpeedDirPosMon;
+using NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks;
 using lib.WpfExtensions.Core.Data;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 {
     public class SpeedLimitTransitions : ISpeedLimitTransitions, INotifyPropertyChanged, IDisposable
     {
@@ -31,7 +29,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
             if (fe == null) throw new ArgumentNullException("fe");
             this._fe = fe;
 
-            _motionAdapter = new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.InMotion1, SpeedPositionSync.Disabled);
+            _motionAdapter = new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.InMotion1, SpeedPositionSync.None);
 
             _slopeStartDelay = FEToUIDataBinder.BindToUIData(_fe.SpeedRampStartDelay);
             var numericUIData = (NumericUIData<byte>)_slopeStartDelay.UIData;

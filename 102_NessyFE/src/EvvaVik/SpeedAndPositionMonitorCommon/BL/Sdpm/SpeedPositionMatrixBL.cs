@@ -1,13 +1,13 @@
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 {
-    using EvvaVik.Common.ViewModels;
-    using EvvaVik.Interfaces;
+    using Dorreren.FE.Common.ViewModels;
+    using Dorreren.FE.Interfaces;
     using System;
     using System.ComponentModel;
     using System.Linq;
     using System.Windows;
     using lib.WpfExtensions.Core.Data;
-    using Types = EvvaVik.Types;
+    using Types = Dorreren.FE.Types;
 
     /// <summary>
     /// Editing logic for up to seven speed/position profiles. Each profile is a byte array with one
@@ -34,7 +34,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
 
         private readonly Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockInOutParamter _inOuts;
 
-        private readonly EvvaVik.SpeedAndPositionMonitorCommon.Properties.FE_03001.StringsRP _strings =
+        private readonly NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001.StringsRP _strings =
             SdpmResourcePackage.Resources.Strings;
 
         /// <summary>

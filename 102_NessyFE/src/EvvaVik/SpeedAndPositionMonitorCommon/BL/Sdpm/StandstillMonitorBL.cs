@@ -1,12 +1,10 @@
 using System;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.SpeedPositionMonitor;
-using EvvaVik.SpeedDirPosMon;
-using SdmResourcePackage.Resources;
+using Dorreren.FE.Common.BL;
+using NessyFE.SpeedDirPosMon;
 
-namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
+namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 {
     /// <summary>
     /// Connects the standstill settings of the function element to UI data: speed and position
@@ -15,7 +13,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
     /// </summary>
     public class StandstillMonitorBL : IStandstillMonitorBL, IDisposable
     {
-        private readonly EvvaVik.GenericUI.FEBinding.FEToUIDataBinding _acceptanceTime;
+        private readonly Dorreren.FE.GenericUI.FEBinding.FEToUIDataBinding _acceptanceTime;
         private readonly NfsdpmFE _fe;
         private readonly IFunctionBlockInOutParamter _inOutParam;
         private readonly ExtendedMotionUiParameterAdapter _motionAdapter;
@@ -31,14 +29,14 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
             _fe = fe;
             _inOutParam = inOutParam;
             _motionAdapter = new ExtendedMotionUiParameterAdapter(
-                _fe.MotionUI, _fe.InMotion1, SpeedPositionSync.Sync);
+                _fe.MotionUI, _fe.InMotion1, SpeedPositionSync.UpdateBoth);
 
             _acceptanceTime =
-                EvvaVik.GenericUI.FEBinding.FEToUIDataBinder.BindToUIData(_fe.StandstillSpeedAcceptanceTime,
+                Dorreren.FE.GenericUI.FEBinding.FEToUIDataBinder.BindToUIData(_fe.StandstillSpeedAcceptanceTime,
                     null, null);
             var acceptanceTimeUiData =
                 (lib.WpfExtensions.Core.Data.NumericUIData<byte>) _acceptanceTime.UIData;
-            acceptanceTimeUiData.Label = Strings.
+            acceptanceTimeUiData.Label = SdmResourcePackage.Resources.Strings.
                     cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             // The acceptance time in milliseconds steps in increments of 4.
             acceptanceTimeUiData.Interval = 4;
@@ -120,7 +118,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
             // that position type and not in the user's selected unit.
             using (var adapter = new MotionUiParameterAdapter(
                 _motionAdapter.IsPositionLinear(_motionAdapter.SelectedPosition),
-                SpeedPositionSync.Sync))
+                SpeedPositionSync.UpdateBoth))
             {
                 var value = adapter.FromNormalizedPositionValue(_fe.StandstillPosTolerance.Value);
                 data.OverrideReturnValue(value);
@@ -131,7 +129,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
         {
             using (var adapter = new MotionUiParameterAdapter(
                 _motionAdapter.IsPositionLinear(_motionAdapter.SelectedPosition),
-                SpeedPositionSync.Sync))
+                SpeedPositionSync.UpdateBoth))
             {
                 BaseStandstillPosWindow.Label = adapter.SelectedPositionUnitString;
             }
@@ -148,7 +146,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
         }
 
         private void StandstillPosTolerance_ValueChanged(object sender,
-            EvvaVik.Interfaces.ValueChangedEventArgs e)
+            Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             // The tolerance can change from outside this panel, so all three views derived from it
             // are refreshed, including the enable checkbox.
@@ -158,7 +156,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
         }
 
         private void StandstillSpeedMonitoringEna_ValueChanged(object sender,
-            EvvaVik.Interfaces.ValueChangedEventArgs args)
+            Dorreren.FE.Interfaces.ValueChangedEventArgs args)
         {
             WithStandstillSpeed.OnPropertyChanged(nameof(WithStandstillSpeed.Value));
 
@@ -170,7 +168,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
         }
 
         private void StandstillPositionMonitoringEna_ValueChanged(object sender,
-            EvvaVik.Interfaces.ValueChangedEventArgs e)
+            Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             SdpmInOutVisibility.UpdateStandstillVisibility(_fe, _inOutParam);
         }
@@ -179,7 +177,7 @@ namespace EvvaVik.SpeedAndPositionMonitorCommon.BL.Sdpm
 
         private void SetStandstillPosWindow(lib.WpfExtensions.Core.Data.SetValue data)
         {
-            EvvaVik.Common.BL.UiValueToParameterConverter.
+            Dorreren.FE.Common.BL.UiValueToParameterConverter.
                 SetPositionValue(_fe.StandstillPosTolerance, data, _motionAdapter);
 
             // update connected output

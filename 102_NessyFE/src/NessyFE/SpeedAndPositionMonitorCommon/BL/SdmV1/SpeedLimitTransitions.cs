@@ -29,7 +29,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             _motionAdapter = new MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, default(SpeedPositionSync));
             _slopeStartDelay = FEToUIDataBinder.BindToUIData(_fe.SlopeStartDelay);
             NumericUIData<byte> slopeStartDelay = (NumericUIData<byte>)_slopeStartDelay.UIData;
-            slopeStartDelay.Label = SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            slopeStartDelay.Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             // The start delay is entered in 4 ms steps.
             slopeStartDelay.Interval = 4;
 
@@ -411,7 +411,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
         {
             int index = (int)data.UIData.Data;
             // The label is set on every read so the unit stays milliseconds.
-            data.UIData.Label = SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.UIData.Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
 
             if (PlausiCheckSlopes.DoesSlopeMatchUserInput(index, _fe))
             {

@@ -12,7 +12,7 @@ using lib.WpfExtensions.Core.Data;
 
 namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
 {
-    public sealed class SpeedMonitorBL : ISpeedMonitorBL
+    public sealed class SpeedMonitorBL : ISpeedMonitorBL, System.ComponentModel.INotifyPropertyChanged, IDisposable
     {
         #region member
 
@@ -231,7 +231,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
                     new NumericUIData<double>() { Data = speedRange.SpeedID, SetValueCallback = SetBaseSpeedRange, GetValueCallback = GetBaseSpeedRange, IsReadOnly = true },
                     new NumericUIData<double>() { Data = speedRange.SpeedID, SetValueCallback = UIData.DontAllowValueChangeCallback, GetValueCallback = GetIncSpeedRange, IsReadOnly = true });
 
-                pos.Label = StringHelper.SafeFormat(SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel, speedRange.SpeedID);
+                pos.Label = StringHelper.SafeFormat(SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel, speedRange.SpeedID);
 
                 // Each ReducedSpeed forwards a delete request for its own ID. The list is rebuilt
                 // on every change, so new delegates are attached to new objects each time.

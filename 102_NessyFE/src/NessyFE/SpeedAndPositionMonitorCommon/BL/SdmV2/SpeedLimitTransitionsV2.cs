@@ -12,9 +12,6 @@ using NessyFETypes.DMonUISlopesType;
 using Dorreren.FE.Common;
 using Dorreren.FE.GenericUI.FEBinding;
 using lib.WpfExtensions.Core.Data;
-using lib.WpfExtensions.Core.Data.Conversion;
-using NessyFE.SpeedAndPositionMonitorCommon.BL.Shared;
-using SdmResourcePackage.Resources;
 using Norvatec.Nessy.Misc.Utils;
 
 
@@ -54,7 +51,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             _slopeStartDelay = FEToUIDataBinder.BindToUIData(_fe.SpeedRampStartDelay);
 
             var numSS = (NumericUIData<byte>)_slopeStartDelay.UIData;
-            numSS.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            numSS.Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             // The start delay is edited in steps of 4 ms.
             numSS.Interval = 4;
 
@@ -467,7 +464,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             int slopeIndex = (int)data.UIData.Data;
             // The label is set on every read and is always milliseconds, whatever the selected
             // speed unit.
-            data.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.UIData.Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
 
             if (PlausiCheckSlopes.DoesSlopeMatchUserInput(slopeIndex, _fe))
             {

@@ -41,7 +41,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             MotionUiParameterAdapter = new ExtendedMotionUiParameterAdapter(
                 _fe.MotionUI,
                 _fe.InMotion1,
-                SpeedPositionSync.Speed);
+                SpeedPositionSync.UpdateSpeed);
 
             MaxSpeed = new NumericUIData<double>
                 {
@@ -79,7 +79,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
                     MaxValue = _fe.SpeedLimitPositionTolerance.MaxValue,
                     SetValueCallback = SetSpeedLimitPosTolerance,
                     GetValueCallback = GetSpeedLimitPosTolerance,
-                    Label = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralPositionUnitMm
+                    Label = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralPositionUnitMm
                 };
 
             _fe.StandstillSpeedLimit.ValueChanged += OnStandstillSpeedLimitOnValueChanged;
@@ -241,7 +241,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
                     };
                 var reducedSpeed = new ReducedSpeed(speedRange.SpeedID, startOffset, startOffsetDefault, speedInMeterPerSecond)
                     {
-                        Label = SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel.SafeFormat(speedRange.SpeedID)
+                        Label = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel.SafeFormat(speedRange.SpeedID)
                     };
                 // Each rebuild makes new ReducedSpeed objects with their own handler. The old ones
                 // are dropped with the previous list.
@@ -285,7 +285,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             // base value is shown in the selected unit without reading the shared adapter's state.
             using (var motionUiParameterAdapter = new MotionUiParameterAdapter(
                 MotionUiParameterAdapter.IsSpeedLinear(MotionUiParameterAdapter.SelectedSpeed),
-                SpeedPositionSync.Speed))
+                SpeedPositionSync.UpdateSpeed))
             {
                 double value = motionUiParameterAdapter.FromNormalizedSpeedValue(normValue);
 
@@ -397,7 +397,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             {
                 using (var motionUiParameterAdapter = new MotionUiParameterAdapter(
                     MotionUiParameterAdapter.IsSpeedLinear(MotionUiParameterAdapter.SelectedSpeed),
-                    SpeedPositionSync.Speed))
+                    SpeedPositionSync.UpdateSpeed))
                 {
                     return motionUiParameterAdapter.SelectedSpeedUnitString;
                 }
@@ -408,7 +408,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
         {
             using (var motionUiParameterAdapter = new MotionUiParameterAdapter(
                 MotionUiParameterAdapter.IsSpeedLinear(MotionUiParameterAdapter.SelectedSpeed),
-                SpeedPositionSync.Speed))
+                SpeedPositionSync.UpdateSpeed))
             {
                 double value = motionUiParameterAdapter.FromNormalizedSpeedValue(_fe.StandstillSpeedLimit.Value);
                 UpdateBaseStandstillSpeedLabel();
@@ -420,7 +420,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
         {
             using (var motionUiParameterAdapter = new MotionUiParameterAdapter(
                 MotionUiParameterAdapter.IsSpeedLinear(MotionUiParameterAdapter.SelectedSpeed),
-                SpeedPositionSync.Speed))
+                SpeedPositionSync.UpdateSpeed))
             {
                 BaseStandstillSpeed.Label = motionUiParameterAdapter.SelectedSpeedUnitString;
             }
@@ -498,7 +498,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
         {
             using (var motionUiParameterAdapter = new MotionUiParameterAdapter(
                 MotionUiParameterAdapter.IsSpeedLinear(MotionUiParameterAdapter.SelectedSpeed),
-                SpeedPositionSync.Speed))
+                SpeedPositionSync.UpdateSpeed))
             {
                 double value = motionUiParameterAdapter.FromNormalizedSpeedValue(_fe.MaxSpeedLimit.Value);
                 UpdateBaseMaxSpeedLabel();
@@ -510,7 +510,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
         {
             using (var motionUiParameterAdapter = new MotionUiParameterAdapter(
                 MotionUiParameterAdapter.IsSpeedLinear(MotionUiParameterAdapter.SelectedSpeed),
-                SpeedPositionSync.Speed))
+                SpeedPositionSync.UpdateSpeed))
             {
                 BaseMaxSpeed.Label = motionUiParameterAdapter.SelectedSpeedUnitString;
             }

@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Dorreren.FE.Common.ViewModels;
-using NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
+using static NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
@@ -67,7 +67,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
                 StringsRP strings = SdpmResourcePackage.Resources.Strings;
                 // PosId is zero-based while the label shows it one-based, so PosId 0 is displayed
                 // as 1.
-                return StringHelper.SafeFormat("{0} {1}", strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPagePositionIdMatrixLabel, PosId + 1);
+                return StringHelper.SafeFormat("{0} {1}", strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPagePositionIdMatrixLabel, PosId + 1);
             }
         }
 

@@ -2,6 +2,7 @@
 
 using System.ComponentModel;
 using Dorreren.FE.Common.Annotations;
+using JetBrains.Annotations;
 
 #endregion
 

@@ -1,5 +1,5 @@
 using Dorreren.FE.Common.ViewModels;
-using NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
+using static NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001;
 using Norvatec.Nessy.Misc.Utils;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
@@ -115,8 +115,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
             {
                 StringsRP strings = SdpmResourcePackage.Resources.Strings;
                 return StringHelper.SafeFormat("{0} {1}; {2} {3}", 
-                    strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPagePositionIdMatrixLabel, PosId + 1,
-                    strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageSpeedEnabledIdMatrixLabel, SpeedId
+                    strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPagePositionIdMatrixLabel, PosId + 1,
+                    strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageSpeedEnabledIdMatrixLabel, SpeedId
                     );
             }
         }
@@ -126,8 +126,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
             get
             {
                 StringsRP strings = SdpmResourcePackage.Resources.Strings;
-                var tipPos = StringHelper.SafeFormat( "{0}: {1}", strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPagePositionIdMatrixLabel, PosId + 1);
-                var tipSpeed = StringHelper.SafeFormat("{0}: {1}", strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageSpeedEnabledIdMatrixLabel, SpeedId);
+                var tipPos = StringHelper.SafeFormat( "{0}: {1}", strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPagePositionIdMatrixLabel, PosId + 1);
+                var tipSpeed = StringHelper.SafeFormat("{0}: {1}", strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedPositionMatrixPageSpeedEnabledIdMatrixLabel, SpeedId);
                 // The position and speed parts appear on two lines; a null limit text simply
                 // leaves that part blank.
                 return tipPos + " " + PositionLimitInfo + "\n" + tipSpeed + " " + SpeedLimitInfo;

@@ -47,7 +47,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
       }
       _nf = nf;
       _positionRanges = new SpeedRange[0];
-      _profiles = new[]
+      _profiles = new FEArrayType<FENumericType<byte>>[]
                     {
                       nf.Profile1,
                       nf.Profile2,
@@ -59,7 +59,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
                     };
       MotionUiParameterAdapter = new ExtendedMotionUiParameterAdapter(_nf.MotionUI,
                                                                       _nf.InMotion1,
-                                                                      SpeedPositionSync.PositionToSpeed);
+                                                                      SpeedPositionSync.UpdatePosition);
       // A clone of the first limit holds the pending new value with the same range and metadata,
       // without touching stored data.
       _newPositionUpperLimitNormalizedValue = (FENumericType<int>)nf.PositionLimit.AllElements.First().Clone();
@@ -176,8 +176,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
     public void ClearPosIDValue(int positionID)
     {
       if (PosIDIsInUse(positionID - 1)
-          && (System.Windows.MessageBox.Show(_strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangesPageRemovePosition.SafeFormat(positionID - 1),
-                                             _strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangesPageRemovePositionCaption,
+          && (System.Windows.MessageBox.Show(_strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPageRemovePosition.SafeFormat(positionID - 1),
+                                             _strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPageRemovePositionCaption,
                                              System.Windows.MessageBoxButton.YesNo,
                                              System.Windows.MessageBoxImage.Exclamation) ==
               System.Windows.MessageBoxResult.No))
@@ -622,7 +622,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
       return new Position(maxPositionID, _maxPositionlowerLimit, toPositionMaxValue, false) { Label = maxPositionID };
     }
 
-    private NfsdpmPositionLimitParam GetPositionLimitParam(int positionId)
+    private FENumericType<int> GetPositionLimitParam(int positionId)
     {
       return _nf.PositionLimit[ToFEIndex(positionId)];
     }

@@ -6,7 +6,6 @@ using System.Windows;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.BL;
-using Dorreren.FE.Common.Resources;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks;
@@ -14,7 +13,6 @@ using Norvatec.Nessy.Misc.UIControls;
 using Norvatec.Nessy.Misc.Utils;
 using Norvatec.Nessy.Misc.WpfControls.SpeedRangeControl.BL;
 using Norvatec.Nessy.Misc.WpfControls.SpeedRangeControl.Controls;
-using SdpmResourcePackage.Resources;
 
 namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 {
@@ -48,7 +46,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
             _defaultSpeedDisabledValue = _fe.SpeedLimit[0].DefaultValue;
             // Profile arrays are indexed by profile number minus one. Only the first
             // ProfilesMaxCnt of them are searched or rewritten.
-            _profiles = new[]
+            _profiles = new FEArrayType<FENumericType<byte>>[]
                         {
                             fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7
                         };
@@ -489,7 +487,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
                     IsReadOnly = true
                 };
 
-	        var standStillLabel = string.Format("{0} ({1})", 1, SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSpeedRangesPageSpeedParamStandstillSpeedID);
+	        var standStillLabel = string.Format("{0} ({1})", 1, SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSpeedRangesPageSpeedParamStandstillSpeedID);
 
             var reducedSpeed = 
                 new ReducedSpeed(

@@ -57,16 +57,16 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.OnlineElement.Sdm
             switch (value)
             {
                 case SdmDiagspaceInfoStateValues.SpeedSlope:
-                    uIDataState.Label = strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseErrorStateInfoSpeedSlope;
+                    uIDataState.Label = strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseErrorStateInfoSpeedSlope;
                     break;
                 case SdmDiagspaceInfoStateValues.ConstSpeed:
-                    uIDataState.Label = strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseErrorStateInfoConstSpeed;
+                    uIDataState.Label = strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseErrorStateInfoConstSpeed;
                     break;
                 case SdmDiagspaceInfoStateValues.Error:
-                    uIDataState.Label = strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseErrorStateInfoError;
+                    uIDataState.Label = strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseErrorStateInfoError;
                     break;
                 case SdmDiagspaceInfoStateValues.Standstill:
-                    uIDataState.Label = strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseErrorStateInfoStandstill;
+                    uIDataState.Label = strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseErrorStateInfoStandstill;
                     break;
                 // Any value outside the four named states gets a fixed, non-localized label.
                 default:

@@ -41,10 +41,10 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.OnlineElement.Sdpm
             switch (value)
             {
                 case NfsdpmDiagspaceInfoErrorValues.False:
-                    uIDataState.Label = strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseErrorStateNoFaultPresent;
+                    uIDataState.Label = strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseErrorStateNoFaultPresent;
                     break;
                 case NfsdpmDiagspaceInfoErrorValues.True:
-                    uIDataState.Label = strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseErrorStateFaultPresent;
+                    uIDataState.Label = strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseErrorStateFaultPresent;
                     break;
                 // Values other than False and True get a fixed, non-localized label.
                 default:
