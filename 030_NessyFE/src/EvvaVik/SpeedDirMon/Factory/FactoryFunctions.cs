@@ -1,20 +1,18 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.Factory;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.FE;
-using EvvaVik.SpeedAndPositionMonitorCommon;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.EasyApp;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV1;
-using EvvaVik.SpeedAndPositionMonitorCommon.FooterData;
-using EvvaVik.SpeedAndPositionMonitorCommon.ViewModels;
-using EvvaVik.SpeedDirMon.Report;
-using EvvaVik.SpeedDirMonFETypes;
-using EvvaVik.SpeedDirMonFETypes.SdmType;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.FE;
+using NessyFE.SpeedAndPositionMonitorCommon;
+using NessyFE.SpeedAndPositionMonitorCommon.BL;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1;
+using NessyFE.SpeedAndPositionMonitorCommon.FooterData;
+using NessyFE.SpeedAndPositionMonitorCommon.ViewModels;
+using NessyFE.SpeedDirMon.Report;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 
-namespace EvvaVik.SpeedDirMon.Factory
+namespace NessyFE.SpeedDirMon.Factory
 {
   class FactoryFunctions : BaseFactoryFunctions
   {
@@ -34,9 +32,9 @@ namespace EvvaVik.SpeedDirMon.Factory
     private readonly SdmEaSpeedLimits _sdmEaSpeedLimits;
     private readonly SdmEaDirectionMonitoring _eaDirectionMonitoring;
 
-    private readonly EvvaVik.Common.BL.MotionUiParameterAdapter _feMotion;
-    private readonly EvvaVik.Common.BL.MotionUiParameterAdapter _referenceMotion;
-    private readonly EvvaVik.Common.BL.MotionUiParameterAdapter _bufferedMotion;
+    private readonly Dorreren.FE.Common.BL.MotionUiParameterAdapter _feMotion;
+    private readonly Dorreren.FE.Common.BL.MotionUiParameterAdapter _referenceMotion;
+    private readonly Dorreren.FE.Common.BL.MotionUiParameterAdapter _bufferedMotion;
 
     public FactoryFunctions(IFunctionBlock functionBlock, IFunctionBlockInOutParamter tempInOuts)
       : base(functionBlock)
@@ -54,21 +52,21 @@ namespace EvvaVik.SpeedDirMon.Factory
 
       // The reference motion adapter exists only when input point 0 has at least one connected
       // line; otherwise it stays null and UnitVM receives null for it.
-      _referenceMotion = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0 ? new EvvaVik.Common.BL.MotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1,EvvaVik.Common.BL.SpeedPositionSync.None) : null;
+      _referenceMotion = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0 ? new Dorreren.FE.Common.BL.MotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1,Dorreren.FE.Common.BL.SpeedPositionSync.None) : null;
       // The buffered adapter, like every EasyApp helper below, is created only in EasyAppMode; in
       // any other mode these fields stay null, so Dispose and the pages must accept null for them.
       _bufferedMotion = FeConfigSettings.FeConfigMode == FeConfigMode.EasyAppMode
-        ? new EvvaVik.Common.BL.MotionUiParameterAdapter(_fe.MotionUI.BufferedValue, _fe.InMotion1.BufferedValue, EvvaVik.Common.BL.SpeedPositionSync.None)
+        ? new Dorreren.FE.Common.BL.MotionUiParameterAdapter(_fe.MotionUI.BufferedValue, _fe.InMotion1.BufferedValue, Dorreren.FE.Common.BL.SpeedPositionSync.None)
         : null;
 
-      _feMotion = new EvvaVik.Common.BL.MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, EvvaVik.Common.BL.SpeedPositionSync.None);
+      _feMotion = new Dorreren.FE.Common.BL.MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, Dorreren.FE.Common.BL.SpeedPositionSync.None);
 
       // UnitVM shares the same adapters and gets the lock callbacks so it can read and set the
       // unit locks of MotionUI.
       _unitsVM =
         new UnitVM(
           _feMotion,
-          _referenceMotion,EvvaVik.Common.BL.UnitViewMode.PositionOnly, true, _bufferedMotion,SetLockCall, GetLockCall);
+          _referenceMotion,Dorreren.FE.Common.BL.UnitViewMode.OnlyPositions, true, _bufferedMotion,SetLockCall, GetLockCall);
 
       _eaStandstillMonitor = FeConfigSettings.FeConfigMode == FeConfigMode.EasyAppMode ? new SdmEaStandstillMonitor(_fe, _tempInOuts) : null;
       _eaMaxSpeed = FeConfigSettings.FeConfigMode == FeConfigMode.EasyAppMode ? new SdmEaMaxSpeed(_fe) : null;
@@ -103,13 +101,13 @@ namespace EvvaVik.SpeedDirMon.Factory
     /// Maps a unit callback from UnitVM to the lock flag of the matching MotionUI unit parameter.
     /// Any type other than Speed or Position reports unlocked.
     /// </summary>
-    private bool GetLockCall(EvvaVik.Common.EasyApps.MotionCallbackType valueType)
+    private bool GetLockCall(Dorreren.FE.Common.EasyApps.MotionCallbackType valueType)
     {
-      if (valueType == EvvaVik.Common.EasyApps.MotionCallbackType.Speed)
+      if (valueType == Dorreren.FE.Common.EasyApps.MotionCallbackType.Speed)
       {
         return _fe.UIParameterLockFlags.IsLocked(_fe.MotionUI, _fe.MotionUI.SpeedUnit);
       }
-      else if (valueType == EvvaVik.Common.EasyApps.MotionCallbackType.Position)
+      else if (valueType == Dorreren.FE.Common.EasyApps.MotionCallbackType.Position)
       {
         return _fe.UIParameterLockFlags.IsLocked(_fe.MotionUI, _fe.MotionUI.PositionUnit);
       }
@@ -121,13 +119,13 @@ namespace EvvaVik.SpeedDirMon.Factory
     /// Counterpart of GetLockCall; a callback type other than Speed or Position is ignored and no
     /// flag changes.
     /// </summary>
-    private void SetLockCall(EvvaVik.Common.EasyApps.MotionCallbackType valueType, bool lockValue)
+    private void SetLockCall(Dorreren.FE.Common.EasyApps.MotionCallbackType valueType, bool lockValue)
     {
-      if (valueType == EvvaVik.Common.EasyApps.MotionCallbackType.Speed)
+      if (valueType == Dorreren.FE.Common.EasyApps.MotionCallbackType.Speed)
       {
         _fe.UIParameterLockFlags.SetLocked(_fe.MotionUI, _fe.MotionUI.SpeedUnit, lockValue);
       }
-      else if (valueType == EvvaVik.Common.EasyApps.MotionCallbackType.Position)
+      else if (valueType == Dorreren.FE.Common.EasyApps.MotionCallbackType.Position)
       {
         _fe.UIParameterLockFlags.SetLocked(_fe.MotionUI, _fe.MotionUI.PositionUnit, lockValue);
       }

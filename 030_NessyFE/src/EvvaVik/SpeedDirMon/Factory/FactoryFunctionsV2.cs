@@ -1,33 +1,31 @@
 using System;
 using lib.WpfExtensions.Core;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PropertyChangedAdapter;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.BL.EasyApp;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.FooterData;
-using EvvaVik.Common.Interfaces;
-using EvvaVik.Common.Report;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.FE;
-using EvvaVik.Units;
-using EvvaVik.SpeedAndPositionMonitorCommon;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL;
-using EvvaVik.SpeedAndPositionMonitorCommon.BL.SdmV2;
-using EvvaVik.SpeedAndPositionMonitorCommon.FooterData;
-using EvvaVik.SpeedAndPositionMonitorCommon.ViewModels;
-using EvvaVik.SpeedDirMon.Report;
-using EvvaVik.SpeedDirMonV2;
-using EvvaVikTypes.DMonMotionTypes;
-using EvvaVikTypes.DMonUIExtendedMotionTypes;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.BL.EasyApp;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.FooterData;
+using Dorreren.FE.Common.Interfaces;
+using Dorreren.FE.Common.Report;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.FE;
+using NessyFE.SpeedAndPositionMonitorCommon;
+using NessyFE.SpeedAndPositionMonitorCommon.BL;
+using NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2;
+using NessyFE.SpeedAndPositionMonitorCommon.FooterData;
+using NessyFE.SpeedAndPositionMonitorCommon.ViewModels;
+using NessyFE.SpeedDirMon.Report;
+using NessyFE.SpeedDirMonV2;
+using NessyFETypes.DMonMotionTypes;
+using NessyFETypes.DMonUIExtendedMotionTypes;
 
-namespace EvvaVik.SpeedDirMon.Factory
+namespace NessyFE.SpeedDirMon.Factory
 {
 	/// <summary>
 	/// Creates the configuration pages for one speed and direction monitoring block; every page
 	/// shares the same business-logic objects, so edits on one page show up on the others.
 	/// </summary>
-	internal class FactoryFunctionsV2 : EvvaVik.Common.Factory.BaseFactoryFunctions
+	internal class FactoryFunctionsV2 : Dorreren.FE.Common.Factory.BaseFactoryFunctions
 	{
 		private readonly Nfsdmv2FE _fe;
 		private readonly SpeedMonitorV2BL _monitorBL;
@@ -62,7 +60,7 @@ namespace EvvaVik.SpeedDirMon.Factory
 
 			// The units page reads and writes the speed and position unit locks through
 			// GetLockCall and SetLockCall, so the lock state is kept in the element's lock flags.
-			_unitsVM = new UnitAndAxisVM(_feMotion, _referenceMotion, UnitViewMode.BothSide, bufferedMotion: _bufferedMotion, setMotionCallback: SetLockCall, getMotionCallback: GetLockCall);
+			_unitsVM = new UnitAndAxisVM(_feMotion, _referenceMotion, UnitViewMode.SpeedAndPositions, true, _bufferedMotion, SetLockCall, GetLockCall);
 		}
 
 		/// <summary>

@@ -84,32 +84,32 @@ namespace NessyFE.SpeedDirMon.Report
             // The unit family follows the selected speed unit; the raw value from the element goes
             // in as the third format argument next to the converted value and its label.
             var standstillSpeed = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value)
-                : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value);
-            nvc.Add(resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedParameter, standstillSpeed);
+                ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value)
+                : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value);
+            nvc.Add(resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedParameter, standstillSpeed);
 
             var acceptanceTime = StringHelper.SafeFormat(TimeParamString, standstillMonitorBL.AcceptanceTime.Value, standstillMonitorBL.AcceptanceTime.Label);
-            nvc.Add(resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedAcceptanceTimeParameter, acceptanceTime);
+            nvc.Add(resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedAcceptanceTimeParameter, acceptanceTime);
 
             // Position decides its own linear or rotary format separately from speed, so the two
             // units can differ.
             var posWindow = motionAdapter.IsPositionLinear(motionAdapter.SelectedPosition)
-                ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value)
-                : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value);
-            nvc.Add(resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillPositionWindowParam, posWindow);
+                ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value)
+                : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value);
+            nvc.Add(resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillPositionWindowParam, posWindow);
 
-            return new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillPageTitle, nvc);
+            return new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillPageTitle, nvc);
         }
 
         private ChapterReportSnippet CreateMaxSpeedChapter(Dorreren.FE.Common.BL.MotionUiParameterAdapter motionAdapter, GeneralStringsRP generalResStrings, SpeedMonitorBL speedMonitorBL, SdmStringsRP resStrings)
         {
             var nvc = new NameValueCollection();
             var maxSpeed = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value)
-                : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value);
-            nvc.Add(resStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageMaxSpeed, maxSpeed);
+                ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value)
+                : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value);
+            nvc.Add(resStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageMaxSpeed, maxSpeed);
 
-            return new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPageTitle, nvc);
+            return new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPageTitle, nvc);
         }
 
         private static ChapterReportSnippet CreateReducedSpeedsChapter(SpeedMonitorBL speedMonitorBL, Dorreren.FE.Common.BL.MotionUiParameterAdapter motionAdapter, GeneralStringsRP generalResStrings, SdmStringsRP resStrings)
@@ -124,8 +124,8 @@ namespace NessyFE.SpeedDirMon.Report
                 foreach (var reducedSpeed in speedMonitorBL.ReducedSpeedList)
                 {
                     var reducedSpeedValue = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                        ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value)
-                        : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value);
+                        ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value)
+                        : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value);
 
                     // Rows are keyed by each range's label; NameValueCollection joins duplicate
                     // keys into one row with comma-separated values.
@@ -136,10 +136,10 @@ namespace NessyFE.SpeedDirMon.Report
             {
                 // The label format is filled with an empty string, so the row key is the plain
                 // label without a range number.
-                nvc.Add(StringHelper.SafeFormat(chapterStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel, string.Empty), chapterStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured);
+                nvc.Add(StringHelper.SafeFormat(chapterStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel, string.Empty), chapterStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured);
             }
 
-            return new ChapterReportSnippet(chapterStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedsPageTitle, nvc);
+            return new ChapterReportSnippet(chapterStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedsPageTitle, nvc);
         }
 
         private ChapterReportSnippet CreateSpeedLimitTransitionsChapter(SpeedLimitTransitions speedLimitsTransitions, SdmStringsRP resStrings, Dorreren.FE.Common.BL.MotionUiParameterAdapter motionAdapter)
@@ -148,7 +148,7 @@ namespace NessyFE.SpeedDirMon.Report
 
             var slopeStartDelay =
                 StringHelper.SafeFormat(TimeParamString, speedLimitsTransitions.SlopeStartDelay.Value, speedLimitsTransitions.SlopeStartDelay.Label);
-            nvc.Add(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopeStartDelay, slopeStartDelay);
+            nvc.Add(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopeStartDelay, slopeStartDelay);
 
             // DecSlope must hold at least four entries, or the loop throws.
             var values = _sdmFE.DecSlope;
@@ -160,10 +160,10 @@ namespace NessyFE.SpeedDirMon.Report
                 // Each step takes its value from the element and its unit label from the matching
                 // SlopeSpeed entry in labels.
                 string slopeL = ReportUtils.FormatSlopeForReport(motionAdapter, values[i], labels[i].Label.ToString());
-                var slopeSpeedLimit = StringHelper.SafeFormat(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, $"{i / 2}-{i % 2}");
+                var slopeSpeedLimit = StringHelper.SafeFormat(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, $"{i / 2}-{i % 2}");
                 nvc.Add(slopeSpeedLimit, slopeL);
             }
-            return new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle, nvc);
+            return new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle, nvc);
         }
 
         public override IMotionScalingType GetFeMotionScaling()

@@ -5,13 +5,13 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Interfaces;
-using Dorreren.FE.Common.Properties.FE_General;
+using static Dorreren.FE.Common.Properties.FE_General;
 using Dorreren.FE.Common.Report;
 using Dorreren.FE.FE;
 using Dorreren.FE.Types;
 using NessyFE.SpeedAndPositionMonitorCommon;
 using NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2;
-using NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03008;
+using static NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03008;
 using NessyFE.SpeedDirMonV2;
 using NessyFETypes.DMonMotionTypes;
 using NessyFETypes.DMonUIExtendedMotionTypes;
@@ -58,36 +58,36 @@ namespace NessyFE.SpeedDirMon.Report
                 // The selected speed unit decides linear or rotary wording; the raw limit from the
                 // element goes in after the converted value and label.
                 var standstillSpeed = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                    ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value)
-                    : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value);
+                    ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value)
+                    : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.StandstillSpeed.Value, speedMonitorBL.StandstillSpeed.Label, _sdmFE.StandstillSpeedLimit.Value);
 
                 // Same "value unit" layout as the time rows in SdmSimpleReport.
                 var acceptanceTime = StringHelper.SafeFormat("{0} {1}", standstillMonitorBL.AcceptanceTime.Value, standstillMonitorBL.AcceptanceTime.Label);
 
                 // Linear or rotary position is checked separately from speed.
                 var posWindow = motionAdapter.IsPositionLinear(motionAdapter.SelectedPosition)
-                    ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value)
-                    : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value);
+                    ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value)
+                    : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, standstillMonitorBL.StandstillPosWindow.Value, standstillMonitorBL.StandstillPosWindow.Label, _sdmFE.StandstillPosTolerance.Value);
 
                 // Row order in the collection is the order printed in the chapter.
-                var standstillChapter = new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillPageTitle,
+                var standstillChapter = new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillPageTitle,
                     new NameValueCollection
                     {
-                        { resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedParameter, standstillSpeed },
-                        { resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedAcceptanceTimeParameter, acceptanceTime },
-                        { resStrings.cl0NessyFunctionElementsSpeedDirMonStandstillPositionWindowParam, posWindow }
+                        { resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedParameter, standstillSpeed },
+                        { resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedAcceptanceTimeParameter, acceptanceTime },
+                        { resStrings.cl0DorrerenFunctionElementsSpeedDirMonStandstillPositionWindowParam, posWindow }
                     });
 
                 chapters.Add(standstillChapter);
 
                 var maxSpeed = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                    ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value)
-                    : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value);
+                    ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value)
+                    : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, speedMonitorBL.MaxSpeed.Value, speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value);
 
-                var maxSpeedChapter = new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPageTitle,
+                var maxSpeedChapter = new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPageTitle,
                     new NameValueCollection
                     {
-                        { resStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageMaxSpeed, maxSpeed }
+                        { resStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageMaxSpeed, maxSpeed }
                     });
 
                 chapters.Add(maxSpeedChapter);
@@ -100,8 +100,8 @@ namespace NessyFE.SpeedDirMon.Report
                     foreach (var reducedSpeed in speedMonitorBL.ReducedSpeedList)
                     {
                         var reducedSpeedValue = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                            ? StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value)
-                            : StringHelper.SafeFormat(generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value);
+                            ? StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value)
+                            : StringHelper.SafeFormat(generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, reducedSpeed.Value.Value, reducedSpeed.Value.Label, reducedSpeed.IncValue.Value);
 
                         // Duplicate range labels end up as one row with values joined by commas.
                         reducedSpeedChapterNameValueCollection.Add(reducedSpeed.Label.ToString(), reducedSpeedValue);
@@ -111,11 +111,11 @@ namespace NessyFE.SpeedDirMon.Report
                 {
                     // The label is formatted with an empty string, so the key carries no range
                     // number.
-                    reducedSpeedChapterNameValueCollection.Add(StringHelper.SafeFormat(resStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel, string.Empty), resStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured);
+                    reducedSpeedChapterNameValueCollection.Add(StringHelper.SafeFormat(resStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel, string.Empty), resStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured);
                 }
 
 
-                var reducedSpeedChapter = new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonReducedSpeedsPageTitle,
+                var reducedSpeedChapter = new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedsPageTitle,
                     reducedSpeedChapterNameValueCollection);
                 chapters.Add(reducedSpeedChapter);
 
@@ -123,27 +123,27 @@ namespace NessyFE.SpeedDirMon.Report
 
                 var slopeStartDelay =
                     StringHelper.SafeFormat("{0} {1}", speedLimitsTransitions.SlopeStartDelay.Value, speedLimitsTransitions.SlopeStartDelay.Label);
-                speedTransitionsChapterParameterCollection.Add(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopeStartDelay, slopeStartDelay);
+                speedTransitionsChapterParameterCollection.Add(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageSlopeStartDelay, slopeStartDelay);
 
                 // SpeedRampStepWidth must hold at least four entries; index 0..3 pairs with
                 // SlopeSpeed1..4 and the names 0-0, 0-1, 1-0, 1-1.
                 var sL1Value = ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[0], speedLimitsTransitions.SlopeSpeed1.Label.ToString());
-                var speedLimit1String = StringHelper.SafeFormat(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-0");
+                var speedLimit1String = StringHelper.SafeFormat(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-0");
                 speedTransitionsChapterParameterCollection.Add(speedLimit1String, sL1Value);
 
                 var sL2Value = ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[1], speedLimitsTransitions.SlopeSpeed2.Label.ToString());
-                var speedLimit2String = StringHelper.SafeFormat(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-1");
+                var speedLimit2String = StringHelper.SafeFormat(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-1");
                 speedTransitionsChapterParameterCollection.Add(speedLimit2String, sL2Value);
 
                 var sL3Value = ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[2], speedLimitsTransitions.SlopeSpeed3.Label.ToString());
-                var speedLimit3String = StringHelper.SafeFormat(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-0");
+                var speedLimit3String = StringHelper.SafeFormat(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-0");
                 speedTransitionsChapterParameterCollection.Add(speedLimit3String, sL3Value);
 
                 var sL4Value = ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[3], speedLimitsTransitions.SlopeSpeed4.Label.ToString());
-                var speedLimit4String = StringHelper.SafeFormat(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-1");
+                var speedLimit4String = StringHelper.SafeFormat(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-1");
                 speedTransitionsChapterParameterCollection.Add(speedLimit4String, sL4Value);
 
-                var speedTransitionChapter = new ChapterReportSnippet(resStrings.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle,
+                var speedTransitionChapter = new ChapterReportSnippet(resStrings.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle,
                     speedTransitionsChapterParameterCollection);
                 chapters.Add(speedTransitionChapter);
             }

@@ -11,8 +11,9 @@ using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
+using Dorreren.FE.ExtensionPackages.Types;
 using NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks;
-using NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
+using static NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
 using NessyFE.SpeedDirMon.Factory;
 using NessyFE.SpeedDirMon.Report;
 using NessyFETypes.DMonMotionTypes;
@@ -72,8 +73,8 @@ namespace NessyFE.SpeedDirMon.BL.V1
             get
             {
                 // Set again on every get, so the cached info follows the resource strings.
-                _fbInfo.Name = Resources.Strings.cl0NessyFunctionElementsSpeedDirectionMonitorFunctionBlockName;
-                _fbInfo.SubName = Resources.Strings.cl0NessyFunctionElementsSpeedDirectionMonitorFunctionBlockName;
+                _fbInfo.Name = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirectionMonitorFunctionBlockName;
+                _fbInfo.SubName = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirectionMonitorFunctionBlockName;
                 _fbInfo.SetMotionCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }
@@ -89,27 +90,27 @@ namespace NessyFE.SpeedDirMon.BL.V1
                 var strings = Resources.Strings;
 
                 befault.Inputs[0].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn1;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn1;
                 befault.Inputs[1].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn2;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn2;
                 befault.Inputs[1].Activated = false;
                 befault.Inputs[2].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn3;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn3;
                 befault.Inputs[2].Activated = false;
                 befault.Inputs[3].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn4;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn4;
                 befault.Inputs[3].Activated = false;
                 befault.Inputs[4].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn5;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn5;
                 befault.Inputs[4].Activated = true;
                 befault.Inputs[5].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn6;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn6;
                 befault.Inputs[5].Activated = false;
                 befault.Inputs[6].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn7;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn7;
                 befault.Inputs[6].Activated = false;
                 befault.Inputs[7].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn8;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn8;
                 befault.Inputs[7].Activated = false;
                 // Input 8 is labelled but marked unusable, so it stays part of the layout without
                 // the user being able to wire it.
@@ -117,17 +118,17 @@ namespace NessyFE.SpeedDirMon.BL.V1
 
 
                 befault.Outputs[0].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut1;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut1;
                 befault.Outputs[1].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut2;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut2;
                 befault.Outputs[2].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut3;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut3;
                 befault.Outputs[3].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut4;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut4;
                 befault.Outputs[4].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut5;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut5;
                 befault.Outputs[5].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut6;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut6;
                 return befault;
             }
         }
@@ -207,7 +208,7 @@ namespace NessyFE.SpeedDirMon.BL.V1
                 plausiErrors.AddRange(PlausiCheckMaxSpeed.CheckPlausibility(sdm));
                 // Motion input values are always checked in electronic time units.
                 plausiErrors.AddRange(PlausiCheckMotionInputs.CheckPlausibility(sdm, message,
-                    UnitViewMode.AlwaysElectronicTime));
+                    UnitViewMode.SpeedAndPositions));
                 plausiErrors.AddRange(PlausiCheckStandstillSpeed.CheckPlausibility(sdm));
                 plausiErrors.AddRange(PlausiCheckSlopes.CheckPlausibility(sdm));
                 plausiErrors.AddRange(PlausiChecksReducedSpeeds.CheckPlausibility(sdm));
@@ -253,7 +254,7 @@ namespace NessyFE.SpeedDirMon.BL.V1
             {
                 // Input 0, the motion input, gets motion-specific online data synced to electronic
                 // time. Other inputs fall through to the base implementation.
-                var results = OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.ElectronicTime));
+                var results = OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
                 return results;
             }
 
@@ -269,7 +270,7 @@ namespace NessyFE.SpeedDirMon.BL.V1
             if (sdm != null)
             {
                 // The element is in error only when the diag info value equals Error.
-                return sdm.Diagspace.Info.Error.Value == NessyFE.SpeedAndPositionMonitorCommon.Diagspace.SdmDiagspaceInfoErrorValues.Error;
+                return sdm.Diagspace.Info.Error.Value == NessyFE.SpeedAndPositionMonitorCommon.Diagspace.SdmDiagspaceInfoErrorValues.True;
             }
             else
             {

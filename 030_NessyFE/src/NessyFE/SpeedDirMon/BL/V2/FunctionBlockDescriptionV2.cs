@@ -11,8 +11,9 @@ using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
+using Dorreren.FE.ExtensionPackages.Types;
 using NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks;
-using NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
+using static NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
 using NessyFE.SpeedDirMon.Factory;
 using NessyFE.SpeedDirMon.Report;
 using NessyFE.SpeedDirMonV2;
@@ -78,8 +79,8 @@ namespace NessyFE.SpeedDirMon.BL.V2
             {
                 // Name and SubName are set from the resources on every get, so the shared _fbInfo
                 // always carries the current resource strings.
-                _fbInfo.Name = Resources.Strings.cl0NessyFunctionElementsSpeedDirectionMonitorV2FunctionBlockName;
-                _fbInfo.SubName = Resources.Strings.cl0NessyFunctionElementsSpeedDirectionMonitorV2FunctionBlockName;
+                _fbInfo.Name = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirectionMonitorV2FunctionBlockName;
+                _fbInfo.SubName = Resources.Strings.cl0DorrerenFunctionElementsSpeedDirectionMonitorV2FunctionBlockName;
                 _fbInfo.SetMotionCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }
@@ -96,39 +97,39 @@ namespace NessyFE.SpeedDirMon.BL.V2
                 var strings = Resources.Strings;
 
                 befault.Inputs[0].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn1;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn1;
                 befault.Inputs[1].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn2;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn2;
                 befault.Inputs[1].Activated = false;
                 befault.Inputs[2].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn3;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn3;
                 befault.Inputs[2].Activated = false;
                 befault.Inputs[3].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn4;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn4;
                 befault.Inputs[3].Activated = false;
                 befault.Inputs[4].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn5;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn5;
                 befault.Inputs[4].Activated = true;
                 befault.Inputs[5].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn6;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn6;
                 befault.Inputs[5].Activated = false;
                 befault.Inputs[6].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonIn7;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonIn7;
                 befault.Inputs[6].Activated = false;
 
 
                 befault.Outputs[0].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut1;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut1;
                 befault.Outputs[1].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut2;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut2;
                 befault.Outputs[2].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut3;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut3;
                 befault.Outputs[3].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut4;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut4;
                 befault.Outputs[4].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut5;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut5;
                 befault.Outputs[5].InOutDescription =
-                    strings.cl0NessyFunctionElementsSpeedDirMonOut6;
+                    strings.cl0DorrerenFunctionElementsSpeedDirMonOut6;
                 return befault;
             }
         }
@@ -208,7 +209,7 @@ namespace NessyFE.SpeedDirMon.BL.V2
                 // Motion input checks always judge values in electronic time units, whatever unit
                 // view the user picked.
                 plausiErrors.AddRange(PlausiCheckMotionInputs.CheckPlausibility(sdm, message,
-                    UnitViewMode.AlwaysElectronicTime));
+                    UnitViewMode.SpeedAndPositions));
                 plausiErrors.AddRange(PlausiCheckStandstillSpeed.CheckPlausibility(sdm));
                 plausiErrors.AddRange(PlausiCheckSlopes.CheckPlausibility(sdm));
                 plausiErrors.AddRange(PlausiChecksReducedSpeeds.CheckPlausibility(sdm));
@@ -260,7 +261,7 @@ namespace NessyFE.SpeedDirMon.BL.V2
             {
                 // Only input 0, the motion input, gets its online values split into motion UI
                 // data, with speed and position synced to electronic time.
-                var results = OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.ElectronicTime));
+                var results = OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
                 return results;
             }
 
@@ -277,7 +278,7 @@ namespace NessyFE.SpeedDirMon.BL.V2
             {
                 // Only the Error value counts as an error. Every other diag info value reads as
                 // not in error.
-                return sdm.Diagspace.Info.Error.Value == NessyFE.SpeedAndPositionMonitorCommon.Diagspace.SdmDiagspaceInfoErrorValues.Error;
+                return sdm.Diagspace.Info.Error.Value == NessyFE.SpeedAndPositionMonitorCommon.Diagspace.SdmDiagspaceInfoErrorValues.True;
             }
             else
             {
