@@ -1,5 +1,9 @@
 using System;
+using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Microsoft.Practices.ObjectBuilder;
 
 
 
@@ -17,12 +21,32 @@ namespace NessyFE.SpeedDirPosMon
 {
     ///<summary>
     /// Encapsulates a Nessy-Module -> sdpmmodule.module.xml.</summary>
-    [GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.0.0.42")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.0.0.42")]
     public class SdpmModule : ModuleInit
     {
 #pragma warning disable 1591
 
         private readonly WorkItem _workItem;
+
+        /// <summary>
+        /// Announces both speed/direction/position monitor blocks to the logic editor host.</summary>
+        [InjectionConstructor]
+        public SdpmModule([ServiceDependency] WorkItem parentWorkItem)
+        {
+            this._workItem = parentWorkItem;
+            this._workItem.Disposed += this.WorkItemDisposed;
+
+            try
+            {
+                this.InstallTenSpeedLimitsFE();
+                this.InstallSpeedMonitorFE();
+            }
+            catch (FileNotFoundException ex)
+            {
+                MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
 
         /// <summary>
         /// Publishes the description of the ten speed limits function block.</summary>
@@ -33,7 +57,7 @@ namespace NessyFE.SpeedDirPosMon
 
             DataEventArgs<IFunctionBlockDescription> e = new DataEventArgs<IFunctionBlockDescription>(description);
 
-            this._workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, e, this._workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, e, this._workItem, PublicationScope.Global);
         }
 
         private void InstallSpeedMonitorFE()
@@ -43,7 +67,7 @@ namespace NessyFE.SpeedDirPosMon
 
             DataEventArgs<IFunctionBlockDescription> e = new DataEventArgs<IFunctionBlockDescription>(description);
 
-            this._workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, e, this._workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, e, this._workItem, PublicationScope.Global);
         }
 
         /// <summary>

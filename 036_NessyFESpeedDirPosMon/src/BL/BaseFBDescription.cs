@@ -39,17 +39,17 @@ namespace NessyFE.SpeedDirPosMon.BL
       var fe = baseFe as NfsdpmFE;
       if (fe == null) yield break;
 
-      var diagnoseImage = ImageHelper.LoadBitmap(FeResourcePackage.Resources.Bin.DiagnoseOnlineElementImage, false);
+      var diagnoseImage = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(FeResourcePackage.Resources.Bin.DiagnoseOnlineElementImage, false);
 
       // The cast assumes the diagspace of an NfsdpmFE is always an NfsdpmDiagspaceType; any other
       // type throws here. The adapter uses MotionUI for both motions, with only the reference
       // motion synchronised.
-      var diagSpeedLimit = new OnlineElementDiagSpeedLimit(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.OnlyReferenceMotion), ((NfsdpmDiagspaceType)fe.Diagspace).SpeedLimit);
+      var diagSpeedLimit = new OnlineElementDiagSpeedLimit(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.None), ((NfsdpmDiagspaceType)fe.Diagspace).SpeedLimit);
 
       yield return new FunctionElementOnlineElement(diagSpeedLimit, true)
                    {
                      Icon = diagnoseImage,
-                     Caption = SdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirMonDiagnoseSpeedLimit
+                     Caption = SdmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirMonDiagnoseSpeedLimit
                    };
     }
 
@@ -70,7 +70,7 @@ namespace NessyFE.SpeedDirPosMon.BL
           // connected motion in the units the user configured and InMotion1 itself stays
           // unchanged.
           var ui = OnlineElementsFactory.CloneAndTakeOverUnits(fe.InMotion1, fe.MotionUI);
-          return OnlineElementsFactory.MotionTypeToUiData(fe.Motion, input, new ExtendedMotionUiParameterAdapter(ui, ui, SpeedPositionSync.OnlyReferenceMotion));
+          return OnlineElementsFactory.MotionTypeToUiData(fe.Motion, input, new ExtendedMotionUiParameterAdapter(ui, ui, SpeedPositionSync.None));
       }
 
       // Only input 0 has a special view; every other input falls back to the base views.
@@ -87,43 +87,43 @@ namespace NessyFE.SpeedDirPosMon.BL
         // Indices come from the FE's Offset values and not fixed positions, so the labels follow
         // the FE layout. Optional inputs start out deactivated and SpeedEnableID starts out
         // activated.
-        inOut.Inputs[fe.Motion.Offset].InOutDescription             = resP.cl0NessyFunctionElementsSpeedDirPosMonIn1;
-        inOut.Inputs[fe.StandstillAck.Offset].InOutDescription      = resP.cl0NessyFunctionElementsSpeedDirPosMonIn2;
+        inOut.Inputs[fe.Motion.Offset].InOutDescription             = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn1;
+        inOut.Inputs[fe.StandstillAck.Offset].InOutDescription      = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn2;
         inOut.Inputs[fe.StandstillAck.Offset].Activated             = false;
-        inOut.Inputs[fe.ForwardEna.Offset].InOutDescription         = resP.cl0NessyFunctionElementsSpeedDirPosMonIn3;
+        inOut.Inputs[fe.ForwardEna.Offset].InOutDescription         = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn3;
         inOut.Inputs[fe.ForwardEna.Offset].Activated                = false;
-        inOut.Inputs[fe.BackwardEna.Offset].InOutDescription        = resP.cl0NessyFunctionElementsSpeedDirPosMonIn4;
+        inOut.Inputs[fe.BackwardEna.Offset].InOutDescription        = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn4;
         inOut.Inputs[fe.BackwardEna.Offset].Activated               = false;
-        inOut.Inputs[fe.SpeedEnableID.Offset].InOutDescription      = resP.cl0NessyFunctionElementsSpeedDirPosMonIn5;
+        inOut.Inputs[fe.SpeedEnableID.Offset].InOutDescription      = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn5;
         inOut.Inputs[fe.SpeedEnableID.Offset].Activated             = true;
-        inOut.Inputs[fe.RampSel1.Offset].InOutDescription           = resP.cl0NessyFunctionElementsSpeedDirPosMonIn6;
-        inOut.Inputs[fe.RampSel2.Offset].InOutDescription           = resP.cl0NessyFunctionElementsSpeedDirPosMonIn7;
+        inOut.Inputs[fe.RampSel1.Offset].InOutDescription           = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn6;
+        inOut.Inputs[fe.RampSel2.Offset].InOutDescription           = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn7;
         // Called after the ramp select labels are set, so the visibility is applied to the entries
         // just labelled; it depends on the FE's current settings.
         SdpmInOutVisibility.UpdateRampSelVisibilities(fe, inOut);
-        inOut.Inputs[fe.MutePositionMon.Offset].InOutDescription    = resP.cl0NessyFunctionElementsSpeedDirPosMonIn8;
+        inOut.Inputs[fe.MutePositionMon.Offset].InOutDescription    = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn8;
         inOut.Inputs[fe.MutePositionMon.Offset].Activated           = false;
-        inOut.Inputs[fe.ProfileSel1.Offset].InOutDescription        = resP.cl0NessyFunctionElementsSpeedDirPosMonIn9;
-        inOut.Inputs[fe.ProfileSel2.Offset].InOutDescription        = resP.cl0NessyFunctionElementsSpeedDirPosMonIn10;
-        inOut.Inputs[fe.ProfileSel3.Offset].InOutDescription        = resP.cl0NessyFunctionElementsSpeedDirPosMonIn11;
+        inOut.Inputs[fe.ProfileSel1.Offset].InOutDescription        = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn9;
+        inOut.Inputs[fe.ProfileSel2.Offset].InOutDescription        = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn10;
+        inOut.Inputs[fe.ProfileSel3.Offset].InOutDescription        = resP.cl0DorrerenFunctionElementsSpeedDirPosMonIn11;
         // Profile select visibility also depends on the FE and is set after the labels, like the
         // ramp selects above.
         SdpmInOutVisibility.UpdateProfileSelVisibilities(fe, inOut);
 
-        inOut.Outputs[fe.MonitorStatus.Offset].InOutDescription     = resP.cl0NessyFunctionElementsSpeedDirPosMonOut1;
-        inOut.Outputs[fe.RampActive.Offset].InOutDescription        = resP.cl0NessyFunctionElementsSpeedDirPosMonOut2;
+        inOut.Outputs[fe.MonitorStatus.Offset].InOutDescription     = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut1;
+        inOut.Outputs[fe.RampActive.Offset].InOutDescription        = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut2;
         SdpmInOutVisibility.UpdateRampActivateVisibility(fe, inOut);
-        inOut.Outputs[fe.DirectionStatus.Offset].InOutDescription   = resP.cl0NessyFunctionElementsSpeedDirPosMonOut3;
-        inOut.Outputs[fe.Standstill.Offset].InOutDescription        = resP.cl0NessyFunctionElementsSpeedDirPosMonOut4;
+        inOut.Outputs[fe.DirectionStatus.Offset].InOutDescription   = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut3;
+        inOut.Outputs[fe.Standstill.Offset].InOutDescription        = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut4;
         SdpmInOutVisibility.UpdateStandstillVisibility(fe, inOut);
-        inOut.Outputs[fe.SpeedStatusID.Offset].InOutDescription     = resP.cl0NessyFunctionElementsSpeedDirPosMonOut5;
-        inOut.Outputs[fe.MaxSpeedEnabled.Offset].InOutDescription   = resP.cl0NessyFunctionElementsSpeedDirPosMonOut6;
-        inOut.Outputs[fe.PositionStatusID.Offset].InOutDescription  = resP.cl0NessyFunctionElementsSpeedDirPosMonOut7;
-        inOut.Outputs[fe.PosAuxStatus.Offset].InOutDescription      = resP.cl0NessyFunctionElementsSpeedDirPosMonOut8;
+        inOut.Outputs[fe.SpeedStatusID.Offset].InOutDescription     = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut5;
+        inOut.Outputs[fe.MaxSpeedEnabled.Offset].InOutDescription   = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut6;
+        inOut.Outputs[fe.PositionStatusID.Offset].InOutDescription  = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut7;
+        inOut.Outputs[fe.PosAuxStatus.Offset].InOutDescription      = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut8;
 
-        inOut.Outputs[fe.SpeedMonitorStatus.Offset].InOutDescription    = resP.cl0NessyFunctionElementsSpeedDirPosMonOut9;
-        inOut.Outputs[fe.PositionMonitorStatus.Offset].InOutDescription = resP.cl0NessyFunctionElementsSpeedDirPosMonOut10;
-        inOut.Outputs[fe.ProfileSpeedEnableIdeID.Offset].InOutDescription = resP.cl0NessyFunctionElementsSpeedDirPosMonOut11;
+        inOut.Outputs[fe.SpeedMonitorStatus.Offset].InOutDescription    = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut9;
+        inOut.Outputs[fe.PositionMonitorStatus.Offset].InOutDescription = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut10;
+        inOut.Outputs[fe.ProfileSpeedEnableIdeID.Offset].InOutDescription = resP.cl0DorrerenFunctionElementsSpeedDirPosMonOut11;
 
         return inOut;
       }
@@ -153,9 +153,9 @@ namespace NessyFE.SpeedDirPosMon.BL
         resultList.AddRange(PlausiCheckStandstillSpeed.CheckPlausibility(fe, fbInOut));
         resultList.AddRange(PlausiCheckSlopes.CheckPlausibility(fe));
         resultList.AddRange(PlausiChecksReducedSpeeds.CheckPlausibility(fe, fbInOut));
-        // Position checks get a flag that is true only for DIAGNOSE_V1, the variant that shows the
+        // Position checks get a flag that is true only for TenSpeedLimits, the variant that shows the
         // full unit and axis settings.
-        resultList.AddRange(PlausiChecksPositions.CheckPlausibility(fe, Variant == SpeedDirPosMonVariant.DIAGNOSE_V1));
+        resultList.AddRange(PlausiChecksPositions.CheckPlausibility(fe, Variant == SpeedDirPosMonVariant.TenSpeedLimits));
       }
 
       return resultList;

@@ -3,18 +3,16 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.Preview;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common;
-using NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage;
+using static NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage;
 using NessyFE.SpeedDirPosMon.Factory;
 using NessyFE.SpeedDirPosMon.Report;
 using NessyFE.SpeedAndPositionMonitorCommon.FEs.SdpmV1;
-using NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
-using Dorreren.FE.Common.FE.Snippet;
+using static NessyFE.SpeedAndPositionMonitorCommon.SdmResourcePackage;
 
 namespace NessyFE.SpeedDirPosMon.BL
 {
@@ -97,8 +95,8 @@ namespace NessyFE.SpeedDirPosMon.BL
       {
         // Name and SubName are set again on every read, not in the constructor. The value
         // therefore follows the resource strings at the time of access.
-        _fbInfo.Name = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonFunctionBlockName_SpeedMonitor;
-        _fbInfo.SubName = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonFunctionBlockName_SpeedMonitor;
+        _fbInfo.Name = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonFunctionBlockName_SpeedMonitor;
+        _fbInfo.SubName = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonFunctionBlockName_SpeedMonitor;
         _fbInfo.SetMotionCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
 
         return _fbInfo;

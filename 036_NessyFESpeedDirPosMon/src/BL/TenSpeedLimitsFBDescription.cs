@@ -4,18 +4,16 @@ using System.Windows;
 using System.Collections.Generic;
 using System.Resources;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.Preview;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common;
 using NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm;
-using NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage;
+using static NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage;
 using NessyFE.SpeedDirPosMon.Factory;
 using NessyFE.SpeedDirPosMon.Report;
 using NessyFE.SpeedAndPositionMonitorCommon.FEs.SdpmV1;
-using Dorreren.FE.Common.FE.Snippet;
 
 namespace NessyFE.SpeedDirPosMon.BL
 {
@@ -62,8 +60,8 @@ namespace NessyFE.SpeedDirPosMon.BL
     {
       get
       {
-        _fbInfo.Name = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonFunctionBlockName_TenSpeedLimits;
-        _fbInfo.SubName = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonFunctionBlockName_TenSpeedLimits;
+        _fbInfo.Name = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonFunctionBlockName_TenSpeedLimits;
+        _fbInfo.SubName = NessyFE.SpeedAndPositionMonitorCommon.SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonFunctionBlockName_TenSpeedLimits;
         _fbInfo.SetMotionCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
 
         return _fbInfo;

@@ -64,18 +64,18 @@ namespace NessyFE.SpeedDirPosMon.Factory
 
       // A reference motion adapter exists only while input 0 has a connected line; otherwise it
       // stays null and the units view model receives null as its reference.
-      _referenceMotion = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0 ? new ExtendedMotionUiParameterAdapter(_nf.InMotion1, _nf.InMotion1, SpeedPositionSync.SpeedAndPosition) : null;
-      _feMotion = new ExtendedMotionUiParameterAdapter(_nf.MotionUI, _nf.InMotion1, SpeedPositionSync.SpeedAndPosition);
-      // Only the DIAGNOSE_V1 variant shows the full unit and axis settings; every other variant
+      _referenceMotion = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0 ? new ExtendedMotionUiParameterAdapter(_nf.InMotion1, _nf.InMotion1, SpeedPositionSync.UpdateBoth) : null;
+      _feMotion = new ExtendedMotionUiParameterAdapter(_nf.MotionUI, _nf.InMotion1, SpeedPositionSync.UpdateBoth);
+      // Only the TenSpeedLimits variant shows the full unit and axis settings; every other variant
       // shows only the speed units.
-      var viewMode = variant == SpeedDirPosMonVariant.DIAGNOSE_V1 ? UnitViewMode.Full : UnitViewMode.Speed;
+      var viewMode = variant == SpeedDirPosMonVariant.TenSpeedLimits ? UnitViewMode.SpeedAndPosAndAbsoluteInfo : UnitViewMode.OnlySpeed;
       _unitsVM = new UnitAndAxisVM(_feMotion, _referenceMotion, viewMode, true);
-      _unitsVM.TxtWarningAxisType = SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonUnitsPageWarningAxisType;
-      _unitsVM.TxtWarningAbsolutePositionSettings = StringHelper.SafeFormat(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonUnitsPageWarningAbsolutePositionSettings, SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangesPagePositionTitle);
+      _unitsVM.TxtWarningAxisType = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonUnitsPageWarningAxisType;
+      _unitsVM.TxtWarningAbsolutePositionSettings = StringHelper.SafeFormat(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonUnitsPageWarningAbsolutePositionSettings, SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPagePositionTitle);
       // The check flags depend on the variant, so the motion input view model checks the same
       // rules for this variant as the plausibility checks do.
       var flags = PlausiCheckMotionInputs.GetCheckFlagsForSdpm(variant);
-      _unitsVM.InitMotionInputs(new UnitMotionInVM(_nf.Motion.Name, _referenceMotion, flags, variant == SpeedDirPosMonVariant.DIAGNOSE_V1));
+      _unitsVM.InitMotionInputs(new UnitMotionInVM(_nf.Motion.Name, _referenceMotion, flags, variant == SpeedDirPosMonVariant.TenSpeedLimits), null);
     }
 
     /// <summary>

@@ -23,13 +23,13 @@ namespace NessyFE.SpeedDirPosMon.Report {
                     "ayAlign=\"auto\" VisibleCondition=\"0\" Caption=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(this.ProfileName)));
             this.Write(" ");
-            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonSelection)));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonSelection)));
             this.Write("\" CaptionRefColumnNr=\"1\" />\r\n\t    <Label TextAlign=\"left\" DisplayAlign=\"auto\" V" +
                     "isibleCondition=\"0\" Caption=\"\" CaptionRefColumnNr=\"2\" />\r\n\t</Lines>\r\n\t");
             if (this.EnableDirectionMode) {
                 this.Write("\t\t<Lines VisibleCondition=\"0\" Type=\"ltData\" UsedColumnCount=\"2\">\r\n\t\t\t<Label T" +
                         "extAlign=\"left\" DisplayAlign=\"auto\" VisibleCondition=\"0\" Caption=\"");
-                this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonDirection)));
+                this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonDirection)));
                 this.Write("\" CaptionRefColumnNr=\"1\" />\r\n\t\t\t<Label TextAlign=\"left\" DisplayAlign=\"auto\" VisibleCo" +
                         "ndition=\"0\" Caption=\"");
                 this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(this.ProfileDirection)));
@@ -66,16 +66,16 @@ namespace NessyFE.SpeedDirPosMon.Report {
                     "=\"45mm\" WidthHTML=\"25%\" />\r\n\t</ColumnFormat>\r\n\t<Lines VisibleCondition=\"0\" Type=\"ltH" +
                     "eader\" UsedColumnCount=\"4\">\r\n\t    <Label TextAlign=\"left\" DisplayAlign=\"auto\" Vis" +
                     "ibleCondition=\"0\" Caption=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonPositionRangeID)));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangeID)));
             this.Write("\" CaptionRefColumnNr=\"1\" />\r\n\t    <Label TextAlign=\"left\" DisplayAlign=\"auto\" V" +
                     "isibleCondition=\"0\" Caption=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonProfileSpeedRangeID)));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonProfileSpeedRangeID)));
             this.Write("\" CaptionRefColumnNr=\"2\" />\r\n\t\t<Label TextAlign=\"left\" DisplayAlign=\"auto\" Visi" +
                     "bleCondition=\"0\" Caption=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonDirection)));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonDirection)));
             this.Write("\" CaptionRefColumnNr=\"3\" />\r\n\t\t<Label TextAlign=\"left\" DisplayAlign=\"auto\" Visi" +
                     "bleCondition=\"0\" Caption=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonPosAuxStatus)));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Dorreren.Reporting.Infrastructure.ReportHelper.EscapeXml(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPosAuxStatus)));
             this.Write("\" CaptionRefColumnNr=\"4\" />\r\n\t</Lines>\r\n\t");
             foreach (var row in Rows) {
                 this.Write("\t\t<Lines VisibleCondition=\"0\" Type=\"ltData\" UsedColumnCount=\"4\">\r\n\t\t\t<Label Te" +
@@ -101,7 +101,7 @@ namespace NessyFE.SpeedDirPosMon.Report {
             Rows = new List<Row>();
         }
         public string ProfileName { 
-            get { return SdpmResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedDirPosMonProfile + " " + ProfileNumber; }
+            get { return SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonProfile + " " + ProfileNumber; }
         }
 
         public int ProfileNumber { get; set; }

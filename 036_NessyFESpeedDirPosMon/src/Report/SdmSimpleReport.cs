@@ -14,7 +14,7 @@ using NessyFETypes.DMonMotionTypes;
 using NessyFE.SpeedAndPositionMonitorCommon;
 using NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm;
 using NessyFE.SpeedAndPositionMonitorCommon.FEs.SdpmV1;
-using NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03008;
+using static NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03008;
 
 namespace NessyFE.SpeedDirPosMon.Report
 {
@@ -82,7 +82,7 @@ namespace NessyFE.SpeedDirPosMon.Report
             using (var speedLimitsTransitionsBL = new SpeedLimitTransitions(clonedSdmFE))
             using (var positionsBL = new PositionsBL(clonedSdmFE))
             using (var uiAdapter = new ExtendedMotionUiParameterAdapter(clonedSdmFE.MotionUI, clonedSdmFE.MotionUI,
-                       SpeedPositionSync.SpeedAndPosition))
+                       SpeedPositionSync.UpdateBoth))
             {
                 //Strings für die Strings von FE_General (gemeinsame Texte für FEs)
                 var generalResStrings = FeResourcePackage.Resources.Strings;
@@ -106,7 +106,7 @@ namespace NessyFE.SpeedDirPosMon.Report
 
                 // The position ranges and position profiles belong to the position variant only.
                 // Other variants end after the transitions chapter.
-                if (_variant == SpeedDirPosMonVariant.SpeedDirPosMon)
+                if (_variant == SpeedDirPosMonVariant.TenSpeedLimits)
                 {
                     var positionRangesChapter = CreatePositionRangesChapter(positionsBL, uiAdapter, generalResStrings,
                         resStringsSdmV1, resStringsSdpm);
@@ -128,61 +128,61 @@ namespace NessyFE.SpeedDirPosMon.Report
             var dataList = new NameValueCollection();
 
             var enabled = _sdmFE.StandstillSpeedMonitoringEna.Value
-                ? generalResStrings.cl0NessyFunctionElementsGeneralReportValueEnabled
-                : generalResStrings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                ? generalResStrings.cl0DorrerenFunctionElementsGeneralReportValueEnabled
+                : generalResStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
 
             dataList.Add(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedMonitoringEnabled,
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedMonitoringEnabled,
                 enabled);
 
             // The third format argument is the raw configured SpeedLimit[0], shown next to the
             // converted standstill speed and its unit label.
             var speedString = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
                 ? StringHelper.SafeFormat(generalResStrings.
-                        cl0NessyFunctionElementsGeneralReportLinearSpeedValue,
+                        cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue,
                     speedMonitorBL.StandstillSpeed.Value,
                     speedMonitorBL.StandstillSpeed.Label,
                     _sdmFE.SpeedLimit[0].Value)
                 : StringHelper.SafeFormat(generalResStrings.
-                        cl0NessyFunctionElementsGeneralReportRotatorySpeedValue,
+                        cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue,
                     speedMonitorBL.StandstillSpeed.Value,
                     speedMonitorBL.StandstillSpeed.Label,
                     _sdmFE.SpeedLimit[0].Value);
             dataList.Add(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedParameter,
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedParameter,
                 speedString);
 
             var acceptanceTimeString = StringHelper.SafeFormat("{0} {1}",
                 standstillMonitorBL.AcceptanceTime.Value, standstillMonitorBL.AcceptanceTime.Label);
             dataList.Add(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonStandstillSpeedAcceptanceTimeParameter,
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonStandstillSpeedAcceptanceTimeParameter,
                 acceptanceTimeString);
 
             enabled = _sdmFE.StandstillPositionMonitoringEna.Value
-                ? generalResStrings.cl0NessyFunctionElementsGeneralReportValueEnabled
-                : generalResStrings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                ? generalResStrings.cl0DorrerenFunctionElementsGeneralReportValueEnabled
+                : generalResStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
             dataList.Add(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonStandstillPositionMonitoringEnabled,
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonStandstillPositionMonitoringEnabled,
                 enabled);
 
             // The raw StandstillPosTolerance goes in as the third argument, beside the converted
             // window value and label.
             var posString = motionAdapter.IsPositionLinear(motionAdapter.SelectedPosition)
                 ? StringHelper.SafeFormat(
-                    generalResStrings.cl0NessyFunctionElementsGeneralReportLinearPositionValue,
+                    generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearPositionValue,
                     standstillMonitorBL.StandstillPosWindow.Value,
                     standstillMonitorBL.StandstillPosWindow.Label,
                     _sdmFE.StandstillPosTolerance.Value)
                 : StringHelper.SafeFormat(
-                    generalResStrings.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue,
+                    generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue,
                     standstillMonitorBL.StandstillPosWindow.Value,
                     standstillMonitorBL.StandstillPosWindow.Label,
                     _sdmFE.StandstillPosTolerance.Value);
             dataList.Add(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonStandstillPositionWindowParam, posString);
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonStandstillPositionWindowParam, posString);
 
             return new ChapterReportSnippet(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonStandstillPageTitle, dataList);
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonStandstillPageTitle, dataList);
         }
 
         private static ChapterReportSnippet CreateReducedSpeedsChapter(SpeedMonitorBL speedMonitorBL,
@@ -201,8 +201,8 @@ namespace NessyFE.SpeedDirPosMon.Report
                 foreach (var reducedSpeed in speedMonitorBL.ReducedSpeedList.Reverse())
                 {
                     var speedResString = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
-                        ? generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedRangeValue
-                        : generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedRangeValue;
+                        ? generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedRangeValue
+                        : generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedRangeValue;
 
                     string speedRange;
                     if (first)
@@ -241,20 +241,20 @@ namespace NessyFE.SpeedDirPosMon.Report
                 //Falls in der TPL-Datei die ReducedSpeedList nicht beschrieben ist/uninitialisiert ist
                 var id = StringHelper.SafeFormat(
                     resStringsSdmV1.
-                        cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel,
+                        cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel,
                     string.Empty);
                 var noReducedSpeedValueConfigured =
                     resStringsSdmV1.
-                        cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured;
+                        cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured;
                 data.Add(new KeyValuePair<string, string>(id, noReducedSpeedValueConfigured));
             }
 
             return new ChapterReportSnippet(resStringsSdmV1.
-                    cl0NessyFunctionElementsSpeedDirMonReducedSpeedsPageTitle,
+                    cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedsPageTitle,
                 data, resStringsSdmV1.
-                    cl0NessyFunctionElementsSpeedDirMonReducedSpeedsSpeedRange,
+                    cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedsSpeedRange,
                 resStringsSdmV1.
-                    cl0NessyFunctionElementsSpeedDirMonReducedSpeedsSpeedRangeID);
+                    cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedsSpeedRangeID);
         }
 
         private ChapterReportSnippet CreateMaxSpeedChapter(ExtendedMotionUiParameterAdapter motionAdapter,
@@ -266,25 +266,25 @@ namespace NessyFE.SpeedDirPosMon.Report
             if (motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed))
             {
                 maxSpeedString = StringHelper.SafeFormat(
-                    generalResStrings.cl0NessyFunctionElementsGeneralReportLinearSpeedValue,
+                    generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue,
                     speedMonitorBL.MaxSpeed.Value,
                     speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value);
             }
             else
             {
                 maxSpeedString = StringHelper.SafeFormat(
-                    generalResStrings.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue,
+                    generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue,
                     speedMonitorBL.MaxSpeed.Value,
                     speedMonitorBL.MaxSpeed.Label, _sdmFE.MaxSpeedLimit.Value);
             }
 
             dataList.Add(
                 resStringsSdmV1.
-                    cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageMaxSpeed,
+                    cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageMaxSpeed,
                 maxSpeedString);
 
             return new ChapterReportSnippet(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonMaxSpeedPageTitle,
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPageTitle,
                 dataList);
         }
 
@@ -307,7 +307,7 @@ namespace NessyFE.SpeedDirPosMon.Report
             };
 
             return new SubChapterReportSnippet(
-                strings.cl0NessyFunctionElementsSpeedDirMonReport_PositionProfiles,
+                strings.cl0DorrerenFunctionElementsSpeedDirMonReport_PositionProfiles,
                 subSnippets);
         }
 
@@ -328,11 +328,11 @@ namespace NessyFE.SpeedDirPosMon.Report
             // A select input whose value is null does not take part in choosing this profile, so
             // no input name is shown for it.
             if (data.ProfileSelect1InputValue != null)
-                data.ProfileSelect1InputName = $"{strings.cl0NessyFunctionElementsSpeedDirPosMonInput} {_sdmFE.ProfileSel1.Name}";
+                data.ProfileSelect1InputName = $"{strings.cl0DorrerenFunctionElementsSpeedDirPosMonInput} {_sdmFE.ProfileSel1.Name}";
             if (data.ProfileSelect2InputValue != null)
-                data.ProfileSelect2InputName = $"{strings.cl0NessyFunctionElementsSpeedDirPosMonInput} {_sdmFE.ProfileSel2.Name}";
+                data.ProfileSelect2InputName = $"{strings.cl0DorrerenFunctionElementsSpeedDirPosMonInput} {_sdmFE.ProfileSel2.Name}";
             if (data.ProfileSelect3InputValue != null)
-                data.ProfileSelect3InputName = $"{strings.cl0NessyFunctionElementsSpeedDirPosMonInput} {_sdmFE.ProfileSel3.Name}";
+                data.ProfileSelect3InputName = $"{strings.cl0DorrerenFunctionElementsSpeedDirPosMonInput} {_sdmFE.ProfileSel3.Name}";
 
 
             if (this._sdmFE.EnableProfileMode.Value)
@@ -340,11 +340,11 @@ namespace NessyFE.SpeedDirPosMon.Report
                 // In profile mode the profiles come in forward/backward pairs. Odd numbers are
                 // forward and even numbers backward, so profile 3 is forward and profile 4 is
                 // backward.
-                data.ProfileDirection = profileNumber % 2 == 0 ? strings.cl0NessyFunctionElementsSpeedDirPosMonBackward : strings.cl0NessyFunctionElementsSpeedDirPosMonForward;
+                data.ProfileDirection = profileNumber % 2 == 0 ? strings.cl0DorrerenFunctionElementsSpeedDirPosMonBackward : strings.cl0DorrerenFunctionElementsSpeedDirPosMonForward;
             }
             else
             {
-                data.ProfileDirection = strings.cl0NessyFunctionElementsSpeedDirPosMonBoth;
+                data.ProfileDirection = strings.cl0DorrerenFunctionElementsSpeedDirPosMonBoth;
             }
 
             // Reads profile[0] to profile[posIdCount - 1], one row per position range. The profile
@@ -461,14 +461,14 @@ namespace NessyFE.SpeedDirPosMon.Report
         /// </summary>
         private static string FormatDirection(Direction rawDirection, NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001.StringsRP strings)
         {
-            if (rawDirection == Direction.Invalid)
-                return strings.cl0NessyFunctionElementsSpeedDirPosMonNone;
-            if (rawDirection == Direction.Backwards)
-                return strings.cl0NessyFunctionElementsSpeedDirPosMonBackward;
+            if (rawDirection == Direction.None)
+                return strings.cl0DorrerenFunctionElementsSpeedDirPosMonNone;
+            if (rawDirection == Direction.Backward)
+                return strings.cl0DorrerenFunctionElementsSpeedDirPosMonBackward;
             if (rawDirection == Direction.Forward)
-                return strings.cl0NessyFunctionElementsSpeedDirPosMonForward;
+                return strings.cl0DorrerenFunctionElementsSpeedDirPosMonForward;
             if (rawDirection == Direction.Both)
-                return strings.cl0NessyFunctionElementsSpeedDirPosMonBoth;
+                return strings.cl0DorrerenFunctionElementsSpeedDirPosMonBoth;
             return rawDirection.ToString();
         }
 
@@ -500,10 +500,10 @@ namespace NessyFE.SpeedDirPosMon.Report
 
                     var positionResString = motionAdapter.IsSpeedLinear(motionAdapter.SelectedSpeed)
                         ? StringHelper.SafeFormat(
-                            generalResStrings.cl0NessyFunctionElementsGeneralReportLinearPositionResolutionString,
+                            generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearPositionResolutionString,
                             resolutionString)
                         : StringHelper.SafeFormat(
-                            generalResStrings.cl0NessyFunctionElementsGeneralReportRotatoryPositionResolutionString,
+                            generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionResolutionString,
                             resolutionString);
 
                     string positionUnitString;
@@ -528,16 +528,16 @@ namespace NessyFE.SpeedDirPosMon.Report
             {
                 dataList.Add(
                     StringHelper.SafeFormat(
-                        resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel,
+                        resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedLabel,
                         string.Empty),
                     resStringsSdmV1
-                        .cl0NessyFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured);
+                        .cl0DorrerenFunctionElementsSpeedDirMonReducedSpeedRangesPageReducedSpeedNotConfigured);
             }
 
-            return new ChapterReportSnippet(resStringsSdpm.cl0NessyFunctionElementsSpeedDirPosMonPositionsPageTitle,
+            return new ChapterReportSnippet(resStringsSdpm.cl0DorrerenFunctionElementsSpeedDirPosMonPositionsPageTitle,
                 dataList,
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonPositionRangesPositionRange,
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonPositionRangesPositionRangeID);
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonPositionRangesPositionRange,
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonPositionRangesPositionRangeID);
         }
 
         private ChapterReportSnippet CreateSlopeForSpeedLimitTransistionsChapter(
@@ -551,12 +551,12 @@ namespace NessyFE.SpeedDirPosMon.Report
             var delayString = StringHelper.SafeFormat("{0} {1}", speedLimitsTransitions.SlopeStartDelay.Value,
                 speedLimitsTransitions.SlopeStartDelay.Label);
             dataList.Add(
-                resStringsSdpm.cl0NessyFunctionElementsSpeedDirPosMonMonitorRampDelay,
+                resStringsSdpm.cl0DorrerenFunctionElementsSpeedDirPosMonMonitorRampDelay,
                 delayString);
 
             var filterPositionString = motionAdapter.IsPositionLinear(motionAdapter.SelectedPosition)
-                ? generalResStrings.cl0NessyFunctionElementsGeneralReportLinearPositionValue
-                : generalResStrings.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue;
+                ? generalResStrings.cl0DorrerenFunctionElementsGeneralReportLinearPositionValue
+                : generalResStrings.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue;
             // Same layout as the other position values: converted distance, unit label, then the
             // raw configured SpeedFilterDistance.
             var filterDistanceString = StringHelper.SafeFormat(filterPositionString,
@@ -564,7 +564,7 @@ namespace NessyFE.SpeedDirPosMon.Report
                 speedLimitsTransitions.SpeedFilterDistance.Label,
                 _sdmFE.SpeedFilterDistance.Value);
             dataList.Add(
-                resStringsSdpm.cl0NessyFunctionElementsSpeedDirPosMonMonitorSpeedFilterDistance,
+                resStringsSdpm.cl0DorrerenFunctionElementsSpeedDirPosMonMonitorSpeedFilterDistance,
                 filterDistanceString);
 
             // SpeedRampStepWidth[0..3] belong in order to the transitions "0-0", "0-1", "1-0" and
@@ -573,32 +573,32 @@ namespace NessyFE.SpeedDirPosMon.Report
                 ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[0],
                     speedLimitsTransitions.SlopeSpeed1.Label.ToString());
             var decelerationString1 = StringHelper.SafeFormat(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-0");
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-0");
             dataList.Add(decelerationString1, stepWidthSpeed1);
 
             var stepWidthSpeed2 =
                 ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[1],
                     speedLimitsTransitions.SlopeSpeed2.Label.ToString());
             var decelerationString2 = StringHelper.SafeFormat(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-1");
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "0-1");
             dataList.Add(decelerationString2, stepWidthSpeed2);
 
             var stepWidthSpeed3 =
                 ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[2],
                     speedLimitsTransitions.SlopeSpeed3.Label.ToString());
             var decelerationString3 = StringHelper.SafeFormat(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-0");
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-0");
             dataList.Add(decelerationString3, stepWidthSpeed3);
 
             var stepWidthSpeed4 =
                 ReportUtils.FormatSlopeForReport(motionAdapter, _sdmFE.SpeedRampStepWidth[3],
                     speedLimitsTransitions.SlopeSpeed4.Label.ToString());
             var decelerationString4 = StringHelper.SafeFormat(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-1");
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageDeceleration, "1-1");
             dataList.Add(decelerationString4, stepWidthSpeed4);
 
             return new ChapterReportSnippet(
-                resStringsSdmV1.cl0NessyFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle, dataList);
+                resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonSpeedLimitTransitionsPageTitle, dataList);
         }
 
         /// <summary>
