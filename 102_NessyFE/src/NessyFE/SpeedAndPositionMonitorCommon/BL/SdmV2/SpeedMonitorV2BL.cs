@@ -619,8 +619,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
         /// <param name="value"></param>
         public void InsertSpeedValue(double value)
         {
-            // The value is converted with the rounded position normalization of the adapter.
-            var normValue = MotionUiParameterAdapter.ToNormalizedRoundedPositionValue(value);
+            // The speed shown in the selected unit is converted to a rounded normalized speed.
+            var normValue = MotionUiParameterAdapter.ToNormalizedRoundedSpeedValue(value);
             if (normValue == _defaultSpeedDisabledValue)
             {
                 return;
