@@ -212,7 +212,10 @@ namespace NessyFE.SpeedMonitors.Tests
             Assert.DoesNotContain(PlausiChecksPositions.CheckPlausibility(fe, false), r => r.FailureText == "cl0DorrerenFunctionElementsSpeedIDsInvalidPlausiMessage");
 
             fe.Profile1[1].Value = SpeedPositionMatrixBL.CalculateProfileValue(0, true, true, false);
-            Assert.Single(PlausiChecksPositions.CheckPlausibility(fe, false), r => r.FailureText == "cl0DorrerenFunctionElementsSpeedIDsInvalidPlausiMessage");
+            // The position monitor (ten speed limits) reports it; the speed monitor variant does not check profiles.
+            var descriptions = SharedJobsTests.Load("NessyFE.SpeedDirPosMon.dll", out var host).Cast<FunctionElementDescriptionBase>().ToArray();
+            var pins = FeHost.PlaceBlock(descriptions[0], host.RootWorkItem).Object.FunctionBlockInOutputs;
+            Assert.Equal(new[] { 1, 0 }, descriptions.Select(d => d.CheckUiParameterValid(pins, fe, null).Count(r => r.FailureText == "cl0DorrerenFunctionElementsSpeedIDsInvalidPlausiMessage")));
         }
     }
 }

@@ -153,9 +153,9 @@ namespace NessyFE.SpeedDirPosMon.BL
         resultList.AddRange(PlausiCheckStandstillSpeed.CheckPlausibility(fe, fbInOut));
         resultList.AddRange(PlausiCheckSlopes.CheckPlausibility(fe));
         resultList.AddRange(PlausiChecksReducedSpeeds.CheckPlausibility(fe, fbInOut));
-        // Position checks get a flag that is true only for TenSpeedLimits, the variant that shows the
-        // full unit and axis settings.
-        resultList.AddRange(PlausiChecksPositions.CheckPlausibility(fe, Variant == SpeedDirPosMonVariant.TenSpeedLimits));
+        // Position checks get the flag that is true only for the speed monitor variant, which skips the
+        // check of the profiles' speed IDs.
+        resultList.AddRange(PlausiChecksPositions.CheckPlausibility(fe, Variant == SpeedDirPosMonVariant.SpeedMonitor));
       }
 
       return resultList;

@@ -73,9 +73,10 @@ namespace NessyFE.SpeedDirPosMon.Factory
       _unitsVM.TxtWarningAxisType = SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonUnitsPageWarningAxisType;
       _unitsVM.TxtWarningAbsolutePositionSettings = StringHelper.SafeFormat(SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonUnitsPageWarningAbsolutePositionSettings, SdpmResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedDirPosMonPositionRangesPagePositionTitle);
       // The check flags depend on the variant, so the motion input view model checks the same
-      // rules for this variant as the plausibility checks do.
+      // rules for this variant as the plausibility checks do; the speed monitor, which uses no
+      // wrap-around, never shows the wrap-around settings.
       var flags = PlausiCheckMotionInputs.GetCheckFlagsForSdpm(variant);
-      _unitsVM.InitMotionInputs(new UnitMotionInVM(_nf.Motion.Name, _referenceMotion, flags, variant == SpeedDirPosMonVariant.TenSpeedLimits), null);
+      _unitsVM.InitMotionInputs(new UnitMotionInVM(_nf.Motion.Name, _referenceMotion, flags, variant == SpeedDirPosMonVariant.SpeedMonitor), null);
     }
 
     /// <summary>
