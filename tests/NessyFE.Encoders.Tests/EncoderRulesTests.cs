@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Dorreren.FE.Interfaces;
 using Dorreren.LogicEditor.Interfaces;
 using Infragistics.UltraGauge.Resources;
 using Infragistics.Win.UltraWinGauge;
@@ -89,6 +90,25 @@ namespace NessyFE.Encoders.Tests
             Assert.False(pin.Activated);
             fe.InputInhibitErrorMsgUsed = true;
             Assert.True(description.DefaultInputOutput.Inputs[fe.InputInhibitErrorMsgIndex].Activated);
+        }
+
+        [Theory]
+        [InlineData("NessyFE.SsiEncoder.dll", 1)]
+        [InlineData("NessyFE.SsiEncoder.dll", 2)]
+        [InlineData("NessyFE.BasicEncoder.dll", 1)]
+        [InlineData("NessyFE.BasicEncoder.dll", 2)]
+        public void Plausibility_PlacedEncoderPasses_UserScalingOutOfStepIsReported(string file, int version)
+        {
+            var fe = Fe<IEncoderFE>(file, version);
+            // as the dialog's plausibility page and the editor's check take it
+            var check = Assert.IsAssignableFrom<IFEWithPlausibilityCheck>(fe);
+            Assert.Empty(check.CheckPlausibility(new FEPlausiCheckOptions()));
+
+            fe.UIPosNumerator.Value = 7;
+
+            var message = Assert.Single(check.CheckPlausibility(new FEPlausiCheckOptions()));
+            Assert.Equal(FEPlausiCheckType.Invalid, message.Type);
+            Assert.EndsWith("PlausiCheck_ScalingUIValuesDontCorrespondToConfigValues", message.Message);
         }
 
         [Fact]

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using lib.ResourceManagement;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Microsoft.Practices.CompositeUI;
@@ -22,22 +20,6 @@ namespace NessyFE.Encoders.Tests
     internal sealed class FeHost : CabApplication<WorkItem>, IModuleEnumerator
     {
         private readonly string _file;
-
-        static FeHost()
-        {
-            // 010's package repository also builds a XAML container, which needs WPF (not under Mono): the FE common
-            // package gets the other two containers of its Resources folder.
-            var assembly = typeof(Dorreren.FE.Common.FeResourcePackage).Assembly;
-            var field = assembly.GetType("Dorreren.FE.Common.FeResourcePackage").GetField("_resources", BindingFlags.NonPublic | BindingFlags.Static);
-            var lib = typeof(IResourcePackage).Assembly;
-            object Create(string type, params object[] args) =>
-                Activator.CreateInstance(lib.GetType("lib.ResourceManagement." + type), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args, null);
-            var directory = Path.Combine(Path.GetDirectoryName(assembly.Location), "Resources");
-            var containers = Array.CreateInstance(lib.GetType("lib.ResourceManagement.IResourceContainer"), 2);
-            containers.SetValue(Create("ResXResourceContainer", directory, field.FieldType.Name), 0);
-            containers.SetValue(Create("StringResourceContainer", directory, field.FieldType.Name), 1);
-            field.SetValue(null, Activator.CreateInstance(field.FieldType, (IResourcePackage)Create("ResourcePackage", containers)));
-        }
 
         public FeHost(string file) => _file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
 

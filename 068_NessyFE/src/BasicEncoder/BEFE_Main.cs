@@ -28,7 +28,7 @@ namespace NessyFE.BasicEncoder
 
     /// <summary> Function element for the encoder function element. </summary>
     [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
-    public partial class BEFE : FEBase, IEncoderFE, IDataRecorderValueProvider
+    public partial class BEFE : FEBase, IEncoderFE, IDataRecorderValueProvider, IFEWithPlausibilityCheck
     {
         /// <summary> Information to the function element. </summary>
         public static readonly FEInfo Info =

@@ -340,6 +340,8 @@ namespace NessyFE.BasicEncoderV2
             MapVoltageCheck();
             CopyMotionScalingToUIParameter();
             ExtendedMotionScaling.ValueChanged += MotionScaling_ValueChanged;
+            // The config scaling follows the user scaling from the start, as in V1 and the SSI encoder V2.
+            UpdatePosNumeratorAndDenominator(UixMotionScalingFactor.PosNumerator.Value, UixMotionScalingFactor.PosDenominator.Value);
             _uiSignalPathConfigurationCompatibilityChecksumUpdater =
                 new ConfigurationCompatibilityChecksumUpdater(
                     this, UISignalPathConfigurationCompatibilityChecksum);
