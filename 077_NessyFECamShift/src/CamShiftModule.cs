@@ -1,6 +1,12 @@
 using System;
-
+using System.IO;
+using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using Microsoft.Practices.CompositeUI.Utility;
+using Microsoft.Practices.ObjectBuilder;
+using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using System.CodeDom.Compiler;
 
 namespace NessyFE.CamShift
@@ -13,6 +19,24 @@ namespace NessyFE.CamShift
         private readonly WorkItem _workItem;
 
         #endregion
+
+        [InjectionConstructor]
+        public CamShiftModule([ServiceDependency] WorkItem parentWorkItem)
+        {
+            _workItem = parentWorkItem;
+            _workItem.Disposed += WorkItem_Disposed;
+
+            try
+            {
+                var args = new DataEventArgs<IFunctionBlockDescription>(new BL.FunctionBlockDescription(new NfcsFE()));
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, args, _workItem, PublicationScope.Global);
+            }
+            catch (FileNotFoundException ex)
+            {
+                MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
 
         #region Dispose
 

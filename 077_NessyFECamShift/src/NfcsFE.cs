@@ -5,14 +5,12 @@ using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.DataRecorderValues;
-using Dorreren.FE.Common.Extensions;
 using Dorreren.FE.Common.FE;
 using Dorreren.FE.Data;
 using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.FE.FE;
 using Dorreren.FE.FE.ProtectionAreas;
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Interfaces.BL;
 using Dorreren.FE.Types;
 using NessyFE.CamShift.Diagspace;
 using NessyFE.CamShift.Inputs;
@@ -513,7 +511,7 @@ namespace NessyFE.CamShift
         private string GetSpeedUnitString()
         {
             using (var motionAdapter = new MotionUiParameterAdapter
-                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.ANG, SpeedPositionSync.None))
+                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear, SpeedPositionSync.None))
             {
                 return motionAdapter.SelectedSpeedUnitString;
             }
@@ -522,7 +520,7 @@ namespace NessyFE.CamShift
         private string GetPositionUnitString()
         {
             using (var motionAdapter = new MotionUiParameterAdapter
-                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.ANG, SpeedPositionSync.None))
+                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear, SpeedPositionSync.None))
             {
                 return motionAdapter.SelectedPositionUnitString;
             }
@@ -531,7 +529,7 @@ namespace NessyFE.CamShift
         private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
         {
             using (var motionAdapter = new MotionUiParameterAdapter
-                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.ANG, SpeedPositionSync.None))
+                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear, SpeedPositionSync.None))
             {
                 foreach (var value in baseValueList)
                 {
@@ -543,7 +541,7 @@ namespace NessyFE.CamShift
         private IEnumerable<double> CalculatePositionUnitValuesCallback(IEnumerable<double> baseValueList)
         {
             using (var motionAdapter = new MotionUiParameterAdapter
-                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.ANG, SpeedPositionSync.None))
+                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear, SpeedPositionSync.None))
             {
                 foreach (var value in baseValueList)
                 {
@@ -555,7 +553,7 @@ namespace NessyFE.CamShift
         private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> unitValueList)
         {
             using (var motionAdapter = new MotionUiParameterAdapter
-                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.ANG, SpeedPositionSync.None))
+                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear, SpeedPositionSync.None))
             {
                 foreach (var unitValue in unitValueList)
                 {
@@ -568,7 +566,7 @@ namespace NessyFE.CamShift
         private IEnumerable<double> CalculatePositionBaseValuesCallback(IEnumerable<double> unitValueList)
         {
             using (var motionAdapter = new MotionUiParameterAdapter
-                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.ANG, SpeedPositionSync.None))
+                   (ExtendedMotionScaling.Axis.AxisType.Value == GlbXMotionScalingAxisAxisTypeValues.Linear, SpeedPositionSync.None))
             {
                 foreach (var unitValue in unitValueList)
                 {

@@ -7,6 +7,7 @@ using lib.WpfExtensions.Core.Data;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE;
 using Dorreren.FE.Common.Annotations;
+using JetBrains.Annotations;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Interfaces;
 using NessyFE.CamShift.PlausiChecks;

@@ -6,8 +6,8 @@ using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common.ViewModels;
-using CP = CamShiftResourcePackage.Resources;
-using FP = Dorreren.FE.Common.FeResourcePackage.Resources;
+using CP = NessyFE.CamShift.CamShiftResourcePackage;
+using FP = Dorreren.FE.Common.FeResourcePackage;
 using Norvatec.Nessy.Misc.Utils;
 using NessyFE.CamShift.Diagspace;
 
@@ -31,7 +31,7 @@ namespace NessyFE.CamShift.BL
                       {
                          Revision = new Version(FunctionElement.Version.Major, FunctionElement.Version.Minor),
                          SFB_ID = FunctionElement.FunctionId,
-                         Icon = CP.Bin.CamShiftFeIcon,
+                         Icon = CP.Resources.Bin.CamShiftFeIcon,
                          FaultPresent = false,
                          OptionalTreeOrderNumber = 0
                       };
@@ -49,7 +49,7 @@ namespace NessyFE.CamShift.BL
          {
             // Sets the default wrap-around period after the base defaults are loaded, so the base
             // call cannot overwrite it.
-            nfcsFe.ExtendedMotionScaling.WrapAround.Period.Value = 1.0;
+            nfcsFe.ExtendedMotionScaling.WrapAround.Period.Value = 1;
          }
          catch (Exception)
          {
@@ -63,8 +63,8 @@ namespace NessyFE.CamShift.BL
          {
             // Name and sub name are reassigned on every read, so they follow the current resource
             // strings.
-            _fbInfo.Name = CP.Strings.cl0NessyFunctionElementsCamShiftFunctionBlockName;
-            _fbInfo.SubName = CP.Strings.cl0NessyFunctionElementsCamShiftFunctionBlockName;
+            _fbInfo.Name = CP.Resources.Strings.cl0NessyFunctionElementsCamShiftFunctionBlockName;
+            _fbInfo.SubName = CP.Resources.Strings.cl0NessyFunctionElementsCamShiftFunctionBlockName;
 
             _fbInfo.SetMotionCategory(FP.Strings);
             return _fbInfo;

@@ -2,6 +2,7 @@ using System;
 using lib.WpfExtensions.Core.Command;
 using lib.WpfExtensions.Core.Data;
 using Norvatec.Nessy.Misc.Utils;
+using DelegateCommand = lib.WpfExtensions.Core.Command.DelegateCommand;
 
 namespace NessyFE.CamShift.BL
 {

@@ -1,6 +1,3 @@
-using Dorreren.FE.ExtensionPackages.Diagspace;
-using Dorreren.FE.ExtensionPackages.Diagspace.BaseTypes;
-using Dorreren.FE.ExtensionPackages.Diagspace.Trigger;
 using Dorreren.FE.ExtensionPackages.Types;
 
 namespace NessyFE.CamShift.Diagspace

@@ -26,13 +26,13 @@ namespace NessyFE.CamShift.Factory
             // The motion-input adapter exists only when input point 0 has a connected line;
             // otherwise the units page gets null for it.
             var adapterMotion1 = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0
-                                            ? new ExtendedMotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.PLCSync)
+                                            ? new ExtendedMotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.None)
                                             : null;
 
             // This adapter pairs the block's UI motion settings with the input motion; the units
             // page, logic, report and offset footer all share it.
-            _feMotion = new ExtendedMotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.NewPositionValid);
-            _unitsVM = new UnitAndAxisVM(_feMotion, adapterMotion1, UnitViewMode.OnlyForEditor);
+            _feMotion = new ExtendedMotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.UpdatePosition);
+            _unitsVM = new UnitAndAxisVM(_feMotion, adapterMotion1, UnitViewMode.SpeedAndPositions);
             _bl = new CamShiftBL(functionBlock, _fe, tempInOuts, _feMotion);
 
 
@@ -59,7 +59,7 @@ namespace NessyFE.CamShift.Factory
         {
            var reportVM =  new FeReportVM()
             {
-               FeReport = new SimpleReport(FunctionBlock, _tempInOuts, feMotion:_feMotion, showScalings: true),
+               FeReport = new SimpleReport(FunctionBlock, _tempInOuts, _feMotion, true),
            };
 
             return reportVM;

@@ -4,7 +4,7 @@ using Dorreren.FE.Common.FlowDocuments;
 using Dorreren.FE.Common.FooterData;
 using Dorreren.FE.Interfaces;
 using NessyFE.CamShift.PlausiChecks;
-using NessyFE.CamShift.Properties.FE_13012;
+using static NessyFE.CamShift.Properties.FE_13012;
 using Norvatec.Nessy.Misc.Utils;
 using System.Linq;
 using System.Windows.Documents;

@@ -6,9 +6,7 @@ namespace NessyFE.CamShift.Outputs
     using Dorreren.FE.Types;
     using NessyFETypes.Bool8Type;
     using NessyFETypes.CoreTypes;
-    using NessyFETypes.CoreTypes.Snippets.ReferenceTypes;
     using NessyFETypes.DMonMotionTypes;
-    using NessyFETypes.DMonMotionTypes.Snippets.ReferenceTypes;
     using NessyFETypes.DMonUIExtendedMotionTypes;
     using NessyFETypes.DMonUIMotionTypes;
     using System.CodeDom.Compiler;
@@ -59,10 +57,8 @@ namespace NessyFE.CamShift.Inputs
     using Dorreren.FE.Types;
     using NessyFETypes.Bool8Type;
     using NessyFETypes.CoreTypes;
-    using NessyFETypes.CoreTypes.Snippets.ReferenceTypes;
     using NessyFETypes.DMonExtendedMotionTypes;
     using NessyFETypes.DMonMotionTypes;
-    using NessyFETypes.DMonMotionTypes.Snippets.ReferenceTypes;
     using NessyFETypes.DMonUIExtendedMotionTypes;
     using NessyFETypes.DMonUIMotionTypes;
     using System.CodeDom.Compiler;

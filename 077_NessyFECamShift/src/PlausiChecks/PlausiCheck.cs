@@ -28,11 +28,11 @@ namespace NessyFE.CamShift.PlausiChecks
 					new List<IFEUIParameter>(configuredParameters.FindUIParams(NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType.TypeIdValue.Id)).FirstOrDefault() as NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType;
 
 				// Only a rotary axis is accepted; a missing motion parameter raises no error.
-				if (param != null && param.MotionScaling.Axis.AxisType.Value != GlbXMotionScalingAxisAxisTypeValues.Rotary)
+				if (param != null && param.MotionScaling.Axis.AxisType.Value != GlbXMotionScalingAxisAxisTypeValues.Rotation)
 				{
 					IFunctionBlockPlausibilityResultObject res = new FunctionBlockPlausibilityResultObject()
 					{
-						ParameterName = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling,
+						ParameterName = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling,
 						FailureText = StringHelper.SafeFormat(CamShiftResourcePackage.Resources.Strings.cl0NessyFunctionElementsCamShiftUiParameterPlausiCheckMotionNotRotatoryErrorText, CamShiftResourcePackage.Resources.Strings.cl0NessyFunctionElementsCamShiftInput1)
 					};
 					result.Add(res);

@@ -5,7 +5,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Interfaces;
-using Dorreren.FE.Common.Properties.FE_General;
+using static Dorreren.FE.Common.Properties.FE_General;
 using Dorreren.FE.Common.Report;
 using Dorreren.FE.Interfaces;
 using NessyFE.CamShift.BL;
@@ -48,11 +48,11 @@ namespace NessyFE.CamShift.Report
 				NameValueCollection generalMonitoringData = new NameValueCollection();
 				// Each line shows the BL's display value with its unit and then the raw stored
 				// value.
-				string teachTolerence = StringHelper.SafeFormat(tr.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.TeachTolerance.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.TeachTolerance.Value);
+				string teachTolerence = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.TeachTolerance.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.TeachTolerance.Value);
 				generalMonitoringData.Add("Teach Tolerance", teachTolerence);
-				string wrapAroundStartText = StringHelper.SafeFormat(tr.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundOffset.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.ExtendedMotionScaling.WrapAround.Offset.Value);
+				string wrapAroundStartText = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundOffset.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.ExtendedMotionScaling.WrapAround.Offset.Value);
 				generalMonitoringData.Add("Wrap Around Start", wrapAroundStartText);
-				string wrapAroundPeriodText = StringHelper.SafeFormat(tr.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundPeriod.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.ExtendedMotionScaling.WrapAround.Period.Value);
+				string wrapAroundPeriodText = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundPeriod.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.ExtendedMotionScaling.WrapAround.Period.Value);
 				generalMonitoringData.Add("Wrap Around Period", wrapAroundPeriodText);
 
 				result.Add(new ChapterReportSnippet("Offsets", generalMonitoringData, null, null));

@@ -8,7 +8,6 @@ using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
 using System.Diagnostics;
 using System.CodeDom.Compiler;
-using Microsoft.Practices.CompositeUI.Commands.Design;
 namespace NessyFE.CamShift.UIParameters {
     [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     [Category("UI Parameters")]
