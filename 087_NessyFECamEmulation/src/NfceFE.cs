@@ -16,7 +16,7 @@ namespace NessyFE.CamEmulation
   /// <summary>
   /// FE "CamEmulation".
   /// </summary>
-  [System.CodeDom.Compiler.GeneratedCodeAttribute("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
   public class NfceFE : FEBase, IDataRecorderValueProvider
   {   
     

@@ -55,10 +55,10 @@ namespace NessyFE.CamEmulation.BL
 
       try
       {
-        feTyped.MotionUI.PositionUnit.Value = NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues.Millimeter;
-        feTyped.MotionUI.SpeedUnit.Value = NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MillimeterPerSecond;
+        feTyped.MotionUI.PositionUnit.Value = NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues.Mm;
+        feTyped.MotionUI.SpeedUnit.Value = NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MmPerSecond;
 
-        feTyped.MotionUI.MotionScaling.Axis.AxisType.Value = NessyFETypes.DMonExtendedMotionTypes.GlbXMotionScalingAxisAxisTypeValues.UnwrappedAbsoluteMulti;
+        feTyped.MotionUI.MotionScaling.Axis.AxisType.Value = NessyFETypes.DMonExtendedMotionTypes.GlbXMotionScalingAxisAxisTypeValues.Linear;
         feTyped.MotionUI.MotionScaling.WrapAround.Offset.Value = 0;
         feTyped.MotionUI.MotionScaling.WrapAround.Period.Value = 30000;
 

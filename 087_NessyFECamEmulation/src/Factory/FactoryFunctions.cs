@@ -39,11 +39,11 @@ namespace NessyFE.CamEmulation.Factory
 
             // A motion adapter for the input exists only when input 0 has a connected line;
             // otherwise null is passed and the units page has no source motion to show.
-            var tempMotionIn = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0 ? new ExtendedMotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.ReadOnly) : null;
+            var tempMotionIn = functionBlock.GetInputPoint(0).ConnectedLines.Count > 0 ? new ExtendedMotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.None) : null;
             // The element's own motion settings are tied to the input motion, with speed prescaler
             // and speed derived from it.
-            _feMotion = new ExtendedMotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.CalculateSpeedPrescalerAndSpeed);
-            _unitsVM = new UnitAndAxisVM(_feMotion, tempMotionIn);
+            _feMotion = new ExtendedMotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.UpdateSpeed);
+            _unitsVM = new UnitAndAxisVM(_feMotion, tempMotionIn, UnitViewMode.SpeedAndPositions);
             _camEmulationBL = new CamEmulationBL(functionBlock, _fe, tempInOuts, _feMotion);
 
         }

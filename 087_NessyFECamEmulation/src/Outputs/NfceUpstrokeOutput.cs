@@ -4,7 +4,6 @@ using Dorreren.FE.TypedObjects;
 using NessyFETypes.Bool8Type;
 using NessyFE.CamEmulation;
 using System.Diagnostics;
-using Dorreren.FE.Functions;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 

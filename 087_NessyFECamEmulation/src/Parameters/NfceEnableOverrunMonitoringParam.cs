@@ -6,7 +6,6 @@ using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
 using NessyFE.CamEmulation;
 using System.Diagnostics;
-using Dorreren.FE.Functions;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 
@@ -127,7 +126,7 @@ namespace NessyFE.CamEmulation.Parameters
 			  Value = NfceEnableOverrunMonitoringEnableBackwardOverrunMonitoringValues.Disabled, 
 			  Name = "EnableBackwardOverrunMonitoring", Description = "Enables Backward Overrun Monitoring" };
 			
-			yield return new FENumericType<ulong>((ulong)0, (ulong)0, (ulong)0x0UL, (ulong)0xFFFFFFFFFFFFFFFFUL, (uint)6)
+			yield return new FENumericType<ulong>((ulong)0, (ulong)0, (ulong)0x0UL, (ulong)0xFFFFFFFFFFFFFFFFUL, 6)
 			{ Name = "Reserved01", Description = "Reserved01", };
 			
 		}

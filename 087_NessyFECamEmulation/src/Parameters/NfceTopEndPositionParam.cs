@@ -5,7 +5,6 @@ using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
 using NessyFE.CamEmulation;
 using System.Diagnostics;
-using Dorreren.FE.Functions;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 

@@ -35,10 +35,10 @@ namespace NessyFE.CamEmulation.PlausiChecks
                 var feCamMoIOMotionXType = new List<IFEUIParameter>(paramsReceivedOnInput.FindUIParams(GlbUI_XMotionType.TypeIdValue.Id));
                 var motionTypeParam = feCamMoIOMotionXType.Count > 0 ? feCamMoIOMotionXType[0] as GlbUI_XMotionType : null;
 
-                if (motionTypeParam != null && motionTypeParam.MotionScaling.Axis.AxisType.Value != GlbXMotionScalingAxisAxisTypeValues.RotatoryAxis)
+                if (motionTypeParam != null && motionTypeParam.MotionScaling.Axis.AxisType.Value != GlbXMotionScalingAxisAxisTypeValues.Rotation)
                 {
                     var plausiCheck = new FunctionBlockPlausibilityResultObject();
-                    plausiCheck.ParameterName = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                    plausiCheck.ParameterName = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
                     plausiCheck.FailureText = StringHelper.SafeFormat(CamEmulationResourcePackage.Resources.Strings.cl0NessyFunctionElementsCamEmulationUiParameterPlausiCheckMotionNotRotatoryErrorText, CamEmulationResourcePackage.Resources.Strings.cl0NessyFunctionElementsCamEmulationInput1);
                     plausiChecks.Add(plausiCheck);
                 }

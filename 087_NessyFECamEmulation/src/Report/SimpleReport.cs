@@ -47,11 +47,11 @@ namespace NessyFE.CamEmulation.Report
             // Chapter "Upstroke And Top"
             var upstrokeAndTopNameValueCol = new NameValueCollection
             {
-                { "Wrap Around Start", StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundOffset.Value, bl.PositionUnitLabel.Value, _fe.MotionScaling.WrapAround.Offset.Value) },
-                { "Wrap Around Period", StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundPeriod.Value, bl.PositionUnitLabel.Value, _fe.MotionScaling.WrapAround.Period.Value) },
-                { "Upstroke Start Position", StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.UpstrokeStartPosition.Value, bl.PositionUnitLabel.Value, _fe.UpstrokeStartPosition.Value) },
-                { "Top Start Position", StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.TopStartPosition.Value, bl.PositionUnitLabel.Value, _fe.TopStartPosition.Value) },
-                { "Top End Position", StringHelper.SafeFormat(resources.cl0NessyFunctionElementsGeneralReportRotatoryPositionValue, bl.TopEndPosition.Value, bl.PositionUnitLabel.Value, _fe.TopEndPosition.Value) }
+                { "Wrap Around Start", StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundOffset.Value, bl.PositionUnitLabel.Value, _fe.MotionScaling.WrapAround.Offset.Value) },
+                { "Wrap Around Period", StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundPeriod.Value, bl.PositionUnitLabel.Value, _fe.MotionScaling.WrapAround.Period.Value) },
+                { "Upstroke Start Position", StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.UpstrokeStartPosition.Value, bl.PositionUnitLabel.Value, _fe.UpstrokeStartPosition.Value) },
+                { "Top Start Position", StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.TopStartPosition.Value, bl.PositionUnitLabel.Value, _fe.TopStartPosition.Value) },
+                { "Top End Position", StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.TopEndPosition.Value, bl.PositionUnitLabel.Value, _fe.TopEndPosition.Value) }
             };
 
             // Chapter "Overrun Monitoring"

@@ -6,7 +6,6 @@ using Dorreren.FE.Types;
 using NessyFE.CamEmulation;
 using NessyFETypes.UIBasicTypes;
 using System.Diagnostics;
-using Dorreren.FE.Functions;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 
