@@ -210,7 +210,8 @@ namespace NessyFE.CamShift.BL
             // tmpList refers to the same instance as ShiftList, so the removal applies to the
             // current list before the rebuild.
             var tmpList = ShiftList;
-            tmpList.RemoveAt(id);
+            // The list is sorted descending, so shift ID id sits at list index Count - 1 - id.
+            tmpList.RemoveAt(tmpList.Count - 1 - id);
             // Reassigning a new list raises PropertyChanged, so the UI updates after the removal.
             ShiftList = new SortedList<double, TeachPosition>(tmpList, new DescendedDoubleComparer());
             UpdateExistingEntries();
@@ -311,7 +312,9 @@ namespace NessyFE.CamShift.BL
         {
             var tmpPosition = (double)data.NewValue;
             var normalizedPosition = MotionAdapter.ToNormalizedRoundedPositionValue(tmpPosition);
-            var tmpIndex = (int)data.UIData.Label;
+            // The label holds the ShiftID; the list is sorted descending, so its list index is
+            // Count - 1 - ShiftID.
+            var tmpIndex = ShiftList.Count - 1 - (int)data.UIData.Label;
 
             // Moving an entry onto a position that is already taught leaves the list unchanged,
             // and the edit is not committed.
@@ -323,8 +326,6 @@ namespace NessyFE.CamShift.BL
             // The old offset is read before the entry is removed, so it follows the entry to its
             // new sorted index.
             var normalizedOffset = MotionAdapter.ToNormalizedRoundedPositionValue(ShiftList.ElementAt(tmpIndex).Value.PosOffset.Value);
-            // The label holds the ShiftID, which is used here as a list index; this assumes IDs
-            // and list indices coincide.
             ShiftList.RemoveAt(tmpIndex);
             AddToSortedList(normalizedPosition, normalizedOffset);
             UpdateExistingEntries();

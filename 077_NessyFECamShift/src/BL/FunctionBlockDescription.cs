@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using NessyFE.CamShift.Factory;
 using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.FE.Interfaces;
@@ -113,6 +114,21 @@ namespace NessyFE.CamShift.BL
                 xMotion.CopyTo(nfcsFe.InMotion1);
             }
          }
+      }
+
+      /// <summary>
+      /// Plausibility of the motion arriving at MotionIn: a rotary axis, and the wrap-around values of the input.
+      /// </summary>
+      public override List<IFunctionBlockPlausibilityResultObject> CheckUiParameterValid(IFunctionBlockInOutParamter fbInOut, IFEBase feBase, UIParamsReceiveMessage message)
+      {
+         var result = new List<IFunctionBlockPlausibilityResultObject>();
+         if (feBase is NfcsFE nfcsFe)
+         {
+            result.AddRange(PlausiChecks.PlausiCheck.CheckInputMotionType(nfcsFe, message));
+            result.AddRange(PlausiChecks.PlausiCheck.CheckWrapAroundValues(nfcsFe, message));
+         }
+
+         return result;
       }
 
       /// <summary>

@@ -68,7 +68,7 @@ namespace NessyFE.CamShift.FooterData
                 type = ContentFooterType.ErrorMessage;
                 var statusText = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsCamShiftWrapAroundDiffersMotionInValueErrorText,
                     FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsCamShiftOffsetPageParameterWrapAroundPeriod),
-                    _bl.MotionInWrapAroundOffset.Value,
+                    _bl.MotionInWrapAroundPeriod.Value,
                     FlowDocumentFactory.ToInOutNameFormat(strings.cl0NessyFunctionElementsCamShiftInput1));
                 description += statusText + "<LineBreak/>";
             }
