@@ -58,7 +58,7 @@ namespace NessyFE.CamEmulation.Report
             var overrunMonitoringNameValueCol = new NameValueCollection
             {
                 { "Forward Overrun Monitoring", StringHelper.SafeFormat(_fe.EnableOverrunMonitoring.EnableForwardOverrunMonitoring.Value == NfceEnableOverrunMonitoringEnableForwardOverrunMonitoringValues.Enabled ? "Enabled" : "Disabled") },
-                { "Backward Overrun Monitoring", StringHelper.SafeFormat(_fe.EnableOverrunMonitoring.EnableForwardOverrunMonitoring.Value == NfceEnableOverrunMonitoringEnableForwardOverrunMonitoringValues.Enabled ? "Enabled" : "Disabled") }
+                { "Backward Overrun Monitoring", StringHelper.SafeFormat(_fe.EnableOverrunMonitoring.EnableBackwardOverrunMonitoring.Value == NfceEnableOverrunMonitoringEnableBackwardOverrunMonitoringValues.Enabled ? "Enabled" : "Disabled") }
             };
 
             // Chapters appear in the order they are added: "Upstroke And Top" first, then "Overrun
