@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.DataRecorderValues;
 using Dorreren.FE.Data;
 using Dorreren.FE.ExtensionPackages.Types;
@@ -15,7 +15,7 @@ namespace NessyFE.PositionCrossCheck
 {
   using Dorreren.FE.FE.ProtectionAreas;
   using NessyFETypes.DMonUIExtendedMotionTypes;
-  using Nessy.Misc.Utils;
+  using Norvatec.Nessy.Misc.Utils;
   using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
   using Dorreren.LogicEditor.Interfaces;
 
@@ -162,12 +162,12 @@ namespace NessyFE.PositionCrossCheck
       if (this.CheckMode.CheckMode.Value == NFpccCheckModeCheckModeValues.RelativePositionOnly)
       {
         // relative only
-        this.MotionUI.MotionType.MotionType.Value = GlbUI_MotionTypeMotionTypeValues.X_motion_with_noise_Use_in_evaluation;
+        this.MotionUI.MotionType.MotionType.Value = GlbUI_MotionTypeMotionTypeValues.RelativePosition;
       }
       else
       {
         // Absolute and both
-        this.MotionUI.MotionType.MotionType.Value = GlbUI_MotionTypeMotionTypeValues.X_motion_Use_in_evaluation;
+        this.MotionUI.MotionType.MotionType.Value = GlbUI_MotionTypeMotionTypeValues.AbsolutePosition;
       }
     }
     public NFpccFE() : base(Info)

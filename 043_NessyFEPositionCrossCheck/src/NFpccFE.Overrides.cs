@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.FeResourcePackage.Resources;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.DataRecorderValues;
 using Dorreren.FE.Data;
 using Dorreren.FE.ExtensionPackages.Types;

@@ -195,7 +195,7 @@ namespace NessyFE.PositionCrossCheck.BL
         /// </summary>
         private void SetSumAbsolutePositions(SetValue data)
         {
-            _nf.UIPosSumDistance.SetPositionValue(data, _feMotion);
+            UiValueToParameterConverter.SetPositionValue(_nf.UIPosSumDistance, data, _feMotion);
             SetPosition2OffsetValue();
         }
 
@@ -222,7 +222,7 @@ namespace NessyFE.PositionCrossCheck.BL
         /// </summary>
         private void SetPos2Offset(SetValue data)
         {
-            _nf.UIPosition2Offset.SetPositionValue(data, _feMotion);
+            UiValueToParameterConverter.SetPositionValue(_nf.UIPosition2Offset, data, _feMotion);
             SetPosition2OffsetValue();
         }
 
@@ -260,8 +260,8 @@ namespace NessyFE.PositionCrossCheck.BL
             // stored mode unchanged.
             if (check && checkMode == NFpccCheckModeCheckModeValues.Disabled)
             {
-                var text = _strings.cl0NessyFunctionElementsPccCheckModePageResetValuesDialogText;
-                var title = _strings.cl0NessyFunctionElementsPccCheckModePageResetValuesDialogTitle;
+                var text = _strings.cl0DorrerenFunctionElementsPccCheckModePageResetValuesDialogText;
+                var title = _strings.cl0DorrerenFunctionElementsPccCheckModePageResetValuesDialogTitle;
 
                 var result = MessageBox.Show(text, title, MessageBoxButton.OKCancel, MessageBoxImage.Exclamation);
                 if (result == MessageBoxResult.Cancel)
@@ -376,7 +376,7 @@ namespace NessyFE.PositionCrossCheck.BL
         {
             // The stored delay is divided by 1024 with integer division, so fractions are dropped:
             // for example 5120 shows as "5" and 5119 as "4".
-            string value = string.Format("{0} {1}", _nf.MotionIn1Delay.Value / 1024, FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+            string value = string.Format("{0} {1}", _nf.MotionIn1Delay.Value / 1024, FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
             data.OverrideReturnValue(value);
         }
 
@@ -384,7 +384,7 @@ namespace NessyFE.PositionCrossCheck.BL
 
         private void GetMotionIn2Delay(GetValue data)
         {
-            string value = string.Format("{0} {1}", _nf.MotionIn2Delay.Value / 1024, FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+            string value = string.Format("{0} {1}", _nf.MotionIn2Delay.Value / 1024, FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
             data.OverrideReturnValue(value);
         }
 

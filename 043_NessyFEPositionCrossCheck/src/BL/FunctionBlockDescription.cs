@@ -6,6 +6,7 @@ using Dorreren.FE.Common;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.Factory;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.ExtensionPackages.Types;
@@ -49,7 +50,7 @@ namespace NessyFE.PositionCrossCheck.BL
                 yield return new FunctionElementOnlineElement(onlineElementAbsolute, true)
                 {
                     Icon = diagnoseIcon,
-                    Caption = PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccDiagnoseAbsoultePosDerivation
+                    Caption = PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccDiagnoseAbsoultePosDerivation
                 };
 
             }
@@ -67,7 +68,7 @@ namespace NessyFE.PositionCrossCheck.BL
                 yield return new FunctionElementOnlineElement(onlineElementRelative, true)
                 {
                     Icon = diagnoseIcon,
-                    Caption = PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccDiagnoseRelativePosDerivation
+                    Caption = PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccDiagnoseRelativePosDerivation
                 };
             }
         }
@@ -158,24 +159,24 @@ namespace NessyFE.PositionCrossCheck.BL
 
                 // Inputs and outputs are addressed by the offset of each parameter, not by a fixed
                 // position, so the descriptions follow the element's layout.
-                fbInOut.Inputs[fe.MotionIn1.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccInput1;
-                fbInOut.Inputs[fe.MotionIn2.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccInput2;
-                fbInOut.Inputs[fe.InhibitErrorMessage.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccInput3;
+                fbInOut.Inputs[fe.MotionIn1.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccInput1;
+                fbInOut.Inputs[fe.MotionIn2.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccInput2;
+                fbInOut.Inputs[fe.InhibitErrorMessage.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccInput3;
                 // Inputs and outputs set to Activated = false are optional and start deactivated;
                 // the motion inputs and the remaining outputs keep the base setting.
                 fbInOut.Inputs[fe.InhibitErrorMessage.Offset].Activated = false;
-                fbInOut.Inputs[fe.Reset.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccInput4;
+                fbInOut.Inputs[fe.Reset.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccInput4;
                 fbInOut.Inputs[fe.Reset.Offset].Activated = false;
-                fbInOut.Inputs[fe.EnableToleranceLevel2.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccInput5;
+                fbInOut.Inputs[fe.EnableToleranceLevel2.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccInput5;
                 fbInOut.Inputs[fe.EnableToleranceLevel2.Offset].Activated = false;
-                fbInOut.Inputs[fe.EnableToleranceLevel3.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccInput6;
+                fbInOut.Inputs[fe.EnableToleranceLevel3.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccInput6;
                 fbInOut.Inputs[fe.EnableToleranceLevel3.Offset].Activated = false;
 
-                fbInOut.Outputs[fe.MotionOut.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccOutput1;
-                fbInOut.Outputs[fe.MonitorStatus.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccOutput2;
-                fbInOut.Outputs[fe.CheckDone.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccOutput3;
-                fbInOut.Outputs[fe.ResetPossible.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccOutput4;
-                fbInOut.Outputs[fe.WarningStatus.Offset].InOutDescription = strings.cl0NessyFunctionElementsPccOutput5;
+                fbInOut.Outputs[fe.MotionOut.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccOutput1;
+                fbInOut.Outputs[fe.MonitorStatus.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccOutput2;
+                fbInOut.Outputs[fe.CheckDone.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccOutput3;
+                fbInOut.Outputs[fe.ResetPossible.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccOutput4;
+                fbInOut.Outputs[fe.WarningStatus.Offset].InOutDescription = strings.cl0DorrerenFunctionElementsPccOutput5;
                 fbInOut.Outputs[fe.WarningStatus.Offset].Activated = false;
 
                 return fbInOut;
@@ -187,8 +188,8 @@ namespace NessyFE.PositionCrossCheck.BL
             {
                 // Name and category are refreshed on every read so they follow the current
                 // resource strings; Name and SubName are both set to the block name.
-                _fbInfo.Name = PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccFunctionBlockName;
-                _fbInfo.SubName = PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccFunctionBlockName;
+                _fbInfo.Name = PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccFunctionBlockName;
+                _fbInfo.SubName = PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccFunctionBlockName;
                 _fbInfo.SetMotionCategory(FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }

@@ -1,9 +1,7 @@
 namespace NessyFE.PositionCrossCheck.Diagspace
 {
     using System.CodeDom.Compiler;
-    using Dorreren.AppEditor.Diagspaces;
     using Dorreren.FE.Common;
-    using NessyFE.PositionCrossCheck.Controls;
 
 
     [GeneratedCode("Example.Nessy.CodeGen.CSProject", "1.2.6.0")]

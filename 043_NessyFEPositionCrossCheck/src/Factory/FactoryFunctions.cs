@@ -3,7 +3,7 @@ using NessyFE.PositionCrossCheck.FooterData;
 using NessyFE.PositionCrossCheck.ViewModel;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Factory;
-using Dorreren.FE.Common.FeResourcePackage;
+using static Dorreren.FE.Common.FeResourcePackage;
 using Dorreren.FE.Common.Interfaces;
 using Dorreren.FE.Common.ViewModels;
 
@@ -53,7 +53,7 @@ namespace NessyFE.PositionCrossCheck.Factory
             _relativePosSettings = new RelativePosSettingsBL(_fe);
             // The units view model gets _inMotion1, which is null when input 1 is unconnected.
             _unitsVM = new PosCrossCheckUnitAndAxisVM(_fe, _feMotion, _inMotion1);
-            _unitsVM.TxtWarningAxisType = Resources.Strings.cl0NessyFunctionElementsGeneralUnitViewWarningAxisType;
+            _unitsVM.TxtWarningAxisType = Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitViewWarningAxisType;
             // Each motion input is registered under its FE input name, even when its adapter is
             // null because nothing is connected.
             _unitsVM.InitMotionInputs(

@@ -2,7 +2,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.FlowDocuments;
 using Norvatec.Nessy.Misc.Utils;
 using Dorreren.FE.Common.FooterData;
-using NessyFE.PositionCrossCheck.Properties.FE_03003;
+using static NessyFE.PositionCrossCheck.Properties.FE_03003;
 using NessyFE.PositionCrossCheck.PlausiChecks;
 using Dorreren.FE.Common;
 
@@ -44,15 +44,15 @@ namespace NessyFE.PositionCrossCheck.FooterData
 
             StringsRP strings = PccResourcePackage.Resources.Strings;
 
-            string differenceHeader = FlowDocumentFactory.ToParameterFormat(strings.cl0NessyFunctionElementsPccCheckModePageParamCheckModeDifference);
-            string sumHeader = FlowDocumentFactory.ToParameterFormat(strings.cl0NessyFunctionElementsPccCheckModePageParamCheckModeSum);
-            string absoluteHeader = FlowDocumentFactory.ToParameterFormat(FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitViewMotionTypeAbsolute);
+            string differenceHeader = FlowDocumentFactory.ToParameterFormat(strings.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeDifference);
+            string sumHeader = FlowDocumentFactory.ToParameterFormat(strings.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeSum);
+            string absoluteHeader = FlowDocumentFactory.ToParameterFormat(FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitViewMotionTypeAbsolute);
 
             if (PlausiCheckCheckMode.PositionTypeMatchesCheckMode(_nf, _functionBlock) == false)
             {
                 // The message names the difference, sum and absolute settings, so the user can see
                 // which check mode fits which position type.
-                string errorMessage = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionInfoDoesNotMatchCheckMode,
+                string errorMessage = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionInfoDoesNotMatchCheckMode,
                         differenceHeader,
                         sumHeader,
                         absoluteHeader);
@@ -66,9 +66,9 @@ namespace NessyFE.PositionCrossCheck.FooterData
             if (PlausiCheckCheckMode.Position2OffsetIsWithInRange(_nf) == false)
             {
                 string wrapAroundPeriodName = FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralMotionPageParamWrapAroundPeriodName;
-                string posOffset2Param = strings.cl0NessyFunctionElementsPccCheckModePageParamPosOffset2;
+                string posOffset2Param = strings.cl0DorrerenFunctionElementsPccCheckModePageParamPosOffset2;
 
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsCheckUiParameterPlausiCheckPosition2OffsetIsWithInRange, posOffset2Param, wrapAroundPeriodName));
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsCheckUiParameterPlausiCheckPosition2OffsetIsWithInRange, posOffset2Param, wrapAroundPeriodName));
                 footerText += errorMessage + "<LineBreak/>";
             }
 

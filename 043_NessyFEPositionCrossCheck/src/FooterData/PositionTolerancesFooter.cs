@@ -5,7 +5,7 @@ using Dorreren.FE.Common.FooterData;
 using NessyFE.PositionCrossCheck.BL;
 using NessyFE.PositionCrossCheck.PlausiChecks;
 using Norvatec.Nessy.Misc.Utils;
-using NessyFE.PositionCrossCheck.Properties.FE_03003;
+using static NessyFE.PositionCrossCheck.Properties.FE_03003;
 
 namespace NessyFE.PositionCrossCheck.FooterData
 {
@@ -46,16 +46,16 @@ namespace NessyFE.PositionCrossCheck.FooterData
 
             StringsRP strings = PccResourcePackage.Resources.Strings;
 
-            string posTolLevel1Header = FlowDocumentFactory.ToParameterFormat(strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol1);
-            string posTolLevel2Header = FlowDocumentFactory.ToParameterFormat(strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol2);
-            string posTolLevel3Header = FlowDocumentFactory.ToParameterFormat(strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol3);
-            string posTolWarningLevel = FlowDocumentFactory.ToParameterFormat(strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamWarningPosTolWarningLevel);
+            string posTolLevel1Header = FlowDocumentFactory.ToParameterFormat(strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol1);
+            string posTolLevel2Header = FlowDocumentFactory.ToParameterFormat(strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol2);
+            string posTolLevel3Header = FlowDocumentFactory.ToParameterFormat(strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol3);
+            string posTolWarningLevel = FlowDocumentFactory.ToParameterFormat(strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamWarningPosTolWarningLevel);
             string wrapAroundPeriodHeader = FlowDocumentFactory.ToParameterFormat(FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralMotionPageParamWrapAroundPeriodName);
 
             //---Level
             if (PlausiCheckPositionTolerances.IsPosTolLevel1AndLevel2Valid(_fe) == false)
             {
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel1HigherLevel2ErrorText,
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel1HigherLevel2ErrorText,
                     posTolLevel1Header,
                     posTolLevel2Header));
 
@@ -64,7 +64,7 @@ namespace NessyFE.PositionCrossCheck.FooterData
 
             if (PlausiCheckPositionTolerances.IsPosTolLevel2AndLevel3Valid(_fe) == false)
             {
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel2HigherLevel3ErrorText,
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel2HigherLevel3ErrorText,
                     posTolLevel2Header,
                     posTolLevel3Header));
 
@@ -75,7 +75,7 @@ namespace NessyFE.PositionCrossCheck.FooterData
             // them apart.
             if (PlausiCheckPositionTolerances.IsPosTolLvl1AndWrapAroundPeriodValid(_fe) == false)
             {
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText,
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText,
                     posTolLevel1Header,
                     wrapAroundPeriodHeader));
 
@@ -84,7 +84,7 @@ namespace NessyFE.PositionCrossCheck.FooterData
 
             if (PlausiCheckPositionTolerances.IsPosTolLvl2AndWrapAroundPeriodValid(_fe) == false)
             {
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText,
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText,
                     posTolLevel2Header,
                     wrapAroundPeriodHeader));
 
@@ -93,7 +93,7 @@ namespace NessyFE.PositionCrossCheck.FooterData
 
             if (PlausiCheckPositionTolerances.IsPosTolLvl3AndWrapAroundPeriodValid(_fe) == false)
             {
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText,
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText,
                     posTolLevel3Header,
                     wrapAroundPeriodHeader));
 
@@ -104,7 +104,7 @@ namespace NessyFE.PositionCrossCheck.FooterData
             // text.
             if (PlausiCheckPositionTolerances.IsPosTolWarningLevelValid(_fe) == false)
             {
-                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceWarningLevelErrorText,
+                string errorMessage = FlowDocumentFactory.ToParameterErrorFormat(StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceWarningLevelErrorText,
                      posTolWarningLevel,
                      wrapAroundPeriodHeader));
 

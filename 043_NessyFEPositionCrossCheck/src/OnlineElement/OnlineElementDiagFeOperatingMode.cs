@@ -4,7 +4,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.FE.GenericUI.FEBinding;
 using Dorreren.FE.Types;using lib.WpfExtensions.Core.Data;
 using NessyFE.PositionCrossCheck.Diagspace;
-using NessyFE.PositionCrossCheck.Properties.FE_03003;
+using static NessyFE.PositionCrossCheck.Properties.FE_03003;
 
 namespace NessyFE.PositionCrossCheck.OnlineElement
 {
@@ -44,16 +44,16 @@ namespace NessyFE.PositionCrossCheck.OnlineElement
                 switch (value)
                 {
                     case NFpccDiagspaceInfoRelPosInterpolationModeValues.MotionIn1Interpolated:
-                        uiData.Label = strings.cl0NessyFunctionElementsPccDiagnoseInterpolationModeMotionIn1Interpolated;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsPccDiagnoseInterpolationModeMotionIn1Interpolated;
                         break;
                     case NFpccDiagspaceInfoRelPosInterpolationModeValues.MotionIn2Interpolated:
-                        uiData.Label = strings.cl0NessyFunctionElementsPccDiagnoseInterpolationModeMotionIn2Interpolated;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsPccDiagnoseInterpolationModeMotionIn2Interpolated;
                         break;
                     case NFpccDiagspaceInfoRelPosInterpolationModeValues.WithoutInterpolation:
-                        uiData.Label = strings.cl0NessyFunctionElementsPccDiagnoseInterpolationModeWithout;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsPccDiagnoseInterpolationModeWithout;
                         break;
                     case NFpccDiagspaceInfoRelPosInterpolationModeValues.Invalid:
-                        uiData.Label = strings.cl0NessyFunctionElementsPccDiagnoseInterpolationModeInvalid;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsPccDiagnoseInterpolationModeInvalid;
                         break;
                     // A value outside the four known modes still gets a label, so an unexpected
                     // code never leaves the previous text on screen. This text is fixed and not

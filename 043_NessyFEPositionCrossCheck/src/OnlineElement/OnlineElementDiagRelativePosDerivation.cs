@@ -4,7 +4,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.GenericUI.FEBinding;
 using Dorreren.FE.Types;
-using NessyFE.PositionCrossCheck.Properties.FE_03003;
+using static NessyFE.PositionCrossCheck.Properties.FE_03003;
 using NessyFE.PositionCrossCheck.Diagspace;
 using lib.WpfExtensions.Core.Data;
 

@@ -2,15 +2,8 @@ namespace NessyFE.PositionCrossCheck.Parameters
 {
     using System.CodeDom.Compiler;
     using Dorreren.FE.Common;
-    using Dorreren.FE.FunctionElement;
     using Dorreren.FE.Interfaces;
-    using Dorreren.FE.Settings;
     using Dorreren.FE.Types;
-    using Dorreren.FE.Types.FileFormat;
-    using Dorreren.FE.Common.Converter;
-    using Dorreren.FE.Common.Validators;
-    using NFpccMotionTypes = NessyFE.MotionTypes.NFpccMotionTypes;
-    using UIBasicTypes = NessyFE.UtilityTypes.UIBasicTypes;
 
 
     /// <summary>

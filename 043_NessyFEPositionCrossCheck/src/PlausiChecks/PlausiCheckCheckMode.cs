@@ -48,15 +48,15 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
         private static void CreateInputMotionTypeErrorResultObject(List<IFunctionBlockPlausibilityResultObject> resultList)
         {
             var resources = PccResourcePackage.Resources.Strings;
-            var checkMode = resources.cl0NessyFunctionElementsPccCheckModePageParamCheckModeDifference;
-            var checkModeSum = resources.cl0NessyFunctionElementsPccCheckModePageParamCheckModeSum;
-            var absolute = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitViewMotionTypeAbsolute;
+            var checkMode = resources.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeDifference;
+            var checkModeSum = resources.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeSum;
+            var absolute = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitViewMotionTypeAbsolute;
             // The three names fill the placeholders of the message in this order: difference mode,
             // sum mode, then the absolute motion type.
-            var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionInfoDoesNotMatchCheckMode, checkMode, checkModeSum, absolute);
+            var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionInfoDoesNotMatchCheckMode, checkMode, checkModeSum, absolute);
             var resultObject = new FunctionBlockPlausibilityResultObject
             {
-                ParameterName = PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccCheckModePageCheckModeHeadline,
+                ParameterName = PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccCheckModePageCheckModeHeadline,
                 FailureText = failureText,
                 ParameterValue = string.Empty
             };
@@ -72,10 +72,10 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
         {
             var resources = PccResourcePackage.Resources.Strings;
             var wrapAroundPeriod = FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralMotionPageParamWrapAroundPeriodName;
-            var secondPositionOffset = resources.cl0NessyFunctionElementsPccCheckModePageParamPosOffset2;
+            var secondPositionOffset = resources.cl0DorrerenFunctionElementsPccCheckModePageParamPosOffset2;
             // The offset name comes first and the wrap-around period name second, matching the
             // placeholders of the message text.
-            var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsCheckUiParameterPlausiCheckPosition2OffsetIsWithInRange, secondPositionOffset, wrapAroundPeriod);
+            var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsCheckUiParameterPlausiCheckPosition2OffsetIsWithInRange, secondPositionOffset, wrapAroundPeriod);
             var resultObject = new FunctionBlockPlausibilityResultObject
             {
                 ParameterName = secondPositionOffset,
@@ -158,9 +158,9 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
                 (nf.CheckMode.CheckMode.Value != NFpccCheckModeCheckModeValues.DeltaAbsolutePosition &&
                  nf.CheckMode.CheckMode.Value != NFpccCheckModeCheckModeValues.SumAbsolutePosition)
                 // in the delta and sum absolute position checkmodes both motion types must be absolute
-                || ((xMotionParam1 == null || xMotionParam1.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.Absolute)
+                || ((xMotionParam1 == null || xMotionParam1.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition)
                     && (xMotionParam2 == null
-                        || xMotionParam2.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.Absolute));
+                        || xMotionParam2.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition));
         }
 
         /// <summary>
@@ -175,13 +175,13 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
             // reporting an error.
             if (functionBlock == null) return true;
 
-            var inputMotion1IsAbsolute = nf.InMotion1.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.Absolute;
-            var inputMotion2IsAbsolute = nf.InMotion2.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.Absolute;
+            var inputMotion1IsAbsolute = nf.InMotion1.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition;
+            var inputMotion2IsAbsolute = nf.InMotion2.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition;
 
             switch (nf.CheckMode.CheckMode.Value)
             {
-                case NFpccCheckModeCheckModeValues.RelativePosition:
-                case NFpccCheckModeCheckModeValues.AbsolutePosition:
+                case NFpccCheckModeCheckModeValues.RelativePositionOnly:
+                case NFpccCheckModeCheckModeValues.Disabled:
                     return true;
                 // An input point with no connected line is not held to the absolute rule; only a
                 // connected input must carry an absolute motion type.

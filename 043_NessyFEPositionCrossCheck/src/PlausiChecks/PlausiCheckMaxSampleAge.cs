@@ -27,8 +27,8 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
                 var resources = PccResourcePackage.Resources.Strings;
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = resources.cl0NessyFunctionElementsPccCheckMotionOutScalingMaxSampleAgeParamName,
-                    FailureText = resources.cl0NessyFunctionElementsPccCheckMotionOutScalingMaxSampleAgeErrorText,
+                    ParameterName = resources.cl0DorrerenFunctionElementsPccCheckMotionOutScalingMaxSampleAgeParamName,
+                    FailureText = resources.cl0DorrerenFunctionElementsPccCheckMotionOutScalingMaxSampleAgeErrorText,
                     ParameterValue = string.Empty
                 };
                 resultList.Add(resultObject);

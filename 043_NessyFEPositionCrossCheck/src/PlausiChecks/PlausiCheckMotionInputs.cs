@@ -67,13 +67,13 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
 
                 var plausiResultItem = new FunctionBlockPlausibilityResultObject();
                 plausiResultItem.ParameterName =
-                    FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                    FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
                 // The failure text names input 1 and input 2 but not which of the three values
                 // differs.
                 plausiResultItem.FailureText = StringHelper.SafeFormat(PccResourcePackage.Resources.Strings
-                    .cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckScalingAndAxisErrorText,
-                    PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccInput1,
-					PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccInput2);
+                    .cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckScalingAndAxisErrorText,
+                    PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccInput1,
+					PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccInput2);
                 resultList.Add(plausiResultItem);
             }
         }
@@ -97,13 +97,13 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
                 {
                     var plausiResultItem = new FunctionBlockPlausibilityResultObject();
                     plausiResultItem.ParameterName =
-                        FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                        FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
                     // The shared text takes the parameter name first, then the names of the two
                     // inputs.
                     plausiResultItem.FailureText = StringHelper.SafeFormat(
                         FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralUnitPageFooterErrorParameterAtInput1AndInput2Differ, FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralMotionPageParamWrapAroundOffsetName
-                        ,PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccInput1,
-                        PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccInput2);
+                        ,PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccInput1,
+                        PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccInput2);
                     resultList.Add(plausiResultItem);
                 }
             }
@@ -128,11 +128,11 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
                 {
                     var plausiResultItem = new FunctionBlockPlausibilityResultObject();
                     plausiResultItem.ParameterName =
-                        FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                        FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
                     plausiResultItem.FailureText = StringHelper.SafeFormat(
                         FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralUnitPageFooterErrorParameterAtInput1AndInput2Differ, FeResourcePackage.Resources.Strings.cl0FunctionElementsGeneralMotionPageParamWrapAroundPeriodName, 
-						PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccInput1,
-                        PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccInput2);
+						PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccInput1,
+                        PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccInput2);
                     resultList.Add(plausiResultItem);
                 }
             }

@@ -32,10 +32,10 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
             var resources = PccResourcePackage.Resources.Strings;
             var resourcesFeGeneral = FeResourcePackage.Resources.Strings;
 
-            var posTol1 = resources.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol1;
-            var posTol2 = resources.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol2;
-            var posTol3 = resources.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol3;
-            var posTolWarning = resources.cl0NessyFunctionElementsPccPositionTolerancesPageParamWarningPosTolWarningLevel;
+            var posTol1 = resources.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol1;
+            var posTol2 = resources.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol2;
+            var posTol3 = resources.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol3;
+            var posTolWarning = resources.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamWarningPosTolWarningLevel;
 
             // The name is read once here and used for the level 2, level 3 and warning messages;
             // level 1 reads the same string again in its own branch.
@@ -45,7 +45,7 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
             if (!IsPosTolLvl1AndWrapAroundPeriodValid(fe))
             {
                 var wrapAroundPeriodName = resourcesFeGeneral.cl0FunctionElementsGeneralMotionPageParamWrapAroundPeriodName;
-                var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText, posTol1, wrapAroundPeriodName);
+                var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText, posTol1, wrapAroundPeriodName);
 
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
@@ -58,7 +58,7 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
 
             if (!IsPosTolLvl2AndWrapAroundPeriodValid(fe))
             {
-                var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText, posTol2, wrapAroundPeriod);
+                var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText, posTol2, wrapAroundPeriod);
 
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
@@ -71,7 +71,7 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
 
             if (!IsPosTolLvl3AndWrapAroundPeriodValid(fe))
             {
-                var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText, posTol3, wrapAroundPeriod);
+                var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevelXAndWrapAroundPeriodErrorText, posTol3, wrapAroundPeriod);
 
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
@@ -86,7 +86,7 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
             // inside the period is covered by the checks above.
             if (!IsPosTolLevel1AndLevel2Valid(fe))
             {
-                var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel1HigherLevel2ErrorText, posTol1, posTol2);
+                var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel1HigherLevel2ErrorText, posTol1, posTol2);
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
                     ParameterName = posTol1 + " / " + posTol2,
@@ -98,7 +98,7 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
 
             if (!IsPosTolLevel2AndLevel3Valid(fe))
             {
-                var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel2HigherLevel3ErrorText, posTol2, posTol3);
+                var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceLevel2HigherLevel3ErrorText, posTol2, posTol3);
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
                     ParameterName = posTol2 + " / " + posTol3,
@@ -110,7 +110,7 @@ namespace NessyFE.PositionCrossCheck.PlausiChecks
 
             if (!IsPosTolWarningLevelValid(fe))
             {
-                var failureText = StringHelper.SafeFormat(resources.cl0NessyFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceWarningLevelErrorText, posTolWarning, wrapAroundPeriod);
+                var failureText = StringHelper.SafeFormat(resources.cl0DorrerenFunctionElementsPccCheckUiParameterPlausiCheckPositionToleranceWarningLevelErrorText, posTolWarning, wrapAroundPeriod);
 
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {

@@ -7,9 +7,8 @@ namespace NessyFE.PositionCrossCheck.Report
     using Dorreren.FE.Common;
     using Dorreren.FE.Common.BL;
     using Dorreren.FE.Common.Interfaces;
-    using Dorreren.FE.Common.Properties.FE_General;
+    using static Dorreren.FE.Common.Properties.FE_General;
     using Dorreren.FE.Common.Report;
-    using Dorreren.FE.Common.Utilities;
     using Dorreren.FE.Types;
     using NessyFE.PositionCrossCheck.Parameters;
     using StringsRP = NessyFE.PositionCrossCheck.Properties.FE_03003.StringsRP;
@@ -50,7 +49,7 @@ namespace NessyFE.PositionCrossCheck.Report
             var fe = (NFpccFE)this._fe.Clone();
             // The adapter is disposed once all chapters are built, so no chapter may keep it after
             // this block.
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Active))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 // The chapters appear in the report in the order they are added.
                 var checkModeChapter = this.CreateCheckModeChapter(motionAdapter);
@@ -79,22 +78,22 @@ namespace NessyFE.PositionCrossCheck.Report
             switch (this._fe.CheckMode.CheckMode.Value)
             {
                 case NFpccCheckModeCheckModeValues.Disabled:
-                    stringValue = this._generalStrings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                    stringValue = this._generalStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
                     break;
                 case NFpccCheckModeCheckModeValues.DeltaAbsolutePosition:
-                    stringValue = this._strings.cl0NessyFunctionElementsPccCheckModePageParamCheckModeDifference;
-                    stringValue2 = this._strings.cl0NessyFunctionElementsPccCheckModePageParamPosOffset2;
+                    stringValue = this._strings.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeDifference;
+                    stringValue2 = this._strings.cl0DorrerenFunctionElementsPccCheckModePageParamPosOffset2;
                     break;
                 case NFpccCheckModeCheckModeValues.SumAbsolutePosition:
-                    stringValue = this._strings.cl0NessyFunctionElementsPccCheckModePageParamCheckModeSum;
-                    stringValue2 = this._strings.cl0NessyFunctionElementsPccCheckModePageParamSumDistance;
+                    stringValue = this._strings.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeSum;
+                    stringValue2 = this._strings.cl0DorrerenFunctionElementsPccCheckModePageParamSumDistance;
                     break;
                 case NFpccCheckModeCheckModeValues.RelativePositionOnly:
-                    stringValue = this._strings.cl0NessyFunctionElementsPccCheckModePageParamCheckModeRelativePositionOnly;
+                    stringValue = this._strings.cl0DorrerenFunctionElementsPccCheckModePageParamCheckModeRelativePositionOnly;
                     break;
             }
 
-            checkModeConfig.Add(this._strings.cl0NessyFunctionElementsPccCheckModePageCheckModeHeadline, stringValue);
+            checkModeConfig.Add(this._strings.cl0DorrerenFunctionElementsPccCheckModePageCheckModeHeadline, stringValue);
 
             // Position 2 Offset value
             if (!string.IsNullOrEmpty(stringValue2))
@@ -115,13 +114,13 @@ namespace NessyFE.PositionCrossCheck.Report
                 checkModeConfig.Add(stringValue2, displayValue);
             }
 
-            return new ChapterReportSnippet(this._strings.cl0NessyFunctionElementsPccCheckModePageCheckModeHeadline, checkModeConfig);
+            return new ChapterReportSnippet(this._strings.cl0DorrerenFunctionElementsPccCheckModePageCheckModeHeadline, checkModeConfig);
         }
 
         private ChapterReportSnippet CreateDelayAndInterpolationChapter()
         {
-            var enabled = this._generalStrings.cl0NessyFunctionElementsGeneralReportValueEnabled;
-            var disabled = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+            var enabled = this._generalStrings.cl0DorrerenFunctionElementsGeneralReportValueEnabled;
+            var disabled = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
             // Shown as enabled when either delay mode or interpolation mode is set, so the report
             // does not tell the two apart.
             var isInterpolationEnabled = this._fe.CheckMode.DelayMode.Value || this._fe.CheckMode.InterpolationMode.Value;
@@ -129,18 +128,18 @@ namespace NessyFE.PositionCrossCheck.Report
             // Check config
             var check = new NameValueCollection 
             {
-                { this._strings.cl0NessyFunctionElementsPccDelayAndInterpolationPageParamInterpolationMode, isInterpolationEnabled ? enabled : disabled },
+                { this._strings.cl0DorrerenFunctionElementsPccDelayAndInterpolationPageParamInterpolationMode, isInterpolationEnabled ? enabled : disabled },
                 { 
-                    this._strings.cl0NessyFunctionElementsPccReportParamMotionIn1Delay, 
-                    $"{this._fe.MotionIn1Delay.Value / 1024} {Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond}"
+                    this._strings.cl0DorrerenFunctionElementsPccReportParamMotionIn1Delay, 
+                    $"{this._fe.MotionIn1Delay.Value / 1024} {Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond}"
                 },
                 {
-                    this._strings.cl0NessyFunctionElementsPccReportParamMotionIn2Delay,
-                    $"{this._fe.MotionIn2Delay.Value / 1024} {Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond}"
+                    this._strings.cl0DorrerenFunctionElementsPccReportParamMotionIn2Delay,
+                    $"{this._fe.MotionIn2Delay.Value / 1024} {Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond}"
                 },
             };
 
-            return new ChapterReportSnippet(this._strings.cl0NessyFunctionElementsPccDelayAndInterpolationPageTitle, check);
+            return new ChapterReportSnippet(this._strings.cl0DorrerenFunctionElementsPccDelayAndInterpolationPageTitle, check);
         }
 
         private ChapterReportSnippet CreatePosTolerancesChapter(ExtendedMotionUiParameterAdapter motionAdapter)
@@ -150,18 +149,18 @@ namespace NessyFE.PositionCrossCheck.Report
             // Tolerance 1 is always printed as a value, even 0, while the other levels print as
             // disabled when 0.
             var posTol1Display = this.FormatPositionToleranceValue(this._fe.PositionToleranceLevel[0], motionAdapter, false);
-            config.Add(this._strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol1, posTol1Display);
+            config.Add(this._strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol1, posTol1Display);
 
             var posTol2Display = this.FormatPositionToleranceValue(this._fe.PositionToleranceLevel[1], motionAdapter, true);
-            config.Add(this._strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol2, posTol2Display);
+            config.Add(this._strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol2, posTol2Display);
 
             var posTol3Display = this.FormatPositionToleranceValue(this._fe.PositionToleranceLevel[2], motionAdapter, true);
-            config.Add(this._strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamPosTol3, posTol3Display);
+            config.Add(this._strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamPosTol3, posTol3Display);
 
             var posTolWarnDisplay = this.FormatPositionToleranceValue(this._fe.PositionToleranceWarningLevel, motionAdapter, true);
-            config.Add(this._strings.cl0NessyFunctionElementsPccPositionTolerancesPageParamWarningPosTolWarningLevel, posTolWarnDisplay);
+            config.Add(this._strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageParamWarningPosTolWarningLevel, posTolWarnDisplay);
 
-            return new ChapterReportSnippet(this._strings.cl0NessyFunctionElementsPccPositionTolerancesPageTolerancesHeadLine, config);
+            return new ChapterReportSnippet(this._strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageTolerancesHeadLine, config);
         }
 
         private string FormatPositionToleranceValue(FENumericType feParam, ExtendedMotionUiParameterAdapter motionAdapter, bool format0AsDisabled)
@@ -172,7 +171,7 @@ namespace NessyFE.PositionCrossCheck.Report
             // must the value be formatted as "disabled" if it is 0
             if (value == 0 && format0AsDisabled)
             {
-                return this._generalStrings.cl0NessyFunctionElementsGeneralReportValueDisabled;
+                return this._generalStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
             }
 
             // Both the raw digits and the converted value come from the same normalised value.
@@ -189,16 +188,16 @@ namespace NessyFE.PositionCrossCheck.Report
             // stored.
             if (this._fe.RelativePositionDriftTime.Value == 0)
             {
-                var disabled = this._generalStrings.cl0NessyFunctionElementsGeneralReportValueDisabled;
-                driftConfig.Add(this._strings.cl0NessyFunctionElementsPccRelativePosSettingsPageParamDriftTime, disabled);
+                var disabled = this._generalStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
+                driftConfig.Add(this._strings.cl0DorrerenFunctionElementsPccRelativePosSettingsPageParamDriftTime, disabled);
             }
             else
             {
-                var driftTime = $"{this._fe.RelativePositionDriftTime.Value} {this._strings.cl0NessyFunctionElementsPccRelativePosSettingsPageParamDriftTimeLabelSeconds}";
-                driftConfig.Add(this._strings.cl0NessyFunctionElementsPccRelativePosSettingsPageParamDriftTime, driftTime);
+                var driftTime = $"{this._fe.RelativePositionDriftTime.Value} {this._strings.cl0DorrerenFunctionElementsPccRelativePosSettingsPageParamDriftTimeLabelSeconds}";
+                driftConfig.Add(this._strings.cl0DorrerenFunctionElementsPccRelativePosSettingsPageParamDriftTime, driftTime);
             }
 
-            return new ChapterReportSnippet(this._strings.cl0NessyFunctionElementsPccRelativePosSettingsPageDriftTimeHeadline, driftConfig);
+            return new ChapterReportSnippet(this._strings.cl0DorrerenFunctionElementsPccRelativePosSettingsPageDriftTimeHeadline, driftConfig);
         }
 
         /// <summary>

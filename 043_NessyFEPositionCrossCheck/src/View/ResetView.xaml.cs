@@ -15,7 +15,6 @@ namespace NessyFE.PositionCrossCheck.View {
     using Dorreren.FE.Common;
     using Dorreren.FE.Common.Interfaces;
     using Dorreren.FE.Common.ViewModels;
-    using Dorreren.FE.Common.Wpf;
     
     
     public class ResetView : Dorreren.FE.Common.Views.FeBasePage, System.Windows.Markup.IComponentConnector {

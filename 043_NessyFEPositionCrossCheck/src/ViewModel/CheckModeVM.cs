@@ -1,6 +1,6 @@
 namespace NessyFE.PositionCrossCheck.ViewModel
 {
-    using Dorreren.FE.Common.Properties.FE_General;
+    using static Dorreren.FE.Common.Properties.FE_General;
     using Dorreren.FE.Common.ViewModels;
     using NessyFE.PositionCrossCheck.Properties;
     using NessyFE.PositionCrossCheck.View;
@@ -31,7 +31,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
 
         public override string GetPageTitle()
         {
-            return PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccCheckModePageTitle;
+            return PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccCheckModePageTitle;
         }
 
         public override string HeadLine => this.GetPageTitle();

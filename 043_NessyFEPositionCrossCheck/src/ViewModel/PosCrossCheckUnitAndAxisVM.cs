@@ -18,7 +18,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
         /// axis view matches the current mode from the start.
         /// </summary>
         public PosCrossCheckUnitAndAxisVM(NFpccFE fe, ExtendedMotionUiParameterAdapter adapter, ExtendedMotionUiParameterAdapter systemAdapter)
-            : base(adapter, systemAdapter, UnitViewMode.AdvancedReadOnlyMode, AxisType.Circular)
+            : base(adapter, systemAdapter, UnitViewMode.SpeedAndPosAndAbsoluteInfo, AxisType.LinearAndRotatory)
         {
             this._fe = fe;
             this.UpdateWrapAround();

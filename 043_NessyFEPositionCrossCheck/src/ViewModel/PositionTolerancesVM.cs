@@ -26,7 +26,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
 
         public override string GetPageTitle()
         {
-            return PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccPositionTolerancesPageTitle;
+            return PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccPositionTolerancesPageTitle;
         }
 
         public override string HeadLine => this.GetPageTitle();

@@ -30,7 +30,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
         public override string GetPageTitle()
         {
             // The headline is the same text as the page title.
-            return PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccRelativePosSettingsPageTitle;
+            return PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccRelativePosSettingsPageTitle;
         }
 
         public override string HeadLine => this.GetPageTitle();

@@ -1,7 +1,7 @@
 namespace NessyFE.PositionCrossCheck.ViewModel
 {
     using Microsoft.Practices.ObjectBuilder;
-    using Dorreren.FE.Common.Properties.FE_General;
+    using static Dorreren.FE.Common.Properties.FE_General;
     using Dorreren.FE.Common.ViewModels;
     using NessyFE.PositionCrossCheck.Properties;
     using NessyFE.PositionCrossCheck.View;
@@ -30,7 +30,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
 
         public override string GetPageTitle()
         {
-            return PccResourcePackage.Resources.Strings.cl0NessyFunctionElementsPccResetPageTitle;
+            return PccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsPccResetPageTitle;
         }
 
         public override string HeadLine => this.GetPageTitle();

@@ -1,4 +1,4 @@
-namespace EvvaVik.PositionCrossCheck.Properties {
+namespace NessyFE.PositionCrossCheck.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Tools.ResourceCodegen2.ResourceCodegen2", "1.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public class FE_03003 : global::lib.ResourceManagement.DelegatingResourcePackage, global::System.IDisposable {
