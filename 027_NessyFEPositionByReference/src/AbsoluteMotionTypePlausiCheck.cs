@@ -80,7 +80,7 @@ namespace NessyFE.PositionByReference
                 if (_isFEWithInvalidMotionTypeConnected != value)
                 {
                     _isFEWithInvalidMotionTypeConnected = value;
-                    Fire(IsFEWithInvalidMotionTypeConnectedChanged);
+                    IsFEWithInvalidMotionTypeConnectedChanged.Fire();
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace NessyFE.PositionByReference
                                      GetUIXMotionTypeParam(uiParamsReceivedEventArgs.UIParamsAtDisabledConnectionLines);
             if (extendedMotionType != null)
             {
-                _isAbsoluteMotionType = extendedMotionType.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.Absolute;
+                _isAbsoluteMotionType = extendedMotionType.MotionType.MotionType.Value == GlbUI_MotionTypeMotionTypeValues.AbsolutePosition;
             }
         }
 

@@ -21,11 +21,10 @@ using NessyFE.PositionByReference;
 using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.LogicEditor.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.LogicEditor.Common;
 
 namespace NessyFE.PositionByReference
 {
-    [GeneratedCode("Vendor.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class NfpbrFE : FEBase, IDisposable, IFEWithSpecialInterestForConfigDialog, IDataRecorderValueProvider
     {
         private PositionByReferenceConfigurationCompatibilityChecksumUpdater _uiSignalPathConfigurationCompatibilityChecksumUpdater;
@@ -83,7 +82,7 @@ namespace NessyFE.PositionByReference
                 }
                 else
                 {
-                    pa.WriteCrcRelevantData(fe, writer, isParaCrcCalculation: true);
+                    pa.WriteCrcRelevantData(fe, writer, true);
                 }
             });
             return (ushort)crc;
@@ -151,63 +150,67 @@ namespace NessyFE.PositionByReference
 		private DataRecorderValue GenerateSpeedDataRecorderValue(IDataRecorderGroup dataRecorderGroup)
 		{
 			return new DataRecorderValue(
-					visualizationType: DataRecorderVisualizationType.Numeric,
-					functionBlockInstance: this,
-					internalSignal: MotionOut.Speed,
-					icon: Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Speed_24er,
-					name: MotionOut.Speed.Name,
-					tooltip: string.Empty,
-					dataRecorderGroup: dataRecorderGroup,
-					calculateBaseValuesCallback: CalculateSpeedBaseValuesCallback,
-					calculateUnitValuesCallback: CalculateSpeedUnitValuesCallback,
-					getUnitCallback: GetSpeedUnitString);
+					DataRecorderValueType.Process,
+					this,
+					MotionOut.Speed,
+					Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Speed_24er,
+					MotionOut.Speed.Name,
+					string.Empty,
+					dataRecorderGroup,
+					DataRecorderVisualizationType.Numeric,
+					CalculateSpeedBaseValuesCallback,
+					CalculateSpeedUnitValuesCallback,
+					GetSpeedUnitString);
 		}
 
 		private DataRecorderValue GeneratePositionDataRecorderValue(IDataRecorderGroup dataRecorderGroup)
 		{
 			return new DataRecorderValue(
-					visualizationType: DataRecorderVisualizationType.Numeric,
-					functionBlockInstance: this,
-					internalSignal: MotionOut.RelPos,
-					icon: Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Position_24er,
-					name: MotionOut.RelPos.Name,
-					tooltip: string.Empty,
-					dataRecorderGroup: dataRecorderGroup,
-					calculateBaseValuesCallback: CalculatePositionBaseValuesCallback,
-					calculateUnitValuesCallback: CalculatePositionUnitValuesCallback,
-					getUnitCallback: GetPositionUnitString);
+					DataRecorderValueType.Process,
+					this,
+					MotionOut.RelPos,
+					Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Position_24er,
+					MotionOut.RelPos.Name,
+					string.Empty,
+					dataRecorderGroup,
+					DataRecorderVisualizationType.Numeric,
+					CalculatePositionBaseValuesCallback,
+					CalculatePositionUnitValuesCallback,
+					GetPositionUnitString);
 		}
 
 		private DataRecorderValue GenerateAbsPositionDataRecorderValue(IDataRecorderGroup dataRecorderGroup)
 		{
 			return new DataRecorderValue(
-					visualizationType: DataRecorderVisualizationType.Numeric,
-					functionBlockInstance: this,
-					internalSignal: MotionOut.AbsPos,
-					icon: Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Position_24er,
-					name: MotionOut.AbsPos.Name,
-					tooltip: string.Empty,
-					dataRecorderGroup: dataRecorderGroup,
-					calculateBaseValuesCallback: CalculatePositionBaseValuesCallback,
-					calculateUnitValuesCallback: CalculatePositionUnitValuesCallback,
-					getUnitCallback: GetPositionUnitString);
+					DataRecorderValueType.Process,
+					this,
+					MotionOut.AbsPos,
+					Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Position_24er,
+					MotionOut.AbsPos.Name,
+					string.Empty,
+					dataRecorderGroup,
+					DataRecorderVisualizationType.Numeric,
+					CalculatePositionBaseValuesCallback,
+					CalculatePositionUnitValuesCallback,
+					GetPositionUnitString);
 		}
 
 		private DataRecorderValue GenerateReferenceAckRecorderValue(IDataRecorderGroup dataRecorderGroup)
 		{
 			return new DataRecorderValue(
-				visualizationType: DataRecorderVisualizationType.Numeric,
-				functionBlockInstance: this,
-				internalSignal: ReferenceAck,
-				icon: Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Bool_24er,
-				name: ReferenceAck.Name,
-				tooltip: string.Empty,
-				dataRecorderGroup: dataRecorderGroup);
+					DataRecorderValueType.Process,
+					this,
+					ReferenceAck,
+					Dorreren.FE.Common.FeResourcePackage.Resources.Bin.Bool_24er,
+					ReferenceAck.Name,
+					string.Empty,
+					dataRecorderGroup,
+					DataRecorderVisualizationType.Numeric);
 		}
 
 		private IEnumerable<double> CalculatePositionBaseValuesCallback(IEnumerable<double> unitValueList)
 		{
-			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.Position))
+			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdatePosition))
 			{
 				foreach (double unitValue in unitValueList)
 				{
@@ -218,7 +221,7 @@ namespace NessyFE.PositionByReference
 
 		private IEnumerable<double> CalculatePositionUnitValuesCallback(IEnumerable<double> baseValueList)
 		{
-			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.Position))
+			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdatePosition))
 			{
 				foreach (double baseValue in baseValueList)
 				{
@@ -229,7 +232,7 @@ namespace NessyFE.PositionByReference
 
 		private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> unitValueList)
 		{
-			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.Position))
+			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdatePosition))
 			{
 				foreach (double unitValue in unitValueList)
 				{
@@ -240,7 +243,7 @@ namespace NessyFE.PositionByReference
 
 		private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
 		{
-			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.Position))
+			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdatePosition))
 			{
 				foreach (double baseValue in baseValueList)
 				{
@@ -251,7 +254,7 @@ namespace NessyFE.PositionByReference
 
 		private string GetPositionUnitString()
 		{
-			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.Position))
+			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdatePosition))
 			{
 				return motionAdapter.SelectedPositionUnitString;
 			}
@@ -259,7 +262,7 @@ namespace NessyFE.PositionByReference
 
 		private string GetSpeedUnitString()
 		{
-			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.Position))
+			using (var motionAdapter = new ExtendedMotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdatePosition))
 			{
 				return motionAdapter.SelectedSpeedUnitString;
 			}
@@ -307,12 +310,7 @@ namespace NessyFE.PositionByReference
 		public NfpbrInMotionUIParam InMotion => (NfpbrInMotionUIParam)UIParameters.ByName("InMotion");
         public new NfpbrDiagspace Diagspace { [DebuggerStepThrough] get => (NfpbrDiagspace)base.Diagspace; }
 
-        public static readonly FEInfo Info = new FEInfo(
-            groupName: "PositionByReference",
-            editorId: 13011,
-            version: new FEVersion(1, 0, 0),
-            allowUsageOnSubcore: true,
-            allowUsageOnMaincore: true);
+        public static readonly FEInfo Info = new FEInfo("PositionByReference", 13011, new FEVersion(1, 0, 0), true, true);
 
         protected override IEnumerable<IFEInput> GetInputs()
         {
@@ -363,29 +361,29 @@ namespace NessyFE.PositionByReference
             yield return new FEInputProtectionArea(ReReference);
             yield return new FEInputProtectionArea(MotionInShiftCompensation);
             yield return new FEVariableElementsProtectionArea();
-            yield return new FEParamProtectionArea(name: "XMotionScalingIn.Scaling", parameter: XMotionScalingIn, ti: () => XMotionScalingIn.TryGetMember(ti => ti.Scaling));
-            yield return new FEParamProtectionArea(name: "XMotionScalingIn.Axis", parameter: XMotionScalingIn, ti: () => XMotionScalingIn.TryGetMember(ti => ti.Axis));
-            yield return new FEParamProtectionArea(name: "XMotionScalingIn.MaxSampleAge", parameter: XMotionScalingIn, ti: () => XMotionScalingIn.TryGetMember(ti => ti.MaxSampleAge));
-            yield return new FEParamProtectionArea(name: "XMotionScalingIn.WrapAround.Period", parameter: XMotionScalingIn, ti: () => XMotionScalingIn.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Period));
-            yield return new FEParamProtectionArea(name: "XMotionScalingIn.WrapAround.Offset", parameter: XMotionScalingIn, ti: () => XMotionScalingIn.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Offset));
-            yield return new FEParamProtectionArea(name: "XMotionScalingInShift.Scaling", parameter: XMotionScalingInShift, ti: () => XMotionScalingInShift.TryGetMember(ti => ti.Scaling));
-            yield return new FEParamProtectionArea(name: "XMotionScalingInShift.Axis", parameter: XMotionScalingInShift, ti: () => XMotionScalingInShift.TryGetMember(ti => ti.Axis));
-            yield return new FEParamProtectionArea(name: "XMotionScalingInShift.MaxSampleAge", parameter: XMotionScalingInShift, ti: () => XMotionScalingInShift.TryGetMember(ti => ti.MaxSampleAge));
-            yield return new FEParamProtectionArea(name: "XMotionScalingInShift.WrapAround.Period", parameter: XMotionScalingInShift, ti: () => XMotionScalingInShift.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Period));
-            yield return new FEParamProtectionArea(name: "XMotionScalingInShift.WrapAround.Offset", parameter: XMotionScalingInShift, ti: () => XMotionScalingInShift.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Offset));
-            yield return new FEParamProtectionArea(name: "XMotionScalingOut.Scaling", parameter: XMotionScalingOut, ti: () => XMotionScalingOut.TryGetMember(ti => ti.Scaling));
-            yield return new FEParamProtectionArea(name: "XMotionScalingOut.Axis", parameter: XMotionScalingOut, ti: () => XMotionScalingOut.TryGetMember(ti => ti.Axis));
-            yield return new FEParamProtectionArea(name: "XMotionScalingOut.MaxSampleAge", parameter: XMotionScalingOut, ti: () => XMotionScalingOut.TryGetMember(ti => ti.MaxSampleAge));
-            yield return new FEParamProtectionArea(name: "XMotionScalingOut.WrapAround.Period", parameter: XMotionScalingOut, ti: () => XMotionScalingOut.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Period));
-            yield return new FEParamProtectionArea(name: "XMotionScalingOut.WrapAround.Offset", parameter: XMotionScalingOut, ti: () => XMotionScalingOut.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Offset));
-            yield return new FEParamProtectionArea(name: "ReferenceReliability", parameter: ReferenceReliability, ti: () => ReferenceReliability);
-            yield return new FEParamProtectionArea(name: "EnablePositionRestore", parameter: EnablePositionRestore, ti: () => EnablePositionRestore);
-            yield return new FEParamProtectionArea(name: "ReferencePosition", parameter: ReferencePosition, ti: () => ReferencePosition);
-            yield return new FEParamArrayLengthProtectionArea(name: "ReReferencePositions.u32Length", parameter: ReReferencePositions, ti: () => ReReferencePositions);
-            yield return new FEParamArrayElementsProtectionArea(name: "ReReferencePositions.ai32Elements", parameter: ReReferencePositions, ti: () => ReReferencePositions);
-            yield return new FEParamProtectionArea(name: "ReReferencePosTol", parameter: ReReferencePosTol, ti: () => ReReferencePosTol);
-            yield return new FEParamProtectionArea(name: "PosShiftCompTol", parameter: PosShiftCompTol, ti: () => PosShiftCompTol);
-            yield return new FEParamProtectionArea(name: "ConfigCompCRC", parameter: ConfigCompCrc, ti: () => ConfigCompCrc);
+            yield return new FEParamProtectionArea("XMotionScalingIn.Scaling", XMotionScalingIn, () => XMotionScalingIn.TryGetMember(ti => ti.Scaling));
+            yield return new FEParamProtectionArea("XMotionScalingIn.Axis", XMotionScalingIn, () => XMotionScalingIn.TryGetMember(ti => ti.Axis));
+            yield return new FEParamProtectionArea("XMotionScalingIn.MaxSampleAge", XMotionScalingIn, () => XMotionScalingIn.TryGetMember(ti => ti.MaxSampleAge));
+            yield return new FEParamProtectionArea("XMotionScalingIn.WrapAround.Period", XMotionScalingIn, () => XMotionScalingIn.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Period));
+            yield return new FEParamProtectionArea("XMotionScalingIn.WrapAround.Offset", XMotionScalingIn, () => XMotionScalingIn.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Offset));
+            yield return new FEParamProtectionArea("XMotionScalingInShift.Scaling", XMotionScalingInShift, () => XMotionScalingInShift.TryGetMember(ti => ti.Scaling));
+            yield return new FEParamProtectionArea("XMotionScalingInShift.Axis", XMotionScalingInShift, () => XMotionScalingInShift.TryGetMember(ti => ti.Axis));
+            yield return new FEParamProtectionArea("XMotionScalingInShift.MaxSampleAge", XMotionScalingInShift, () => XMotionScalingInShift.TryGetMember(ti => ti.MaxSampleAge));
+            yield return new FEParamProtectionArea("XMotionScalingInShift.WrapAround.Period", XMotionScalingInShift, () => XMotionScalingInShift.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Period));
+            yield return new FEParamProtectionArea("XMotionScalingInShift.WrapAround.Offset", XMotionScalingInShift, () => XMotionScalingInShift.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Offset));
+            yield return new FEParamProtectionArea("XMotionScalingOut.Scaling", XMotionScalingOut, () => XMotionScalingOut.TryGetMember(ti => ti.Scaling));
+            yield return new FEParamProtectionArea("XMotionScalingOut.Axis", XMotionScalingOut, () => XMotionScalingOut.TryGetMember(ti => ti.Axis));
+            yield return new FEParamProtectionArea("XMotionScalingOut.MaxSampleAge", XMotionScalingOut, () => XMotionScalingOut.TryGetMember(ti => ti.MaxSampleAge));
+            yield return new FEParamProtectionArea("XMotionScalingOut.WrapAround.Period", XMotionScalingOut, () => XMotionScalingOut.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Period));
+            yield return new FEParamProtectionArea("XMotionScalingOut.WrapAround.Offset", XMotionScalingOut, () => XMotionScalingOut.TryGetMember(ti => ti.WrapAround).TryGetMember(ti => ti.Offset));
+            yield return new FEParamProtectionArea("ReferenceReliability", ReferenceReliability, () => ReferenceReliability);
+            yield return new FEParamProtectionArea("EnablePositionRestore", EnablePositionRestore, () => EnablePositionRestore);
+            yield return new FEParamProtectionArea("ReferencePosition", ReferencePosition, () => ReferencePosition);
+            yield return new FEParamArrayLengthProtectionArea("ReReferencePositions.u32Length", ReReferencePositions, () => ReReferencePositions);
+            yield return new FEParamArrayElementsProtectionArea("ReReferencePositions.ai32Elements", ReReferencePositions, () => ReReferencePositions);
+            yield return new FEParamProtectionArea("ReReferencePosTol", ReReferencePosTol, () => ReReferencePosTol);
+            yield return new FEParamProtectionArea("PosShiftCompTol", PosShiftCompTol, () => PosShiftCompTol);
+            yield return new FEParamProtectionArea("ConfigCompCRC", ConfigCompCrc, () => ConfigCompCrc);
         }
 
         protected override IFEDiagspace GetDiagspace()

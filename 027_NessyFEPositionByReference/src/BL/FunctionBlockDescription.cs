@@ -5,10 +5,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using NessyFE.PositionByReference.Factory;
 using NessyFE.PositionByReference.PlausiChecks;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using NessyFE.PositionByReference.Report;
 using NessyFETypes.DMonUIExtendedMotionTypes;
-using Dorreren.AppEditor.LogicEditor.Common.CompilerServices.Compiling.Common;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.FE.Common;
@@ -16,6 +15,7 @@ using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.FE;
 using Dorreren.FE.Common.Factory;
 using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.OnlineElement;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.ExtensionPackages.Types;
@@ -193,8 +193,7 @@ namespace NessyFE.PositionByReference.BL
 				// New elements start with no re-reference positions and a rotary endless position
 				// motion type.
 				e.ReReferencePositions.Length = 0;
-				e.MotionUI.MotionType.MotionType.Value = (GlbUI_MotionTypeMotionTypeValues) NessyFETypes.DMonExtendedMotionTypes
-                    .GlbMotionTypeMotionTypeValues.RotaryEndlessPosition;
+				e.MotionUI.MotionType.MotionType.Value = GlbUI_MotionTypeMotionTypeValues.AbsolutePosition;
 			}
 			catch (Exception)
 			{
@@ -241,7 +240,7 @@ namespace NessyFE.PositionByReference.BL
             using (var motionAdapter = new ExtendedMotionUiParameterAdapter(
                 (GlbUI_XMotionType) fe.MotionUI,
                 (GlbUI_XMotionType) fe.InMotionShiftCompensation,
-                SpeedPositionSync.Disabled))
+                SpeedPositionSync.None))
             {
                 var report = new PbrReport(functionBlock, false, motionAdapter);
                 return report.FeXmlSnipped;
@@ -262,9 +261,9 @@ namespace NessyFE.PositionByReference.BL
 			{
 				case (0):
 					return OnlineElementsFactory.MotionTypeToUiData(fe.MotionIn, point,
-						new ExtendedMotionUiParameterAdapter(fe.InMotion, fe.InMotion, SpeedPositionSync.Disabled));
+						new ExtendedMotionUiParameterAdapter(fe.InMotion, fe.InMotion, SpeedPositionSync.None));
                 case (5):
-                    return OnlineElementsFactory.MotionTypeToUiData(fe.MotionInShiftCompensation, point, new ExtendedMotionUiParameterAdapter(fe.InMotionShiftCompensation, fe.InMotionShiftCompensation, SpeedPositionSync.Disabled));
+                    return OnlineElementsFactory.MotionTypeToUiData(fe.MotionInShiftCompensation, point, new ExtendedMotionUiParameterAdapter(fe.InMotionShiftCompensation, fe.InMotionShiftCompensation, SpeedPositionSync.None));
 				default:
 					return base.GetInputOnlineElements(functionBlock, number);
 			}
@@ -281,7 +280,7 @@ namespace NessyFE.PositionByReference.BL
 			switch (number)
 			{
 				case (0):
-					return OnlineElementsFactory.MotionTypeToUiData(fe.MotionOut, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Disabled));
+					return OnlineElementsFactory.MotionTypeToUiData(fe.MotionOut, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.None));
 				default:
 					return base.GetOutputOnlineElements(functionBlock, number);
 			}

@@ -3,7 +3,7 @@ using System.Windows.Media;
 using lib.ResourceManagement.WpfExtensions;
 using lib.WpfExtensions.Core.Data;
 using NessyFE.PositionByReference.PlausiChecks;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.BL;
 using Norvatec.Nessy.Misc.Utils;

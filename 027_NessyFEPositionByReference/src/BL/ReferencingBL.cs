@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using NessyFE.PositionByReference.Annotations;
+using JetBrains.Annotations;
 using NessyFE.PositionByReference.Parameters;
 using NessyFE.PositionByReference.PlausiChecks;
 using Dorreren.FE.Common.BL;
@@ -553,7 +554,7 @@ namespace NessyFE.PositionByReference.BL
         /// </summary>
         private void ReReferencePosTol_ValueChanged(object sender, ValueChangedEventArgs e)
         {
-            PositionList.ForEach(position => { position.UpperLimitValue.OnPropertyChanged("Value"); });
+            PositionList.ForEach(position => { ((UIData)position.UpperLimitValue).OnPropertyChanged("Value"); });
         }
 
         private void SetInputReferenceIsReliable(SetValue data)

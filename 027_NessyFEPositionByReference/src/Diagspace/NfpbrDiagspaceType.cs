@@ -2,12 +2,8 @@ namespace NessyFE.PositionByReference.Diagspace
 {
 using System;
 using System.Collections.Generic;
-using Nessy.Logic;
-using Nessy.Physical;
 using Dorreren.FE;
-using Dorreren.FE.ObjectBuilder;
 using Dorreren.FE.Types;
-using Dorreren.FE.NessyObjects.RangedObjectTags;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common;
 using NessyFE;

@@ -10,7 +10,7 @@ using Dorreren.FE.Common.ViewModels;
 using NessyFE.PositionByReference.BL;
 using NessyFE.PositionByReference.FooterData;
 using NessyFE.PositionByReference.PlausiChecks;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using NessyFE.PositionByReference.Report;
 using NessyFE.PositionByReference.ViewModel;
 using NessyFETypes.DMonUIExtendedMotionTypes;
@@ -51,9 +51,9 @@ namespace NessyFE.PositionByReference.Factory
             // the unit settings can be compared against the input.
             _nfMotion = new ExtendedMotionUiParameterAdapter(nf.MotionUI, nf.InMotion);
 
-            _unitsVM = new UnitAndAxisVM(_nfMotion, _inMotion, UnitViewMode.AsStandard, true, null, null, null, AxisType.DatumUnit)
+            _unitsVM = new UnitAndAxisVM(_nfMotion, _inMotion, UnitViewMode.SpeedAndPosAndAbsoluteInfo, true, null, null, null, AxisType.LinearAndRotatory)
             {
-                TxtWarningAxisType = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitViewWarningAxisType,
+                TxtWarningAxisType = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitViewWarningAxisType,
             };
             PositionByReference.Properties.FE_13011.BinRP bin = PbrResourcePackage.Resources.Bin;
             _unitsVM.SetWrapAroundImages(

@@ -4,7 +4,7 @@ using Dorreren.FE.Common.FooterData;
 using Dorreren.FE.Interfaces;
 using NessyFE.PositionByReference.BL;
 using NessyFE.PositionByReference.PlausiChecks;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.PositionByReference.FooterData

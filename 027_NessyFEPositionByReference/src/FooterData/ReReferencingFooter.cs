@@ -2,7 +2,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.FlowDocuments;
 using Dorreren.FE.Common.FooterData;
 using Dorreren.FE.Interfaces;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.PositionByReference.FooterData

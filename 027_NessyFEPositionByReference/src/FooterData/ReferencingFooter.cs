@@ -4,7 +4,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common;
 using Norvatec.Nessy.Misc.Utils;
 using Dorreren.FE.Common.FooterData;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 
 namespace NessyFE.PositionByReference.FooterData
 {

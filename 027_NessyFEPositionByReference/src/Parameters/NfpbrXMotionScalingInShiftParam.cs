@@ -1,18 +1,10 @@
 namespace NessyFE.PositionByReference.Parameters
 {
-using Nessy.Logic;
-using Nessy.Physical;
 using Dorreren.FE;
-using Dorreren.FE.ObjectBuilder;
 using Dorreren.FE.Types;
-using Dorreren.FE.NessyObjects.RangedObjectTags;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Common;
 using NessyFE;
-using NessyFE.Parameters.General;
-using NessyFE.Parameters.General.AnalogIO;
-using NessyFE.Parameters.General.Diagspace.MeasSystem;
-using NessyFE.Backups.Parameter;
 using NessyFETypes;
 
 /// <summary>

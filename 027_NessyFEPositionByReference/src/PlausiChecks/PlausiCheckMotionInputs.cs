@@ -87,10 +87,10 @@ namespace NessyFE.PositionByReference.PlausiChecks
         {
             if (motionIn is not null && PlausiCheckUserUnits.InputSupportsMotionTypesPosition(motionIn) is false)
             {
-                var errorText = Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(FeResourcePackage.Resources.Strings.cl0NessyFunctionElementssGeneralUnitPlausiCheckMotionInMustSupportPositionMotionTypes, PbrResourcePackage.Resources.Strings.cl0NessyFunctionElementsPbrInput1);
+                var errorText = Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementssGeneralUnitPlausiCheckMotionInMustSupportPositionMotionTypes, PbrResourcePackage.Resources.Strings.cl0NessyFunctionElementsPbrInput1);
                 return new FunctionBlockPlausibilityResultObject()
                 {
-                    ParameterName = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementssGeneralUnitPlausiCheckMotionInMustSupportPositionMotionTypesParamName,
+                    ParameterName = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementssGeneralUnitPlausiCheckMotionInMustSupportPositionMotionTypesParamName,
                     FailureText = errorText,
                     ParameterValue = string.Empty,
                 };

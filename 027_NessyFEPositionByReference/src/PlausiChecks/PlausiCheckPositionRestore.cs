@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using Dorreren.FE.Common.Properties.FE_General;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static Dorreren.FE.Common.Properties.FE_General;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.PositionByReference.PlausiChecks
@@ -74,7 +74,7 @@ namespace NessyFE.PositionByReference.PlausiChecks
                 var axisParam6Name = strings.cl0NessyFunctionElementsPbrInput6;
                 var axisScalingCheckParamOk = new FunctionBlockPlausibilityResultObject()
                 {
-                    ParameterName = stringsGeneral.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling,
+                    ParameterName = stringsGeneral.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling,
                     FailureText = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPositionByReferenceCheckUiParameterPlausiCheckScalingAndAxisErrorText, axisTypeMotionIn1Name, axisParam6Name),
                     ParameterValue = string.Empty,
                 };
@@ -87,7 +87,7 @@ namespace NessyFE.PositionByReference.PlausiChecks
                 var axisParam6Name = strings.cl0NessyFunctionElementsPbrInput6;
                 var axisScalingCheckParamOk = new FunctionBlockPlausibilityResultObject()
                 {
-                    ParameterName = stringsGeneral.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling,
+                    ParameterName = stringsGeneral.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling,
                     FailureText = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPositionByReferenceCheckUiParameterPlausiCheckWrapAroundOffsetErrorText, axisTypeMotionIn1Name, axisParam6Name),
                     ParameterValue = string.Empty,
                 };
@@ -100,7 +100,7 @@ namespace NessyFE.PositionByReference.PlausiChecks
                 var axisParam6Name = strings.cl0NessyFunctionElementsPbrInput6;
                 var axisScalingCheckParamOk = new FunctionBlockPlausibilityResultObject()
                 {
-                    ParameterName = stringsGeneral.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling,
+                    ParameterName = stringsGeneral.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling,
                     FailureText = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsPositionByReferenceCheckUiParameterPlausiCheckWrapAroundPeriodErrorText, axisTypeMotionIn1Name, axisParam6Name),
                     ParameterValue = string.Empty,
                 };

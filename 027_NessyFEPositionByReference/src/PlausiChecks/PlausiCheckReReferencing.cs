@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using Dorreren.FE.Common.Properties.FE_General;
-using NessyFE.PositionByReference.Properties.FE_13011;
+using static Dorreren.FE.Common.Properties.FE_General;
+using static NessyFE.PositionByReference.Properties.FE_13011;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.PositionByReference.PlausiChecks

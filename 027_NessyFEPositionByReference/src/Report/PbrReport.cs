@@ -144,7 +144,7 @@ namespace NessyFE.PositionByReference.Report
             // text rather than "0".
             if (_nf.PosShiftCompTol.Value == 0u)
             {
-                posShiftData.Add(paramNameTolerance, _generalStrings.cl0NessyFunctionElementsGeneralReportValueDisabled);
+                posShiftData.Add(paramNameTolerance, _generalStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled);
             }
             else
             {
@@ -177,7 +177,7 @@ namespace NessyFE.PositionByReference.Report
             }
             else
             {
-                data.Add(reReferencePosTolParamName, _generalStrings.cl0NessyFunctionElementsGeneralReportValueDisabled);
+                data.Add(reReferencePosTolParamName, _generalStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled);
             }
             return data;
         }
@@ -235,7 +235,7 @@ namespace NessyFE.PositionByReference.Report
                 // The format string is filled with an empty argument so that no position number
                 // appears in the disabled entry's name.
                 var paramName = Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_strings.cl0NessyFunctionElementsPositionByReferencePageReferencingParamReReferencePositionsParameterReport, string.Empty);
-                dataentry.Add(paramName, _generalStrings.cl0NessyFunctionElementsGeneralReportValueDisabled);
+                dataentry.Add(paramName, _generalStrings.cl0DorrerenFunctionElementsGeneralReportValueDisabled);
             }
             return dataentry;
         }

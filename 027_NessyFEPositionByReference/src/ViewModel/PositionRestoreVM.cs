@@ -2,7 +2,6 @@ namespace NessyFE.PositionByReference.ViewModel
 {
     using lib.ResourceManagement.WpfExtensions;
     using lib.WpfExtensions.Core.Data;
-    using Dorreren.FE.Common.Utils;
     using Dorreren.FE.Common.ViewModels;
     using System.Windows.Media.Imaging;
     using NessyFE.PositionByReference.BL;

@@ -3,7 +3,6 @@ namespace NessyFE.PositionByReference.ViewModel
     using lib.WpfExtensions.Core.Command;
     using lib.WpfExtensions.Core.Data;
     using Dorreren.FE.Common.BL;
-    using Dorreren.FE.Common.Utils;
     using Dorreren.FE.Common.ViewModels;
     using System.Collections.Generic;
     using Microsoft.Practices.ObjectBuilder;
