@@ -15,7 +15,7 @@ using NessyFETypes.DMonUIMotionTypes;
 
 namespace NessyFE.SafeStop
 {
-    [System.CodeDom.Compiler.GeneratedCode("Vendor.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class SSFE : FEBase, IDataRecorderValueProvider
     {
         /// <summary>
@@ -444,7 +444,7 @@ namespace NessyFE.SafeStop
         private string GetSpeedUnitString()
         {
             using (var motionAdapter =
-                new MotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.AxisSpeed))
+                new MotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdateSpeed))
             {
                 return motionAdapter.SelectedSpeedUnitString;
             }
@@ -453,7 +453,7 @@ namespace NessyFE.SafeStop
         private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
         {
             using (var motionAdapter =
-                new MotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.AxisSpeed))
+                new MotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdateSpeed))
             {
                 foreach (var baseValue in baseValueList)
                 {
@@ -465,7 +465,7 @@ namespace NessyFE.SafeStop
         private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> baseValueList)
         {
             using (var motionAdapter =
-                new MotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.AxisSpeed))
+                new MotionUiParameterAdapter(MotionUI, MotionUI, SpeedPositionSync.UpdateSpeed))
             {
                 foreach (var baseValue in baseValueList)
                 {

@@ -24,5 +24,16 @@ namespace NessyFE.SafeStop
             // first calls may each load the package.
             get { return _resources ?? (_resources = new FE_03000(LoadResourcePackage())); }
         }
+
+        // The package's strings and binaries, for callers that import this class with using static.
+        public static FE_03000.StringsRP Strings
+        {
+            get { return Resources.Strings; }
+        }
+
+        public static FE_03000.BinRP Bin
+        {
+            get { return Resources.Bin; }
+        }
     }
 }

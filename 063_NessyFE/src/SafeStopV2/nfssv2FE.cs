@@ -5,9 +5,8 @@ using Dorreren.FE.FE;
 using Dorreren.FE.FE.ProtectionAreas;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
-using Dorreren.LogicEditor.Common;
 using Dorreren.LogicEditor.Interfaces;
-using NessyFE.SafeStop.SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 using NessyFE.SafeStopV2.Diagspace;
 using NessyFE.SafeStopV2.Inputs;
 using NessyFE.SafeStopV2.Outputs;
@@ -25,7 +24,7 @@ using SsResourcePackage = NessyFE.SafeStop.SsResourcePackage;
 
 namespace NessyFE.SafeStopV2
 {
-    [GeneratedCodeAttribute("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCodeAttribute("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class Nfssv2FE : FEBase, IDataRecorderValueProvider
     {
         public Nfssv2FE()
@@ -377,7 +376,7 @@ namespace NessyFE.SafeStopV2
                 yield return new DataRecorderValues.DataRecorderValue(DataRecorderValueType.Input, this, RampActive, FeResourcePackage.Resources.Bin.Bool_24er, RampActive.Name,string.Empty, dataRecorderGroup);
                 yield return new DataRecorderValues.DataRecorderValue(DataRecorderValueType.Input, this, Status, FeResourcePackage.Resources.Bin.Bool_24er, Status.Name, string.Empty, dataRecorderGroup);
                 yield return new DataRecorderValues.DataRecorderValue(DataRecorderValueType.Input, this, ResetPossible, FeResourcePackage.Resources.Bin.Bool_24er, ResetPossible.Name, string.Empty, dataRecorderGroup);
-                yield return new DataRecorderValues.DataRecorderValue(DataRecorderValueType.Diagspace,this, Diagspace.SpeedLimit, FeResourcePackage.Resources.Bin.Speed_24er, SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimit, string.Empty, dataRecorderGroup, DataRecorderVisualizationType.Analog, CalculateBaseValues: CalculateSpeedBaseValuesCallback, CalculateUnitValues: CalculateSpeedUnitValuesCallback, GetUnitString: GetSpeedUnitString);
+                yield return new DataRecorderValues.DataRecorderValue(DataRecorderValueType.Diagspace,this, Diagspace.SpeedLimit, FeResourcePackage.Resources.Bin.Speed_24er, SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimit, string.Empty, dataRecorderGroup, DataRecorderVisualizationType.Analog, CalculateSpeedBaseValuesCallback, CalculateSpeedUnitValuesCallback, GetSpeedUnitString);
             }
         }
 

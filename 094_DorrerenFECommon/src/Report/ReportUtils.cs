@@ -19,5 +19,14 @@ namespace Dorreren.FE.Common.Report
             double perMillisecond = motionAdapter.FromNormalizedSpeedValue(slope.Value / 65536.0);
             return string.Format(CultureInfo.CurrentCulture, "{0:0.####} {1}/ms", perMillisecond, speedUnit);
         }
+
+        /// <summary>
+        /// The same for the slopes the safe stop V2 stores as signed ramp step widths.
+        /// </summary>
+        public static string FormatSlopeForReport(BasicMotionUiParameterAdapter motionAdapter, FENumericType<int> slope, string speedUnit)
+        {
+            double perMillisecond = motionAdapter.FromNormalizedSpeedValue(slope.Value / 65536.0);
+            return string.Format(CultureInfo.CurrentCulture, "{0:0.####} {1}/ms", perMillisecond, speedUnit);
+        }
     }
 }

@@ -65,30 +65,30 @@ namespace NessyFE.SafeStop.FooterData
             {
                 // Each message ends with a line break, so several failed checks stack as separate
                 // lines in one footer.
-                result += sr.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessage + "<LineBreak/>";
+                result += sr.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessage + "<LineBreak/>";
             }
             if (!PlausiCheckSafeStopInputsV2.IsSafeStop2InputsConfigValid(this._safeStopBL.FeInOutParam))
             {
                 // The two names fill the resource string's placeholders in this order: input at
                 // index 1 first, then index 7.
-                string text = sr.cl0NessyFunctionElementsSafeStopSlopeInputsResetOrInput1MustActivePlausiMessage.SafeFormat(safeStopInput1, safeStopInput2);
+                string text = sr.cl0DorrerenFunctionElementsSafeStopSlopeInputsResetOrInput1MustActivePlausiMessage.SafeFormat(safeStopInput1, safeStopInput2);
                 result += text + "<LineBreak/>";
             }
 
             if (!PlausiCheckStopTypes.TorqueDelayisEqualOrGreaterThanBrakeDelay(this._nf))
             {
-                var torqueDelay = sr.cl0NessyFunctionElementsSafeStopParameterTorqueEnableOffDelay.ToParameterErrorFormat();
-                var brakeDelay = sr.cl0NessyFunctionElementsSafeStopParameterBrakeEnableOffDelay.ToParameterErrorFormat();
+                var torqueDelay = sr.cl0DorrerenFunctionElementsSafeStopParameterTorqueEnableOffDelay.ToParameterErrorFormat();
+                var brakeDelay = sr.cl0DorrerenFunctionElementsSafeStopParameterBrakeEnableOffDelay.ToParameterErrorFormat();
                 // The brake delay name goes first and the torque delay name second, matching the
                 // placeholder order of the resource message.
-                var errorMessage = sr.cl0NessyFunctionElementsSafeStopPlausiCheckTorqueEnableOffDelay.SafeFormat(brakeDelay, torqueDelay);
+                var errorMessage = sr.cl0DorrerenFunctionElementsSafeStopPlausiCheckTorqueEnableOffDelay.SafeFormat(brakeDelay, torqueDelay);
                 result += errorMessage + "<LineBreak/>";
             }
 
             // An empty result means every check passed.
             if (!string.IsNullOrEmpty(result))
             {
-                return new ContentFooterData(ContentFooterType.Error, result.CreateParagraphSection().CreateSimpleFlowDocument());
+                return new ContentFooterData(ContentFooterType.Error, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(result)));
             }
             // Default type with a null document means no footer content is shown.
             return new ContentFooterData(default(ContentFooterType), (FlowDocument)null);

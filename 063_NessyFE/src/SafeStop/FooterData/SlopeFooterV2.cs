@@ -65,13 +65,13 @@ namespace NessyFE.SafeStop.FooterData
             {
                 // The trailing line break keeps the layout consistent with other footers that can
                 // list several messages.
-                result += sr.cl0NessyFunctionElementsSafeStopSlopePlausiMessage.ToParameterErrorFormat() + "<LineBreak/>";
+                result += sr.cl0DorrerenFunctionElementsSafeStopSlopePlausiMessage.ToParameterErrorFormat() + "<LineBreak/>";
             }
 
             // An empty result means the slope configuration is valid.
             if (!string.IsNullOrEmpty(result))
             {
-                return new ContentFooterData(ContentFooterType.Error, result.CreateParagraphSection().CreateSimpleFlowDocument());
+                return new ContentFooterData(ContentFooterType.Error, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(result)));
             }
             // Default type with a null document means no footer content is shown.
             return new ContentFooterData(default(ContentFooterType), (FlowDocument)null);

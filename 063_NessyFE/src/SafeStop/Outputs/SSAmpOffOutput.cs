@@ -1,14 +1,7 @@
 using Dorreren.FE.Interfaces;
-using Dorreren.FE.Exceptions;
 using Dorreren.FE.Common.Helper;
-using Dorreren.FE.Common.Types;
-using Nessy.FEDefinition.SubTypes;
-using Nessy.FEDefinition.Common.Attributes;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.Converter;
-using Dorreren.FE.Common.Attributes;
-using Dorreren.FE.Common.Converter;
-using Nessy.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

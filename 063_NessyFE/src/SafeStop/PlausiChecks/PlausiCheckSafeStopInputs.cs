@@ -29,8 +29,8 @@ namespace NessyFE.SafeStop.PlausiChecks
             {
                 var fpro = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessageParam,
-                    FailureText = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessage
+                    ParameterName = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessageParam,
+                    FailureText = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessage
                 };
 
                 results.Add(fpro);
@@ -40,13 +40,13 @@ namespace NessyFE.SafeStop.PlausiChecks
             {
                 var fpro = new FunctionBlockPlausibilityResultObject();
                 
-                fpro.ParameterName = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessageParam;
+                fpro.ParameterName = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessageParam;
 
                 // Names the first stop input and the reset input in the message, because
                 // activating either one fixes the error.
                 string inputName1 = inOutParamter.Inputs[(int)SafeStopIEMap.Input.Input2Stop1].InOutDescription;
                 string inputName2 = inOutParamter.Inputs[(int)SafeStopIEMap.Input.ResetInput].InOutDescription;
-                string formattedMessage = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeInputsResetOrInput1MustActivePlausiMessage,
+                string formattedMessage = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsResetOrInput1MustActivePlausiMessage,
                                                                   inputName1, inputName2);
                 fpro.FailureText = formattedMessage;
 

@@ -10,7 +10,7 @@ using Dorreren.FE.Common.Report;
 using Dorreren.FE.Common.Interfaces;
 
 using NessyFE.SafeStop.BL.V1;
-using NessyFE.SafeStop.Properties.FE_03000;
+using static NessyFE.SafeStop.Properties.FE_03000;
 
 using NessyFETypes.DMonMotionTypes;
 using NessyFETypes.DMonUIMotionTypes;
@@ -70,13 +70,13 @@ namespace NessyFE.SafeStop.Report
 
                         var slopeParams = new NameValueCollection
                         {
-                            {strings.cl0NessyFunctionElementsSafeStopParameterStopSlopeStartDelay,
+                            {strings.cl0DorrerenFunctionElementsSafeStopParameterStopSlopeStartDelay,
                              StringHelper.SafeFormat("{0} {1}", safeStopBl.SlopeStartDelay.Value, safeStopBl.SlopeStartDelay.Label)},
-                            {strings.cl0NessyFunctionElementsSafeStopSlopeStopSlopeStartOffset,
+                            {strings.cl0DorrerenFunctionElementsSafeStopSlopeStopSlopeStartOffset,
                              uiData.IsSpeedLinear(uiData.SelectedSpeed) == true ?
-                                StringHelper.SafeFormat(localized.cl0NessyFunctionElementsGeneralReportLinearSpeedValue,
+                                StringHelper.SafeFormat(localized.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue,
                                                         safeStopBl.SlopeStartOffset.Value, safeStopBl.SlopeStartOffset.Label, _ssfe.StopSlopeOffset.Value) :
-                                StringHelper.SafeFormat(localized.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue,
+                                StringHelper.SafeFormat(localized.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue,
                                                         safeStopBl.SlopeStartOffset.Value, safeStopBl.SlopeStartOffset.Label, _ssfe.StopSlopeOffset.Value)
                              }
                         };
@@ -84,35 +84,35 @@ namespace NessyFE.SafeStop.Report
                         // The four deceleration slopes are reported in order as ramps 0-0, 0-1,
                         // 1-0 and 1-1, so DecSlope needs at least four entries.
                         string formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[0], slopes.SlopeSpeed1.Label.ToString());
-                        string name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "0-0");
+                        string name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "0-0");
                         slopeParams.Add(name, formattedValue);
 
                         formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[1], slopes.SlopeSpeed2.Label.ToString());
-                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "0-1");
+                        name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "0-1");
                         slopeParams.Add(name, formattedValue);
 
                         formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[2], slopes.SlopeSpeed3.Label.ToString());
-                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "1-0");
+                        name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "1-0");
                         slopeParams.Add(name, formattedValue);
 
                         formattedValue = ReportUtils.FormatSlopeForReport(uiData, _ssfe.DecSlope[3], slopes.SlopeSpeed4.Label.ToString());
-                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "1-1");
+                        name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "1-1");
                         slopeParams.Add(name, formattedValue);
 
-                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopSlopePageTitle, slopeParams));
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0DorrerenFunctionElementsSafeStopSlopePageTitle, slopeParams));
                         #endregion
 
                         #region Switch Off Delays
 
                         var switchOffParams = new NameValueCollection
                         {
-                            {strings.cl0NessyFunctionElementsSafeStopParameterBrakeEnableOffDelay,
+                            {strings.cl0DorrerenFunctionElementsSafeStopParameterBrakeEnableOffDelay,
                              StringHelper.SafeFormat("{0} {1}", safeStopBl.BrakeEnableOffDelay.Value, safeStopBl.BrakeEnableOffDelay.Label)},
-                            {strings.cl0NessyFunctionElementsSafeStopParameterTorqueEnableOffDelay,
+                            {strings.cl0DorrerenFunctionElementsSafeStopParameterTorqueEnableOffDelay,
                              StringHelper.SafeFormat("{0} {1}", safeStopBl.TorqueEnableOffDelay.Value, safeStopBl.TorqueEnableOffDelay.Label)}
                         };
 
-                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle,
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0DorrerenFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle,
                                                                  switchOffParams));
                         #endregion
                     }

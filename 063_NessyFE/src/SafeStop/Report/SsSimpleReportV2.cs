@@ -10,7 +10,7 @@ using Dorreren.FE.Common.Report;
 using Dorreren.FE.Common.Interfaces;
 
 using NessyFE.SafeStop.BL.V2;
-using NessyFE.SafeStop.Properties.FE_03000;
+using static NessyFE.SafeStop.Properties.FE_03000;
 using NessyFE.SafeStopV2;
 
 using NessyFETypes.DMonMotionTypes;
@@ -74,18 +74,18 @@ namespace NessyFE.SafeStop.Report
 
                         #region Slope
 
-                        string linearRampValueLabel = localized.cl0NessyFunctionElementsGeneralReportRampLinearValue;
-                        string rotatoryRampValueLabel = localized.cl0NessyFunctionElementsGeneralReportRampRotatoryValue;
+                        string linearRampValueLabel = localized.cl0DorrerenFunctionElementsGeneralReportRampLinearValue;
+                        string rotatoryRampValueLabel = localized.cl0DorrerenFunctionElementsGeneralReportRampRotatoryValue;
 
                         var slopeParams = new NameValueCollection
                         {
-                            {strings.cl0NessyFunctionElementsSafeStopParameterStopSlopeStartDelay,
+                            {strings.cl0DorrerenFunctionElementsSafeStopParameterStopSlopeStartDelay,
                              StringHelper.SafeFormat("{0} {1}", safeStopBl.SlopeStartDelay.Value, safeStopBl.SlopeStartDelay.Label)},
-                            {strings.cl0NessyFunctionElementsSafeStopSlopeStopSlopeStartOffset,
+                            {strings.cl0DorrerenFunctionElementsSafeStopSlopeStopSlopeStartOffset,
                              ma.IsSpeedLinear(ma.SelectedSpeed) == true ?
-                                StringHelper.SafeFormat(localized.cl0NessyFunctionElementsGeneralReportLinearSpeedValue,
+                                StringHelper.SafeFormat(localized.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue,
                                                         safeStopBl.SlopeStartOffset.Value, safeStopBl.SlopeStartOffset.Label, _ssfe.StopRampStartOffset.Value) :
-                                StringHelper.SafeFormat(localized.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue,
+                                StringHelper.SafeFormat(localized.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue,
                                                         safeStopBl.SlopeStartOffset.Value, safeStopBl.SlopeStartOffset.Label, _ssfe.StopRampStartOffset.Value)
                              }
                         };
@@ -93,35 +93,35 @@ namespace NessyFE.SafeStop.Report
                         // The four step widths map in order to ramps 0-0, 0-1, 1-0 and 1-1; the
                         // array must hold at least four entries.
                         string formattedValue = ReportUtils.FormatSlopeForReport(ma, _ssfe.StopRampStepWidth[0], slopes.SlopeSpeed1.Label.ToString());
-                        string name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "0-0");
+                        string name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "0-0");
                         slopeParams.Add(name, formattedValue);
 
                         formattedValue = ReportUtils.FormatSlopeForReport(ma, _ssfe.StopRampStepWidth[1], slopes.SlopeSpeed2.Label.ToString());
-                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "0-1");
+                        name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "0-1");
                         slopeParams.Add(name, formattedValue);
 
                         formattedValue = ReportUtils.FormatSlopeForReport(ma, _ssfe.StopRampStepWidth[2], slopes.SlopeSpeed3.Label.ToString());
-                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "1-0");
+                        name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "1-0");
                         slopeParams.Add(name, formattedValue);
 
                         formattedValue = ReportUtils.FormatSlopeForReport(ma, _ssfe.StopRampStepWidth[3], slopes.SlopeSpeed4.Label.ToString());
-                        name = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeRamp, "1-1");
+                        name = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeRamp, "1-1");
                         slopeParams.Add(name, formattedValue);
 
-                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopSlopePageTitle, slopeParams));
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0DorrerenFunctionElementsSafeStopSlopePageTitle, slopeParams));
                         #endregion
 
                         #region Switch Off Delays
 
                         var switchOffParams = new NameValueCollection
                         {
-                            {strings.cl0NessyFunctionElementsSafeStopParameterBrakeEnableOffDelay,
+                            {strings.cl0DorrerenFunctionElementsSafeStopParameterBrakeEnableOffDelay,
                              StringHelper.SafeFormat("{0} {1}", safeStopBl.BrakeEnableOffDelay.Value, safeStopBl.BrakeEnableOffDelay.Label)},
-                            {strings.cl0NessyFunctionElementsSafeStopParameterTorqueEnableOffDelay,
+                            {strings.cl0DorrerenFunctionElementsSafeStopParameterTorqueEnableOffDelay,
                              StringHelper.SafeFormat("{0} {1}", safeStopBl.TorqueEnableOffDelay.Value, safeStopBl.TorqueEnableOffDelay.Label)}
                         };
 
-                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle,
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0DorrerenFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle,
                                                                  switchOffParams));
                         #endregion
 
@@ -135,26 +135,26 @@ namespace NessyFE.SafeStop.Report
                         // machine locale.
                         string valueWithDigitString = $"{ma.FromNormalizedPositionValue(_ssfe.StandstillPositionTolerance.Value).ToString(CultureInfo.InvariantCulture)} {ma.SelectedPositionUnitString} {digitsString}";
 
-                        stopTypeParams.Add(strings.cl0NessyFunctionElementsSafeStopV2PageStopTypesParamStandstillPositionTolerance,
+                        stopTypeParams.Add(strings.cl0DorrerenFunctionElementsSafeStopV2PageStopTypesParamStandstillPositionTolerance,
                             valueWithDigitString);
 
                         digitsString = $"({_ssfe.StandstillSpeedTolerance.Value} Digit)";
                         valueWithDigitString = $"{ma.FromNormalizedSpeedValue(_ssfe.StandstillSpeedTolerance.Value)} {ma.SelectedSpeedUnitString} {digitsString}";
 
-                        stopTypeParams.Add(strings.cl0NessyFunctionElementsSafeStopV2StandstillPageParamStandstillSpeedTolerance,
+                        stopTypeParams.Add(strings.cl0DorrerenFunctionElementsSafeStopV2StandstillPageParamStandstillSpeedTolerance,
                             valueWithDigitString);
 
                         digitsString = $"({_ssfe.SpeedFilterDistance.Value} Digit)";
                         valueWithDigitString = $"{ma.FromNormalizedPositionValue(_ssfe.SpeedFilterDistance.Value)} {ma.SelectedPositionUnit} {digitsString}";
 
-                        stopTypeParams.Add(strings.cl0NessyFunctionElementsSafeStopV2StandstillPageParamSpeedFilterDistance,
+                        stopTypeParams.Add(strings.cl0DorrerenFunctionElementsSafeStopV2StandstillPageParamSpeedFilterDistance,
                             valueWithDigitString);
 
                         // The footer gives the size of one digit, so a reader can convert the raw
                         // counts in this chapter.
-                        string footer = $"{FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralValue} (1 Digit = {ma.FromNormalizedPositionValue(1)} {ma.SelectedPositionUnitString})";
+                        string footer = $"{FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralValue} (1 Digit = {ma.FromNormalizedPositionValue(1)} {ma.SelectedPositionUnitString})";
 
-                        snippetList.Add(new ChapterReportSnippet(strings.cl0NessyFunctionElementsSafeStopV2PageStopTypesTitle,
+                        snippetList.Add(new ChapterReportSnippet(strings.cl0DorrerenFunctionElementsSafeStopV2PageStopTypesTitle,
                                                                  stopTypeParams,
                                                                  footer));
                         #endregion

@@ -19,14 +19,14 @@ namespace NessyFE.SafeStop.ValueConverter
         {
             return StringHelper.SafeFormat("{0} {1}",
                                            breakeDelay,
-                                           SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+                                           SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
         }
 
         public static string ConvertTorqueOffDelay(byte torqueOffDelay)
         {
             return StringHelper.SafeFormat("{0} {1}",
                                            torqueOffDelay,
-                                           SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+                                           SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
         }
 
         #region Slope parameters
@@ -35,7 +35,7 @@ namespace NessyFE.SafeStop.ValueConverter
         {
             return StringHelper.SafeFormat("{0} {1}",
                                            stopSlopeDelay,
-                                           SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+                                           SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace NessyFE.SafeStop.ValueConverter
         {
             return StringHelper.SafeFormat("{0} {1}",
                                            stopSlopeStartOffset,
-                                           SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+                                           SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
         }
 
         #endregion

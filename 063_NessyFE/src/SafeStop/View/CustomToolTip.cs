@@ -9,7 +9,7 @@ namespace NessyFE.SafeStop.View
         public CustomToolTip()
         {
             // Attaches this element's resource package so the tooltip resolves its text from it.
-            this.SetResourcePackage(SsResourcePackage.Resources);
+            ResourceUIElement.SetResourcePackage(this, SsResourcePackage.Resources);
         }
     }
 }

@@ -161,7 +161,7 @@ namespace NessyFE.SafeStop.ViewModels
 
         public override string GetPageTitle()
         {
-            return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopePageTitle;
+            return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopePageTitle;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace NessyFE.SafeStop.ViewModels
         {
             get
             {
-                return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopePageTitle;
+                return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopePageTitle;
             }
         }
 
@@ -674,22 +674,22 @@ namespace NessyFE.SafeStop.ViewModels
 
             if (this.IsSlope2Enabled)
             {
-                this.RampDescriptionText1 = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
-                    strings.cl0NessyFunctionElementsSafeStopIn7);
+                this.RampDescriptionText1 = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
+                    strings.cl0DorrerenFunctionElementsSafeStopIn7);
             }
             else
             {
-                this.RampDescriptionText1 = strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
+                this.RampDescriptionText1 = strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
             }
 
             if (this.IsSlope3Enabled || this.IsSlope4Enabled)
             {
-                this.RampDescriptionText2 = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
-                    strings.cl0NessyFunctionElementsSafeStopIn8);
+                this.RampDescriptionText2 = StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
+                    strings.cl0DorrerenFunctionElementsSafeStopIn8);
             }
             else
             {
-                this.RampDescriptionText2 = strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
+                this.RampDescriptionText2 = strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
             }
 
         }
@@ -732,17 +732,17 @@ namespace NessyFE.SafeStop.ViewModels
             {
                 if (!this.IsSlope2Enabled && !this.IsSlope3Enabled && !this.IsSlope4Enabled)
                 {
-                    return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
+                    return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
                 }
 
                 if (this.IsSlope2Enabled && !this.IsSlope3Enabled && !this.IsSlope4Enabled)
                 {
-                    return StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
-                        SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopIn7);
+                    return StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
+                        SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopIn7);
                 }
 
-                return StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelTwo,
-                    SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopIn7, SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopIn8);
+                return StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelTwo,
+                    SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopIn7, SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopIn8);
             }
         }
 

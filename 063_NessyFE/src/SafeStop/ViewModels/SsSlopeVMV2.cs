@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
+using ImageUtils = lib.WpfExtensions.Core.Tools.ImageUtils;
 using NessyFE.SafeStop.Properties;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -99,7 +100,7 @@ namespace NessyFE.SafeStop.ViewModels
         #region BaseVM overrides
         public override string GetPageTitle()
         {
-            return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopePageTitle;
+            return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopePageTitle;
         }
 
         /// <summary>
@@ -107,7 +108,7 @@ namespace NessyFE.SafeStop.ViewModels
         /// </summary>
         public override string HeadLine
         {
-            get { return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopePageTitle; }
+            get { return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopePageTitle; }
         }
         #endregion BaseVM overrides
 
@@ -306,15 +307,15 @@ namespace NessyFE.SafeStop.ViewModels
             // IsSlope4Enabled already implies IsSlope3Enabled.
             RampDescriptionText1 =
                 IsSlope2Enabled
-                    ? StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
-                        strings.cl0NessyFunctionElementsSafeStopV2In6)
-                    : strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
+                    ? StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
+                        strings.cl0DorrerenFunctionElementsSafeStopV2In6)
+                    : strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
 
             RampDescriptionText2 =
                 (IsSlope3Enabled || IsSlope4Enabled)
-                    ? StringHelper.SafeFormat(strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
-                        strings.cl0NessyFunctionElementsSafeStopV2In7)
-                    : strings.cl0NessyFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
+                    ? StringHelper.SafeFormat(strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelOne,
+                        strings.cl0DorrerenFunctionElementsSafeStopV2In7)
+                    : strings.cl0DorrerenFunctionElementsSafeStopSlopeColumnHeaderSlopeSelNone;
         }
 
         public bool IsInputSlopeSelect2Visible

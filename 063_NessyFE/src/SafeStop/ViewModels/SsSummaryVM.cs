@@ -86,28 +86,28 @@ namespace NessyFE.SafeStop.ViewModels
             {
                 var slope1 = new SlopeObjectForOverview
                 {
-                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSummaryViewPageDeceleration, 1),
+                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSummaryViewPageDeceleration, 1),
                     MotionParameter = SafeStopSlopeBL.SlopeSpeed1,
                     TimeParameter = SafeStopSlopeBL.SlopeTime1,
                     SlopeParameter = SafeStopSlopeBL.BaseSlopeValue1
                 };
                 var slope2 = new SlopeObjectForOverview
                 {
-                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSummaryViewPageDeceleration, 2),
+                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSummaryViewPageDeceleration, 2),
                     MotionParameter = SafeStopSlopeBL.SlopeSpeed2,
                     TimeParameter = SafeStopSlopeBL.SlopeTime2,
                     SlopeParameter = SafeStopSlopeBL.BaseSlopeValue2
                 };
                 var slope3 = new SlopeObjectForOverview
                 {
-                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSummaryViewPageDeceleration, 3),
+                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSummaryViewPageDeceleration, 3),
                     MotionParameter = SafeStopSlopeBL.SlopeSpeed3,
                     TimeParameter = SafeStopSlopeBL.SlopeTime3,
                     SlopeParameter = SafeStopSlopeBL.BaseSlopeValue3
                 };
                 var slope4 = new SlopeObjectForOverview
                 {
-                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSummaryViewPageDeceleration, 4),
+                    Title = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSummaryViewPageDeceleration, 4),
                     MotionParameter = SafeStopSlopeBL.SlopeSpeed4,
                     TimeParameter = SafeStopSlopeBL.SlopeTime4,
                     SlopeParameter = SafeStopSlopeBL.BaseSlopeValue4
@@ -149,7 +149,7 @@ namespace NessyFE.SafeStop.ViewModels
 
         public override string GetPageTitle()
         {
-            return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSummaryViewPageTitle;
+            return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSummaryViewPageTitle;
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace NessyFE.SafeStop.ViewModels
         {
             get
             {
-                return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopOverviewHeaderLine;
+                return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopOverviewHeaderLine;
             }
         }
 

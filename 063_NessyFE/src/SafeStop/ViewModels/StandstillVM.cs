@@ -5,7 +5,6 @@ using lib.WpfExtensions.Core.Data;
 using lib.WpfExtensions.Core.Tools;
 using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.Common;
-using Dorreren.FE.Common.Extensions;
 using Dorreren.FE.Common.FooterData;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.SafeStop.BL;
@@ -27,7 +26,7 @@ namespace NessyFE.SafeStop.ViewModels
         /// <inheritdoc/>
         public override string GetPageTitle()
         {
-            return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopV2StandstillPageTitle;
+            return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopV2StandstillPageTitle;
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace NessyFE.SafeStop.ViewModels
 
         public override string HeadLine
         {
-            get { return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopV2StopTypesPageTitle; }
+            get { return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopV2StopTypesPageTitle; }
         }
 
         public ImageSource ImgClock
@@ -126,7 +126,7 @@ namespace NessyFE.SafeStop.ViewModels
 
         public override string GetPageTitle()
         {
-            return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopV2StopTypesPageTitle;
+            return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopV2StopTypesPageTitle;
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace NessyFE.SafeStop.ViewModels
 
         public override string GetPageTitle()
         {
-            return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle;
+            return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle;
         }
 
         #endregion
@@ -93,7 +93,7 @@ namespace NessyFE.SafeStop.ViewModels
 
         public override string HeadLine
         {
-            get { return SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle; }
+            get { return SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopSlopeSwitchOfDelaysPageTitle; }
         }
 
         public IUIData BrakeEnableOffDelay

@@ -7,7 +7,6 @@ namespace NessyFE.SafeStopV2.Inputs
     using Dorreren.FE.Interfaces;
     using Dorreren.FE;
     using Dorreren.FE.TypedObjects;
-    using Telegrams = Dorreren.FE.Telegrams;
 
     [GeneratedCode("Examplecorp.Nessy.CodeGen.CSProject", "1.2.6.0")]
     [Category("Inputs")]

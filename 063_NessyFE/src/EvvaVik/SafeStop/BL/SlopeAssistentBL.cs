@@ -2,12 +2,10 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using lib.WpfExtensions.Core.Data;
-using EvvaVik.Common.BL.Capabilities;
-using EvvaVik.Common.BL.Capabilities.Plugins;
-using EvvaVik.Common.BL;
-using EvvaVik.SafeStop.Properties;
+using Dorreren.FE.Common.BL;
+using NessyFE.SafeStop.Properties;
 
-namespace EvvaVik.SafeStop.BL
+namespace NessyFE.SafeStop.BL
 {
     /// <summary>
     /// Derives braking ramp, stopping time and stopping distance from delays, start speed and
@@ -650,7 +648,7 @@ namespace EvvaVik.SafeStop.BL
             return (_startSpeedNormalizedValue * ((double)StopTriggerDelay.Value - SpeedAquisitationDelay.Value) +
                 (_startSpeedNormalizedValue + 0.5 * GetSpeedOvershoot()) * GetAccelerationTime() +
                 0.5 * (_startSpeedNormalizedValue + GetSpeedOvershoot()) * GetDecelerationTime())
-                    / _safeStopBL.DorrerenLogicTime;
+                    / _safeStopBL.NessyLogicTime;
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace EvvaVik.SafeStop.BL
+namespace NessyFE.SafeStop.BL
 {
     /// <summary>
     /// Pairs a slope index with its normalized slope value.

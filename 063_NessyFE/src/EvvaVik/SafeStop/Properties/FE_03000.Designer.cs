@@ -1,4 +1,4 @@
-namespace EvvaVik.SafeStop.Properties
+namespace NessyFE.SafeStop.Properties
 {
     using System;
     using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Dorreren.FE.Common;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Factory;
 using Dorreren.FE.Common.FE;
-using Dorreren.FE.Common.Page.PageModels;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.ExtensionPackages.Types;
 using Dorreren.FE.Interfaces;
@@ -71,8 +70,8 @@ namespace NessyFE.SafeStop.BL.V1
         {
             get
             {
-                _fbInfo.Name = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopFunctionBlockName;
-                _fbInfo.SubName = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopFunctionBlockName;
+                _fbInfo.Name = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopFunctionBlockName;
+                _fbInfo.SubName = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopFunctionBlockName;
                 _fbInfo.SetMotionCategory(FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }
@@ -86,28 +85,28 @@ namespace NessyFE.SafeStop.BL.V1
                 IFunctionBlockInOutParamter result = base.DefaultInputOutput;
                 // Pin positions are fixed: SafeStopBL reads inputs 2 to 5 as the two safe-stop
                 // pairs and input 8 as the stop-2 reset, so reordering here breaks that mapping.
-                result.Inputs[0].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn1;
-                result.Inputs[1].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn2;
-                result.Inputs[2].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn3;
-                result.Inputs[3].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn4;
+                result.Inputs[0].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn1;
+                result.Inputs[1].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn2;
+                result.Inputs[2].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn3;
+                result.Inputs[3].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn4;
                 // Inputs 3, 5, 6, 7 and 8 start deactivated; with 2 and 4 active, the first choice
                 // reads 1 and the second choice reads 1 as well.
                 result.Inputs[3].Activated = false;
-                result.Inputs[4].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn5;
-                result.Inputs[5].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn6;
+                result.Inputs[4].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn5;
+                result.Inputs[5].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn6;
                 result.Inputs[5].Activated = false;
-                result.Inputs[6].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn7;
+                result.Inputs[6].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn7;
                 result.Inputs[6].Activated = false;
-                result.Inputs[7].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn8;
+                result.Inputs[7].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn8;
                 result.Inputs[7].Activated = false;
-                result.Inputs[8].InOutDescription = strings.cl0NessyFunctionElementsSafeStopIn9;
+                result.Inputs[8].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopIn9;
                 result.Inputs[8].Activated = false;
 
-                result.Outputs[0].InOutDescription = strings.cl0NessyFunctionElementsSafeStopOut1;
-                result.Outputs[1].InOutDescription = strings.cl0NessyFunctionElementsSafeStopOut2;
-                result.Outputs[2].InOutDescription = strings.cl0NessyFunctionElementsSafeStopOut3;
-                result.Outputs[3].InOutDescription = strings.cl0NessyFunctionElementsSafeStopOut4;
-                result.Outputs[4].InOutDescription = strings.cl0NessyFunctionElementsSafeStopOut5;
+                result.Outputs[0].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopOut1;
+                result.Outputs[1].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopOut2;
+                result.Outputs[2].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopOut3;
+                result.Outputs[3].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopOut4;
+                result.Outputs[4].InOutDescription = strings.cl0DorrerenFunctionElementsSafeStopOut5;
                 return result;
             }
         }
@@ -158,7 +157,7 @@ namespace NessyFE.SafeStop.BL.V1
             var ssFe = feBase as SSFE;
             if (ssFe != null)
             {
-                retValue.AddRange(PlausiCheckMotionInputs.CheckPlausibility(ssFe, message, Dorreren.FE.Common.BL.UnitViewMode.ValuesOnly));
+                retValue.AddRange(PlausiCheckMotionInputs.CheckPlausibility(ssFe, message, Dorreren.FE.Common.BL.UnitViewMode.OnlySpeed));
                 retValue.AddRange(PlausiCheckSlopes.CheckPlausibility(ssFe));
 
                 retValue.AddRange(PlausiCheckSafeStopInputs.CheckPlausibility(fbInOut));

@@ -5,16 +5,15 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
-using Dorreren.FE.Utility;
 using Norvatec.Nessy.Misc.Utils;
 using NessyFE.SafeStop.PlausiChecks.V1;
 using NessyFETypes.DMonUIMotionTypes;
-using SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 using lib.WpfExtensions.Core.Data;
 
 namespace NessyFE.SafeStop.BL.V1
 {
-    internal sealed class SafeStopSlope : ISafeStopSlope
+    internal sealed class SafeStopSlope : ISafeStopSlope, IDisposable
     {
         private const uint MinSlopeSpeedValue = 1;
         private readonly SSFE _fe;
@@ -565,7 +564,7 @@ namespace NessyFE.SafeStop.BL.V1
         {
             var index = (int)data.UIData.Data;
             // Time is always in milliseconds, independent of the selected speed unit.
-            data.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.UIData.Label = Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             data.OverrideReturnValue(_fe.SlopesUI.Slopes[index].TimeValue.Value);
         }
 

@@ -35,18 +35,18 @@ namespace NessyFE.SafeStop.BL.V1
 
             _slopeStartDelay = FEToUIDataBinder.BindToUIData(_fe.StopSlopeDelay, null, null);
             var data = (NumericUIData<byte>)_slopeStartDelay.UIData;
-            data.Label = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.Label = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             // Delays step in 4 ms units.
             data.Interval = 4;
 
             _brakeEnableOffDelay = FEToUIDataBinder.BindToUIData(_fe.BrakeEnaOffDelay, null, null);
             data = (NumericUIData<byte>)_brakeEnableOffDelay.UIData;
-            data.Label = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.Label = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             data.Interval = 4;
 
             _torqueEnableOffDelay = FEToUIDataBinder.BindToUIData(_fe.TorqueOffDelay, null, null);
             data = (NumericUIData<byte>)_torqueEnableOffDelay.UIData;
-            data.Label = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.Label = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             data.Interval = 4;
 
             // Choice 0, 1 or 2 is the number of active pins in the pair; Data 1 selects pins 2 and

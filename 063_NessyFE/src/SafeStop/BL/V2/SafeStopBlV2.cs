@@ -8,14 +8,14 @@ namespace NessyFE.SafeStop.BL.V2
     using lib.WpfExtensions.Core.Data;
     using NessyFE.SafeStop.PlausiChecks.V2;
     using NessyFE.SafeStopV2;
-    using SsResourcePackage.Resources;
+    using static NessyFE.SafeStop.SsResourcePackage;
 
     /// <summary>
     /// Bridges the safe-stop function element to its settings screen. Every displayed value is read
     /// live from the element or from the input/output parameters through callbacks, so the screen
     /// always reflects the stored state rather than a cached copy.
     /// </summary>
-    internal sealed class SafeStopBLV2 : ISafeStopBL
+    internal sealed class SafeStopBLV2 : ISafeStopBL, IDisposable
     {
         private const int Sws11InputIndex = 1;
         private const int Sws12InputIndex = 2;
@@ -49,11 +49,11 @@ namespace NessyFE.SafeStop.BL.V2
             // 4.
             _slopeStartDelay = FEToUIDataBinder.BindToUIData(_nf.StopRampStartDelay, null, null);
             NumericUIData<byte> numericUIData = (NumericUIData<byte>)_slopeStartDelay.UIData;
-            numericUIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            numericUIData.Label = Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             numericUIData.Interval=4;
             _brakeEnableOffDelay = FEToUIDataBinder.BindToUIData(_nf.BrakeEnableOffDelay, null, null);
             NumericUIData<byte> numericUIData1 = (NumericUIData<byte>)_brakeEnableOffDelay.UIData;
-            numericUIData1.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            numericUIData1.Label = Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             numericUIData1.Interval = 4;
             // A change in the brake delay can flip the torque-versus-brake check, so both displays
             // are refreshed by this handler.
@@ -62,7 +62,7 @@ namespace NessyFE.SafeStop.BL.V2
             _torqueEnableOffDelay = FEToUIDataBinder.BindToUIData(_nf.TorqueEnableOffDelay, null, null);
             _torqueEnableOffDelay.UIData.GetValueCallback += GetValueTorqueEnableOffDelay;
             NumericUIData<byte> numericUIData2 = (NumericUIData<byte>)_torqueEnableOffDelay.UIData;
-            numericUIData2.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            numericUIData2.Label = Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
             numericUIData2.Interval = 4;
 
             // Data is set to 1 or 2 to tell the shared callbacks which stop this choice belongs

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
-using NessyFE.SafeStop.BL.Assistant;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.FE;
 using Dorreren.FE.Common.BL;
@@ -17,7 +16,7 @@ using NessyFE.SafeStopV2;
 
 namespace NessyFE.SafeStop.BL.V2
 {
-  internal sealed class SafeStopSlopeV2 : ISafeStopSlope
+  internal sealed class SafeStopSlopeV2 : ISafeStopSlope, IDisposable
   {
     /// <summary>
     /// The speed fields start with a lower bound of 1, so a normalized speed of zero cannot be
@@ -528,7 +527,7 @@ namespace NessyFE.SafeStop.BL.V2
       // The step width label uses a unit from a separate adapter, built from whether the selected
       // speed is linear. It is not taken from the speed unit directly.
       var nonLinearAdapter = new MotionUiParameterAdapter(
-        _motionAdapter.IsSpeedLinear(_motionAdapter.SelectedSpeed), SpeedPositionSync.SpeedSync);
+        _motionAdapter.IsSpeedLinear(_motionAdapter.SelectedSpeed), SpeedPositionSync.UpdateSpeed);
       BaseSlopeValue1.Label = nonLinearAdapter.SelectedSpeedUnitString;
       BaseSlopeValue2.Label = nonLinearAdapter.SelectedSpeedUnitString;
       BaseSlopeValue3.Label = nonLinearAdapter.SelectedSpeedUnitString;
@@ -595,7 +594,7 @@ namespace NessyFE.SafeStop.BL.V2
     {
       var slope = (int)data.UIData.Data;
       // The label is set on every read, so it always shows milliseconds.
-      data.UIData.Label = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+      data.UIData.Label = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
       data.OverrideReturnValue(_fe.SlopesUI.Slopes[slope].TimeValue.Value);
     }
     #endregion

@@ -4,7 +4,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.FE.GenericUI.FEBinding;
 using Dorreren.FE.Types;
 using NessyFE.SafeStop.Diagspace;
-using static SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 using lib.WpfExtensions.Core.Data;
 
 namespace NessyFE.SafeStop.OnlineElement.V1
@@ -44,25 +44,25 @@ namespace NessyFE.SafeStop.OnlineElement.V1
                 switch(uiDataValue)
                 {
                     case SSDiagspaceInfoStateValues.AllOff:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitAllOff;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitAllOff;
                         break;
                     case SSDiagspaceInfoStateValues.Standstill1:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStandstill1;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStandstill1;
                         break;
                     case SSDiagspaceInfoStateValues.Standstill2:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStandstill2;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStandstill2;
                         break;
                     case SSDiagspaceInfoStateValues.Stopslope:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStopSlope;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStopSlope;
                         break;
                     case SSDiagspaceInfoStateValues.StopslopeDelay:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStopslopeDelay;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStopslopeDelay;
                         break;
                     case SSDiagspaceInfoStateValues.WaitForEnable:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitWaitForEnable;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitWaitForEnable;
                         break;
                     case SSDiagspaceInfoStateValues.WaitForTrigger:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitWaitForTrigger;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitWaitForTrigger;
                         break;
                     default:
                         // This fallback text is fixed and not localized.

@@ -26,7 +26,7 @@ namespace NessyFE.SafeStop.OnlineElement.V1
             OnlineElement.UIData.PropertyChanged += UIDataSpeedLimitPropertyChanged;
             // The adapter is placed in Data before "Value" is raised, because the handler reads it
             // from there to convert the value.
-            OnlineElement.UIData.Data = new FunctionElementOnlineElementDataMotion
+            OnlineElement.UIData.Data = new FunctionElementOnlineElementDataMotion(FunctionElementOnlineElementState.Numeric)
             {
                 MotionUiAdapter = _parameterAdapter,
                 UnitString = _parameterAdapter.SelectedSpeedUnitString

@@ -3,7 +3,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.FE.GenericUI.FEBinding;
 using NessyFE.SafeStopV2.Diagspace;
-using static SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 using lib.WpfExtensions.Core.Data;
 using Dorreren.FE.Types;
 
@@ -45,16 +45,16 @@ namespace NessyFE.SafeStop.OnlineElement.V2
                     // Each phase is mapped to the first version's label for the matching state.
                     // For example, TorqueOff shows the AllOff text.
                     case Nfssv2DiagspaceInfoStopPhaseValues.TorqueOff:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitAllOff;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitAllOff;
                         break;
                     case Nfssv2DiagspaceInfoStopPhaseValues.Stop1StandstillMonitoring:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStandstill1;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStandstill1;
                         break;
                     case Nfssv2DiagspaceInfoStopPhaseValues.Stop2StandstillMonitoring:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStandstill2;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStandstill2;
                         break;
                     case Nfssv2DiagspaceInfoStopPhaseValues.StopRampStartDelay:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitStopslopeDelay;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitStopslopeDelay;
                         break;
                     case Nfssv2DiagspaceInfoStopPhaseValues.StopRampMonitoring:
                         // This label is a fixed English text, not taken from the localized
@@ -62,10 +62,10 @@ namespace NessyFE.SafeStop.OnlineElement.V2
                         uiData.Label = "Stop Ramp Monitoring";
                         break;
                     case Nfssv2DiagspaceInfoStopPhaseValues.WaitForEnable:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitWaitForEnable;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitWaitForEnable;
                         break;
                     case Nfssv2DiagspaceInfoStopPhaseValues.WaitForStopRequest:
-                        uiData.Label = strings.cl0NessyFunctionElementsSafeStopDiagnoseSpeedLimitWaitForTrigger;
+                        uiData.Label = strings.cl0DorrerenFunctionElementsSafeStopDiagnoseSpeedLimitWaitForTrigger;
                         break;
                     default:
                         // Any value not matched by a case gets this fixed fallback text.

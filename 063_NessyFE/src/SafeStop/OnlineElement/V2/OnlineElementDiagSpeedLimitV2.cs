@@ -26,7 +26,7 @@ namespace NessyFE.SafeStop.OnlineElement.V2
             // already converted.
             OnlineElement = FEToUIDataBinder.BindToUIData(numericType);
             OnlineElement.UIData.PropertyChanged += UIDataSpeedLimitPropertyChanged;
-            OnlineElement.UIData.Data = new FunctionElementOnlineElementDataMotion
+            OnlineElement.UIData.Data = new FunctionElementOnlineElementDataMotion(FunctionElementOnlineElementState.Numeric)
             {
                 MotionUiAdapter = _parameterAdapter,
                 UnitString = _parameterAdapter.SelectedSpeedUnitString

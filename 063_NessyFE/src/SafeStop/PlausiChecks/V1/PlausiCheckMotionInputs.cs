@@ -4,7 +4,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.PlausiChecks;
 using Dorreren.FE.Interfaces;
-using Dorreren.LogicEditor.GlobalConfiguration;
+using Dorreren.FE.TypedObjects;
 using NessyFE.SafeStop;
 using NessyFETypes.DMonUIMotionTypes;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using NessyFE.SafeStop;
-using static SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 
 namespace NessyFE.SafeStop.PlausiChecks.V1
 {
@@ -26,8 +26,8 @@ namespace NessyFE.SafeStop.PlausiChecks.V1
                 {
                     var resultObject = new FunctionBlockPlausibilityResultObject
                     {
-                        ParameterName = Strings.cl0NessyFunctionElementsSafeStopSlopePlausiMessageParam,
-                        FailureText = Strings.cl0NessyFunctionElementsSafeStopSlopePlausiMessage,
+                        ParameterName = Strings.cl0DorrerenFunctionElementsSafeStopSlopePlausiMessageParam,
+                        FailureText = Strings.cl0DorrerenFunctionElementsSafeStopSlopePlausiMessage,
                     };
                     result.Add(resultObject);
                     break;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using static SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.SafeStop.PlausiChecks.V2
@@ -18,8 +18,8 @@ namespace NessyFE.SafeStop.PlausiChecks.V2
             {
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = Strings.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessageParam,
-                    FailureText = Strings.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessage,
+                    ParameterName = Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessageParam,
+                    FailureText = Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessage,
                 };
                 result.Add(resultObject);
             }
@@ -27,14 +27,14 @@ namespace NessyFE.SafeStop.PlausiChecks.V2
             {
                 var resultObject = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = Strings.cl0NessyFunctionElementsSafeStopSlopeInputsPlausiMessageParam,
+                    ParameterName = Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsPlausiMessageParam,
                 };
                 // The failure text names inputs 1 and 7 by their configured descriptions, so the
                 // message follows the user's labels.
                 var inputName1 = inOutParamter.Inputs[1].InOutDescription;
                 var inputName7 = inOutParamter.Inputs[7].InOutDescription;
                 var msg = StringHelper.SafeFormat(
-                    Strings.cl0NessyFunctionElementsSafeStopSlopeInputsResetOrInput1MustActivePlausiMessage, 
+                    Strings.cl0DorrerenFunctionElementsSafeStopSlopeInputsResetOrInput1MustActivePlausiMessage, 
                     inputName1, 
                     inputName7);
                 resultObject.FailureText = msg;

@@ -3,7 +3,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using NessyFE.SafeStop;
 using NessyFE.SafeStopV2;
-using static SsResourcePackage.Resources;
+using static NessyFE.SafeStop.SsResourcePackage;
 
 namespace NessyFE.SafeStop.PlausiChecks.V2
 {
@@ -27,8 +27,8 @@ namespace NessyFE.SafeStop.PlausiChecks.V2
                 {
                     var resultObject = new FunctionBlockPlausibilityResultObject
                     {
-                        ParameterName = Strings.cl0NessyFunctionElementsSafeStopSlopePlausiMessageParam,
-                        FailureText = Strings.cl0NessyFunctionElementsSafeStopSlopePlausiMessage,
+                        ParameterName = Strings.cl0DorrerenFunctionElementsSafeStopSlopePlausiMessageParam,
+                        FailureText = Strings.cl0DorrerenFunctionElementsSafeStopSlopePlausiMessage,
                     };
                     result.Add(resultObject);
                     break;

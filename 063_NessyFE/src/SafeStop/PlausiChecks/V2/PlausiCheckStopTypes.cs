@@ -29,10 +29,10 @@ namespace NessyFE.SafeStop.PlausiChecks.V2
             {
                 var fpro = new FunctionBlockPlausibilityResultObject();
 
-                fpro.ParameterName = SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopParameterTorqueEnableOffDelay;
+                fpro.ParameterName = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopParameterTorqueEnableOffDelay;
                 // The message names the brake delay as the lower limit for the torque delay.
-                fpro.FailureText = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopPlausiCheckTorqueEnableOffDelay,
-                    SsResourcePackage.Resources.Strings.cl0NessyFunctionElementsSafeStopParameterBrakeEnableOffDelay,
+                fpro.FailureText = StringHelper.SafeFormat(SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopPlausiCheckTorqueEnableOffDelay,
+                    SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopParameterBrakeEnableOffDelay,
                     fpro.ParameterName);
 
                 results.Add(fpro);

@@ -1,10 +1,10 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
 
-namespace EvvaVik.SafeStop.BL.EasyApp
+namespace NessyFE.SafeStop.BL.EasyApp
 {
     /// <summary>
     /// Connects the stop settings of a function block to easy-setup editor values. Each value has a

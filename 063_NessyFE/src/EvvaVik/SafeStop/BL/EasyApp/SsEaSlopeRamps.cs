@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
 
-namespace EvvaVik.SafeStop.BL.EasyApp
+namespace NessyFE.SafeStop.BL.EasyApp
 {
     /// <summary>
     /// Exposes the four braking ramps as one complex screen item, each ramp shown as a speed row
@@ -41,17 +41,17 @@ namespace EvvaVik.SafeStop.BL.EasyApp
             _fe.SlopesUI.ValueChanged += OnSlopesUiOnValueChanged;
         }
 
-        private void OnSlopesUiOnValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+        private void OnSlopesUiOnValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             SlopeExtenderData.UpdateData();
         }
 
-        private void OnBufferedValueOnValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+        private void OnBufferedValueOnValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             SlopeExtenderData.UpdateData();
         }
 
-        private void OnDecSlopeOnValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+        private void OnDecSlopeOnValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             SlopeExtenderData.UpdateData();
         }
@@ -135,7 +135,7 @@ namespace EvvaVik.SafeStop.BL.EasyApp
             using (var adapter =
                 new MotionUiParameterAdapter(
                     _fe.MotionUI, _fe.InMotion1,
-                    SpeedPositionSync.NoSync))
+                    SpeedPositionSync.None))
             {
                 return adapter.SelectedSpeedUnitString;
             }
@@ -198,7 +198,7 @@ namespace EvvaVik.SafeStop.BL.EasyApp
             using (var adapter =
                 new MotionUiParameterAdapter(
                     _fe.MotionUI, _fe.InMotion1,
-                    SpeedPositionSync.NoSync))
+                    SpeedPositionSync.None))
             {
                 return adapter.FromNormalizedSpeedValue(value);
             }

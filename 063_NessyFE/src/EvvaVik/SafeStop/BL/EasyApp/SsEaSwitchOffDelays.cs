@@ -1,7 +1,7 @@
 using System;
-using EvvaVik.Common.EasyApps;
+using Dorreren.FE.Common.EasyApps;
 
-namespace EvvaVik.SafeStop.BL.EasyApp
+namespace NessyFE.SafeStop.BL.EasyApp
 {
     /// <summary>
     /// Exposes the brake and torque switch-off delays as two screen items sharing one set of lock
@@ -46,13 +46,13 @@ namespace EvvaVik.SafeStop.BL.EasyApp
         }
 
         private void OnTorqueOffDelayOnValueChanged(object sender,
-            EvvaVik.Interfaces.ValueChangedEventArgs e)
+            Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             TorqueEnableOffDelay.UpdateData();
         }
 
         private void OnBrakeEnaOffDelayOnValueChanged(object sender,
-            EvvaVik.Interfaces.ValueChangedEventArgs e)
+            Dorreren.FE.Interfaces.ValueChangedEventArgs e)
         {
             BrakeEnableOffDelay.UpdateData();
         }

@@ -1,23 +1,23 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.FE;
-using EvvaVik.Common.Factory;
-using EvvaVik.ExtensionPackages.Types;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using EvvaVik.SafeStop.PlausiChecks.V2;
-using EvvaVik.SafeStop.Report;
-using EvvaVik.SafeStopV2;
-using EvvaVik.SafeStopV2.Inputs;
-using EvvaVikTypes.DMonExtendedMotionTypes;
-using EvvaVikTypes.DMonUIExtendedMotionTypes;
-using EvvaVikTypes.DMonUISlopesType;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.ExtensionPackages.Types;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using NessyFE.SafeStop.PlausiChecks.V2;
+using NessyFE.SafeStop.Report;
+using NessyFE.SafeStopV2;
+using NessyFE.SafeStopV2.Inputs;
+using NessyFETypes.DMonExtendedMotionTypes;
+using NessyFETypes.DMonUIExtendedMotionTypes;
+using NessyFETypes.DMonUISlopesType;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 
-namespace EvvaVik.SafeStop.BL.V2
+namespace NessyFE.SafeStop.BL.V2
 {
     public sealed class FunctionBlockDescriptionV2
         : FunctionElementDescriptionBase
@@ -34,7 +34,7 @@ namespace EvvaVik.SafeStop.BL.V2
                 switch (number)
                 {
                     case 0:
-                        return OnlineElementsFactory.MotionTypeToUiData((GlbXMotionType)fe.MotionIn, inOut, new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)fe.InMotion1, (GlbUI_XMotionType)fe.InMotion1, SpeedPositionSync.PositionIsMaster), null, null);
+                        return OnlineElementsFactory.MotionTypeToUiData((GlbXMotionType)fe.MotionIn, inOut, new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)fe.InMotion1, (GlbUI_XMotionType)fe.InMotion1, SpeedPositionSync.UpdatePosition), null, null);
                 }
             }
 
@@ -121,7 +121,7 @@ namespace EvvaVik.SafeStop.BL.V2
                 // in the constructor, so each read uses the strings available at that time.
                 _fbInfo.Name = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopFunctionBlockNameV2;
                 _fbInfo.SubName = SsResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSafeStopFunctionBlockNameV2;
-                _fbInfo.SetMotionCategory(EvvaVik.Common.FeResourcePackage.Resources.Strings);
+                _fbInfo.SetMotionCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }
         }
@@ -130,13 +130,13 @@ namespace EvvaVik.SafeStop.BL.V2
         {
             // Pages appear in the order they are inserted. The units page is the only one passed
             // true in the fifth argument.
-            var factoryFunctions = new Factory.FactoryFunctionsV2(functionBlock);
+            var factoryFunctions = new Factory.FactoryFunctionsV2(functionBlock, fbInOut);
             configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateReportPage(), null, false, readOnly, false, false);
             configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateUnitsPage(), null, true, readOnly, false, false);
             configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateMocSafeStopSlopePage(), null, false, readOnly, false, false);
             configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateSafeStopStandstillPage(), null, false, readOnly, false, false);
             configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateMocRampTypesPage(), null, false, readOnly, false, false);
-            configDialog.InsertConfigPage(functionBlock, fbInOut, EvvaVik.Common.ViewModels.FeUserCommentPageVM.Create(), null, false, readOnly, false, false);
+            configDialog.InsertConfigPage(functionBlock, fbInOut, Dorreren.FE.Common.ViewModels.FeUserCommentPageVM.Create(), null, false, readOnly, false, false);
             // The factory is handed to the dialog so that it is disposed when the dialog closes.
             configDialog.AddItemThatShouldDisposeWhileClosing(factoryFunctions);
         }
