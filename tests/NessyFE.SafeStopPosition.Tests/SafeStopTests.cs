@@ -104,6 +104,33 @@ namespace NessyFE.SafeStopPosition.Tests
         }
 
         [Fact]
+        public void V2_StopInputsAndResetSwitchTheirPins_RampStepWidthFollowsSpeedAndTime()
+        {
+            var (_, block) = Place(1);
+            var fe = (Nfssv2FE)block.FunctionBlockConfiguration.FunctionElementRI;
+            var pins = block.FunctionBlockInOutputs;
+            using (var motion = new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.InMotion1))
+            using (var bl = new SafeStopBLV2(fe, motion) { FeInOutParam = pins })
+            using (var slopes = new SafeStopSlopeV2(fe, motion) { FeInOutParam = pins })
+            {
+                // V2's pins: stop 1 on 1 and 2, stop 2 on 3 and 4, the stop 2 reset on 7, inhibit motion flags on 8.
+                bl.SafeStop1Inputs.Value = (byte)0;
+                bl.SafeStop2Inputs.Value = (byte)2;
+                Assert.Equal(new[] { false, false, true, true }, pins.Inputs.Skip(1).Take(4).Select(p => p.Activated));
+                Assert.Single(((IFunctionElementRiUiParameter)block.Description).CheckUiParameterValid(pins, fe, null));
+                bl.Stop2Reset.Value = true;
+                bl.InputInhibitMotionFlagsReaction.Value = true;
+                Assert.Equal((true, true), (pins.Inputs[7].Activated, pins.Inputs[8].Activated));
+                Assert.Empty(((IFunctionElementRiUiParameter)block.Description).CheckUiParameterValid(pins, fe, null));
+
+                slopes.SlopeCount.Value = (byte)1;
+                fe.SlopesUI.Slopes[0].NormalizedSpeed.Value = 500;
+                slopes.SlopeTime1.Value = 250u;
+                Assert.Equal(500 * 65536 / 250, fe.StopRampStepWidth[0].Value);
+            }
+        }
+
+        [Fact]
         public void Plausibility_V1ReportsASteeperLaterSlope_V2ATorqueDelayBelowTheBrakeDelay()
         {
             var (_, v1Block) = Place(0);
