@@ -5,6 +5,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using NessyFE.And;
+using NessyFE.Or;
 using NessyFE.TestGates;
 using Dorreren.Applications.Interfaces.V1_0_0;
 using Dorreren.FE.Data;
@@ -27,7 +29,7 @@ namespace Dorreren.Applications.CodeGenerator.Tests
         [Fact]
         public void Generate_writes_both_projects_and_the_application_and_streams_classes_compile_and_run()
         {
-            Generate(TestAndFE.Info.FunctionId, TestOrFE.Info.FunctionId);
+            Generate(NfandFE.Info.FunctionId, NforFE.Info.FunctionId);
 
             var app = Path.Combine(_dir, "Nessy.Applications.GateApp");
             foreach (var file in new[] { "Properties/AssemblyInfo.cs", "UI/GateAppUI.xaml", "UI/GateAppUI.xaml.cs", "GateApp.cs", "GateAppStreams.cs", "Nessy.Applications.GateApp.csproj", "Nessy.Applications.GateApp.xml" })
@@ -48,7 +50,7 @@ namespace Dorreren.Applications.CodeGenerator.Tests
             var application = (IDorrerenApplication)Activator.CreateInstance(result.CompiledAssembly.GetType("Nessy.Applications.GateApp.GateApp"));
             Assert.True(application.SupportsModule("FS-IO"));
             Assert.False(application.SupportsModule("FS-XY"));
-            var fes = new IFEBase[] { new TestAndFE(), new TestOrFE() };
+            var fes = new IFEBase[] { new NfandFE(), new NforFE() };
             Assert.True(application.SupportsConfig(new DorrerenConfig(NessyConfigStream.WriteFEsToStream(fes), DorrerenUIStream.WriteFEsToStream(fes))));
         }
 
@@ -56,7 +58,7 @@ namespace Dorreren.Applications.CodeGenerator.Tests
         public void A_position_whose_FE_is_not_in_the_registry_is_reported_with_CodeGeneratorException()
         {
             Exception error = null;
-            var dialogs = WithDialogsClosed(() => error = Record.Exception(() => Generate(TestAndFE.Info.FunctionId, 999)));
+            var dialogs = WithDialogsClosed(() => error = Record.Exception(() => Generate(NfandFE.Info.FunctionId, 999)));
 
             Assert.IsType<CodeGeneratorException>(error);
             Assert.Contains("FE-ID 999", error.Message);
@@ -67,24 +69,24 @@ namespace Dorreren.Applications.CodeGenerator.Tests
         [Fact]
         public void FEUICodeGenerator_writes_the_xaml_and_code_behind_of_one_class()
         {
-            FEUICodeGenerator.Generate(new TestAndFE(), _dir);
+            FEUICodeGenerator.Generate(new NfandFE(), _dir);
 
-            var xaml = XDocument.Load(Path.Combine(_dir, "UI", "TestAndFEUI.xaml"));
+            var xaml = XDocument.Load(Path.Combine(_dir, "UI", "NfandFEUI.xaml"));
             XNamespace x = "http://schemas.microsoft.com/winfx/2006/xaml";
-            Assert.Equal("NessyFE.TestGates.UI.TestAndFEUI", (string)xaml.Root.Attribute(x + "Class"));
+            Assert.Equal("NessyFE.And.UI.NfandFEUI", (string)xaml.Root.Attribute(x + "Class"));
             // 074 builds the generic UI as Nessy.FE.GenericUI.
             Assert.Equal("clr-namespace:Dorreren.FE.GenericUI;assembly=Nessy.FE.GenericUI", (string)xaml.Root.Attribute(XNamespace.Xmlns + "GenericUI"));
-            var code = File.ReadAllText(Path.Combine(_dir, "UI", "TestAndFEUI.xaml.cs"));
-            Assert.Contains("namespace NessyFE.TestGates.UI", code);
-            Assert.Contains("internal sealed partial class TestAndFEUI", code);
-            Assert.Contains("public TestAndFEUI(TestAndFE fe)", code);
+            var code = File.ReadAllText(Path.Combine(_dir, "UI", "NfandFEUI.xaml.cs"));
+            Assert.Contains("namespace NessyFE.And.UI", code);
+            Assert.Contains("internal sealed partial class NfandFEUI", code);
+            Assert.Contains("public NfandFEUI(NfandFE fe)", code);
         }
 
         [Fact]
         public void FEs_are_taken_by_the_code_generators_tool_name_on_their_own_type_or_a_base()
         {
             FEUICodeGenerator.Generate(new CustomAndFE(), _dir);
-            Assert.Contains("private readonly TestAndFE _fe;", File.ReadAllText(Path.Combine(_dir, "UI", "CustomAndFEUI.xaml.cs")));
+            Assert.Contains("private readonly NfandFE _fe;", File.ReadAllText(Path.Combine(_dir, "UI", "CustomAndFEUI.xaml.cs")));
 
             Exception error = null;
             WithDialogsClosed(() => error = Record.Exception(() => FEUICodeGenerator.Generate(new DriftedFE(), _dir)));
@@ -94,8 +96,8 @@ namespace Dorreren.Applications.CodeGenerator.Tests
         void Generate(params ushort[] functionIds)
         {
             var registry = new FERegistry();
-            registry.Register<TestAndFE>(TestAndFE.Info.FEIdentifier);
-            registry.Register<TestOrFE>(TestOrFE.Info.FEIdentifier);
+            registry.Register<NfandFE>(NfandFE.Info.FEIdentifier);
+            registry.Register<NforFE>(NforFE.Info.FEIdentifier);
             XNamespace ns = "http://www.norvatec.de/NessyApplication.xsd";
             var xml = new XElement(ns + "NessyApplication",
                 new XElement(ns + "Title", "gate app"),
@@ -117,7 +119,7 @@ namespace Dorreren.Applications.CodeGenerator.Tests
         CompilerResults Compile(params string[] sources)
         {
             var wpf = typeof(CodeGeneratorTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "FrameworkReferencePath").Value;
-            var references = new[] { "System.dll", "System.Core.dll", typeof(IDorrerenApplication).Assembly.Location, typeof(FEBase).Assembly.Location, typeof(TestAndFE).Assembly.Location }
+            var references = new[] { "System.dll", "System.Core.dll", typeof(IDorrerenApplication).Assembly.Location, typeof(FEBase).Assembly.Location, typeof(NfandFE).Assembly.Location, typeof(NforFE).Assembly.Location }
                 .Concat(new[] { "PresentationFramework", "PresentationCore", "WindowsBase", "System.Xaml" }.Select(name => Path.Combine(wpf, name + ".dll")));
             Directory.CreateDirectory(_dir);
             var parameters = new CompilerParameters(references.ToArray()) { OutputAssembly = Path.Combine(_dir, "GateApp.dll") };

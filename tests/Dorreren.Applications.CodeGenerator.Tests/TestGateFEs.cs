@@ -2,14 +2,17 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Dorreren.FE.FE;
 using Dorreren.FE.Interfaces;
+using NessyFE.And;
 
 namespace NessyFE.TestGates
 {
-    // Small FEs declared the way the FE plug-ins declare theirs (static Info, the code generator's
-    // GeneratedCode tool name); TestAndFE and TestOrFE stand for the And and Or FEs until those parts are built.
-    public abstract class TestGateFE : FEBase
+    // What no real FE is: a class whose GeneratedCode attribute carries a drifted vendor word (the generator
+    // must refuse it), and a hand-made subclass of a generated FE (the generator must find the tool name on
+    // the base).
+    [GeneratedCode("Fabrikam.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    public class DriftedFE : FEBase
     {
-        protected TestGateFE(FEInfo info) : base(info) { Init(); }
+        public DriftedFE() : base(new FEInfo("Drifted", 4713, new FEVersion(1, 0, 0), true, false)) { Init(); }
 
         protected override IEnumerable<IFEInput> GetInputs() { yield break; }
         protected override IEnumerable<IFEOutput> GetOutputs() { yield break; }
@@ -19,26 +22,5 @@ namespace NessyFE.TestGates
         protected override IFEDiagspace GetDiagspace() => null;
     }
 
-    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
-    public class TestAndFE : TestGateFE
-    {
-        public static readonly FEInfo Info = new FEInfo("TestAnd", 4711, new FEVersion(1, 3, 0), true, false);
-        public TestAndFE() : base(Info) { }
-    }
-
-    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
-    public class TestOrFE : TestGateFE
-    {
-        public static readonly FEInfo Info = new FEInfo("TestOr", 4712, new FEVersion(1, 1, 0), true, false);
-        public TestOrFE() : base(Info) { }
-    }
-
-    // An FE whose attribute carries a drifted vendor word, and a hand-made subclass of a generated FE.
-    [GeneratedCode("Fabrikam.Nessy.CodeGen.CSProject", "1.2.6.0")]
-    public class DriftedFE : TestGateFE
-    {
-        public DriftedFE() : base(new FEInfo("Drifted", 4713, new FEVersion(1, 0, 0), true, false)) { }
-    }
-
-    public class CustomAndFE : TestAndFE { }
+    public class CustomAndFE : NfandFE { }
 }
