@@ -5,6 +5,8 @@ using System.IO;
 using System.Text;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.PdfGenerator;
+using NessyFE.And;
+using NessyFE.Or;
 using Xunit;
 
 namespace NessyFE.PdfGenerator.Tests
@@ -20,13 +22,13 @@ namespace NessyFE.PdfGenerator.Tests
                 var page = new Bitmap(300, 150);
                 page.SetResolution(96, 96); // Mono's new bitmaps have none, and the PDF image is sized by it
                 var diagram = new WiringDiagram(page, "Page 1");
-                Assert.True(FEPdf.CreatePdf(new IFEBase[] { new GateFE(), new DelayFE() }, new[] { diagram }, file, "Line 4 & 5", "Press"));
+                Assert.True(FEPdf.CreatePdf(new IFEBase[] { new NfandFE(), new NforFE() }, new[] { diagram }, file, "Line 4 & 5", "Press"));
 
                 var bytes = File.ReadAllBytes(file);
                 Assert.Equal("%PDF", Encoding.ASCII.GetString(bytes, 0, 4));
                 var text = PdfText(file);
-                Assert.Contains("Function Element 'Gate'", text);
-                Assert.Contains("Function Element 'Delay'", text);
+                Assert.Contains("Function Element 'And'", text);
+                Assert.Contains("Function Element 'Or'", text);
                 Assert.Contains("Line 4 & 5", text);
             }
             finally

@@ -4,60 +4,12 @@ using Dorreren.FE.FE.ProtectionAreas;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.TypedObjects;
 using Dorreren.FE.Types;
-using NessyFETypes.Bool8Type;
 
 namespace NessyFE.PdfGenerator.Tests
 {
-    // Two small FEs built the way the generated FE parts build theirs (typed objects on a value type that hand
-    // the FE interfaces on to the FE*Impl classes of 022): a gate with an inversion bit field, and a delay with a
-    // numeric and a struct parameter.
-    public enum Inversion { Inactive = 0, Active = 1 }
-
-    public class BoolInput : GlbBool8Type, IFEInput
-    {
-        FEInputImpl _impl;
-        public BoolInput(string name, bool isOptional) { Name = name; TypeId = TypeIdValue; _impl = new FEInputImpl(this, isOptional); }
-        public short SourceFunctionElementNumber { get => _impl.SourceFunctionElementNumber; set => _impl.SourceFunctionElementNumber = value; }
-        public IOAddress SourceFunctionElementOffset { get => _impl.SourceFunctionElementOffset; set => _impl.SourceFunctionElementOffset = value; }
-        public bool IsOptional => _impl.IsOptional;
-        public IFEBase FE => _impl.FE;
-        public int Offset => _impl.Offset;
-        void IFETypedObject.InternalSetFE(IFEBase fe, int offset) => _impl.InternalSetFE(fe, offset);
-        protected override object CloneCore() { var c = (BoolInput)base.CloneCore(); c._impl = _impl.Clone(c); return c; }
-    }
-
-    public class BoolOutput : GlbBool8Type, IFEOutput
-    {
-        FEOutputImpl _impl;
-        public BoolOutput() { Name = "Out"; TypeId = TypeIdValue; _impl = new FEOutputImpl(this); }
-        public TypedObjectsCollection<IFEUIParameter> UIParams => _impl.UIParams;
-        void IFEOutput.InternalSetUIParams(TypedObjectsCollection<IFEUIParameter> uiParams) => _impl.InternalSetUIParams(uiParams);
-        public IList<FEOnlineValue> GetOutputValues() => _impl.GetOutputValues();
-        public IFEBase FE => _impl.FE;
-        public int Offset => _impl.Offset;
-        void IFETypedObject.InternalSetFE(IFEBase fe, int offset) => _impl.InternalSetFE(fe, offset);
-        protected override object CloneCore() { var c = (BoolOutput)base.CloneCore(); c._impl = _impl.Clone(c); return c; }
-    }
-
-    public class InversionParam : FEBitFieldType, IFEParameter
-    {
-        FEParameterImpl _impl;
-        public InversionParam() : base(GetMembers()) { Name = "Input"; Description = "Input inversion"; TypeId = FETypeId.SubType; _impl = new FEParameterImpl(this); }
-        static IEnumerable<IFEType> GetMembers()
-        {
-            for (var i = 1; i <= 8; i++)
-                yield return new FEEnumType<Inversion>(1) { DefaultValue = Inversion.Inactive, Value = i == 2 ? Inversion.Active : Inversion.Inactive, Name = "In" + i + "Inv" };
-        }
-        public IFEBase FE => _impl.FE;
-        public int Offset => _impl.Offset;
-        void IFETypedObject.InternalSetFE(IFEBase fe, int offset) => _impl.InternalSetFE(fe, offset);
-        public void CreateBufferedValue() => _impl.CreateBufferedValue();
-        public void BufferedToCurrentValue() => _impl.BufferedToCurrentValue();
-        public void ReleaseBufferedValue() => _impl.ReleaseBufferedValue();
-        IFEType IFETypedObjectWithBuffering.BufferedValue => _impl.BufferedValue;
-        protected override object CloneCore() { var c = (InversionParam)base.CloneCore(); c._impl = _impl.Clone(c); return c; }
-    }
-
+    // The And and Or FEs have one bit field parameter only; the numeric and struct tables need an FE with such
+    // parameters, built the way the generated FE parts build theirs (typed objects on a value type that hand the
+    // FE interfaces on to the FE*Impl classes of 022).
     public class TimeParam : FENumericType<ushort>, IFEParameter
     {
         FEParameterImpl _impl;
@@ -91,32 +43,14 @@ namespace NessyFE.PdfGenerator.Tests
         protected override object CloneCore() { var c = (EdgeParam)base.CloneCore(); c._impl = _impl.Clone(c); return c; }
     }
 
-    public class GateFE : FEBase
-    {
-        public static readonly FEInfo Info = new FEInfo("Gate", 2, new FEVersion(1, 3, 0), true, false);
-        public GateFE() : base(Info) { Description = "Logical gate"; Init(); }
-        public InversionParam Input => (InversionParam)Parameters.ByName("Input");
-        protected override IEnumerable<IFEInput> GetInputs() { yield return new BoolInput("In1", false); yield return new BoolInput("In2", true); }
-        protected override IEnumerable<IFEOutput> GetOutputs() { yield return new BoolOutput(); }
-        protected override IEnumerable<IFEParameter> GetParameters() { yield return new InversionParam(); }
-        protected override IEnumerable<IFEUIParameter> GetUIParameters() => new List<IFEUIParameter>();
-        protected override IFEDiagspace GetDiagspace() => null;
-        protected override IEnumerable<IFEProtectionArea> GetProtectionAreas()
-        {
-            yield return new FEFunctionIdProtectionArea();
-            yield return new FERevisionProtectionArea();
-            yield return new FEParamProtectionArea("Input", Input, () => Input);
-        }
-    }
-
     public class DelayFE : FEBase
     {
         public static readonly FEInfo Info = new FEInfo("Delay", 9, new FEVersion(1, 0, 0), false, false);
         public DelayFE() : base(Info) { Description = "On delay"; Init(); }
         public TimeParam Time => (TimeParam)Parameters.ByName("Time");
         public EdgeParam Edge => (EdgeParam)Parameters.ByName("Edge");
-        protected override IEnumerable<IFEInput> GetInputs() { yield return new BoolInput("In", false); }
-        protected override IEnumerable<IFEOutput> GetOutputs() { yield return new BoolOutput(); }
+        protected override IEnumerable<IFEInput> GetInputs() { yield break; }
+        protected override IEnumerable<IFEOutput> GetOutputs() { yield break; }
         protected override IEnumerable<IFEParameter> GetParameters() { yield return new TimeParam(); yield return new EdgeParam(); }
         protected override IEnumerable<IFEUIParameter> GetUIParameters() => new List<IFEUIParameter>();
         protected override IFEDiagspace GetDiagspace() => null;

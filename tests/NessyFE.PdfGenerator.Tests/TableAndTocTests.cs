@@ -9,6 +9,7 @@ using Dorreren.FE.PdfGenerator.ConfigStream;
 using Dorreren.FE.PdfGenerator.TypeTables;
 using Dorreren.FE.Types;
 using log4net;
+using NessyFE.And;
 using Norvatec.Nessy.CodeGen.PdfCore;
 using Norvatec.Nessy.CodeGen.PdfCore.Document;
 using Norvatec.Nessy.CodeGen.PdfCore.Tables;
@@ -48,16 +49,16 @@ namespace NessyFE.PdfGenerator.Tests
         [Fact]
         public void EveryRowOfTheTypeAndConfigStreamTables_FillsTheTableColumns_WithOrWithoutProtectionColumn()
         {
-            var gate = new GateFE();
+            var and = new NfandFE();
             var delay = new DelayFE();
             var buffer = FETypeFactory.FixedArray<FENumericType<byte>>(3, i => new FENumericType<byte>(0, 0, 0, 9, 8) { Name = "Entry", TypeId = new FETypeId(1) }, "Buffer");
-            using (var context = new PdfContext(new IFEBase[] { gate, delay }, "out.pdf"))
+            using (var context = new PdfContext(new IFEBase[] { and, delay }, "out.pdf"))
             {
                 var tables = new List<ICodeGen> { new ConfigStreamTable { ConfigStream = context.ConfigStream, Links = context.Links } };
                 foreach (var protection in new[] { false, true })
                 {
                     tables.Add(new SimpleTypeTable { Info = new NumericTypeInfo(delay.Time, context, delay) { ShowProtectionColumn = protection } });
-                    tables.Add(new BitFieldTypeTable { Info = new BitFieldTypeInfo(gate.Input, context, gate) { ShowProtectionColumn = protection } });
+                    tables.Add(new BitFieldTypeTable { Info = new BitFieldTypeInfo(and.Input, context, and) { ShowProtectionColumn = protection } });
                     tables.Add(new StructTypeTable { Info = new StructTypeInfo(delay.Edge, context, delay) { ShowProtectionColumn = protection } });
                     tables.Add(new ArrayTypeTable { Info = new ArrayTypeInfo(buffer, context, delay) { ShowProtectionColumn = protection } });
                 }
@@ -73,8 +74,8 @@ namespace NessyFE.PdfGenerator.Tests
         [Fact]
         public void Chapters_AreNumberedInTreeOrder_AndEveryTocAndTableLinkFindsItsChapter()
         {
-            var gate = new GateFE();
-            using (var context = new PdfContext(new IFEBase[] { gate, new DelayFE() }, "out.pdf"))
+            var and = new NfandFE();
+            using (var context = new PdfContext(new IFEBase[] { and, new DelayFE() }, "out.pdf"))
             {
                 var bitmap = new Bitmap(40, 20);
                 bitmap.SetResolution(96, 96);
@@ -88,9 +89,9 @@ namespace NessyFE.PdfGenerator.Tests
                 var chapters = Fragment(factory.Chapters);
 
                 var tocEntries = toc.Descendants(Fo + "basic-link").Select(l => l.Value.Trim()).ToList();
-                Assert.Equal(new[] { "1. Config Stream", "2. Wiring Diagrams", "2.1. Page 1", "3. Function Element 'Gate'", "3.1. Input 'In1'", "3.2. Input 'In2'" },
+                Assert.Equal(new[] { "1. Config Stream", "2. Wiring Diagrams", "2.1. Page 1", "3. Function Element 'And'", "3.1. Input 'In1'", "3.2. Input 'In2'" },
                     tocEntries.Take(6));
-                Assert.Equal("4.4. Parameter 'Edge'", tocEntries[tocEntries.IndexOf("4. Function Element 'Delay'") + 4]);
+                Assert.Equal("4.2. Parameter 'Edge'", tocEntries[tocEntries.IndexOf("4. Function Element 'Delay'") + 2]);
 
                 var ids = chapters.Descendants().Attributes("id").Select(a => a.Value).ToList();
                 Assert.Equal(ids.Count, ids.Distinct().Count());
@@ -98,7 +99,7 @@ namespace NessyFE.PdfGenerator.Tests
                     .SelectMany(e => e.Attributes("internal-destination").Concat(e.Attributes("ref-id"))).Select(a => a.Value).ToList();
                 Assert.Subset(new HashSet<string>(ids), new HashSet<string>(links));
                 // The FE chapter's "Inputs:" row links to the input chapters.
-                Assert.Contains(context.Links.ChapterId(gate.Inputs.Last()), chapters.Descendants().Attributes("internal-destination").Select(a => a.Value));
+                Assert.Contains(context.Links.ChapterId(and.Inputs.Last()), chapters.Descendants().Attributes("internal-destination").Select(a => a.Value));
             }
         }
 
