@@ -18,6 +18,9 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.Configuration;
 using Microsoft.Practices.CompositeUI.Services;
 using Moq;
+using NessyFE.And;
+using NessyFE.Or;
+using NessyFE.Or.Parameters;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -39,7 +42,8 @@ namespace Nessy.FE.StreamViewer.Tests
             protected override void Start() { }
         }
 
-        readonly GateFE _gate = new GateFE();
+        readonly NfandFE _and = new NfandFE();
+        readonly NforFE _or = new NforFE();
         readonly DelayFE _delay = new DelayFE();
         readonly byte[] _stream;
         readonly WorkItem _root;
@@ -52,7 +56,10 @@ namespace Nessy.FE.StreamViewer.Tests
             var host = new Host();
             host.Run();
             _root = host.RootWorkItem;
-            var fes = new IFEBase[] { _gate, _delay };
+            // The Or takes the And's output on In1 and inverts In2.
+            _or.SetSourceOfInput(_or.In1, 0, new IOAddress(2));
+            _or.Input.In2Inv.Value = NforInputIn2InvValues.Active;
+            var fes = new IFEBase[] { _and, _or, _delay };
             _stream = NessyConfigStream.WriteFEsToStream(fes);
             _blocks = fes.Select(fe => Mock.Of<IFunctionBlock>(b => b.FunctionBlockConfiguration == new FunctionBlockParameter { FunctionElementRI = fe })).ToList();
             _list.Setup(l => l.FunctionBlockList).Returns(_blocks);
@@ -118,7 +125,7 @@ namespace Nessy.FE.StreamViewer.Tests
             InViewer(form =>
             {
                 var tree = All<UltraTree>(form).Single();
-                Assert.Equal(new[] { "Gate [0]", "Delay [1]" }, tree.Nodes.Select(n => n.Text));
+                Assert.Equal(new[] { "And [0]", "Or [1]", "Delay [2]" }, tree.Nodes.Select(n => n.Text));
                 Assert.Equal(new[] { "General", "Inputs", "Parameter" }, tree.Nodes[0].Nodes.Select(n => n.Text));
                 var panel = All<DbPanel>(form).Single();
                 Assert.Equal(Hex(_stream), string.Join(" ", panel.DrawItems.Select(d => d.Text)));
@@ -140,7 +147,7 @@ namespace Nessy.FE.StreamViewer.Tests
                 var panel = All<DbPanel>(form).Single();
                 var grid = All<DataGridView>(form).Single();
                 Select(tree, tree.Nodes[1]);
-                Assert.Equal(Hex(FEBytes(_delay)), Cells(panel, System.Drawing.Color.Green));
+                Assert.Equal(Hex(FEBytes(_or)), Cells(panel, System.Drawing.Color.Green));
                 // The panel paints the cells through its off-screen buffer: green text shows.
                 using (var bitmap = new System.Drawing.Bitmap(panel.Width, panel.Height))
                 {
@@ -149,9 +156,33 @@ namespace Nessy.FE.StreamViewer.Tests
                     Assert.Contains(pixels, c => c.G > c.R + 60 && c.G > c.B + 60);
                 }
                 var rows = Rows(grid);
-                var start = FEBytes(_gate).Length;
-                Assert.Equal(new[] { "<FE Function ID>", "9", start.ToString(), "2" }, rows[0].Take(4));
+                var start = FEBytes(_and).Length;
+                Assert.Equal(new[] { "<FE Function ID>", "3", start.ToString(), "2" }, rows[0].Take(4));
                 var items = rows.ToDictionary(r => r[0].Trim(), r => (Value: r[1], Offset: int.Parse(r[2]), Length: int.Parse(r[3])));
+                Assert.Equal(("Source FE Number: 0" + Environment.NewLine + "Source FE Output: 2", start + 4, 3), items["In1"]);
+                Assert.Equal(start + 4 + 7 * 3, items["In8"].Offset);
+                // The inversion bit field stands in the stream where its row says: In2 inverted.
+                Assert.Equal(("2", start + 28, 1), items["Input"]);
+                Assert.Equal("02", StreamAt(items["Input"].Offset, 1));
+
+                // The first row is selected as it is added: its bytes are marked dark.
+                Assert.Equal(StreamAt(start, 2), Cells(panel, System.Drawing.Color.Blue));
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells[0].Value).Trim() == "In1").Cells[0];
+                Assert.Equal("00 00 02", Cells(panel, System.Drawing.Color.Blue));
+                Assert.Equal(StreamAt(start + 4, 3), Cells(panel, System.Drawing.Color.Blue));
+            });
+        }
+
+        [Fact]
+        public void StructMembersAreListedAtTheirOffsetsInsideTheStruct()
+        {
+            InViewer(form =>
+            {
+                var tree = All<UltraTree>(form).Single();
+                var panel = All<DbPanel>(form).Single();
+                var grid = All<DataGridView>(form).Single();
+                Select(tree, tree.Nodes[2]);
+                var items = Rows(grid).ToDictionary(r => r[0].Trim(), r => (Value: r[1], Offset: int.Parse(r[2]), Length: int.Parse(r[3])));
                 Assert.Equal(("<Struct>", items["Time"].Offset + 2, 5), items["Edge"]);
                 Assert.Equal(items["Edge"].Offset, items["Filter"].Offset);
                 // Each decoded value stands in the stream where its row says (little endian).
@@ -162,9 +193,6 @@ namespace Nessy.FE.StreamViewer.Tests
                     Assert.Equal(item.Value, bytes.ToString());
                 }
                 Assert.Equal(new[] { 2, 1, 4 }, new[] { "Time", "Filter", "Hold" }.Select(n => items[n].Length));
-
-                // The first row is selected as it is added: its bytes are marked dark.
-                Assert.Equal(StreamAt(start, 2), Cells(panel, System.Drawing.Color.Blue));
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells[0].Value).Trim() == "Hold").Cells[0];
                 Assert.Equal("07 00 00 00", Cells(panel, System.Drawing.Color.Blue));
                 Assert.Equal(StreamAt(items["Hold"].Offset, 4), Cells(panel, System.Drawing.Color.Blue));
@@ -180,29 +208,29 @@ namespace Nessy.FE.StreamViewer.Tests
                 var panel = All<DbPanel>(form).Single();
                 var grid = All<DataGridView>(form).Single();
                 Select(tree, tree.Nodes[0].Nodes.Single(n => n.Text == "Inputs"));
-                Assert.Equal(Hex(FEBytes(_gate)), Cells(panel, System.Drawing.Color.Green));
-                Assert.Equal(new[] { "In1|4|3", "In2|7|3" }, Rows(grid).Select(r => r[0] + "|" + r[2] + "|" + r[3]));
+                Assert.Equal(Hex(FEBytes(_and)), Cells(panel, System.Drawing.Color.Green));
+                Assert.Equal(Enumerable.Range(1, 8).Select(i => "In" + i + "|" + (1 + 3 * i) + "|3"), Rows(grid).Select(r => r[0] + "|" + r[2] + "|" + r[3]));
                 Select(tree, tree.Nodes[0].Nodes.Single(n => n.Text == "Parameter"));
-                Assert.Equal(new[] { "Inversion|10|1" }, Rows(grid).Select(r => r[0] + "|" + r[2] + "|" + r[3]));
-                Assert.Equal(StreamAt(10, 1), Cells(panel, System.Drawing.Color.Blue));
-                Assert.Equal(Hex(FEBytes(_gate)), string.Join(" ", panel.DrawItems.Where(d => d.FontColor != System.Drawing.Color.Black).Select(d => d.Text)));
+                Assert.Equal(new[] { "Input|28|1" }, Rows(grid).Select(r => r[0] + "|" + r[2] + "|" + r[3]));
+                Assert.Equal(StreamAt(28, 1), Cells(panel, System.Drawing.Color.Blue));
+                Assert.Equal(Hex(FEBytes(_and)), string.Join(" ", panel.DrawItems.Where(d => d.FontColor != System.Drawing.Color.Black).Select(d => d.Text)));
             });
         }
     
         [Fact]
         public void PreFEsComeFirstAndGroupedBlocksCarryTheirGroupName()
         {
-            var delayBlock = _blocks[1];
-            _external.Setup(p => p.PreFEs).Returns(new object[] { _gate });
-            _list.Setup(l => l.FunctionBlockList).Returns(new[] { delayBlock });
-            _list.Setup(l => l.GetAllFunctionBlockGroupFunctionBlocks()).Returns(new[] { delayBlock });
-            _list.Setup(l => l.GetFunctionBlockGroupName(delayBlock)).Returns("G1");
+            var orBlock = _blocks[1];
+            _external.Setup(p => p.PreFEs).Returns(new object[] { _and });
+            _list.Setup(l => l.FunctionBlockList).Returns(new[] { orBlock });
+            _list.Setup(l => l.GetAllFunctionBlockGroupFunctionBlocks()).Returns(new[] { orBlock });
+            _list.Setup(l => l.GetFunctionBlockGroupName(orBlock)).Returns("G1");
             InViewer(form =>
             {
                 var tree = All<UltraTree>(form).Single();
-                Assert.Equal(new[] { "Gate [0]", "Delay [1] [G1]" }, tree.Nodes.Select(n => n.Text));
+                Assert.Equal(new[] { "And [0]", "Or [1] [G1]" }, tree.Nodes.Select(n => n.Text));
                 Select(tree, tree.Nodes[1]);
-                Assert.Equal(Hex(FEBytes(_delay)), Cells(All<DbPanel>(form).Single(), System.Drawing.Color.Green));
+                Assert.Equal(Hex(FEBytes(_or)), Cells(All<DbPanel>(form).Single(), System.Drawing.Color.Green));
             });
         }
     
@@ -234,8 +262,8 @@ namespace Nessy.FE.StreamViewer.Tests
             using (var pdftotext = System.Diagnostics.Process.Start(psi))
             {
                 var text = pdftotext.StandardOutput.ReadToEnd();
-                Assert.Contains("Function Element 'Gate'", text);
-                Assert.Contains("Function Element 'Delay'", text);
+                Assert.Contains("Function Element 'And'", text);
+                Assert.Contains("Function Element 'Or'", text);
             }
         }
     }
