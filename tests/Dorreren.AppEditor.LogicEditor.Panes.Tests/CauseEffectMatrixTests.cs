@@ -27,7 +27,7 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
 
         /// <summary>
         /// "Door closed" and "E-stop" into an And that drives "Motor on"; "E-stop" also drives "Lamp" directly. The And is
-        /// the smallest block the matrix reads, its inputs (the And FE's description stands behind it in the editor).
+        /// the smallest block the matrix reads, its inputs, with the And FE's description behind it.
         /// </summary>
         private static MainFrame Logic()
         {
@@ -38,7 +38,7 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
             var eStop = Placed(pi["E-stop"], null);
             var and = Mock.Of<IFunctionBlock>(fb => fb.InputListNumberCount == 2
                 && fb.GetInputPoint(0) == LineFrom(door) && fb.GetInputPoint(1) == LineFrom(eStop)
-                && fb.Description == FunctionBlockSelectorTests.Description("And", "Logic", 1, 1));
+                && fb.Description == FunctionBlockSelectorTests.And());
             var placed = new List<IConfiguredImageBit> { door, eStop, Placed(pi["Motor on"], and), Placed(pi["Lamp"], eStop) };
             frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>(p => p.ProcessImageBitList == placed));
             frame.Add(Mock.Of<IOnlineMonitorProvider>());

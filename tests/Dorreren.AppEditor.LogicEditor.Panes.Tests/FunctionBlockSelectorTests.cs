@@ -9,21 +9,25 @@ using Dorreren.AppEditor.LogicEditor.FunctionBlockSelector.PO;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Infragistics.Win.UltraWinExplorerBar;
 using Moq;
+using NessyFE.And;
+using NessyFE.Or;
 using Xunit;
 
 namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
 {
     public class FunctionBlockSelectorTests
     {
-        /// <summary>
-        /// The smallest function element description the palette takes: its block info. (The FE plug-ins' own
-        /// descriptions, such as the And's, replace it once they are in the build.)
-        /// </summary>
+        /// <summary>The And FE's description, as its module announces it to the editor.</summary>
+        internal static IFunctionBlockDescription And() => new NessyFE.And.FunctionBlockDescription(new NfandFE());
+
+        /// <summary>A function element description the palette takes for an FE not in the build: its block info.</summary>
         internal static IFunctionBlockDescription Description(string name, string category, int categoryIndex, ushort id) =>
             Mock.Of<IFunctionBlockDescription>(d => d.FunctionBlockInfo == new FunctionBlockInfo
             {
                 Name = name, Type = category, TypeSortIndex = categoryIndex, SFB_ID = id, Revision = new Version(1, 0), Icon = new Bitmap(16, 16),
             });
+
+        private static string Logic => And().FunctionBlockInfo.Type;
 
         private static LogicEditorParam Frame(MainFrame frame, params IFunctionBlockDescription[] loaded)
         {
@@ -48,10 +52,10 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
         {
             using (var frame = new MainFrame())
             {
-                var parameter = Frame(frame,
-                    Description("Or", "Logic", 1, 2), Description("RS flip-flop", "Flip-flops", 2, 9),
-                    Description("And", "Logic", 1, 1), Description("Speed monitor", "Motion", 0, 40));
-                foreach (var id in new[] { 1, 2, 9 })
+                var or = new NessyFE.Or.BL.FunctionBlockDescription(new NforFE());
+                var and = And();
+                var parameter = Frame(frame, or, Description("RS flip-flop", "Flip-flops", 250, 9), and, Description("Speed monitor", "Motion", 0, 40));
+                foreach (var id in new[] { NfandFE.Info.FunctionId, NforFE.Info.FunctionId, (ushort)9 })
                 {
                     parameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock(id, 0, new Version(1, 0), 10));
                 }
@@ -60,7 +64,7 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
 
                 Assert.Equal(new[]
                 {
-                    ("Logic", new[] { "Or", "And" }),
+                    (Logic, new[] { or.FunctionBlockInfo.Name, and.FunctionBlockInfo.Name }),
                     ("Flip-flops", new[] { "RS flip-flop" }),
                     (ResourceHelper.cl0AppGenLeFunctionBlockSelectorCustomFunctionBlockCategory, new[] { "Door check" }),
                 }, Palette(frame));
@@ -72,8 +76,8 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
         {
             using (var frame = new MainFrame())
             {
-                var parameter = Frame(frame, Description("And", "Logic", 1, 1), Description("Speed monitor", "Motion", 0, 40));
-                parameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock(1, 0, new Version(1, 0), 10));
+                var parameter = Frame(frame, And(), Description("Speed monitor", "Motion", 0, 40));
+                parameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock(NfandFE.Info.FunctionId, 0, new Version(1, 0), 10));
                 // A major revision the device does not support leaves the element out.
                 parameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock(40, 0, new Version(2, 0), 10));
                 frame.Open<FunctionBlockSelectorModule>("FunctionBlockSelector");
@@ -82,7 +86,7 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
                 parameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock(40, 0, new Version(1, 3), 10));
                 frame.WorkItem.Services.Get<ILogicEditorParameterProvider>().SupportedFunctionBlockListChanged();
 
-                Assert.Equal(new[] { "Motion", "Logic" }, Palette(frame).Take(2).Select(g => g.Group));
+                Assert.Equal(new[] { "Motion", Logic }, Palette(frame).Take(2).Select(g => g.Group));
             }
         }
     }
