@@ -15,6 +15,7 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Moq;
+using NessyFE.And;
 using Xunit;
 using DeviceErrorEntry = Dorreren.AppEditor.LogicEditor.Common.TestPattern.ErrorSpaceEntry;
 
@@ -53,6 +54,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
             loaded.Load(file);
 
             Assert.Equal(8, loaded.TestPatternData.Rows.Count);
+            Assert.Equal(new[] { "FE ID", "", "2", "2" }, Cells(loaded.TestPatternData)[2]);
             Assert.Equal(Cells(output.TestPatternData), Cells(loaded.TestPatternData));
         }
 
@@ -173,7 +175,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
 
         private TestPatternDataControl LoadReference(params string[] steps)
         {
-            var file = WriteFile("reference.csv", new[] { "Link ID;;;", "FE Name;;AND;", "FE ID;;17;", "Out Name;;Out1;Out2", "Cycles;Time;1;1" }.Concat(steps));
+            var file = WriteFile("reference.csv", new[] { "Link ID;;;", "FE Name;;And;And", "FE ID;;2;2", "Out Name;;Out;Out", "Cycles;Time;20;20" }.Concat(steps));
             var reference = new TestPatternDataControl(null, TestPatternMode.Outputs);
             reference.Load(file);
             return reference;
@@ -204,27 +206,30 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
         }
 
         /// <summary>
-        /// The configured blocks: one block with two outputs whose simulated values are _outputValues. Stands in for
-        /// the And FE until that lands.
+        /// The configured blocks: two Ands as the editor places them (the And's description, its pins, a clone of its FE),
+        /// the simulated output of the n-th is _outputValues[n]. 108 reads the simulated values through
+        /// ISimulationTemplateFunctionBlock on the block's description, which no description in the build implements:
+        /// the blocks' description hands the And's on and adds them.
         /// </summary>
         private IConfiguredFunctionBlockListProvider BlockList()
         {
+            var and = new NessyFE.And.FunctionBlockDescription(new NfandFE());
+            var fes = new List<object>();
             var description = new Mock<IFunctionBlockDescription>();
-            description.Setup(d => d.FunctionBlockInfo).Returns(new FunctionBlockInfo { Name = "AND", SFB_ID = 17 });
-            description.As<IFunctionElementRI>().Setup(d => d.GetWorkspaceList(It.IsAny<object>())).Returns(new List<DiagnoseValue>());
-            description.As<ISimulationTemplateFunctionBlock>().Setup(d => d.InOutList(It.IsAny<object>()))
-                .Returns(() => _outputValues.Select(value => Mock.Of<ISimulationTemplateInOutObject>(o => !o.IsInput && o.StringValue == value)).ToList());
-            var inOut = new FunctionBlockInOutParamter();
-            inOut.Outputs.Add(new InOutParamter { Activated = true, InOutDescription = "Out1", Type = 1 });
-            inOut.Outputs.Add(new InOutParamter { Activated = true, InOutDescription = "Out2", Type = 1 });
-            var block = new Mock<IFunctionBlock>();
-            block.Setup(b => b.Description).Returns(description.Object);
-            block.Setup(b => b.FunctionBlockConfiguration).Returns(new FunctionBlockParameter { FunctionElementRI = new object() });
-            block.Setup(b => b.FunctionBlockInOutputs).Returns(inOut);
-            block.Setup(b => b.OutputNumberCount).Returns(2);
-            var blockList = new Mock<IConfiguredFunctionBlockListProvider>();
-            blockList.Setup(l => l.FunctionBlockList).Returns(new List<IFunctionBlock> { block.Object });
-            return blockList.Object;
+            description.Setup(d => d.FunctionBlockInfo).Returns(and.FunctionBlockInfo);
+            description.As<IFunctionElementRI>().Setup(d => d.GetWorkspaceList(It.IsAny<object>())).Returns<object>(and.GetWorkspaceList);
+            description.As<ISimulationTemplateFunctionBlock>().Setup(d => d.InOutList(It.IsAny<object>())).Returns<object>(fe =>
+                new[] { Mock.Of<ISimulationTemplateInOutObject>(o => !o.IsInput && o.StringValue == _outputValues[fes.IndexOf(fe)]) });
+            var blocks = new List<IFunctionBlock>();
+            for (var i = 0; i < 2; i++)
+            {
+                var configuration = and.DefaultParameter;
+                var inOut = and.DefaultInputOutput;
+                fes.Add(configuration.FunctionElementRI);
+                blocks.Add(Mock.Of<IFunctionBlock>(b => b.Description == description.Object && b.FunctionBlockConfiguration == configuration
+                    && b.FunctionBlockInOutputs == inOut && b.OutputNumberCount == inOut.Outputs.Count(o => o.Activated)));
+            }
+            return Mock.Of<IConfiguredFunctionBlockListProvider>(l => l.FunctionBlockList == blocks);
         }
     }
 }
