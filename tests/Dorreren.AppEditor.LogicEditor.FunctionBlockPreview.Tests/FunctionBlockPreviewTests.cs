@@ -1,4 +1,3 @@
-using System.Collections.Specialized;
 using System.Linq;
 using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -11,6 +10,8 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.CompositeUI.WinForms;
 using Moq;
+using NessyFE.And;
+using NessyFE.And.Parameters;
 using Xunit;
 
 namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.Tests
@@ -43,18 +44,24 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.Tests
                 Fire(editor, GlobalEvents.LogicEditorMainFrameCreated, new DataEventArgs<string>("created"));
                 var preview = Assert.IsType<FunctionBlockPreviewPO>(deck.Controls.Cast<Control>().Single());
 
-                // A block standing in for the And FE, as the editor page publishes it (a clone marked for preview).
+                // An And block as the editor page publishes it: a clone marked for preview, its tooltip the configured
+                // parameters the And's description reports (In2 inverted).
+                var and = new NessyFE.And.FunctionBlockDescription(new NfandFE());
+                var configuration = and.DefaultParameter;
+                ((NfandFE)configuration.FunctionElementRI).Input.In2Inv.Value = NfandInputIn2InvValues.Active;
                 var block = new Mock<IFunctionBlock>();
                 var scaling = block.As<IScaling>();
                 block.As<IDrawable>();
-                block.Setup(b => b.TooltipParamValues).Returns(new NameValueCollection { { "Inputs", "2" } });
+                block.Setup(b => b.Description).Returns(and);
+                block.Setup(b => b.FunctionBlockConfiguration).Returns(configuration);
+                block.Setup(b => b.TooltipParamValues).Returns(and.GetConfiguredParameterForReport(block.Object));
                 var drawable = (IDrawable)block.Object;
                 Fire(editor, GlobalEvents.ShowFunctionBlockInPreviewWindow, new DataEventArgs<IDrawable>(drawable));
 
                 Assert.Same(drawable, preview.DrawableItem);
                 scaling.Verify(s => s.SetScaleFactor(1f));
                 var parameters = preview.Controls.OfType<PreviewParameterViewerPO>().Single();
-                Assert.Equal("2", parameters.Parameter["Inputs"]);
+                Assert.Equal("2", parameters.Parameter["Input"]);
 
                 Fire(editor, GlobalEvents.RedrawPreviewWindow, new DataEventArgs<string>("redraw"));
                 Assert.Null(preview.DrawableItem);
