@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -6,11 +7,15 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.OnlineDataView;
 using Dorreren.AppEditor.LogicEditor.OnlineDataView.PO;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Data;
 using Dorreren.FE.Interfaces;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.WinForms;
 using Moq;
+using NessyFE.And;
+using NessyFE.Edm;
 using Xunit;
 
 namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.Tests
@@ -20,8 +25,6 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.Tests
     // view in the online workspace and its presenter as the IOnlineDataViewProvider the editor hands online data to.
     public class OnlineDataViewTests
     {
-        private string _outputValue = "1";
-
         [Fact]
         public void OnlineViewListsTheBlocksOutputValuesAndTakesNewOnlineData()
         {
@@ -34,7 +37,10 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.Tests
                 sync.Setup(s => s.Send(It.IsAny<MethodInvoker>())).Callback<MethodInvoker>(m => m());
                 editor.Services.Add(sync.Object);
                 var blockList = new Mock<IConfiguredFunctionBlockListProvider>();
-                blockList.Setup(l => l.FunctionBlockList).Returns(new List<IFunctionBlock> { Block() });
+                // An And, and an Edm for a diagnosis space (the And has none).
+                var and = Block(new NessyFE.And.FunctionBlockDescription(new NfandFE()), 3);
+                var edm = Block(new NessyFE.Edm.BL.FunctionBlockDescription(new NfedmFE()), 4);
+                blockList.Setup(l => l.FunctionBlockList).Returns(new List<IFunctionBlock> { and, edm });
                 editor.Services.Add(blockList.Object);
                 var deck = new DeckWorkspace { Dock = DockStyle.Fill };
                 form.Controls.Add(deck);
@@ -48,38 +54,31 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.Tests
                 presenter.BuildUpOnlineView();
 
                 var tree = view.Controls.OfType<UltraTree>().Single();
-                var block = tree.Nodes.Cast<UltraTreeNode>().Single();
-                Assert.Equal("AND [3]", block.Text);
-                var output = block.Nodes[0];
-                Assert.Equal("Out1", output.Text);
-                Assert.Equal("Q = 1", output.Nodes[0].Text);
-                Assert.Equal("Diag Space", block.Nodes[1].Text);
+                var nodes = tree.Nodes.Cast<UltraTreeNode>().ToList();
+                Assert.Equal(new[] { and.Description.FunctionBlockInfo.Name + " [3]", edm.Description.FunctionBlockInfo.Name + " [4]" }, nodes.Select(n => n.Text));
+                var output = Assert.Single(nodes[0].Nodes.Cast<UltraTreeNode>());
+                Assert.Equal(and.FunctionBlockInOutputs.Outputs[0].InOutDescription, output.Text);
+                Assert.Equal("Out = 0", output.Nodes[0].Text);
+                var diagSpace = nodes[1].Nodes.Cast<UltraTreeNode>().Last();
+                Assert.Equal("Diag Space", diagSpace.Text);
+                Assert.Equal("FeedbackTimer = 65534", diagSpace.Nodes.Cast<UltraTreeNode>().Last().Text);
 
-                _outputValue = "0";
+                // New online data reaches the blocks' FEs through their descriptions, then the editor refreshes the view.
+                ((IFunctionElementRI)and.Description).SetOutputData(and.FunctionBlockConfiguration.FunctionElementRI, Alignment.NessyCompacted, 0, new byte[] { 1 });
+                ((IFunctionElementRI)edm.Description).SetDiagnosisWorkspaceData(edm.FunctionBlockConfiguration.FunctionElementRI, Alignment.NessyCompacted, new MemoryStream(new byte[] { 0, 0, 120, 0 }));
                 editor.Services.Get<IOnlineDataViewProvider>().UpdateOnlineView();
-                Assert.Equal("Q = 0", output.Nodes[0].Text);
-                Assert.Equal("Error = timeout", block.Nodes[1].Nodes[0].Text);
+                Assert.Equal("Out = 1", output.Nodes[0].Text);
+                Assert.Equal("FeedbackTimer = 120", diagSpace.Nodes.Cast<UltraTreeNode>().Last().Text);
             }
         }
 
-        /// <summary>A configured block with one output and one diagnosis value that follow _outputValue (stands in for the And FE).</summary>
-        private IFunctionBlock Block()
+        /// <summary>A block as the editor places it: the FE's description, its pins, a clone of its FE.</summary>
+        private static IFunctionBlock Block(FunctionElementDescriptionBase description, int number)
         {
-            var description = new Mock<IFunctionBlockDescription>();
-            description.Setup(d => d.FunctionBlockInfo).Returns(new FunctionBlockInfo { Name = "AND" });
-            description.As<IFunctionElementRI>().Setup(d => d.GetOutputValueAsString(It.IsAny<object>(), 0))
-                .Returns(() => new List<FEOnlineValue> { new FEOnlineValue("Q", _outputValue) });
-            description.As<IFunctionElementRI>().Setup(d => d.GetWorkspaceDiagnosisValues(It.IsAny<object>()))
-                .Returns(() => new List<FEOnlineValue> { new FEOnlineValue("Error", _outputValue == "1" ? "none" : "timeout") });
-            var inOut = new FunctionBlockInOutParamter();
-            inOut.Outputs.Add(new InOutParamter { Activated = true, InOutDescription = "Out1" });
-            var block = new Mock<IFunctionBlock>();
-            block.Setup(b => b.Number).Returns(3);
-            block.Setup(b => b.FunctionBlockIdentifier).Returns("fb3");
-            block.Setup(b => b.Description).Returns(description.Object);
-            block.Setup(b => b.FunctionBlockConfiguration).Returns(new FunctionBlockParameter { FunctionElementRI = new object() });
-            block.Setup(b => b.FunctionBlockInOutputs).Returns(inOut);
-            return block.Object;
+            var configuration = description.DefaultParameter;
+            var inOut = description.DefaultInputOutput;
+            return Mock.Of<IFunctionBlock>(b => b.Number == number && b.FunctionBlockIdentifier == "fb" + number && b.Description == description
+                && b.FunctionBlockConfiguration == configuration && b.FunctionBlockInOutputs == inOut);
         }
     }
 }
