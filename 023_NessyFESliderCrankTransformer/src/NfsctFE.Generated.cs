@@ -14,11 +14,8 @@ namespace NessyFE.SliderCrankTransformer
 	using Dorreren.FE.Common;
 	using Dorreren.FE.ExtensionPackages;
 	using Dorreren.FE.FE;
-	using Dorreren.FE.FuncException;
-	using Dorreren.FE.InputsOutputsParamsVersions;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;
-	using Dorreren.FE.Views;
 	using Dorreren.FE.Common.FE;
 	using Dorreren.FE.TypedObjects;
 	using System.Collections.Generic;
@@ -29,7 +26,6 @@ namespace NessyFE.SliderCrankTransformer
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;
 	using Dorreren.FE.TypedObjects;
-	using Dorreren.FE.Types.Enums;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;
 	using NessyFE.SliderCrankTransformer;
@@ -39,7 +35,6 @@ namespace NessyFE.SliderCrankTransformer
 	using NessyFE.SliderCrankTransformer.UIParameters;	using NessyFE.SliderCrankTransformer.Diagspace;
 	using NessyFETypes.DMonExtendedMotionTypes;
 	using Dorreren.FE.Interfaces;
-	using Dorreren.FE.Types.Enums;
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Diagnostics;
@@ -49,12 +44,9 @@ namespace NessyFE.SliderCrankTransformer
 	using Dorreren.FE.ExtensionPackages.Types;
 	using Dorreren.FE.Common;
 	using Dorreren.FE.FE;
-	using Dorreren.FE.InputsOutputsParamsVersions;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.TypedObjects;
 	using Dorreren.FE.Types;
-	using Dorreren.FE.Types.Enums;
-	using Dorreren.FE.Views;
 	using System.CodeDom.Compiler;
 	using Dorreren.FE.Common.FE;
 	using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -62,30 +54,18 @@ namespace NessyFE.SliderCrankTransformer
 	using Dorreren.FE.Data;
 	using Dorreren.FE.ExtensionPackages;
 	using Dorreren.FE.FE;
-	using Dorreren.FE.FE.FEProtectionModel;
 	using Dorreren.FE.FE.ProtectionAreas;
-	using Dorreren.FE.FuncException;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;
-	using Dorreren.FE.Types.Enums;
-	using Nessy.Platform.Common;
-	using Nessy.Protocol;
-	using Nessy.RoutingTable;
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.Linq;
-	using System.Reactive.Disposables;
-	using System.Reactive.Linq;
-	using System.Reactive.Subjects;
 	using Dorreren.FE;
 	using Dorreren.FE.Common.FE;
 	using Dorreren.FE.ExtensionPackages;
 	using Dorreren.FE.Interfaces;
-	using Dorreren.FE.MediaTableHandling;
 	using Dorreren.FE.TypedObjects;
 	using Dorreren.FE.Types;
-	using Dorreren.FE.Types.Enums;
-	using Nessy.Platform.Common;
 	using Dorreren.FE.Interfaces;
 	using Dorreren.FE.Types;
 	using NessyFE.SliderCrankTransformer;
@@ -96,18 +76,12 @@ namespace NessyFE.SliderCrankTransformer
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.Linq;
-	using System.Reactive.Disposables;
-	using System.Reactive.Linq;
-	using System.Reactive.Subjects;
 	using Dorreren.FE;
 	using Dorreren.FE.Common.FE;
 	using Dorreren.FE.ExtensionPackages;
 	using Dorreren.FE.Interfaces;
-	using Dorreren.FE.InvisibleInterfaces;
-	using Dorreren.FE.MediaTableHandling;
 	using Dorreren.FE.TypedObjects;
 	using Dorreren.FE.Types;
-	using Nessy.Platform.Common;
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.Linq;
@@ -120,16 +94,13 @@ namespace NessyFE.SliderCrankTransformer
 	using NessyFE.SliderCrankTransformer.Outputs;
 	using NessyFE.SliderCrankTransformer.Parameters;
 	using NessyFE.SliderCrankTransformer.UIParameters;	using NessyFE.SliderCrankTransformer.Diagspace;
-	using Dorreren.FE.FuncException;
-	using Dorreren.FE.InputsOutputsParamsVersions;
-	using Dorreren.FE.Views;
 
 	///        const char _feName[] = "SliderCrankTransformer";
 	///        const uint16 _feId = 3018;
 	///        const byte _feStructVersion = 1;
 	///        const byte _feMajorVersion = 0;
 	///        const byte _feMinorVersion = 5;
-	[GeneratedCode("Contoso.Nessy.CodeGen.CSProject", "1.2.6.0")]
+	[GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
 	public class NfsctFE : FEBase, Dorreren.FE.Common.FE.IFEWithSpecialInterestForConfigDialog
 	{
 		private Dorreren.FE.Common.BL.ConfigurationCompatibilityChecksumUpdater _uiSignalPathConfigurationCompatibilityChecksumUpdater;

@@ -6,6 +6,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 
 namespace NessyFE.SliderCrankTransformer
 {
@@ -29,7 +30,7 @@ namespace NessyFE.SliderCrankTransformer
 				var eventData = new DataEventArgs<IFunctionBlockDescription>(new BL.FunctionBlockDescription(new NfsctFE()));
 				// The description wraps a freshly built element, and every subscriber anywhere
 				// gets it through global scope.
-				_workItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].Fire(this, eventData, _workItem, PublicationScope.Global);
+				_workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, eventData, _workItem, PublicationScope.Global);
 			}
 			catch (FileNotFoundException ex)
 			{

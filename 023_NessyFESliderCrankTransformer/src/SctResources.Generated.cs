@@ -2,7 +2,6 @@ using System.IO;
 using System.Reflection;
 using System.Resources;
 using lib.ResourceManagement;
-using lib.ResourceManagement.Generics;
 
 namespace NessyFE.SliderCrankTransformer
 {

@@ -83,7 +83,7 @@ namespace NessyFE.SliderCrankTransformer.BL
 
 				// Assumes exactly one input and one output exist at index 0; an empty list throws
 				// here.
-				var Res = NessyFE.SliderCrankTransformer.Properties.SctResourcePackage.Resources.Strings;
+				var Res = NessyFE.SliderCrankTransformer.SctResourcePackage.Resources.Strings;
 				inOuts.Inputs[0].InOutDescription = Res.cl0NessyFunctionElementsSliderCrankTransformerIn1;
 
 				inOuts.Outputs[0].InOutDescription = Res.cl0NessyFunctionElementsSliderCrankTransformerOut1;

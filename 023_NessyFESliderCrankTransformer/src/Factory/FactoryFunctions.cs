@@ -23,7 +23,7 @@ namespace NessyFE.SliderCrankTransformer.Factory
             // next line with a NullReferenceException.
             var fe = FeRI as NfsctFE;
             var feMotion = new Dorreren.FE.Common.BL.ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.InMotion1,Dorreren.FE.Common.BL.SpeedPositionSync.None);
-            _unitsVM = new UnitAndAxisVM(feMotion,null, Dorreren.FE.Common.BL.UnitViewMode.ExtendedMotion, false,null,null,null,Dorreren.FE.Common.BL.AxisType.LinearAxis);
+            _unitsVM = new UnitAndAxisVM(feMotion,null, Dorreren.FE.Common.BL.UnitViewMode.SpeedAndPositions, false,null,null,null,Dorreren.FE.Common.BL.AxisType.OnlyLinear);
             _sliderCrankTransformerBL = new SliderCrankTransformerBL(fe, tempInOuts, feMotion);
 		}
 

@@ -1,23 +1,19 @@
 using System;
 using lib.WpfExtensions.Core.Data;
 using Microsoft.Practices.ObjectBuilder;
-using Dorreren.AppEditor.Common.DataExchange;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.SliderCrankTransformer.BL;
 using NessyFE.SliderCrankTransformer.View;
 
 namespace NessyFE.SliderCrankTransformer.ViewModels
 {
-	using lib.ResourceManagement.Generics.ResourceProvider;
 
 	using lib.WpfExtensions.Core.Data;
-	using lib.WpfExtensions.Core.Data.Generics;
 
 	using Microsoft.Practices.ObjectBuilder;
 
 	using Dorreren.FE.Common.ViewModels;
 	using Dorreren.FE.Data;
-	using Dorreren.AppEditor.Common.DataExchange;
 	using NessyFE.SliderCrankTransformer.BL;
 	using NessyFE.SliderCrankTransformer.View;
 
