@@ -18,6 +18,7 @@ using DMonUIMotionTypes = NessyFETypes.DMonUIMotionTypes;
 using BInputs = NessyFE.MotionSpeedToBool8DecoderV2.Inputs;
 using BOutputs = NessyFE.MotionSpeedToBool8DecoderV2.Outputs;
 using Bool8Type = NessyFETypes.Bool8Type;
+using DataRecorderValues = Dorreren.FE.Common.DataRecorderValues;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Factory;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -25,7 +26,6 @@ using System.ComponentModel;
 using NessyFETypes.DMonMotionTypes;
 using Dorreren.FE.Types;
 using Dorreren.FE.ExtensionPackages.Types;
-using Dorreren.LogicEditor.Common.OnlineElement;
 
 namespace NessyFE.MotionSpeedToBool8DecoderV2
 {
@@ -33,7 +33,7 @@ namespace NessyFE.MotionSpeedToBool8DecoderV2
     /// This function elements converts the Motion Speed to Bool8
     ///
     /// </summary>
-    [GeneratedCode("Examplesoft.Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class Nfms2OV2FE : FEBase, IDataRecorderValueProvider, IMotionSpeedToBoolDecoderFE
     {
         /// <summary>
@@ -276,8 +276,8 @@ public Nfms2OV2NumberOfSpeedOutputsParam NumberOfSpeedOutputs => (Nfms2OV2Number
 
         IEnumerable<FunctionElementOnlineElement> IMotionSpeedToBoolDecoderFE.GetMotionInOnlineElements(IInOutParamter inOutParam)
         {
-            var adapter = new ExtendedMotionUiParameterAdapter(XMotionScaling.Axis.AxisType.Value == NessyFETypes.DMonExtendedMotionTypes.GlbXMotionScalingAxisAxisTypeValues.Rotatorial);
-            adapter.Change(speedUnit: DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.Percentage);
+            var adapter = new ExtendedMotionUiParameterAdapter(XMotionScaling.Axis.AxisType.Value == NessyFETypes.DMonExtendedMotionTypes.GlbXMotionScalingAxisAxisTypeValues.Rotation);
+            adapter.Change(null, null, DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.Percentage);
             return OnlineElementsFactory.MotionTypeToUiData(XMotionIn, inOutParam, adapter);
         }
 

@@ -20,7 +20,7 @@ namespace NessyFE.MotionSpeedToBool8Decoder.V1
     /// <p>Date: -</p>
     /// <p>CodeGenRuntime (V1.1.2.0), Model (V1.0.7.0)</p>
     /// </remarks>
-    [GeneratedCode("Examplesoft.Nessy.CodeGen.CSProject", "1.1.2.0")]
+    [GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.1.2.0")]
     public class MS2OFE : FEBase, IMotionSpeedToBoolDecoderFE
     {
         /// <summary>
@@ -252,8 +252,8 @@ namespace NessyFE.MotionSpeedToBool8Decoder.V1
         
         IEnumerable<FunctionElementOnlineElement> IMotionSpeedToBoolDecoderFE.GetMotionInOnlineElements(IInOutParamter inOutParam)
         {
-            var uiData = new MotionUiParameterAdapter(this.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Normal, SpeedPositionSync.Columns);
-            uiData.Change(adaptMotionRange: null, motionPositionUnit: null, motionSpeedUnit: NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.SpeedKPH);
+            var uiData = new MotionUiParameterAdapter(this.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear, SpeedPositionSync.None);
+            uiData.Change(null, null, NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.KmPerHour);
             return OnlineElementsFactory.MotionTypeToUiData(MotionIn, inOutParam, uiData, null, null);
         }
         #endregion

@@ -1,7 +1,6 @@
 using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.TypedObjects.MetaData;
 using NessyFE.MotionSpeedToBool8DecoderV2.Inputs;
 using System;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using Microsoft.Practices.CompositeUI;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.TypedObjects.MetaData;
 using NessyFE.MotionSpeedToBool8DecoderV2.Outputs;
 using System;
 using System.Collections.Generic;

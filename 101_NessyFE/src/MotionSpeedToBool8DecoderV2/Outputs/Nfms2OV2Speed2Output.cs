@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Dorreren.FE;
-using Nessy;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.FE.TypedObjects;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Dorreren.FE;
-using Nessy;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.FE.TypedObjects;

@@ -9,7 +9,6 @@ using Dorreren.FE.TypedObjects;
 using NessyFE.MotionSpeedToBool8DecoderV2;
 using NessyFETypes;
 using NessyFETypes.DMonExtendedMotionTypes;
-using Validator = Dorreren.FE.Common.Validator;
 using BInputs = NessyFE.MotionSpeedToBool8DecoderV2.Inputs;
 using BOutputs = NessyFE.MotionSpeedToBool8DecoderV2.Outputs;
 using BParameters = NessyFE.MotionSpeedToBool8DecoderV2.Parameters;

@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.API;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using EvvaVik.Common.FE;
-using EvvaVik.Interfaces;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Interfaces;
 
-namespace EvvaVik.MotionSpeedToBool8Decoder.BL
+namespace NessyFE.MotionSpeedToBool8Decoder.BL
 {
 	// 66226 Funktionselement: Optionaler Parameter TreeOrderNumber
 	public abstract class FunctionBlockDescription : FunctionElementDescriptionBase
@@ -37,16 +36,16 @@ namespace EvvaVik.MotionSpeedToBool8Decoder.BL
 				// default name.
 				if (FunctionElement.Version.Major == 2)
 				{
-					_fbInfo.Name = MS2OResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderFunctionBlockNameV2;
-					_fbInfo.SubName = MS2OResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderFunctionBlockNameV2;
+					_fbInfo.Name = MS2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionSpeedToBool8DecoderFunctionBlockNameV2;
+					_fbInfo.SubName = MS2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionSpeedToBool8DecoderFunctionBlockNameV2;
 				}
 				else
 				{
-					_fbInfo.Name = MS2OResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderFunctionBlockName;
-					_fbInfo.SubName = MS2OResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderFunctionBlockName;
+					_fbInfo.Name = MS2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionSpeedToBool8DecoderFunctionBlockName;
+					_fbInfo.SubName = MS2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionSpeedToBool8DecoderFunctionBlockName;
 				}
 				// This is re-applied on every read, together with the name.
-				_fbInfo.SetConverterCategory(EvvaVik.Common.FeResourcePackage.Resources.Strings);
+				_fbInfo.SetConverterCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
 				return _fbInfo;
 			}
 		}

@@ -1,14 +1,13 @@
 using lib.WpfExtensions.Core.Data;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.API;
-using EvvaVik.Common.FE;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Interfaces;
-using EvvaVik.MotionSpeedToBool8Decoder.Properties.FE_03004;
-using EvvaVik.MotionSpeedToBool8Decoder.ViewModels;
-using EvvaVik.MotionSpeedToBool8Decoder.V1;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Interfaces;
+using static NessyFE.MotionSpeedToBool8Decoder.Properties.FE_03004;
+using NessyFE.MotionSpeedToBool8Decoder.ViewModels;
+using NessyFE.MotionSpeedToBool8Decoder.V1;
 
-namespace EvvaVik.MotionSpeedToBool8Decoder.BL
+namespace NessyFE.MotionSpeedToBool8Decoder.BL
 {
     /// <summary>
     /// Version-1 description of the block. It gives each input and output its display text and
@@ -33,36 +32,36 @@ namespace EvvaVik.MotionSpeedToBool8Decoder.BL
                 var functionElement = (MS2OFE)FunctionElement;
                 // The single motion input gets its own label.
                 defaultInputOutput.Inputs[functionElement.MotionIn.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderIn1;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderIn1;
                 // The twelve speed outputs are labelled Out1..Out12 in order. SpeedValid below
                 // takes Out13.
                 defaultInputOutput.Outputs[functionElement.Speed0.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut1;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut1;
                 defaultInputOutput.Outputs[functionElement.Speed1.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut2;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut2;
                 defaultInputOutput.Outputs[functionElement.Speed2.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut3;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut3;
                 defaultInputOutput.Outputs[functionElement.Speed3.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut4;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut4;
                 defaultInputOutput.Outputs[functionElement.Speed4.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut5;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut5;
                 defaultInputOutput.Outputs[functionElement.Speed5.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut6;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut6;
                 defaultInputOutput.Outputs[functionElement.Speed6.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut7;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut7;
                 defaultInputOutput.Outputs[functionElement.Speed7.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut8;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut8;
                 defaultInputOutput.Outputs[functionElement.Speed8.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut9;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut9;
                 defaultInputOutput.Outputs[functionElement.Speed9.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut10;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut10;
                 defaultInputOutput.Outputs[functionElement.Speed10.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut11;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut11;
                 defaultInputOutput.Outputs[functionElement.Speed11.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut12;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut12;
                 // The validity output is labelled last, after all twelve speed outputs.
                 defaultInputOutput.Outputs[functionElement.SpeedValid.Offset].InOutDescription =
-                    plr.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderOut13;
+                    plr.cl0NessyFunctionElementsMotionSpeedToBool8DecoderOut13;
                 return defaultInputOutput;
             }
         }
@@ -114,8 +113,8 @@ namespace EvvaVik.MotionSpeedToBool8Decoder.BL
             UIParamsReceiveMessage messageReceiver = message;
 
             var motionWithScaling =
-                messageReceiver.TryGetUIParam<EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType>(
-                    fe.MotionIn, EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType.TypeIdValue.Id);
+                messageReceiver.TryGetUIParam<NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType>(
+                    fe.MotionIn, NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType.TypeIdValue.Id);
             // A null result means no motion-type parameter was received for MotionIn. The previous
             // scaling is then left unchanged.
             if (motionWithScaling != null)

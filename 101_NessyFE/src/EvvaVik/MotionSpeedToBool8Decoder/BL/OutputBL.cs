@@ -1,12 +1,12 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-namespace EvvaVik.MotionSpeedToBool8Decoder.BL
+namespace NessyFE.MotionSpeedToBool8Decoder.BL
 {
     using lib.WpfExtensions.Core.Data;
     using System;
 
 
-    using Nfms2OV2FE = EvvaVik.MotionSpeedToBool8DecoderV2.Nfms2OV2FE;
+    using Nfms2OV2FE = NessyFE.MotionSpeedToBool8DecoderV2.Nfms2OV2FE;
 
     /// <summary>
     /// 72245: STB8D: Number of SpeedOutputs and Help for StepValue
@@ -85,7 +85,7 @@ namespace EvvaVik.MotionSpeedToBool8Decoder.BL
         public static string GetMaxSpeedOutputValue(Nfms2OV2FE fe)
         {
             double val = Math.Pow(2, fe.NumberOfSpeedOutputs.Value - 1) - 1;
-            return string.Format("+/- {0} {1}", val, EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitCmPerSecond);
+            return string.Format("+/- {0} {1}", val, Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralMotionUnitCmPerSecond);
         }
     }
 }

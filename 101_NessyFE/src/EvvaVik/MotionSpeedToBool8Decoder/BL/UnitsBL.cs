@@ -1,6 +1,6 @@
 using lib.WpfExtensions.Core.Data;
 
-namespace EvvaVik.MotionSpeedToBool8Decoder.BL
+namespace NessyFE.MotionSpeedToBool8Decoder.BL
 {
 	/// <summary>
 	/// Holds the error summary for the units page. It is computed once, when the page is created.
@@ -26,7 +26,7 @@ namespace EvvaVik.MotionSpeedToBool8Decoder.BL
 				errors.Set(
 					new[]
 						{
-							new UIDataError(new System.Exception(_strings.cl0DorrerenFunctionElementsMotionSpeedToBool8DecoderPlausiCheckAxisTypeMessage))
+							new UIDataError(new System.Exception(_strings.cl0NessyFunctionElementsMotionSpeedToBool8DecoderPlausiCheckAxisTypeMessage))
 						});
 			}
 			return errors;
