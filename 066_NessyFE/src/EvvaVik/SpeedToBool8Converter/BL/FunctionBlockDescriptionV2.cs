@@ -4,22 +4,21 @@ using System.Drawing;
 using lib.ResourceManagement;
 
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.FE;
-using EvvaVik.Common.Factory;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Interfaces;
-using EvvaVik.Utilities;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Interfaces;
 
-using EvvaVik.SpeedToBool8Converter.Factory;
-using EvvaVik.SpeedToBool8Converter.Properties;
-using EvvaVik.SpeedToBool8ConverterV2;
+using NessyFE.SpeedToBool8Converter.Factory;
+using NessyFE.SpeedToBool8Converter.Properties;
+using NessyFE.SpeedToBool8ConverterV2;
 
-using IFEBase = EvvaVik.Interfaces.IFEBase;
-using DMonUIExtendedMotionTypes = EvvaVikTypes.DMonUIExtendedMotionTypes;
+using IFEBase = Dorreren.FE.Interfaces.IFEBase;
+using DMonUIExtendedMotionTypes = NessyFETypes.DMonUIExtendedMotionTypes;
 
-namespace EvvaVik.SpeedToBool8Converter.BL
+namespace NessyFE.SpeedToBool8Converter.BL
 {
    /// <summary>
    /// Describes the speed-to-binary converter block for the logic editor: its identity, named
@@ -42,7 +41,7 @@ namespace EvvaVik.SpeedToBool8Converter.BL
             // A default motion UI parameter is used when none has arrived yet, so online display
             // still works before PerformNewUiParameter has run.
             DMonUIExtendedMotionTypes.GlbUI_XMotionType motionUI = fe.MotionUIParam ?? new DMonUIExtendedMotionTypes.GlbUI_XMotionType();
-            return OnlineElementsFactory.MotionTypeToUiData(fe.XMotionIn, ioParam, new ExtendedMotionUiParameterAdapter(motionUI, motionUI, SpeedPositionSync.PositionSynchronized), null, null);
+            return OnlineElementsFactory.MotionTypeToUiData(fe.XMotionIn, ioParam, new ExtendedMotionUiParameterAdapter(motionUI, motionUI, SpeedPositionSync.UpdatePosition), null, null);
          }
 
          return base.GetInputOnlineElements(functionBlock, number);

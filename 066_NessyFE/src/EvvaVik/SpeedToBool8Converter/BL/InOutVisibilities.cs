@@ -1,8 +1,8 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-using EvvaVik.SpeedToBool8ConverterV2;
+using NessyFE.SpeedToBool8ConverterV2;
 
-namespace EvvaVik.SpeedToBool8Converter.BL
+namespace NessyFE.SpeedToBool8Converter.BL
 {
    /// <summary>
    /// Keeps output visibility in step with the configured number of speed outputs.

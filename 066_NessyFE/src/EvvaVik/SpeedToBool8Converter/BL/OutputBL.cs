@@ -3,15 +3,12 @@ using System;
 using lib.WpfExtensions.Core.Data;
 
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.Utilities;
-using EvvaVik.Interfaces;
-using EvvaVik.Utilities;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Interfaces;
 
-using EvvaVik.SpeedToBool8Converter.Enums;
-using EvvaVik.SpeedToBool8ConverterV2;
+using NessyFE.SpeedToBool8ConverterV2;
 
-namespace EvvaVik.SpeedToBool8Converter.BL
+namespace NessyFE.SpeedToBool8Converter.BL
 {
    /// <summary>
    /// Backs the parameter page: the output count choice and the resulting speed range text. Dispose
@@ -32,7 +29,7 @@ namespace EvvaVik.SpeedToBool8Converter.BL
          // GetSpeedRange returns null.
          if (nf.MotionUIParam != null)
          {
-            _motionAdapter = new ExtendedMotionUiParameterAdapter(nf.MotionUIParam, nf.MotionUIParam, SpeedPositionSync.PositionSynchronized);
+            _motionAdapter = new ExtendedMotionUiParameterAdapter(nf.MotionUIParam, nf.MotionUIParam, SpeedPositionSync.UpdatePosition);
          }
 
          SpeedOutputsCount = new ChoiceUIData<byte>()
@@ -60,7 +57,7 @@ namespace EvvaVik.SpeedToBool8Converter.BL
          _motionAdapter?.Dispose();
       }
 
-      private void NumberOfSpeedOutputs_ValueChanged(object sender, EvvaVik.Interfaces.ValueChangedEventArgs e)
+      private void NumberOfSpeedOutputs_ValueChanged(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs e)
       {
          InOutVisibilities.UpdateSpeedOutputsVisibility(_nf, _inOuts);
       }
@@ -96,7 +93,7 @@ namespace EvvaVik.SpeedToBool8Converter.BL
          }
 
          // A range only makes sense for a speed-scaled axis; other axis types show "-".
-         if (motionAdapter.InputMotionScaling.Axis.AxisType.Value != EvvaVikTypes.DMonExtendedMotionTypes.GlbXMotionScalingAxisAxisTypeValues.Speed)
+         if (motionAdapter.InputMotionScaling.Axis.AxisType.Value != NessyFETypes.DMonExtendedMotionTypes.GlbXMotionScalingAxisAxisTypeValues.Linear)
          { 
             return "-";
          }

@@ -10,7 +10,7 @@ using System.Diagnostics;
 
 
 
-namespace EvvaVik.SpeedToBool8Converter.Properties {
+namespace NessyFE.SpeedToBool8Converter.Properties {
     /// <summary>
     /// Resource package for 'FE-03016'
     /// </summary>

@@ -60,8 +60,8 @@ namespace NessyFE.SpeedToBool8Converter.BL
         {
             get
             {
-                _fbInfo.Name = S2OCResorcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedToBool8ConverterFunctionBlockName;
-                _fbInfo.SubName = S2OCResorcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedToBool8ConverterFunctionBlockName;
+                _fbInfo.Name = S2OCResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedToBool8ConverterFunctionBlockName;
+                _fbInfo.SubName = S2OCResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedToBool8ConverterFunctionBlockName;
                 _fbInfo.SetConverterCategory(FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }

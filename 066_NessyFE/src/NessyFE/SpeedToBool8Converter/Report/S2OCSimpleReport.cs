@@ -36,13 +36,13 @@ namespace NessyFE.SpeedToBool8Converter.Report
             // range.
             AddNumberOfSpeedOutputs(parameters);
             AddSpeedRange(parameters);
-            var snippet = new ChapterReportSnippet(S2OCResorcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedToBool8ConverterFunctionBlockName, parameters);
+            var snippet = new ChapterReportSnippet(S2OCResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedToBool8ConverterFunctionBlockName, parameters);
             yield return snippet;
         }
 
         private void AddNumberOfSpeedOutputs(NameValueCollection parameters)
         {
-            var name = S2OCResorcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedToBool8ConverterReportParameterNoOfActivatedOutputs;
+            var name = S2OCResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedToBool8ConverterReportParameterNoOfActivatedOutputs;
 
             var text = _nf.NumberOfSpeedOutputs.Value.ToString();
             parameters.Add(name, text);
@@ -59,7 +59,7 @@ namespace NessyFE.SpeedToBool8Converter.Report
 
             using (var adapter = new ExtendedMotionUiParameterAdapter(_nf.MotionUIParam, _nf.MotionUIParam))
             {
-                var name = S2OCResorcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedToBool8ConverterFunctionParameterConfigPageSpeedRange;
+                var name = S2OCResorcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedToBool8ConverterFunctionParameterConfigPageSpeedRange;
 
                 var val = OutputBL.GetSpeedRange(_nf, adapter);
                 // A null range is left out of the report rather than written as an empty value.
