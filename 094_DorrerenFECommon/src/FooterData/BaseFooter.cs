@@ -13,7 +13,7 @@ namespace Dorreren.FE.Common.FooterData
 
         public abstract ContentFooterData GetFooterData();
 
-        protected void UpdateFooter()
+        public void UpdateFooter()
         {
             FooterInformationChanged?.Invoke();
         }

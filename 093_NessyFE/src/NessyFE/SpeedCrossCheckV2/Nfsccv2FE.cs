@@ -15,9 +15,7 @@ namespace NessyFE.SpeedCrossCheckV2
     using global::NessyFE.SpeedCrossCheckV2.Outputs;
     using global::NessyFE.SpeedCrossCheckV2.Parameters;
     using global::NessyFE.SpeedCrossCheckV2.UIParameters;
-    using Nessy;
     using Dorreren.FE.Types;
-    using Dorreren.LogicEditor.Common;
     using Dorreren.LogicEditor.Interfaces;
     using System;
     using System.Collections.Generic;
@@ -25,15 +23,15 @@ namespace NessyFE.SpeedCrossCheckV2
     using System.Drawing;
     using System.Linq;
 
-    [System.CodeDom.Compiler.GeneratedCode("Nessy.CodeGen.CSProject", "1.2.6.0")]
+    [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     public class Nfsccv2FE : FEBase, IFEWithSpecialInterestForConfigDialog, IDataRecorderValueProvider
     {
         public static readonly FEInfo Info = new FEInfo(
-            name:"SpeedCrossCheckV2",
-            fixedFeNumber: 3002,
-            feVersion:new FEVersion(2,0,0),
-            isLicensed: true,
-            scalingDependency: false);
+            "SpeedCrossCheckV2",
+            3002,
+            new FEVersion(2,0,0),
+            true,
+            false);
         // ConfigCompatibilityChecksumUpdate
         private ConfigurationCompatibilityChecksumUpdater _uiSignalPathConfigurationCompatibilityChecksumUpdater;
 
@@ -305,43 +303,43 @@ namespace NessyFE.SpeedCrossCheckV2
                 IDataRecorderGroup dataRecorderGroup = new DataRecorderGroup(this);
 
                 yield return new DataRecorderValue(
-                    valueType: DataRecorderValueType.SeriesInput,
-                    source: this,
-                    value: this.Diagspace.SpeedRatio,
-                    image: FeResourcePackage.Resources.Bin.Position_24er,
-                    name: $"{this.Diagspace.SpeedRatio.Name}: {this.Diagspace.SpeedRatio.Value}",
-                    unitString: string.Empty,
-                    group: dataRecorderGroup,
-                    defaultVisualizationType: DataRecorderVisualizationType.Graphable,
-                    calculateBaseValuesdDelegate: this.CalculateSpeedBaseValuesCallback,
-                    calculateUnitValuesDelegate: this.CalculateSpeedUnitValuesCallback,
-                    getUnitStringDelegate: this.GetPercentUnitString);
+                    DataRecorderValueType.SeriesInput,
+                    this,
+                    this.Diagspace.SpeedRatio,
+                    FeResourcePackage.Resources.Bin.Position_24er,
+                    $"{this.Diagspace.SpeedRatio.Name}: {this.Diagspace.SpeedRatio.Value}",
+                    string.Empty,
+                    dataRecorderGroup,
+                    DataRecorderVisualizationType.Graphable,
+                    this.CalculateSpeedBaseValuesCallback,
+                    this.CalculateSpeedUnitValuesCallback,
+                    this.GetPercentUnitString);
 
                 yield return new DataRecorderValue(
-                    valueType: DataRecorderValueType.Output,
-                    source: this,
-                    value: this.MotionOut.RelPos,
-                    image: FeResourcePackage.Resources.Bin.Position_24er,
-                    name: $"{this.MotionOut.Name}->{this.MotionOut.RelPos.Name}",
-                    unitString: string.Empty,
-                    group: dataRecorderGroup,
-                    defaultVisualizationType: DataRecorderVisualizationType.Bitmap,
-                    calculateBaseValuesdDelegate: this.CalculatePositionBaseValuesCallback,
-                    calculateUnitValuesDelegate: this.CalculatePositionUnitValuesCallback,
-                    getUnitStringDelegate: this.GetPositionUnitString);
+                    DataRecorderValueType.Output,
+                    this,
+                    this.MotionOut.RelPos,
+                    FeResourcePackage.Resources.Bin.Position_24er,
+                    $"{this.MotionOut.Name}->{this.MotionOut.RelPos.Name}",
+                    string.Empty,
+                    dataRecorderGroup,
+                    DataRecorderVisualizationType.Bitmap,
+                    this.CalculatePositionBaseValuesCallback,
+                    this.CalculatePositionUnitValuesCallback,
+                    this.GetPositionUnitString);
 
                 yield return new DataRecorderValue(
-                    valueType: DataRecorderValueType.Output,
-                    source: this,
-                    value: this.MotionOut.Speed,
-                    image: FeResourcePackage.Resources.Bin.Speed_24er,
-                    name: $"{this.MotionOut.Name}->{this.MotionOut.Speed.Name}",
-                    unitString: string.Empty,
-                    group: dataRecorderGroup,
-                    defaultVisualizationType: DataRecorderVisualizationType.Bitmap,
-                    calculateBaseValuesdDelegate: this.CalculateSpeedBaseValuesCallback,
-                    calculateUnitValuesDelegate: this.CalculateSpeedUnitValuesCallback,
-                    getUnitStringDelegate: this.GetSpeedUnitString);
+                    DataRecorderValueType.Output,
+                    this,
+                    this.MotionOut.Speed,
+                    FeResourcePackage.Resources.Bin.Speed_24er,
+                    $"{this.MotionOut.Name}->{this.MotionOut.Speed.Name}",
+                    string.Empty,
+                    dataRecorderGroup,
+                    DataRecorderVisualizationType.Bitmap,
+                    this.CalculateSpeedBaseValuesCallback,
+                    this.CalculateSpeedUnitValuesCallback,
+                    this.GetSpeedUnitString);
             }
         }
 
@@ -352,7 +350,7 @@ namespace NessyFE.SpeedCrossCheckV2
 
         private string GetSpeedUnitString()
         {
-            using (var adapter = new ExtendedMotionUiParameterAdapter(motion: this.MotionUI, motionUI: this.MotionUI, speedPosSync: SpeedPositionSync.On))
+            using (var adapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 return adapter.SelectedSpeedUnitString;
             }
@@ -360,7 +358,7 @@ namespace NessyFE.SpeedCrossCheckV2
 
         private string GetPositionUnitString()
         {
-            using (var adapter = new ExtendedMotionUiParameterAdapter(motion: this.MotionUI, motionUI: this.MotionUI, speedPosSync: SpeedPositionSync.On))
+            using (var adapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 return adapter.SelectedPositionUnitString;
             }
@@ -368,7 +366,7 @@ namespace NessyFE.SpeedCrossCheckV2
 
         private IEnumerable<double> CalculateSpeedUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.On))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 foreach (var value in baseValueList)
                 {
@@ -379,7 +377,7 @@ namespace NessyFE.SpeedCrossCheckV2
 
         private IEnumerable<double> CalculatePositionUnitValuesCallback(IEnumerable<double> baseValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.On))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 foreach (var value in baseValueList)
                 {
@@ -390,7 +388,7 @@ namespace NessyFE.SpeedCrossCheckV2
 
         private IEnumerable<double> CalculateSpeedBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.On))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 foreach (var value in unitValueList)
                 {
@@ -401,7 +399,7 @@ namespace NessyFE.SpeedCrossCheckV2
 
         private IEnumerable<double> CalculatePositionBaseValuesCallback(IEnumerable<double> unitValueList)
         {
-            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.On))
+            using (var motionAdapter = new ExtendedMotionUiParameterAdapter(this.MotionUI, this.MotionUI, SpeedPositionSync.UpdateBoth))
             {
                 foreach (var value in unitValueList)
                 {

@@ -1,24 +1,24 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using EvvaVik.Common;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.BL.EasyApp;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.Factory;
-using EvvaVik.Common.PlausiChecks;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Common.Views;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.BL.EasyApp;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.Common.PlausiChecks;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Common.Views;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
 
-using EvvaVik.SpeedCrossCheck.BL.V1;
-using EvvaVik.SpeedCrossCheck.BL.V1.EasyApp;
-using EvvaVik.SpeedCrossCheck.FooterData;
-using EvvaVik.SpeedCrossCheck.Report;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVik.SpeedCrossCheck.ViewModels;
+using NessyFE.SpeedCrossCheck.BL.V1;
+using NessyFE.SpeedCrossCheck.BL.V1.EasyApp;
+using NessyFE.SpeedCrossCheck.FooterData;
+using NessyFE.SpeedCrossCheck.Report;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFE.SpeedCrossCheck.ViewModels;
 
-namespace EvvaVik.SpeedCrossCheck.Factory
+namespace NessyFE.SpeedCrossCheck.Factory
 {
     /// <summary>
     /// Builds the configuration pages of the speed cross-check block. All pages share one
@@ -53,19 +53,19 @@ namespace EvvaVik.SpeedCrossCheck.Factory
             // The reference motion adapter exists only when input point 0 has a connected line.
             // Otherwise it stays null and the units page has no reference to compare against.
             _referenceMotion = (_functionElement.GetInputPoint(0).ConnectedLines.Count > 0)
-                               ? new MotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.Speed)
+                               ? new MotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.UpdateSpeed)
                                : null;
 
             // The buffered-value adapter and the guided setup helpers below are created only in
             // application mode. In every other mode they stay null, and pages receive null
             // helpers.
             _bufferedMotion = (FeConfigSettings.FeConfigMode == FeConfigMode.Application)
-                              ? new MotionUiParameterAdapter(_fe.MotionUI.BufferedValue, _fe.InMotion1.BufferedValue, SpeedPositionSync.Speed)
+                              ? new MotionUiParameterAdapter(_fe.MotionUI.BufferedValue, _fe.InMotion1.BufferedValue, SpeedPositionSync.UpdateSpeed)
                               : null;
-            _feMotion = new MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.Speed);
+            _feMotion = new MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.UpdateSpeed);
             // The lock callbacks let the units page read and set lock flags on the speed and
             // position units of the block's own motion parameters.
-            _unitsVM = new UnitVM(_feMotion, _referenceMotion, UnitViewMode.EditWithPosFactor, true, _bufferedMotion, SetLockCall, GetLockCall);
+            _unitsVM = new UnitVM(_feMotion, _referenceMotion, UnitViewMode.SpeedAndPositions, true, _bufferedMotion, SetLockCall, GetLockCall);
             // The units page is built up once here. CreateUnitsPage hands out this same instance
             // rather than a new one.
             _unitsVM.OnBuiltUp(string.Empty);

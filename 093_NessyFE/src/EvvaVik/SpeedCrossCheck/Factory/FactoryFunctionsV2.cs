@@ -1,22 +1,22 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using EvvaVik.Common;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.Factory;
-using EvvaVik.Common.PlausiChecks;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.Common.PlausiChecks;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
 
-using EvvaVik.SpeedCrossCheck.BL.V2;
-using EvvaVik.SpeedCrossCheck.BL.V2.EasyApp;
-using EvvaVik.SpeedCrossCheck.FooterData;
-using EvvaVik.SpeedCrossCheck.Report;
-using EvvaVik.SpeedCrossCheckV2;
-using EvvaVik.SpeedCrossCheck.ViewModels;
+using NessyFE.SpeedCrossCheck.BL.V2;
+using NessyFE.SpeedCrossCheck.BL.V2.EasyApp;
+using NessyFE.SpeedCrossCheck.FooterData;
+using NessyFE.SpeedCrossCheck.Report;
+using NessyFE.SpeedCrossCheckV2;
+using NessyFE.SpeedCrossCheck.ViewModels;
 
-namespace EvvaVik.SpeedCrossCheck.Factory
+namespace NessyFE.SpeedCrossCheck.Factory
 {
     /// <summary>
     /// Builds the configuration pages of the second block variant. Both motion inputs are checked
@@ -68,20 +68,20 @@ namespace EvvaVik.SpeedCrossCheck.Factory
             // for the first motion input, point 1 for the second. A null adapter is passed on to
             // the units page unchanged.
             _inMotion1 = (_functionElement.GetInputPoint(0).ConnectedLines.Count > 0)
-                           ? new ExtendedMotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.PositionImpactsSpeed)
+                           ? new ExtendedMotionUiParameterAdapter(_fe.InMotion1, _fe.InMotion1, SpeedPositionSync.UpdateSpeed)
                            : null;
             _inMotion2 = (_functionElement.GetInputPoint(1).ConnectedLines.Count > 0)
-                           ? new ExtendedMotionUiParameterAdapter(_fe.InMotion2, _fe.InMotion2, SpeedPositionSync.PositionImpactsSpeed)
+                           ? new ExtendedMotionUiParameterAdapter(_fe.InMotion2, _fe.InMotion2, SpeedPositionSync.UpdateSpeed)
                            : null;
             
             
             // The block's own motion parameters are paired with the first input, so the units page
             // edits against motion input 1.
-            _feMotion = new ExtendedMotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.PositionImpactsSpeed);
+            _feMotion = new ExtendedMotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, SpeedPositionSync.UpdateSpeed);
 
-            _unitsVM = new UnitAndAxisVM(_feMotion, _inMotion1, UnitViewMode.EditWithPosFactor, AxisType.Rotary)
+            _unitsVM = new UnitAndAxisVM(_feMotion, _inMotion1, UnitViewMode.SpeedAndPositions, AxisType.OnlyRotatory)
                        {
-                               TxtWarningAxisType = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitViewWarningAxisType
+                               TxtWarningAxisType = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitViewWarningAxisType
                        };
 
             // Both motion inputs are registered with the same check flags. This holds even when an

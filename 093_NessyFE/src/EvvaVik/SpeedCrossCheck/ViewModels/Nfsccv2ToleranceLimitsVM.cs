@@ -3,14 +3,13 @@ using System.Windows;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.Helper;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.GenericUI.ControlExtender;
-using EvvaVik.GenericUI.ControlExtender.ControlExtenderPresenters;
-using EvvaVik.SpeedCrossCheck.Contracts;
-using EvvaVik.SpeedCrossCheck.View;
+using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.SpeedCrossCheck.Contracts;
+using NessyFE.SpeedCrossCheck.View;
 
-namespace EvvaVik.SpeedCrossCheck.ViewModels
+namespace NessyFE.SpeedCrossCheck.ViewModels
 {
     /// <summary>
     /// Tolerance limits page without the guided mode; it reads and writes the business layer and
@@ -100,14 +99,14 @@ namespace EvvaVik.SpeedCrossCheck.ViewModels
 
         public override string GetPageTitle()
         {
-            return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckToleranceLimitsPageTitle;
+            return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsPageTitle;
         }
 
         public override string HeadLine
         {
             get
             {
-                return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckToleranceLimitsHeaderText;
+                return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsHeaderText;
             }
         }
 

@@ -2,17 +2,16 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.ObjectBuilder;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.Helper;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.GenericUI.ControlExtender;
-using EvvaVik.GenericUI.ControlExtender.ControlExtenderPresenters;
-using EvvaVik.SpeedCrossCheck.BL.V1;
-using EvvaVik.SpeedCrossCheck.BL.V1.EasyApp;
-using EvvaVik.SpeedCrossCheck.Contracts;
-using EvvaVik.SpeedCrossCheck.View;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.SpeedCrossCheck.BL.V1;
+using NessyFE.SpeedCrossCheck.BL.V1.EasyApp;
+using NessyFE.SpeedCrossCheck.Contracts;
+using NessyFE.SpeedCrossCheck.View;
 
-namespace EvvaVik.SpeedCrossCheck.ViewModels
+namespace NessyFE.SpeedCrossCheck.ViewModels
 {
     /// <summary>
     /// Speed compare mode page: choose between disabled, with sign and without sign, with an
@@ -90,7 +89,7 @@ namespace EvvaVik.SpeedCrossCheck.ViewModels
         {
             get
             {
-                return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckSpeedCompareModePageTitle;
+                return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedCompareModePageTitle;
             }
         }
         
@@ -98,7 +97,7 @@ namespace EvvaVik.SpeedCrossCheck.ViewModels
         {
             get
             {
-                return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckSpeedCompareModeSpeedInfoText;
+                return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedCompareModeSpeedInfoText;
             }
         }
 
@@ -240,7 +239,7 @@ namespace EvvaVik.SpeedCrossCheck.ViewModels
 
         public override string GetPageTitle()
         {
-            return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckSpeedCompareModePageTitle;
+            return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedCompareModePageTitle;
         }
 
         #region IDisposable

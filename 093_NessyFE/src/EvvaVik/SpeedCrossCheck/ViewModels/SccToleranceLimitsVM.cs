@@ -4,16 +4,15 @@ using System.Windows;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Common.Helper;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.GenericUI.ControlExtender;
-using EvvaVik.GenericUI.ControlExtender.ControlExtenderPresenters;
-using EvvaVik.SpeedCrossCheck.BL.V1.EasyApp;
-using EvvaVik.SpeedCrossCheck.Contracts;
-using EvvaVik.SpeedCrossCheck.View;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
+using Dorreren.FE.Common.ViewModels;
+using NessyFE.SpeedCrossCheck.BL.V1.EasyApp;
+using NessyFE.SpeedCrossCheck.Contracts;
+using NessyFE.SpeedCrossCheck.View;
 
-namespace EvvaVik.SpeedCrossCheck.ViewModels
+namespace NessyFE.SpeedCrossCheck.ViewModels
 {
     /// <summary>
     /// Tolerance limits page with optional guided mode; the guided controls are active only after
@@ -161,14 +160,14 @@ namespace EvvaVik.SpeedCrossCheck.ViewModels
 
         public override string GetPageTitle()
         {
-            return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckToleranceLimitsPageTitle;
+            return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsPageTitle;
         }
 
         public override string HeadLine
         {
             get
             {
-                return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckToleranceLimitsHeaderText;
+                return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsHeaderText;
             }
         }
 
@@ -176,7 +175,7 @@ namespace EvvaVik.SpeedCrossCheck.ViewModels
         {
             get
             {
-                return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckToleranceLimitsInfoText;
+                return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsInfoText;
             }
         }
 

@@ -4,6 +4,7 @@ using Dorreren.FE.Common.FlowDocuments;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using StringResources = NessyFE.SpeedCrossCheck.Properties.FE_03002.StringsRP;
 using NessyFE.SpeedCrossCheck.Contracts;
+using NessyFE.SpeedCrossCheck.BL.V1;
 using Norvatec.Nessy.Misc.Utils;
 
 namespace NessyFE.SpeedCrossCheck.FooterData

@@ -43,10 +43,10 @@ namespace NessyFE.SpeedCrossCheck.FooterData
                 {
                     // Only the LinearInch axis type is described as linear. Every other value uses
                     // the rotational text, numbered by input, with 1 here and 2 below.
-                    var axisType1 = _sccFE.InMotion1.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.LinearInch ?
+                    var axisType1 = _sccFE.InMotion1.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear ?
                     StringHelper.SafeFormat(SccResourcePackage.Resources.Strings.cl0FunctionElementsSpeedCrossCheckPlausiMessageEncoderLinear, 1) : StringHelper.SafeFormat(SccResourcePackage.Resources.Strings.cl0FunctionElementsSpeedCrossCheckPlausiMessageEncoderRotational, 1);
 
-                    var axisType2 = _sccFE.InMotion2.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.LinearInch ?
+                    var axisType2 = _sccFE.InMotion2.MotionScaling.AxisType.Value == GlbMotionScalingAxisTypeValues.Linear ?
                         StringHelper.SafeFormat(SccResourcePackage.Resources.Strings.cl0FunctionElementsSpeedCrossCheckPlausiMessageEncoderLinear, 2) : StringHelper.SafeFormat(SccResourcePackage.Resources.Strings.cl0FunctionElementsSpeedCrossCheckPlausiMessageEncoderRotational, 2);
 
                     // Both encoder texts are joined with no separator, so any spacing has to come

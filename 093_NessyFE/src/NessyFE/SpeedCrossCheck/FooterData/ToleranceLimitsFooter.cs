@@ -5,7 +5,7 @@ using Dorreren.FE.Common.FooterData;
 using NessyFE.SpeedCrossCheck.BL.V1;
 using NessyFE.SpeedCrossCheck.Contracts;
 using NessyFE.SpeedCrossCheck.PlausiChecks;
-using NessyFE.SpeedCrossCheck.Properties.FE_03002;
+using static NessyFE.SpeedCrossCheck.Properties.FE_03002;
 using NessyFE.SpeedCrossCheck.V1;
 using Norvatec.Nessy.Misc.Utils;
 using System.ComponentModel;

@@ -7,7 +7,7 @@ using NessyFE.SpeedCrossCheck.BL.V1;
 using NessyFE.SpeedCrossCheck.Contracts;
 using NessyFE.SpeedCrossCheckV2;
 using NessyFE.SpeedCrossCheck.PlausiChecks;
-using NessyFE.SpeedCrossCheck.Properties.FE_03002;
+using static NessyFE.SpeedCrossCheck.Properties.FE_03002;
 using Norvatec.Nessy.Misc.Utils;
 using System.ComponentModel;
 

@@ -8,10 +8,10 @@ using Dorreren.FE.Interfaces;
 using NessyFE.SpeedCrossCheck.Properties;
 using NessyFE.SpeedCrossCheck.V1;
 using SpeedCrossCheckResourcePackage = NessyFE.SpeedCrossCheck.Properties.FE_03002;
-using Dorreren.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.FE.TypedObjects;
 using Norvatec.Nessy.Misc.Utils;
-using Dorreren.FE.Common.FeResourcePackage;
+using Dorreren.FE.Common;
 
 namespace NessyFE.SpeedCrossCheck.PlausiChecks
 {
@@ -60,7 +60,7 @@ namespace NessyFE.SpeedCrossCheck.PlausiChecks
                             motionSettings1List.MotionScaling.SpeedFactor.Value.Equals(motionSettings2List.MotionScaling.SpeedFactor.Value)))
                         {
                             FunctionBlockPlausibilityResultObject motionInterfaceNotEqualsResultObject = new FunctionBlockPlausibilityResultObject();
-                            motionInterfaceNotEqualsResultObject.ParameterName = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                            motionInterfaceNotEqualsResultObject.ParameterName = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
                             motionInterfaceNotEqualsResultObject.FailureText = StringHelper.SafeFormat(SccResourcePackage.Resources.Strings.cl0FunctionElementsSpeedCrossCheckUiParameterPlausiCheckErrorText,
                                 SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckIn1,
                                 SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckIn2);

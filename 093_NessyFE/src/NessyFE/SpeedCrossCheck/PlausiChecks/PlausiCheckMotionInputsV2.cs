@@ -7,11 +7,10 @@ using Dorreren.FE.Interfaces;
 using NessyFE.SpeedCrossCheckV2;
 using SpeedCrossCheckResourcePackage = NessyFE.SpeedCrossCheck.Properties.FE_03002;
 using NessyFETypes.DMonUIExtendedMotionTypes;
-using Dorreren.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.FE.TypedObjects;
 using Norvatec.Nessy.Misc.Utils;
-using Dorreren.FE.Common.FeResourcePackage;
-using Dorreren.FE.Common.FunctionBlock.Motion.Container;
+using Dorreren.FE.Common;
 
 namespace NessyFE.SpeedCrossCheck.PlausiChecks
 {
@@ -59,7 +58,7 @@ namespace NessyFE.SpeedCrossCheck.PlausiChecks
                             motionSettings1List.MotionScaling.Scaling.SpeedFactor.Value.Equals(motionSettings2List.MotionScaling.Scaling.SpeedFactor.Value)))
                         {
                             FunctionBlockPlausibilityResultObject motionInterfaceNotEqualsResultObject = new FunctionBlockPlausibilityResultObject();
-                            motionInterfaceNotEqualsResultObject.ParameterName = FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                            motionInterfaceNotEqualsResultObject.ParameterName = FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
                             motionInterfaceNotEqualsResultObject.FailureText = StringHelper.SafeFormat(SccResourcePackage.Resources.Strings.cl0FunctionElementsSpeedCrossCheckUiParameterPlausiCheckErrorText,
                                 SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckIn1,
                                 SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckIn2);

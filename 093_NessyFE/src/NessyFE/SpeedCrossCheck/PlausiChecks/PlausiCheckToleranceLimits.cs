@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using NessyFE.SpeedCrossCheck.V1;
-using Dorreren.FE.Common.Plausibility;
 using Norvatec.Nessy.Misc.Utils;
 using StringResources = NessyFE.SpeedCrossCheck.Properties.FE_03002.StringsRP;
 

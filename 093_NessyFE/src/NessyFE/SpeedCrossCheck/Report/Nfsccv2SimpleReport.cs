@@ -12,7 +12,7 @@ using Dorreren.FE.Common.BL;
 using Dorreren.FE.Common.Interfaces;
 using Dorreren.FE.Common.Properties;
 using Dorreren.FE.Common.Report;
-using Dorreren.FE.Common.FeResourcePackage;
+using Dorreren.FE.Common;
 using Dorreren.FE.Types;
 
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -67,19 +67,19 @@ namespace NessyFE.SpeedCrossCheck.Report
         headerNvc.Add(stringsRp.cl0NessyFunctionElementsSpeedCrossCheckSpeedCompareModeSpeedCrossCheckHeader, compareMode);
 
         // enabled/disabled
-        string delayInterpolationEnabledString = generalStringsRp.cl0NessyFunctionElementsGeneralReportValueEnabled;
-        string delayInterpolationDisabledString = generalStringsRp.cl0NessyFunctionElementsGeneralReportValueDisabled;
+        string delayInterpolationEnabledString = generalStringsRp.cl0DorrerenFunctionElementsGeneralReportValueEnabled;
+        string delayInterpolationDisabledString = generalStringsRp.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
         // One report line stands for both modes: it reads enabled if either delay or interpolation
         // is on, so the two cannot be told apart here.
         bool delayInterpolation = _fe.Modes.Delay.Value || _fe.Modes.Interpolation.Value;
         headerNvc.Add(stringsRp.cl0NessyFunctionElementsSpeedCrossCheckV2DelayAndInterpolationPageParamInterpolationMode, delayInterpolation ? delayInterpolationEnabledString : delayInterpolationDisabledString);
 
         // delay time Motion In 1
-        string delayTime1 = string.Format("{0} {1}", _fe.MotionIn1Delay.Value / 1024, generalStringsRp.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+        string delayTime1 = string.Format("{0} {1}", _fe.MotionIn1Delay.Value / 1024, generalStringsRp.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
         headerNvc.Add(stringsRp.cl0NessyFunctionElementsSpeedCrossCheckV2ParamMotionIn1Delay, delayTime1);
 
         // delay time Motion In 2
-        string delayTime2 = string.Format("{0} {1}", _fe.MotionIn2Delay.Value / 1024, generalStringsRp.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+        string delayTime2 = string.Format("{0} {1}", _fe.MotionIn2Delay.Value / 1024, generalStringsRp.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
         headerNvc.Add(stringsRp.cl0NessyFunctionElementsSpeedCrossCheckV2ParamMotionIn2Delay, delayTime2);
 
         ret.Add(new ChapterReportSnippet(stringsRp.cl0NessyFunctionElementsSpeedCrossCheckSpeedCompareModeSpeedCrossCheckHeader, headerNvc));
@@ -95,11 +95,11 @@ namespace NessyFE.SpeedCrossCheck.Report
         // unit label and the tolerance level.
         if (motion.IsSpeedLinear(motion.SelectedSpeed))
         {
-          absSpeedDiff = StringHelper.SafeFormat(generalStringsRp.cl0NessyFunctionElementsGeneralReportLinearSpeedValue, fe.AbsolutSpeedDifLimit.Value, fe.AbsolutSpeedDifLimit.Label, _fe.SpeedDiffTolLevel.Value);
+          absSpeedDiff = StringHelper.SafeFormat(generalStringsRp.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue, fe.AbsolutSpeedDifLimit.Value, fe.AbsolutSpeedDifLimit.Label, _fe.SpeedDiffTolLevel.Value);
         }
         else
         {
-          absSpeedDiff = StringHelper.SafeFormat(generalStringsRp.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue, fe.AbsolutSpeedDifLimit.Value, fe.AbsolutSpeedDifLimit.Label, _fe.SpeedDiffTolLevel.Value);
+          absSpeedDiff = StringHelper.SafeFormat(generalStringsRp.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue, fe.AbsolutSpeedDifLimit.Value, fe.AbsolutSpeedDifLimit.Label, _fe.SpeedDiffTolLevel.Value);
         }
         tollNvc.Add(stringsRp.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsAbsSpeedDifLimit, absSpeedDiff);
 

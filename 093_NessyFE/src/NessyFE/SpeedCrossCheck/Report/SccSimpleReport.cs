@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.BL;
 using NessyFE.SpeedCrossCheck.ValueConverter;
-using Dorreren.FE.Common.FeResourcePackage;
+using Dorreren.FE.Common;
 using Dorreren.FE.Common.Report;
 using Dorreren.FE.Common.Interfaces;
 using NessyFE.SpeedCrossCheck.BL.V1;
@@ -90,13 +90,13 @@ namespace NessyFE.SpeedCrossCheck.Report
                     if (motionUi.IsSpeedLinear(motionUi.SelectedSpeed))
                     {
                         absolutSpeedDifferenceLimit = StringHelper.SafeFormat(
-                            basicResourcePackage.cl0NessyFunctionElementsGeneralReportLinearSpeedValue,
+                            basicResourcePackage.cl0DorrerenFunctionElementsGeneralReportLinearSpeedValue,
                             new object[] { bl.AbsolutSpeedDifLimit.Value, bl.AbsolutSpeedDifLimit.Label, _sccFE.AbsSpeedDiffLimits.Value });
                     }
                     else
                     {
                         absolutSpeedDifferenceLimit = StringHelper.SafeFormat(
-                            basicResourcePackage.cl0NessyFunctionElementsGeneralReportRotatorySpeedValue,
+                            basicResourcePackage.cl0DorrerenFunctionElementsGeneralReportRotatorySpeedValue,
                             new object[] { bl.AbsolutSpeedDifLimit.Value, bl.AbsolutSpeedDifLimit.Label, _sccFE.AbsSpeedDiffLimits.Value });
                     }
 

@@ -3,7 +3,6 @@ using System;
 
 namespace NessyFE.SpeedCrossCheck.ValueConverter
 {
-    using Dorreren.FE.Common.Misc;
 
     using NessyFE.SpeedCrossCheck.Properties;
 

@@ -4,6 +4,7 @@ using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.EasyApps;
 using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.SpeedCrossCheck.BL.V1;
 using NessyFE.SpeedCrossCheck.BL.V2;
@@ -11,7 +12,6 @@ using NessyFE.SpeedCrossCheck.BL.V2.EasyApp;
 using NessyFE.SpeedCrossCheck.View;
 using lib.ResourceManagement;
 using lib.WpfExtensions.Core.Data;
-using SCCModel;
 
 namespace NessyFE.SpeedCrossCheck.ViewModels
 {

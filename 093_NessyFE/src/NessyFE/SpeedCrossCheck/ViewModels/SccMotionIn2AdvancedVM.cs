@@ -6,6 +6,7 @@ using Dorreren.FE.Common.EasyApps;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.SpeedCrossCheck.BL.V1.EasyApp;
 using NessyFE.SpeedCrossCheck.Contracts;
+using SpeedCrossCheckCommon;
 using NessyFE.SpeedCrossCheck.View;
 using lib.ResourceManagement;
 using lib.WpfExtensions.Core.Data;

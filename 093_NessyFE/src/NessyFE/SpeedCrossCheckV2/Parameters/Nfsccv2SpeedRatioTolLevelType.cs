@@ -1,6 +1,5 @@
 using Dorreren.FE;
 using Dorreren.FE.Helper;
-using Dorreren.FE.Helper.EventProvider;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.FE.TypedObjects;

@@ -4,22 +4,21 @@ using System.Collections.Specialized;
 using System.Drawing;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using EvvaVik.Common;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.FE;
-using EvvaVik.Common.Factory;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.ExtensionPackages.Types;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using EvvaVik.SpeedCrossCheck.Factory;
-using EvvaVik.SpeedCrossCheck.PlausiChecks;
-using EvvaVik.SpeedCrossCheck.Report;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVik.SpeedCrossCheckV2.Parameters;
-using static SccResourcePackage.Resources;
+using Dorreren.FE.Common;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Common.Factory;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.ExtensionPackages.Types;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using NessyFE.SpeedCrossCheck.Factory;
+using NessyFE.SpeedCrossCheck.PlausiChecks;
+using NessyFE.SpeedCrossCheck.Report;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFE.SpeedCrossCheckV2.Parameters;
 
-namespace EvvaVik.SpeedCrossCheck.BL.V1
+namespace NessyFE.SpeedCrossCheck.BL.V1
 {
     /// <summary>
     /// Editor description of the version 1 speed cross-check block: defaults, input and output
@@ -38,7 +37,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
             // block info.
             _fbInfo.Revision = new System.Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
             _fbInfo.SFB_ID = FunctionElement.FunctionId;
-            _fbInfo.Icon = Bin.SccFeIcon;
+            _fbInfo.Icon = SccResourcePackage.Resources.Bin.SccFeIcon;
             _fbInfo.FaultPresent = false;
             _fbInfo.OptionalTreeOrderNumber = 10;
 
@@ -67,9 +66,9 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
             // building a new description.
             get
             {
-                _fbInfo.Name = Strings.cl0DorrerenFunctionElementsSpeedCrossCheckFunctionBlockName;
-                _fbInfo.SubName = Strings.cl0DorrerenFunctionElementsSpeedCrossCheckFunctionBlockName;
-                _fbInfo.SetMotionCategory(EvvaVik.Common.FeResourcePackage.Resources.Strings);
+                _fbInfo.Name = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckFunctionBlockName;
+                _fbInfo.SubName = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckFunctionBlockName;
+                _fbInfo.SetMotionCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
                 return _fbInfo;
             }
         }
@@ -78,24 +77,24 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
         {
             get
             {
-                var strings = Strings;
+                var strings = SccResourcePackage.Resources.Strings;
 
                 // Inputs 0 and 1 are the two motion inputs being compared; inputs 2 to 5 are named
                 // but start deactivated until the user turns them on.
                 var inOut = base.DefaultInputOutput;
-                inOut.Inputs[0].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckIn1;
-                inOut.Inputs[1].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckIn2;
-                inOut.Inputs[2].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckIn3;
+                inOut.Inputs[0].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckIn1;
+                inOut.Inputs[1].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckIn2;
+                inOut.Inputs[2].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckIn3;
                 inOut.Inputs[2].Activated = false;
-                inOut.Inputs[3].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckIn4;
+                inOut.Inputs[3].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckIn4;
                 inOut.Inputs[3].Activated = false;
-                inOut.Inputs[4].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckIn5;
+                inOut.Inputs[4].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckIn5;
                 inOut.Inputs[4].Activated = false;
-                inOut.Inputs[5].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckIn6;
+                inOut.Inputs[5].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckIn6;
                 inOut.Inputs[5].Activated = false;
 
-                inOut.Outputs[0].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckOut1;
-                inOut.Outputs[1].InOutDescription = strings.cl0DorrerenFunctionElementsSpeedCrossCheckOut2;
+                inOut.Outputs[0].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckOut1;
+                inOut.Outputs[1].InOutDescription = strings.cl0NessyFunctionElementsSpeedCrossCheckOut2;
                 
                 return inOut;
             }
@@ -141,7 +140,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
             return report.FeXmlSnipped;
         }
 
-        public override List<IFunctionBlockPlausibilityResultObject> CheckUiParameterValid(IFunctionBlockInOutParamter fbInOut, IFEBase feBase, EvvaVik.Interfaces.UIParamsReceiveMessage message)
+        public override List<IFunctionBlockPlausibilityResultObject> CheckUiParameterValid(IFunctionBlockInOutParamter fbInOut, IFEBase feBase, Dorreren.FE.Interfaces.UIParamsReceiveMessage message)
         {
             var scc = feBase as SccFE;
             var retVal = new List<IFunctionBlockPlausibilityResultObject>();
@@ -150,14 +149,14 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
             {
                 // Both checks run only for an SccFE; any other element gets an empty result list
                 // instead of an error.
-                retVal.AddRange(PlausiCheckMotionInputs.CheckPlausibility(feBase, message, UnitViewMode.Unit));
+                retVal.AddRange(PlausiCheckMotionInputs.CheckPlausibility(feBase, message, UnitViewMode.SpeedAndPositions));
                 retVal.AddRange(PlausiCheckToleranceLimits.CheckPlausibility(feBase as SccFE));
             }
             
             return retVal;
         }
 
-        public override void PerformNewUiParameter(IFEBase feBase, EvvaVik.Interfaces.UIParamsReceiveMessage message)
+        public override void PerformNewUiParameter(IFEBase feBase, Dorreren.FE.Interfaces.UIParamsReceiveMessage message)
         {
             var scc = feBase as SccFE;
 
@@ -170,10 +169,10 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
             {
                 if (scc != null)
                 {
-                    List<IFEUIParameter> searchResult = new List<IFEUIParameter>(uiInput1.FindUIParams(EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType.TypeIdValue.Id));
+                    List<IFEUIParameter> searchResult = new List<IFEUIParameter>(uiInput1.FindUIParams(NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType.TypeIdValue.Id));
                     // Only the first matching motion parameter is used; if there is none, nothing
                     // is copied for that input.
-                    EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType motionInData = (searchResult.Count > 0) ? searchResult[0] as EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType : null;
+                    NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType motionInData = (searchResult.Count > 0) ? searchResult[0] as NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType : null;
 
                     if (motionInData != null)
                     {
@@ -191,8 +190,8 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
             {
                 if (scc != null)
                 {
-                    List<IFEUIParameter> searchResult = new List<IFEUIParameter>(uiInput2.FindUIParams(EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType.TypeIdValue.Id));
-                    EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType motionInData = (searchResult.Count > 0) ? searchResult[0] as EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionType : null;
+                    List<IFEUIParameter> searchResult = new List<IFEUIParameter>(uiInput2.FindUIParams(NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType.TypeIdValue.Id));
+                    NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType motionInData = (searchResult.Count > 0) ? searchResult[0] as NessyFETypes.DMonUIMotionTypes.GlbUI_MotionType : null;
 
                     if (motionInData != null)
                     {
@@ -244,7 +243,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1
 
             // The block counts as faulted only when the diagnostic error flag is exactly True; any
             // other value means no error.
-            return sccFe.Diagspace.Info.Error.Value == EvvaVik.SpeedCrossCheck.Diagspace.SccDiagspaceInfoErrorValues.True;
+            return sccFe.Diagspace.Info.Error.Value == NessyFE.SpeedCrossCheck.Diagspace.SccDiagspaceInfoErrorValues.True;
         }
 
         public override IEnumerable<FunctionElementOnlineElement> GetOutputOnlineElements(IFunctionBlock functionBlock, int number)

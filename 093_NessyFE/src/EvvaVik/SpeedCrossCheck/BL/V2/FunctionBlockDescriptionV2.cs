@@ -1,4 +1,4 @@
-namespace EvvaVik.SpeedCrossCheck.BL.V2
+namespace NessyFE.SpeedCrossCheck.BL.V2
 {
     #region References
 
@@ -6,23 +6,24 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
     using System.Collections.Generic;
     using System.Linq;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-    using EvvaVik.Common;
-    using EvvaVik.Common.BL;
-    using EvvaVik.Common.Factory;
-    using EvvaVik.Common.FE;
-    using EvvaVik.Common.Helper;
-    using EvvaVik.Common.ViewModels;
-    using EvvaVik.ExtensionPackages.Types;
-    using EvvaVik.Interfaces;
-    using EvvaVik.SpeedCrossCheck.Factory;
-    using EvvaVik.SpeedCrossCheck.PlausiChecks;
-    using EvvaVik.SpeedCrossCheck.Properties;
-    using EvvaVik.SpeedCrossCheckV2;
+    using Dorreren.FE.Common;
+    using Dorreren.FE.Common.BL;
+    using Dorreren.FE.Common.Factory;
+    using Dorreren.FE.Common.FE;
+    using Dorreren.FE.Common.Helper;
+    using Dorreren.AppEditor.LogicEditor.Common.Helper;
+    using Dorreren.FE.Common.ViewModels;
+    using Dorreren.FE.ExtensionPackages.Types;
+    using Dorreren.FE.Interfaces;
+    using NessyFE.SpeedCrossCheck.Factory;
+    using NessyFE.SpeedCrossCheck.PlausiChecks;
+    using NessyFE.SpeedCrossCheck.Properties;
+    using NessyFE.SpeedCrossCheckV2;
     using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-    using EvvaVik.SpeedCrossCheck.BL.V2.OnlineElement;
+    using NessyFE.SpeedCrossCheck.BL.V2.OnlineElement;
     using Drawing = System.Drawing;
     using Plausibility = Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-    using EvvaVik.SpeedCrossCheck.Report;
+    using NessyFE.SpeedCrossCheck.Report;
     #endregion
 
     /// <summary>
@@ -45,8 +46,8 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
         {
             get
             {
-                this._fbInfo.Name = SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckV2FunctionBlockName;
-                this._fbInfo.SubName = SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckV2FunctionBlockSubName;
+                this._fbInfo.Name = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckV2FunctionBlockName;
+                this._fbInfo.SubName = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckV2FunctionBlockSubName;
 
                 this._fbInfo.SetMotionCategory(FeResourcePackage.Resources.Strings);
 
@@ -66,18 +67,18 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
 
                 #region descriptions
 
-                fbInOut.Inputs[0].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2In1;
-                fbInOut.Inputs[1].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2In2;
-                fbInOut.Inputs[2].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2In3;
-                fbInOut.Inputs[3].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2In4;
-                fbInOut.Inputs[4].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2In5;
-                fbInOut.Inputs[5].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2In6;
+                fbInOut.Inputs[0].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2In1;
+                fbInOut.Inputs[1].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2In2;
+                fbInOut.Inputs[2].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2In3;
+                fbInOut.Inputs[3].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2In4;
+                fbInOut.Inputs[4].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2In5;
+                fbInOut.Inputs[5].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2In6;
 
-                fbInOut.Outputs[0].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2Out1;
-                fbInOut.Outputs[1].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2Out2;
-                fbInOut.Outputs[2].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2Out3;
-                fbInOut.Outputs[3].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2Out4;
-                fbInOut.Outputs[4].InOutDescription = descriptionStrings.cl0DorrerenFunctionElementsSpeedCrossCheckV2Out5;
+                fbInOut.Outputs[0].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2Out1;
+                fbInOut.Outputs[1].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2Out2;
+                fbInOut.Outputs[2].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2Out3;
+                fbInOut.Outputs[3].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2Out4;
+                fbInOut.Outputs[4].InOutDescription = descriptionStrings.cl0NessyFunctionElementsSpeedCrossCheckV2Out5;
 
                 #endregion
 
@@ -119,28 +120,28 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
 
             var diagnoseIcon = ImageHelper.LoadBitmap(FeResourcePackage.Resources.Bin.DiagnoseOnlineElementImage, false);
 
-            var onlineElementDiagSpeedRatio = new OnlineElementDiagSpeedRatio(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Speed), fe.Diagspace.SpeedRatio);
+            var onlineElementDiagSpeedRatio = new OnlineElementDiagSpeedRatio(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateSpeed), fe.Diagspace.SpeedRatio);
             yield return new FunctionElementOnlineElement(onlineElementDiagSpeedRatio, true)
             {
                 Icon = diagnoseIcon,
-                Caption = SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckV2SpeedRatio
+                Caption = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckV2SpeedRatio
             };
 
             // The timer is shown as inactive when the level 2 maximum time is zero; values are in
             // milliseconds.
-            var onlineElementSpeedExceedingTimer = new OnlineElementDiagTimer(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Speed), fe.Diagspace.SpeedExceedingTimer, fe.MaxTimeLevel2.Value == 0, SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
+            var onlineElementSpeedExceedingTimer = new OnlineElementDiagTimer(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateSpeed), fe.Diagspace.SpeedExceedingTimer, fe.MaxTimeLevel2.Value == 0, SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
             yield return new FunctionElementOnlineElement(onlineElementSpeedExceedingTimer, true)
             {
                 Icon = diagnoseIcon,
-                Caption = SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckV2SpeedExceedingTimer
+                Caption = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckV2SpeedExceedingTimer
             };
 
             // Inactive when no maximum time without effective check is set; values are in minutes.
-            var onlineElementEffectiveCheckTimer = new OnlineElementDiagTimer(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Speed), fe.Diagspace.EffectiveCheckTimer, fe.MaxiTimeWithoutEffCheck.Value == 0, SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMinute);
+            var onlineElementEffectiveCheckTimer = new OnlineElementDiagTimer(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateSpeed), fe.Diagspace.EffectiveCheckTimer, fe.MaxiTimeWithoutEffCheck.Value == 0, SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMinute);
             yield return new FunctionElementOnlineElement(onlineElementEffectiveCheckTimer, true)
             {
                 Icon = diagnoseIcon,
-                Caption = SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsSpeedCrossCheckV2EffectiveCheckTimer
+                Caption = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckV2EffectiveCheckTimer
             };
         }
 
@@ -158,9 +159,9 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
             switch (number)
             {
                 case 0:
-                    return OnlineElementsFactory.MotionTypeToUiData(fe.MotionIn1, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Speed), null, null);
+                    return OnlineElementsFactory.MotionTypeToUiData(fe.MotionIn1, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateSpeed), null, null);
                 case 1:
-                    return OnlineElementsFactory.MotionTypeToUiData(fe.MotionIn2, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Speed), null, null);
+                    return OnlineElementsFactory.MotionTypeToUiData(fe.MotionIn2, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateSpeed), null, null);
                 default:
                     return base.GetInputOnlineElements(functionBlock, number);
             }
@@ -176,7 +177,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
             // Only output 0 is a motion output; the others use the base view.
             if (number == 0)
             {
-                return OnlineElementsFactory.MotionTypeToUiData(fe.MotionOut, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.Speed), null, null);
+                return OnlineElementsFactory.MotionTypeToUiData(fe.MotionOut, point, new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.UpdateSpeed), null, null);
             }
             return base.GetOutputOnlineElements(functionBlock, number);
         }
@@ -255,7 +256,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
             {
                 // Only the first extended motion entry of the message is used; any further entries
                 // are ignored.
-                var m1Scaling = m1Params.FindUIParams(EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType.TypeIdValue.Id).FirstOrDefault() as EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType;
+                var m1Scaling = m1Params.FindUIParams(NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType.TypeIdValue.Id).FirstOrDefault() as NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType;
                 if (m1Scaling != null)
                 {
                     fe.MotionScalingIn1.Axis.AxisType.Value = m1Scaling.MotionScaling.Axis.AxisType.Value;
@@ -278,7 +279,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
             }
             if (m2Params != null)
             {
-                var m1Scaling = m2Params.FindUIParams(EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType.TypeIdValue.Id).FirstOrDefault() as EvvaVikTypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType;
+                var m1Scaling = m2Params.FindUIParams(NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType.TypeIdValue.Id).FirstOrDefault() as NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType;
                 if (m1Scaling != null)
                 {
                     fe.MotionScalingIn2.Axis.AxisType.Value = m1Scaling.MotionScaling.Axis.AxisType.Value;
@@ -325,7 +326,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2
             // Without a V2 element no checks run and the list comes back empty, never null.
             if (fe != null)
             {
-                result.AddRange(PlausiCheckMotionInputsV2.CheckPlausibility(feBase, message, UnitViewMode.NumericValue));
+                result.AddRange(PlausiCheckMotionInputsV2.CheckPlausibility(feBase, message, UnitViewMode.SpeedAndPositions));
                 result.AddRange(PlausiCheckToleranceLimitsV2.CheckPlausibility(fe));
             }
             return result;

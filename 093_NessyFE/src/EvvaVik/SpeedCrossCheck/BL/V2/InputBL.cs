@@ -1,12 +1,12 @@
-namespace EvvaVik.SpeedCrossCheck.BL.V2
+namespace NessyFE.SpeedCrossCheck.BL.V2
 {
     #region Using directives
 
     using System;
     using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-    using EvvaVik.Interfaces;
+    using Dorreren.FE.Interfaces;
     using lib.WpfExtensions.Core.Data;
-    using EvvaVik.SpeedCrossCheckV2;
+    using NessyFE.SpeedCrossCheckV2;
 
     #endregion Using directives
 

@@ -10,7 +10,6 @@ using NessyFE.SpeedCrossCheck.Parameters;
 using NessyFE.SpeedCrossCheck.PlausiChecks;
 using NessyFE.SpeedCrossCheck.V1;
 using NessyFETypes.DMonMotionTypes;
-using SccResourcePackage.Resources;
 using Norvatec.Nessy.Misc.Utils;
 using lib.WpfExtensions.Core.Data;
 using Interfaces = Dorreren.FE.Interfaces;
@@ -180,7 +179,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
             // timeout checkbox is switched on.
             motionTimeOutUiData.Interval = 4; //4 ms
             motionTimeOutUiData.DefaultValue = (ushort)4;
-            _motionTimeOut.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            _motionTimeOut.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             _motionTimeOut.UIData.PropertyChanged += OnMotionTimeOutUiDataOnPropertyChanged;
 
             _motionDelay = FEToUIDataBinder.BindToUIData(_fe.Ec2DelayTime, default(SetValueCallback), default(GetValueCallback));
@@ -189,33 +188,33 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
             // checkbox is switched on.
             motionDelayUiData.Interval = 4; //4 ms
             motionDelayUiData.DefaultValue = (byte)4;
-            _motionDelay.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            _motionDelay.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             _motionDelay.UIData.PropertyChanged += OnMotionDelayUiDataOnPropertyChanged;
 
             _firstSpeedDifference = FEToUIDataBinder.BindToUIData(_fe.RelSpeedDiffLimits[0].RelSpeedDiff);
-            _firstSpeedDifference.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitPercent;
+            _firstSpeedDifference.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
             _firstSpeedDifference.UIData.PropertyChanged += OnFirstSpeedDiffUiDataOnPropertyChanged;
 
             _secondSpeedDifference = FEToUIDataBinder.BindToUIData(_fe.RelSpeedDiffLimits[1].RelSpeedDiff);
-            _secondSpeedDifference.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitPercent;
+            _secondSpeedDifference.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
             // The get callback only sets or clears the error mark from the plausibility check. It
             // does not change the shown value.
             _secondSpeedDifference.UIData.GetValueCallback += GetSecondSpeedDiff;
             _secondSpeedDifference.UIData.PropertyChanged += OnSecondSpeedDifChanged;
 
             _thirdSpeedDifference = FEToUIDataBinder.BindToUIData(_fe.RelSpeedDiffLimits[2].RelSpeedDiff);
-            _thirdSpeedDifference.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitPercent;
+            _thirdSpeedDifference.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
             _thirdSpeedDifference.UIData.GetValueCallback += GetThirdSpeedDiff;
 
             _firstLimitExceedTimer = FEToUIDataBinder.BindToUIData(_fe.RelSpeedDiffLimits[0].MaxTimeForLimit);
             ((NumericUIData<ushort>)_firstLimitExceedTimer.UIData).Interval = 4; //4 ms
-            _firstLimitExceedTimer.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            _firstLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             _firstLimitExceedTimer.UIData.PropertyChanged += OnFirstLimitExceedTimerUiDataOnPropertyChanged;
             _firstLimitExceedTimer.UIData.PropertyChanged += UiDataOnFirstLimitExceedTimerPropertyChanged;
 
             _secondLimitExceedTimer = FEToUIDataBinder.BindToUIData(_fe.RelSpeedDiffLimits[1].MaxTimeForLimit);
             ((NumericUIData<ushort>)_secondLimitExceedTimer.UIData).Interval = 4; //4 ms
-            _secondLimitExceedTimer.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            _secondLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             _secondLimitExceedTimer.UIData.GetValueCallback += GetSecondLimitExceedTimer;
             _secondLimitExceedTimer.UIData.PropertyChanged += UiDataOnSecondLimitExceedTimerPropertyChanged;
 
@@ -236,9 +235,9 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
             // correction is written to the UI data and back into the element.
             MotionUiParameterAdapter.AutoAdjustSpeedMinMaxValues(
                                                                  AbsolutSpeedDifLimit, _fe.AbsSpeedDiffLimits,
-                                                                 autoAdjustApplyValueToLimit: true,
-                                                                 autoAdjustApplyMinMaxLimitToUiData: true,
-                                                                 sendCorrectionBackToFeProperty: true
+                                                                 true,
+                                                                 true,
+                                                                 true
                                                                 );
         }
 
@@ -360,12 +359,12 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
             // any other value shows the plain unit.
             if ((ushort) _secondLimitExceedTimer.UIData.Value == 0)
             {
-                _secondLimitExceedTimer.UIData.Label = string.Format("{0} {1}", Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
-                                                                     Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimerEqualsInfinity);
+                _secondLimitExceedTimer.UIData.Label = string.Format("{0} {1}", SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
+                                                                     SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimerEqualsInfinity);
             }
             else
             {
-                _secondLimitExceedTimer.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+                _secondLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             }
         }
 
@@ -373,12 +372,12 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
         {
             if ((ushort) _firstLimitExceedTimer.UIData.Value == 0)
             {
-                _firstLimitExceedTimer.UIData.Label = string.Format("{0} {1}", Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
-                                                                    Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimerEqualsInfinity);
+                _firstLimitExceedTimer.UIData.Label = string.Format("{0} {1}", SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
+                                                                    SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimerEqualsInfinity);
             }
             else
             {
-                _firstLimitExceedTimer.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+                _firstLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             }
         }
 
@@ -474,7 +473,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
                 {
                     // Disabling the compare needs the user's confirmation because it also resets
                     // every tolerance limit. On No, neither the limits nor the mode change.
-                    var mb = MessageBox.Show(Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedOutputModeSetAllToleranceLimitsToDefault,
+                    var mb = MessageBox.Show(SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedOutputModeSetAllToleranceLimitsToDefault,
                                              string.Empty,
                                              MessageBoxButton.YesNo,
                                              MessageBoxImage.Question);

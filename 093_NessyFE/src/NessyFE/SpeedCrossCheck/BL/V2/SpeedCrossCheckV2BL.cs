@@ -12,7 +12,6 @@ using NessyFE.SpeedCrossCheck.Contracts;
 using NessyFE.SpeedCrossCheck.PlausiChecks;
 using NessyFE.SpeedCrossCheckV2;
 using NessyFE.SpeedCrossCheckV2.Parameters;
-using SccResourcePackage;
 using Norvatec.Nessy.Misc.Utils;
 using ValueChangedEventArgs = Dorreren.FE.Interfaces.ValueChangedEventArgs;
 
@@ -131,27 +130,27 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       _fe.Modes.Interpolation.ValueChanged += InterpolationMode_ValueChanged;
 
       _firstSpeedDifference = FEToUIDataBinder.BindToUIData(_fe.SpeedRatioTolLevel[0]);
-      _firstSpeedDifference.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
+      _firstSpeedDifference.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
       _firstSpeedDifference.UIData.PropertyChanged += OnFirstSpeedDiffUiDataOnPropertyChanged;
 
       _secondSpeedDifference = FEToUIDataBinder.BindToUIData(_fe.SpeedRatioTolLevel[1]);
-      _secondSpeedDifference.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
+      _secondSpeedDifference.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
       _secondSpeedDifference.UIData.GetValueCallback += GetSecondSpeedDiff;
       _secondSpeedDifference.UIData.PropertyChanged += OnSecondSpeedDifChanged;
 
       _thirdSpeedDifference = FEToUIDataBinder.BindToUIData(_fe.SpeedRatioTolLevel[2]);
-      _thirdSpeedDifference.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
+      _thirdSpeedDifference.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
       _thirdSpeedDifference.UIData.GetValueCallback += GetThirdSpeedDiff;
 
       _firstLimitExceedTimer = FEToUIDataBinder.BindToUIData(_fe.MaxTimeLevel2);
       ((NumericUIData<UInt16>) _firstLimitExceedTimer.UIData).Interval = 4;
-      _firstLimitExceedTimer.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+      _firstLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       _firstLimitExceedTimer.UIData.PropertyChanged += OnFirstLimitExceedTimerUiDataOnPropertyChanged;
       _firstLimitExceedTimer.UIData.PropertyChanged += UiDataOnFirstLimitExceedTimerPropertyChanged;
 
       _secondLimitExceedTimer = FEToUIDataBinder.BindToUIData(_fe.MaxTimeLevel3);
       ((NumericUIData<UInt16>) _secondLimitExceedTimer.UIData).Interval = 4;
-      _secondLimitExceedTimer.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+      _secondLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       _secondLimitExceedTimer.UIData.GetValueCallback += GetSecondLimitExceedTimer;
       _secondLimitExceedTimer.UIData.PropertyChanged += UiDataOnSecondLimitExceedTimerPropertyChanged;
 
@@ -172,7 +171,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       {
         DefaultValue = _fe.MaxiTimeWithoutEffCheck.DefaultValue,
         Value = _fe.MaxiTimeWithoutEffCheck.Value,
-        Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitHour,
+        Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitHour,
         GetValueCallback = GetMaximumTimeWithoutEffectiveCheckCallback,
         SetValueCallback = SetMaximumTimeWithoutEffectiveCheckCallback
       };
@@ -304,6 +303,14 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
 
     public NumericUIData<Double> AbsolutSpeedDifLimit { get; private set; }
 
+    // V2 has no motion-2 time-out or delay switch and no automatic error reset (its reset is an input, see
+    // InputBL); no V2 page reads these members of the common interface.
+    IUIData<ushort> ISpeedCrossCheckBL.MotionTimeOut => null;
+    IUIData<bool> ISpeedCrossCheckBL.SignalTimeOutActivated => null;
+    IUIData<byte> ISpeedCrossCheckBL.MotionDelay => null;
+    IUIData<bool> ISpeedCrossCheckBL.SignalDelayActivated => null;
+    IUIData<bool> ISpeedCrossCheckBL.AutoErrorReset => null;
+
     public SpeedOutputModeEnum SpeedOutputMode
     {
       get
@@ -372,13 +379,13 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       if ((ushort)_secondLimitExceedTimer.UIData.Value == 0)
       {
         _secondLimitExceedTimer.UIData.Label = String.Format("{0} {1}",
-          Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
-          Resources.Strings.
+          SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
+          SccResourcePackage.Resources.Strings.
             cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimerEqualsInfinity);
       }
       else
       {
-        _secondLimitExceedTimer.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+        _secondLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       }
     }
 
@@ -389,13 +396,13 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       if ((ushort)_firstLimitExceedTimer.UIData.Value == 0)
       {
         _firstLimitExceedTimer.UIData.Label = String.Format("{0} {1}",
-          Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
-          Resources.Strings.
+          SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
+          SccResourcePackage.Resources.Strings.
             cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimerEqualsInfinity);
       }
       else
       {
-        _firstLimitExceedTimer.UIData.Label = Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+        _firstLimitExceedTimer.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       }
     }
 
@@ -769,7 +776,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
           // tolerance limit and turns off delay and interpolation. On "No" nothing is written, but
           // SpeedCompareMode is still raised so bound radio buttons fall back to the stored mode.
           if (MessageBox.Show(
-                      Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedOutputModeSetAllToleranceLimitsToDefault,
+                      SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckSpeedOutputModeSetAllToleranceLimitsToDefault,
                       string.Empty, MessageBoxButton.YesNo,
                       MessageBoxImage.Question) ==
                   MessageBoxResult.Yes)
@@ -828,7 +835,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       // The stored delay is divided by 1024 with integer division, so it is shown in whole
       // milliseconds. For example, 5120 is shown as "5 ms" and 1023 as "0 ms".
       string ret = string.Format("{0} {1}", _fe.MotionIn1Delay.Value / 1024,
-        Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+        SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
       data.OverrideReturnValue(ret);
     }
 
@@ -837,7 +844,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
     private void GetMotionIn2Delay(GetValue data)
     {
       string ret = string.Format("{0} {1}", _fe.MotionIn2Delay.Value / 1024,
-        Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
+        SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond);
       data.OverrideReturnValue(ret);
     }
 

@@ -1,16 +1,16 @@
 using System;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
 
-using ValueChangedEventArgs = EvvaVik.Interfaces.ValueChangedEventArgs;
+using ValueChangedEventArgs = Dorreren.FE.Interfaces.ValueChangedEventArgs;
 
 
-namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
+namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
 {
     /// <summary>
     /// Separat implemented section of the 'SCC' ui extender that deals with additional inputs in 'SCC'. 
@@ -152,25 +152,25 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
                 // Input settings are locked through InputLockFlags, with the input itself as both
                 // parent and type.
                 _fe.InputLockFlags.SetLocked(
-                    parent: _fe.ResetIn
-                , feType: _fe.ResetIn
-                , value: lockValue );
+                    _fe.ResetIn
+                , _fe.ResetIn
+                , lockValue );
             }
             else if (source == InhibitErrorReaction)
             {
                 _fe.InputLockFlags.SetLocked(
-                    parent: _fe.InhibitIn
-                , feType: _fe.InhibitIn
-                , value: lockValue );
+                    _fe.InhibitIn
+                , _fe.InhibitIn
+                , lockValue );
             }
             else if (source == AutomaticResetDependentUponAbsoluteSpeed)
             {
                 // The auto reset condition uses ParameterLockFlags, keyed by the compare control
                 // and its AutoResetCondition member.
                 _fe.ParameterLockFlags.SetLocked(
-                    parent: _fe.CompareCtrl
-                , feType: _fe.CompareCtrl.AutoResetCondition
-                , value: lockValue );
+                    _fe.CompareCtrl
+                , _fe.CompareCtrl.AutoResetCondition
+                , lockValue );
             }
         }
 
@@ -179,20 +179,20 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
             if (source == ManuelReset)
             {
                 return _fe.InputLockFlags.IsLocked(
-                    parent: _fe.ResetIn
-                , feType: _fe.ResetIn );
+                    _fe.ResetIn
+                , _fe.ResetIn );
             }
             else if (source == InhibitErrorReaction)
             {
                 return _fe.InputLockFlags.IsLocked(
-                    parent: _fe.InhibitIn
-                , feType: _fe.InhibitIn );
+                    _fe.InhibitIn
+                , _fe.InhibitIn );
             }
             else if (source == AutomaticResetDependentUponAbsoluteSpeed)
             {
                 return _fe.ParameterLockFlags.IsLocked(
-                    parent: _fe.CompareCtrl
-                , feType: _fe.CompareCtrl.AutoResetCondition );
+                    _fe.CompareCtrl
+                , _fe.CompareCtrl.AutoResetCondition );
             }
             // An unknown source reads as unlocked (false).
             return default(bool);

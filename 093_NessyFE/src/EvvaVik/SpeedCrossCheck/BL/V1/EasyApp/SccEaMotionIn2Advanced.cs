@@ -1,11 +1,11 @@
 using System;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.SpeedCrossCheck.V1;
+using Dorreren.FE.Common.EasyApps;
+using NessyFE.SpeedCrossCheck.V1;
 
-using ValueChangedEventArgs = EvvaVik.Interfaces.ValueChangedEventArgs;
+using ValueChangedEventArgs = Dorreren.FE.Interfaces.ValueChangedEventArgs;
 
 
-namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
+namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
 {
     /// <summary>
     /// A value of 0 means "off" for both Ec2DelayTime and Ec2UpdateTime. Each checkbox is derived
@@ -103,14 +103,14 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
             if (source == SignalDelayActivated || source == SignalDelay)
             {
                 return _fe.ParameterLockFlags.IsLocked(
-                    parent: _fe.Ec2DelayTime
-                    , feType: _fe.Ec2DelayTime);
+                    _fe.Ec2DelayTime
+                    , _fe.Ec2DelayTime);
             }
             if (source == SignalTimeOutActivated || source == SignalTimeOutDeactivated || source == MotionIn2TimeOut)
             {
                 return _fe.ParameterLockFlags.IsLocked(
-                    parent: _fe.Ec2UpdateTime
-                    , feType: _fe.Ec2UpdateTime);
+                    _fe.Ec2UpdateTime
+                    , _fe.Ec2UpdateTime);
             }
             return false;
         }
@@ -121,9 +121,9 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
             if (source == SignalDelayActivated || source == SignalDelay)
             {
                 _fe.ParameterLockFlags.SetLocked(
-                    parent: _fe.Ec2DelayTime
-                    , feType: _fe.Ec2DelayTime
-                    , value: lockValue);
+                    _fe.Ec2DelayTime
+                    , _fe.Ec2DelayTime
+                    , lockValue);
 
                 // Every control under the changed lock is refreshed, not just the source.
                 SignalDelayActivated.UpdateData();
@@ -133,9 +133,9 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
             else if (source == SignalTimeOutActivated || source == SignalTimeOutDeactivated || source == MotionIn2TimeOut)
             {
                 _fe.ParameterLockFlags.SetLocked(
-                    parent: _fe.Ec2UpdateTime
-                    , feType: _fe.Ec2UpdateTime
-                    , value: lockValue);
+                    _fe.Ec2UpdateTime
+                    , _fe.Ec2UpdateTime
+                    , lockValue);
 
                 SignalTimeOutActivated.UpdateData();
                 SignalTimeOutDeactivated.UpdateData();

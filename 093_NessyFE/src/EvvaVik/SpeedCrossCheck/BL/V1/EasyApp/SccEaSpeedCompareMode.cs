@@ -1,10 +1,10 @@
 using System;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
 
-namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
+namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
 {
     /// <summary>
     ///   Easyapp implementation for 'Use Ec2 Mode For Speed Calculation'

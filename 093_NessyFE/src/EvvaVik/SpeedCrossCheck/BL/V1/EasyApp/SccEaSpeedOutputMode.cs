@@ -1,14 +1,14 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
 
-using ValueChangedEventArgs = EvvaVik.Interfaces.ValueChangedEventArgs;
+using ValueChangedEventArgs = Dorreren.FE.Interfaces.ValueChangedEventArgs;
 
 
-namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
+namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
 {
     /// <summary>
     /// Separat implemented section of the 'SCC' ui extender that deals with the 'OutputSpeedMode' drop-down-box.
@@ -86,16 +86,16 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
         private bool GetLockCall(UiExtenderData source)
         {
             return _fe.ParameterLockFlags.IsLocked(
-                parent: _fe.CompareCtrl
-                , feType: _fe.CompareCtrl.OutputMode);
+                _fe.CompareCtrl
+                , _fe.CompareCtrl.OutputMode);
         }
 
         private void SetLockCall(UiExtenderData source, bool lockValue)
         {
             _fe.ParameterLockFlags.SetLocked(
-                parent: _fe.CompareCtrl
-                , feType: _fe.CompareCtrl.OutputMode
-                , value: lockValue);
+                _fe.CompareCtrl
+                , _fe.CompareCtrl.OutputMode
+                , lockValue);
             // Refreshes all three buttons, because the lock change applies to each of them.
             UpdateData();
         }

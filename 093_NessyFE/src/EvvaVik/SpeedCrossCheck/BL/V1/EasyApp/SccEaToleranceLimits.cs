@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
 
-namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
+namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
 {
     /// <summary>
     ///   Easyapp implementation for 'The max. Error that is allowed between Actual Error and Cross- Check Error'
@@ -91,7 +91,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
         /// </summary>
         private object UnitConverter(object value)
         {
-            using (var adapter = new EvvaVik.Common.BL.MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, EvvaVik.Common.BL.SpeedPositionSync.Sync))
+            using (var adapter = new Dorreren.FE.Common.BL.MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1, Dorreren.FE.Common.BL.SpeedPositionSync.UpdateBoth))
             {
                 return adapter.FromNormalizedSpeedValue(Convert.ToDouble(value));
             }
@@ -160,7 +160,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
         /// </summary>
         private string GetUnitLimitExceedTimer(int itemnumber)
         {
-            return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
+            return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V1.EasyApp
         /// </summary>
         private string GetUnitSpeedDiff(int itemnumber)
         {
-            return SccResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPercent;
+            return SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent;
         }
 
         /// <summary>

@@ -1,12 +1,12 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.EasyApps;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using EvvaVik.SpeedCrossCheckV2;
-using EvvaVik.SpeedCrossCheckV2.Parameters;
+using Dorreren.FE.Common.EasyApps;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using NessyFE.SpeedCrossCheckV2;
+using NessyFE.SpeedCrossCheckV2.Parameters;
 
-namespace EvvaVik.SpeedCrossCheck.BL.V2.EasyApp
+namespace NessyFE.SpeedCrossCheck.BL.V2.EasyApp
 {
     /// <summary>
     /// User interface extender for the check mode of the SpeedCrossCheck function element.

@@ -1,12 +1,11 @@
 using System.ComponentModel;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using EvvaVik.Common.BL;
-using EvvaVik.GenericUI.FEBinding;
-using EvvaVik.Types;
-using static SccResourcePackage.Resources;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.GenericUI.FEBinding;
+using Dorreren.FE.Types;
 
-namespace EvvaVik.SpeedCrossCheck.BL.V2.OnlineElement
+namespace NessyFE.SpeedCrossCheck.BL.V2.OnlineElement
 {
     /// <summary>
     /// Shows a 16-bit diagnostic timer value as a labelled online element, or a fixed "disabled"
@@ -83,7 +82,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2.OnlineElement
                 {
                     // The unit is cleared so no unit is shown next to the "disabled" text.
                     funOnlineElementData.UnitString = string.Empty;
-                    uiData.Label = Strings.cl0DorrerenFunctionElementsSpeedCrossCheckV2Disabled;
+                    uiData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsSpeedCrossCheckV2Disabled;
                 }
                 else
                 {
@@ -118,7 +117,7 @@ namespace EvvaVik.SpeedCrossCheck.BL.V2.OnlineElement
             OnlineElement.UIData.Data = new FunctionElementOnlineElementDataMotion(FunctionElementOnlineElementState.Normal)
                                             {
                                                 MotionUiAdapter = _parameterAdapter,
-                                                UnitString = Strings.cl0DorrerenFunctionElementsGeneralUnitPercent
+                                                UnitString = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitPercent
                                             };
             
             // Forces the first label update so the ratio text is there before any live value
