@@ -28,7 +28,8 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
     private readonly LogicEditorWorkItem _parentWorkItem;
     private OnlineDataViewPO _onlineDataViewPo;
     private ToolStripButton _toolStripButtonUseDebugOnlineView;
-    private FSElementHost _elementHostOnlineView;
+    // Control: a field of the WPF host type would keep the module from loading where WPF is absent (Mono).
+    private Control _elementHostOnlineView;
     private IOnlineMonitorProvider _onlineMonitorProvider;
 
     [InjectionConstructor]
@@ -148,7 +149,7 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
 
       // The WPF child is detached before the host is disposed, so disposing the host does not take
       // the view model's view with it.
-      _elementHostOnlineView.Child = null;
+      ((FSElementHost)_elementHostOnlineView).Child = null;
       _parentWorkItem.Workspaces["Dorreren.LogicEditorWorkspaces.AdditionalComponentMainFrameSite"].Close(_elementHostOnlineView);
       _elementHostOnlineView.Dispose();
       _elementHostOnlineView = null;

@@ -127,27 +127,27 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         private void _configuredJumpAddressListProvider_ConfiguredFloatingJumpAddressListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredClListProvider_ConfiguredConnectionLineListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredIbListProvider_ConfiguredImageBitListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredFbListProvider_ConfiguredFunctionBlockListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _pageManager_ConfiguredPageListChangedHandler()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         /// <summary>
@@ -371,13 +371,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         public void OnLogicEditorConfigurationChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         [EventSubscription(GlobalEvents.AfterConfigurationChanged)]
         public void AfterConfigurationChangedHandler(object sender, DataEventArgs<string> e)
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         public void SetPageManagerGui(IPageManagerGui pageManagerGui)

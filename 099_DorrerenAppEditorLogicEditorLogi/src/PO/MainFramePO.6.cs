@@ -225,6 +225,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 			    _undoRedoProvider.UndoRedoActionPerformed -= UndoRedoProvider_UndoRedoActionPerformed;
 
 			    _ultraDockManager.PaneActivate -= UltraDockManager_PaneActivate;
+			    // The sequence generator is laid out while the controls are disposed (under Mono), after the dock
+			    // manager is gone.
+			    _ctrlSequenceGenerator.Layout -= CtrlSequenceGenerator_Layout;
 
 				_ultraTabbedMdiManager.TabSelected -= UltraTabbedMdiManager_TabSelected;
 				_ultraTabbedMdiManager.InitializeTab -= UltraTabbedMdiManagerInitializeTab;

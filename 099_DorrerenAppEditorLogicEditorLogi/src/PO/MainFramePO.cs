@@ -91,7 +91,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
         private IEditorUiControlProvider _uiControlProvider;
         private EditorAreaModule _editorAreaModule;
         private ErrorSpaceTestStarterVM _errorSpaceTestVM;
-        private ErrorSpaceTestStarterView _errorSpaceTestStarterView;
+        // dynamic: a field of the WPF window type would keep the main frame from loading where WPF is absent (Mono).
+        private dynamic _errorSpaceTestStarterView;
 
         private System.ComponentModel.IContainer components;
         private ToolStrip toolBarMainFrame;
