@@ -9,6 +9,8 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
+using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.PO;
 using Dorreren.Interfaces.V1.Implementations.Station.Cab;
@@ -94,8 +96,70 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
 
         public T Get<T>() => WorkItem.Services.Get<T>();
 
+        public IConfiguredFunctionBlockListProvider Blocks => Get<IConfiguredFunctionBlockListProvider>();
+
+        public IConnectionLineListProvider Lines => Get<IConnectionLineListProvider>();
+
+        public IConfiguredProcessImageBitListProvider Bits => Get<IConfiguredProcessImageBitListProvider>();
+
+        public IPageManager Pages => Get<IPageManager>();
+
+        /// <summary>The catalog's description of a block type (2 And, 3 Or).</summary>
+        public IFunctionBlockDescription Catalog(int functionId) =>
+            Get<IFunctionBlockListProvider>().FbList.Single(d => d.FunctionBlockInfo.SFB_ID == functionId);
+
+        /// <summary>The station's process image bit of that tag name.</summary>
+        public IProcessImageBit StationBit(string tagName) => Get<IProcessImageProvider>().ProcessImageBitList.Single(b => b.TagName == tagName);
+
+        /// <summary>The page of that number, as the main frame shows it.</summary>
+        public Control Page(int number = 0) => (Control)Pages.GetEditorAreaView(Pages.GetWorkspaceFromPageNumber(number));
+
+        /// <summary>
+        /// Drags the data (a block description, a list of process image bits, …) from a palette onto the page and drops it
+        /// at the page point: the page's own drag handlers get the data object the editor's factory packs.
+        /// </summary>
+        public void Drop(object data, System.Drawing.Point at, int page = 0)
+        {
+            var view = Page(page);
+            var dataObject = Get<IFactory>().CreateDragDropDataObject(data, this);
+            var screen = view.PointToScreen(at);
+            foreach (var handler in new[] { "OnDragEnter", "OnDragOver", "OnDragDrop" })
+            {
+                var e = new DragEventArgs(dataObject, 0, screen.X, screen.Y, DragDropEffects.Copy | DragDropEffects.Move, DragDropEffects.Copy);
+                typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { e });
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>Places a block of the catalog on the page.</summary>
+        public IFunctionBlock Place(int functionId, int x, int y, int page = 0)
+        {
+            Drop(Catalog(functionId), new System.Drawing.Point(x, y), page);
+            return Blocks.FunctionBlockList.Last(b => b.Description.FunctionBlockInfo.SFB_ID == functionId);
+        }
+
+        /// <summary>Places a station bit on the page.</summary>
+        public IConfiguredImageBit Place(string tagName, int x, int y, int page = 0)
+        {
+            Drop(new List<IProcessImageBit> { StationBit(tagName) }, new System.Drawing.Point(x, y), page);
+            return Bits.ProcessImageBitList.Last(b => b.ImageBit.TagName == tagName);
+        }
+
+        /// <summary>Draws a line from an output (or input bit) to an input.</summary>
+        public void Connect(IConnectionPoint from, IConnectionPoint to) => Lines.InsertConnectionLine(from, to, true, true);
+
         /// <summary>The texts of the dialogs the editor opened, each with the texts of its controls.</summary>
         public List<string> Dialogs { get; } = new List<string>();
+
+        /// <summary>
+        /// Fails with their texts when the editor opened dialogs. Under Mono the reports of WPF types that cannot load
+        /// (the test pattern editor, 108, is told of every new execution order) are left aside.
+        /// </summary>
+        public void NoDialogs()
+        {
+            var dialogs = Dialogs.Where(text => !new[] { "WindowsFormsIntegration", "PresentationFramework" }.Any(text.Contains)).ToList();
+            Xunit.Assert.True(dialogs.Count == 0, string.Join(Environment.NewLine, dialogs));
+        }
 
         private readonly Timer _dialogCloser = new Timer { Interval = 50 };
 

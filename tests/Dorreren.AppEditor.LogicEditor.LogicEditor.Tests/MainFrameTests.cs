@@ -13,7 +13,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             {
                 var pages = editor.Get<IPageManager>();
                 Assert.Single(pages.WorkSpaceList);
-                Assert.Empty(editor.Dialogs);
+                editor.NoDialogs();
             }
         }
     }

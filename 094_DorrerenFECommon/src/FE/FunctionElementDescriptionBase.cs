@@ -264,6 +264,14 @@ namespace Dorreren.FE.Common.FE
                 return false;
             }
 
+            // No target information (the editor's callers pass null for an input without a line) leaves the input
+            // without a source.
+            if (targetInformation == null)
+            {
+                fe.ResetSourceOfInput(fe.Inputs[inputNumber]);
+                return true;
+            }
+
             fe.SetSourceOfInput(fe.Inputs[inputNumber], (short)targetInformation.TargetPobNumber, new IOAddress((byte)targetInformation.TargetOffset));
             return true;
         }
