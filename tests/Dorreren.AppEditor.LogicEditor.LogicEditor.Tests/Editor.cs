@@ -111,8 +111,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
         /// <summary>The station's process image bit of that tag name.</summary>
         public IProcessImageBit StationBit(string tagName) => Get<IProcessImageProvider>().ProcessImageBitList.Single(b => b.TagName == tagName);
 
-        /// <summary>The page of that number, as the main frame shows it.</summary>
-        public Control Page(int number = 0) => (Control)Pages.GetEditorAreaView(Pages.GetWorkspaceFromPageNumber(number));
+        /// <summary>The page at that place of the page list, as the main frame shows it.</summary>
+        public Control Page(int index = 0) => (Control)Pages.GetEditorAreaView(Pages.WorkSpaceList[index]);
 
         /// <summary>
         /// Drags the data (a block description, a list of process image bits, …) from a palette onto the page and drops it
@@ -177,6 +177,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
 
         public void Dispose()
         {
+            Application.DoEvents();
             _dialogCloser.Dispose();
             MainFrame.Dispose();
             Form.Dispose();

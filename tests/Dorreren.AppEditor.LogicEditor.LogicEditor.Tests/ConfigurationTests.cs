@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
+using FSInterfaces.V1.Module.Head;
+using NessyFE.And;
+using NessyFE.And.Parameters;
+using Xunit;
+
+namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
+{
+    /// <summary>The saved logic (XML and the controller's program stream) as the host gets and loads it.</summary>
+    public class ConfigurationTests
+    {
+        /// <summary>Draws the logic with one parameter changed and gives the saved XML and program stream.</summary>
+        internal static (string Xml, byte[] Stream) SavedLogic()
+        {
+            using (var editor = new Editor())
+            {
+                var (and, _) = LogicTests.DrawLogic(editor);
+                ((NfandFE)and.FunctionBlockConfiguration.FunctionElementRI).Input.In2Inv.Value = NfandInputIn2InvValues.Active;
+                string xml = null;
+                editor.MainFrame.GetLogicConfiguration(ref xml);
+                return (xml, editor.Get<IDorrerenConfigStreamProvider>().DorrerenSequenceByteArray);
+            }
+        }
+
+        [Fact]
+        public void SavedLogic_LoadsIntoAFreshEditor()
+        {
+            var (xml, stream) = SavedLogic();
+            using (var editor = new Editor())
+            {
+                editor.MainFrame.LoadConfiguration(xml, xml, stream, new ConnectIdMappingCollection(), null);
+
+                var blocks = editor.Blocks.FunctionBlockList;
+                Assert.Equal(new[] { LogicTests.And, LogicTests.Or }, blocks.Select(b => (int)b.Description.FunctionBlockInfo.SFB_ID));
+                Assert.Equal(new[] { 0, 1 }, blocks.Select(b => b.Number));
+                Assert.Equal(NfandInputIn2InvValues.Active, ((NfandFE)blocks[0].FunctionBlockConfiguration.FunctionElementRI).Input.In2Inv.Value);
+                Assert.Equal(new[] { "Door closed", "E-stop", "Motor on" }, editor.Bits.ProcessImageBitList.Select(b => b.ImageBit.TagName));
+                Assert.Equal(4, editor.Lines.ConnectionLineList.Count);
+                Assert.Single(editor.Pages.WorkSpaceList);
+                string again = null;
+                editor.MainFrame.GetLogicConfiguration(ref again);
+                Assert.Equal(xml, again);
+                editor.NoDialogs();
+            }
+        }
+
+        [Fact]
+        public void DamagedLogic_IsRefusedWithItsMessage()
+        {
+            var (xml, stream) = SavedLogic();
+            using (var editor = new Editor())
+            {
+                var error = Assert.Throws<InvalidOperationException>(() =>
+                    editor.MainFrame.LoadConfiguration(xml.Substring(0, xml.Length / 2), xml, stream, new ConnectIdMappingCollection(), null));
+
+                Assert.Contains("XML document", error.Message);
+                Assert.Empty(editor.Blocks.FunctionBlockList);
+            }
+        }
+    }
+}
