@@ -148,6 +148,30 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
         /// <summary>Draws a line from an output (or input bit) to an input.</summary>
         public void Connect(IConnectionPoint from, IConnectionPoint to) => Lines.InsertConnectionLine(from, to, true, true);
 
+        /// <summary>Clicks the main frame's tool bar item of that name or tool tip.</summary>
+        public void Click(string nameOrToolTip)
+        {
+            var items = MainFrame.MainFrameUI.Find<ToolStrip>().SelectMany(strip => strip.Items.Cast<ToolStripItem>());
+            items.First(item => item.Name == nameOrToolTip || item.ToolTipText == nameOrToolTip).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Answers the dialogs the editor opens (true: answered); the others are closed.</summary>
+        public Func<Form, bool> Answer { get; set; }
+
+        /// <summary>The answer that types the text into the dialog's box and presses OK (message boxes are closed).</summary>
+        public static Func<Form, bool> Typing(string text) => dialog =>
+        {
+            var box = dialog.Find<TextBox>().FirstOrDefault();
+            if (box == null)
+            {
+                return false;
+            }
+            box.Text = text;
+            dialog.DialogResult = DialogResult.OK;
+            return true;
+        };
+
         /// <summary>The texts of the dialogs the editor opened, each with the texts of its controls.</summary>
         public List<string> Dialogs { get; } = new List<string>();
 
@@ -168,7 +192,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             foreach (var dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal && form != Form && form != MainFrame.MainFrameUI).ToList())
             {
                 Dialogs.Add(string.Join(" | ", new[] { dialog.Text }.Concat(Texts(dialog))));
-                dialog.Close();
+                if (Answer == null || !Answer(dialog))
+                {
+                    dialog.Close();
+                }
             }
         }
 
@@ -230,5 +257,12 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             public void Post(MethodInvoker method) => method();
             public void Send(MethodInvoker method) => method();
         }
+    }
+
+    internal static class ControlExtensions
+    {
+        /// <summary>The control's descendants of a type, depth first.</summary>
+        public static IEnumerable<T> Find<T>(this Control control) where T : Control =>
+            control.Controls.Cast<Control>().SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(c.Find<T>()));
     }
 }

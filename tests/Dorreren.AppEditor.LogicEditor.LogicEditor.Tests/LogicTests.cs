@@ -1,4 +1,9 @@
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
+using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
+using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Xunit;
 
@@ -38,6 +43,42 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
                 Assert.Equal(new[] { "Door closed", "E-stop", "Motor on" }, editor.Bits.ProcessImageBitList.Select(b => b.ImageBit.TagName));
                 Assert.Equal(4, editor.Lines.ConnectionLineList.Count);
                 editor.NoDialogs();
+            }
+        }
+    
+        [Fact]
+        public void Pages_AreAddedRenamedAndRemoved_AndJumpAddressesLeadAcrossThem()
+        {
+            using (var editor = new Editor())
+            {
+                var pages = editor.Pages;
+                editor.Click("toolStripButtonAddPage");
+                Assert.Equal(2, pages.WorkSpaceList.Count);
+                var first = pages.WorkSpaceList[0];
+                var second = pages.WorkSpaceList[1];
+
+                editor.Answer = Editor.Typing("Conveyor");
+                editor.Click(ResourceHelper.cl0AppGenLeToolbarItemHintRenamePage);
+                Assert.Equal("Conveyor", pages.GetPageNameFromWorkspace(second));
+                editor.Answer = Editor.Typing(pages.GetPageNameFromWorkspace(first));
+                editor.Click(ResourceHelper.cl0AppGenLeToolbarItemHintRenamePage);
+                Assert.Equal("Conveyor", pages.GetPageNameFromWorkspace(second));
+                Assert.Equal(ResourceHelper.cl0AppGenLeRenamePageDialogTitle + " | OK", editor.Dialogs.Last());
+
+                editor.Answer = Editor.Typing("Stop");
+                editor.Drop(new List<JumpAddressInformation> { new JumpAddressInformation(JumpAddressEnum.Source, string.Empty) }, new Point(300, 300), 0);
+                editor.Drop(new List<JumpAddressInformation> { new JumpAddressInformation(JumpAddressEnum.Destination, "Stop") }, new Point(300, 300), 1);
+                var jumps = editor.Get<IConfiguredFloatingJumpAddressListProvider>().FloatingJumpAddressList;
+                var source = jumps.Single(j => j.IsSource);
+                var destination = jumps.Single(j => !j.IsSource);
+                Assert.Equal(new[] { "Stop", "Stop" }, new[] { source.TagName, destination.TagName });
+                Assert.Equal(new[] { pages.GetPageNumberFromWorkspace(first), pages.GetPageNumberFromWorkspace(second) }, new[] { source.PageNumber, destination.PageNumber });
+                Assert.Same(destination, Assert.Single(source.DestinationJumpAddress));
+
+                editor.Answer = dialog => { dialog.DialogResult = DialogResult.Yes; return true; };
+                editor.Click("toolStripButtonRemovePage");
+                Assert.Equal(new[] { first }, pages.WorkSpaceList);
+                Assert.Equal(new[] { source }, jumps);
             }
         }
     }
