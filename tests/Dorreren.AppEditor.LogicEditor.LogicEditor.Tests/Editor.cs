@@ -32,7 +32,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
     {
         private readonly FeHost _host;
 
-        public Editor(int maxPobNumber = 255)
+        public Editor(int maxPobNumber = 255, uint maxUsableInConfig = uint.MaxValue)
         {
             // Message boxes and dialogs the editor opens are read and closed, as a user would.
             _dialogCloser.Tick += (sender, e) => CloseDialogs();
@@ -66,6 +66,15 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
                 catalog.InsertFunctionBlockDescription(description);
             }
             WorkItem.Services.Add<IFunctionBlockListProvider>(catalog);
+            // The blocks the station's controller supports: those of the catalog (as the host fills the list when the
+            // station names none), each usable up to the given number of times.
+            var parameter = WorkItem.Services.Get<ILogicEditorParameterProvider>();
+            foreach (var info in catalog.FbList.Select(description => description.FunctionBlockInfo))
+            {
+                parameter.LogicEditorParamter.SupportedFunctionBlocks.Add(
+                    new SupportedFunctionBlock(info.SFB_ID, info.ExSFB_ID, info.Revision, (int)info.MinExetime, maxUsableInConfig, DorrerenResourceUsage.NoUsage));
+            }
+            parameter.SupportedFunctionBlockListChanged();
             MainFrame = WorkItem.AddNewService<MainFrameBL, ILogicEditor>();
             MainFrame.SetProcessImage(new StationPI(root), null);
 
@@ -159,6 +168,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
         /// <summary>Answers the dialogs the editor opens (true: answered); the others are closed.</summary>
         public Func<Form, bool> Answer { get; set; }
 
+        /// <summary>The answer Yes.</summary>
+        public static bool Yes(Form dialog)
+        {
+            dialog.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
         /// <summary>The answer that types the text into the dialog's box and presses OK (message boxes are closed).</summary>
         public static Func<Form, bool> Typing(string text) => dialog =>
         {
@@ -172,18 +188,16 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             return true;
         };
 
-        /// <summary>The texts of the dialogs the editor opened, each with the texts of its controls.</summary>
-        public List<string> Dialogs { get; } = new List<string>();
-
         /// <summary>
-        /// Fails with their texts when the editor opened dialogs. Under Mono the reports of WPF types that cannot load
-        /// (the test pattern editor, 108, is told of every new execution order) are left aside.
+        /// The texts of the dialogs the editor opened, each with the texts of its controls. Under Mono the reports of
+        /// WPF types that cannot load (the test pattern editor, 108, is told of every new execution order) are left aside.
         /// </summary>
-        public void NoDialogs()
-        {
-            var dialogs = Dialogs.Where(text => !new[] { "WindowsFormsIntegration", "PresentationFramework" }.Any(text.Contains)).ToList();
-            Xunit.Assert.True(dialogs.Count == 0, string.Join(Environment.NewLine, dialogs));
-        }
+        public List<string> Dialogs => _dialogs.Where(text => !new[] { "WindowsFormsIntegration", "PresentationFramework" }.Any(text.Contains)).ToList();
+
+        /// <summary>Fails with their texts when the editor opened dialogs.</summary>
+        public void NoDialogs() => Xunit.Assert.True(Dialogs.Count == 0, string.Join(Environment.NewLine, Dialogs));
+
+        private readonly List<string> _dialogs = new List<string>();
 
         private readonly Timer _dialogCloser = new Timer { Interval = 50 };
 
@@ -191,7 +205,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
         {
             foreach (var dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal && form != Form && form != MainFrame.MainFrameUI).ToList())
             {
-                Dialogs.Add(string.Join(" | ", new[] { dialog.Text }.Concat(Texts(dialog))));
+                _dialogs.Add(string.Join(" | ", new[] { dialog.Text }.Concat(Texts(dialog))));
                 if (Answer == null || !Answer(dialog))
                 {
                     dialog.Close();

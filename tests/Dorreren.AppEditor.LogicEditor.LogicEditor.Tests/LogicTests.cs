@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Dorreren.AppEditor.LogicEditor.Common.EditorView;
+using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
@@ -75,10 +77,60 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
                 Assert.Equal(new[] { pages.GetPageNumberFromWorkspace(first), pages.GetPageNumberFromWorkspace(second) }, new[] { source.PageNumber, destination.PageNumber });
                 Assert.Same(destination, Assert.Single(source.DestinationJumpAddress));
 
-                editor.Answer = dialog => { dialog.DialogResult = DialogResult.Yes; return true; };
+                editor.Answer = Editor.Yes;
                 editor.Click("toolStripButtonRemovePage");
                 Assert.Equal(new[] { first }, pages.WorkSpaceList);
                 Assert.Equal(new[] { source }, jumps);
+            }
+        }
+    
+        [Fact]
+        public void SelectionIsCopiedPastedAndDeleted_AndUndoRedoRestoreTheLists()
+        {
+            using (var editor = new Editor())
+            {
+                var (and, or) = DrawLogic(editor);
+                var blocks = editor.Blocks.FunctionBlockList;
+                var lines = editor.Lines.ConnectionLineList;
+                and.Selected = or.Selected = true;
+                lines.Single(line => line.GetStartPoint().GetParent() == and && line.GetEndPoint().GetParent() == or).Selected = true;
+
+                editor.Click("copyItem");
+                editor.Drop(new CutCopyDragDropInfo(), new Point(240, 300));
+                Assert.Equal(4, blocks.Count);
+                Assert.Equal(5, lines.Count);
+                var pasted = blocks.Except(new[] { and, or }).ToList();
+                Assert.Equal(new[] { And, Or }, pasted.Select(b => (int)b.Description.FunctionBlockInfo.SFB_ID).OrderBy(id => id));
+                Assert.Single(lines, line => pasted.Contains(line.GetStartPoint().GetParent()) && pasted.Contains(line.GetEndPoint().GetParent()));
+
+                editor.Click(ResourceHelper.cl0AppGenLeToolbarItemHintUndo);
+                Assert.Equal(2, editor.Blocks.FunctionBlockList.Count);
+                Assert.Equal(4, editor.Lines.ConnectionLineList.Count);
+                editor.Click(ResourceHelper.cl0AppGenLeToolbarItemHintRedo);
+                Assert.Equal(4, editor.Blocks.FunctionBlockList.Count);
+                Assert.Equal(5, editor.Lines.ConnectionLineList.Count);
+
+                foreach (var block in editor.Blocks.FunctionBlockList)
+                {
+                    block.Selected = block.Description.FunctionBlockInfo.SFB_ID == And;
+                }
+                editor.Answer = Editor.Yes;
+                editor.Click("deleteItem");
+                Assert.Equal(new[] { Or, Or }, editor.Blocks.FunctionBlockList.Select(b => (int)b.Description.FunctionBlockInfo.SFB_ID));
+                Assert.Single(editor.Lines.ConnectionLineList);
+                editor.Click(ResourceHelper.cl0AppGenLeToolbarItemHintUndo);
+                Assert.Equal(4, editor.Blocks.FunctionBlockList.Count);
+                Assert.Equal(5, editor.Lines.ConnectionLineList.Count);
+
+                foreach (var block in editor.Blocks.FunctionBlockList)
+                {
+                    block.Selected = block.Description.FunctionBlockInfo.SFB_ID == Or;
+                }
+                editor.Click("cutItem");
+                Assert.Equal(new[] { And, And }, editor.Blocks.FunctionBlockList.Select(b => (int)b.Description.FunctionBlockInfo.SFB_ID));
+                editor.Drop(new CutCopyDragDropInfo(), new Point(600, 450));
+                Assert.Equal(new[] { And, And, Or, Or }, editor.Blocks.FunctionBlockList.Select(b => (int)b.Description.FunctionBlockInfo.SFB_ID).OrderBy(id => id));
+                Assert.Equal(new[] { ResourceHelper.cl0AppGenLeEditorDialogTitle + " | Yes | No" }, editor.Dialogs);
             }
         }
     }
