@@ -4,6 +4,11 @@ using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using FSInterfaces.V1.Module.Head;
 using NessyFE.And;
 using NessyFE.And.Parameters;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.FE.Data;
+using Dorreren.FE.Interfaces;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using Microsoft.Practices.CompositeUI.Utility;
 using Xunit;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
@@ -57,6 +62,38 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
 
                 Assert.Contains("XML document", error.Message);
                 Assert.Empty(editor.Blocks.FunctionBlockList);
+            }
+        }
+    
+        [Fact]
+        public void ProgramStream_HoldsTheBlocksInExecutionOrder_AndFollowsAParameterChange()
+        {
+            using (var editor = new Editor())
+            {
+                var (and, or) = LogicTests.DrawLogic(editor);
+                var andFe = (NfandFE)and.FunctionBlockConfiguration.FunctionElementRI;
+                var orFe = (IFEBase)or.FunctionBlockConfiguration.FunctionElementRI;
+                var streams = editor.Get<IDorrerenConfigStreamProvider>();
+
+                var stream = streams.DorrerenSequenceByteArray;
+                Assert.Equal(new byte[] { 2, 0 }, stream.Take(2));
+                Assert.Equal(andFe.FunctionId, BitConverter.ToUInt16(stream, 2));
+                Assert.Equal(NessyConfigStream.WriteFEsToStream(new IFEBase[] { andFe, orFe }), stream);
+                // The Or reads the And's output 0, the element just before it.
+                Assert.Equal(-1, orFe.Inputs[0].SourceFunctionElementNumber);
+                Assert.Equal(new IOAddress(0), orFe.Inputs[0].SourceFunctionElementOffset);
+
+                var changes = 0;
+                editor.MainFrame.LogicConfigurationChanged += () => changes++;
+                andFe.Input.In1Inv.Value = NfandInputIn1InvValues.Active;
+                // The configurator's OK (054) tells of the changed block.
+                var changed = new DataEventArgs<string>("Function Block Changed");
+                editor.WorkItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, changed, editor.WorkItem, PublicationScope.Global);
+                editor.WorkItem.EventTopics[GlobalEvents.AfterConfigurationChanged].Fire(this, changed, editor.WorkItem, PublicationScope.Global);
+
+                Assert.NotEqual(stream, streams.DorrerenSequenceByteArray);
+                Assert.Equal(NessyConfigStream.WriteFEsToStream(new IFEBase[] { andFe, orFe }), streams.DorrerenSequenceByteArray);
+                Assert.Equal(1, changes);
             }
         }
     }
