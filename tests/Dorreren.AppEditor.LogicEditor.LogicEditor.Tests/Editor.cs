@@ -41,7 +41,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             // The host's folder as installed: the plug-ins beside it, the (empty) folder of custom block icons.
             var folder = Path.GetDirectoryName(typeof(Editor).Assembly.Location);
             Directory.CreateDirectory(Path.Combine(folder, "fbicon", "customized"));
-            _host = new FeHost(new[] { "Nessy.FE.Factory.dll", "NessyFE.And.dll", "NessyFE.Or.dll" }.Select(file => Path.Combine(folder, file)).ToArray());
+            _host = new FeHost(new[] { "Nessy.FE.Factory.dll", "NessyFE.And.dll", "NessyFE.Or.dll", "NessyFE.Not.dll" }.Select(file => Path.Combine(folder, file)).ToArray());
             _host.Run();
             var root = _host.RootWorkItem;
             root.Services.Add<IExternalFEProvider>(new HeadModule());

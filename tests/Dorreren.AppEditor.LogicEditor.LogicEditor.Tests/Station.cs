@@ -82,7 +82,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             public bool IsUndefined => false;
             public PIBitType BitType => PIBitType.Safety;
             public void WireInput(short sourceFENumber, byte sourceFEOffset) { }
-            public IList<string> GetCustomErrorMessagesForReport() => new List<string>();
+            public IList<string> GetCustomErrorMessagesForReport() => null;
         }
 
         private sealed class ModuleBits : EditablePIBitProvider<LogicBit>
