@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using FSInterfaces.V1.Module.Head;
+using FSInterfaces.V1.PlausibilityCheck;
 using NessyFE.And;
 using NessyFE.And.Parameters;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
@@ -94,6 +95,44 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
                 Assert.NotEqual(stream, streams.DorrerenSequenceByteArray);
                 Assert.Equal(NessyConfigStream.WriteFEsToStream(new IFEBase[] { andFe, orFe }), streams.DorrerenSequenceByteArray);
                 Assert.Equal(1, changes);
+            }
+        }
+    
+        [Fact]
+        public void ExportedLogic_IsValidatedAndImportedBesideAnotherLogic()
+        {
+            string export;
+            using (var editor = new Editor())
+            {
+                LogicTests.DrawLogic(editor);
+                export = editor.MainFrame.ExportLogic();
+            }
+
+            using (var editor = new Editor(maxPobNumber: 3))
+            {
+                LogicTests.DrawLogic(editor);
+                Assert.Equal(PlausibilityState.Error, Assert.Single(editor.MainFrame.ValidateImport(export)).State);
+            }
+
+            using (var editor = new Editor())
+            {
+                var (and, or) = LogicTests.DrawLogic(editor);
+                Assert.Empty(editor.MainFrame.ValidateImport(export));
+
+                Assert.True(editor.MainFrame.ImportLogic(export, new ConnectIdMappingCollection()));
+
+                Assert.Equal(2, editor.Pages.WorkSpaceList.Count);
+                var imported = editor.Blocks.FunctionBlockList.Except(new[] { and, or }).ToList();
+                var importedPage = editor.Pages.GetPageNumberFromWorkspace(editor.Pages.WorkSpaceList[1]);
+                Assert.Equal(new[] { importedPage, importedPage }, imported.Select(b => b.PageNumber));
+                Assert.Equal(new[] { 0, 1, 2, 3 }, editor.Blocks.FunctionBlockList.Select(b => b.Number).OrderBy(n => n));
+                // An output drives one line only: the imported Motor on is left out, and with it the Or's line to it.
+                Assert.Equal(new[] { "Door closed", "Door closed", "E-stop", "E-stop", "Motor on" }, editor.Bits.ProcessImageBitList.Select(b => b.ImageBit.TagName).OrderBy(n => n));
+                Assert.Equal(7, editor.Lines.ConnectionLineList.Count);
+                var importedAnd = imported.Single(b => b.Description.FunctionBlockInfo.SFB_ID == LogicTests.And);
+                var importedOr = imported.Single(b => b.Description.FunctionBlockInfo.SFB_ID == LogicTests.Or);
+                Assert.Single(editor.Lines.ConnectionLineList, line => line.GetStartPoint().GetParent() == importedAnd && line.GetEndPoint().GetParent() == importedOr);
+                editor.NoDialogs();
             }
         }
     }

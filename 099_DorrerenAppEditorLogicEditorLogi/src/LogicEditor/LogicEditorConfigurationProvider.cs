@@ -625,6 +625,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 foreach (ProgramOrganizationBlockType programOrganizationBlockType in configBase.POB)
                 {
                     supportedFunctionBlocksWithImports.Add(new SupportedFunctionBlock((int)programOrganizationBlockType.FunID, (int)programOrganizationBlockType.ExtFunID,
+                        // A revision of major.minor only saves its build as -1, which a Version does not take.
+                        programOrganizationBlockType.Version.Build < 0 ? new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor) :
                         new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor, programOrganizationBlockType.Version.Build),
                         0, uint.MaxValue, null));
                 }
