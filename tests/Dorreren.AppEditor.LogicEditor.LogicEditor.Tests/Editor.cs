@@ -76,7 +76,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             }
             parameter.SupportedFunctionBlockListChanged();
             MainFrame = WorkItem.AddNewService<MainFrameBL, ILogicEditor>();
-            MainFrame.SetProcessImage(new StationPI(root), null);
+            var processImage = new StationPI(root);
+            MainFrame.SetProcessImage(processImage, null);
 
             // The pointer rests beside the form: the pages' online tool tip is a WPF view (104), which Mono does not have.
             var screen = Screen.PrimaryScreen.Bounds;
@@ -94,6 +95,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             MainFrame.MainFrameUI.Dock = DockStyle.Fill;
             Form.Controls.Add(MainFrame.MainFrameUI);
             Form.Show();
+            // The station hands its process image in again once the editor is shown (the panes build their trees
+            // from it).
+            MainFrame.SetProcessImage(processImage, null);
             Application.DoEvents();
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -266,6 +267,12 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             int previewPanelsHeight = _previewProvider.GetPreviewPanelsHeight() / 2;
 
             //Clear up the control
+            // The panels of the last pass are disposed, not only removed: the provider builds new ones on every
+            // pass, and a removed panel would still paint against its editor after that editor is gone.
+            foreach (Control oldPanel in Controls.Cast<Control>().ToList())
+            {
+                oldPanel.Dispose();
+            }
             Controls.Clear();
 
             //check if no preview panels were generated
