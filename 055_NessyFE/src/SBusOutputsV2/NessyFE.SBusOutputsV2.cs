@@ -182,11 +182,11 @@ namespace NessyFE.SBusOutputsV2 {
 
         private void AttachOutputDataRecorderValue(GlbBool8Type pdoBit, string index, IDataRecorderGroup dataRecorderGroup, List<IDataRecorderValue> result) {
             DataRecorderValue dataRecorderValue = new DataRecorderValue(
-                DataRecorderValueType.Output,
+                DataRecorderValueType.Input,
                 this,
                 pdoBit,
                 Dorreren.FE.Common.FeResourcePackage.Resources.Bin.OutputOnlineElementImage,
-                string.Format(Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsDataRecorderOutputTitle, index),
+                string.Format(Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsDataRecorderOutputTitle, index),
                 string.Empty,
                 dataRecorderGroup
             );

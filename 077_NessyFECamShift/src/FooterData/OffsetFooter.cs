@@ -4,7 +4,7 @@ using Dorreren.FE.Common.FlowDocuments;
 using Dorreren.FE.Common.FooterData;
 using Dorreren.FE.Interfaces;
 using NessyFE.CamShift.PlausiChecks;
-using NessyFE.CamShift.Properties.FE_13012;
+using static NessyFE.CamShift.Properties.FE_13012;
 using Norvatec.Nessy.Misc.Utils;
 using System.Linq;
 using System.Windows.Documents;
@@ -68,7 +68,7 @@ namespace NessyFE.CamShift.FooterData
                 type = ContentFooterType.ErrorMessage;
                 var statusText = StringHelper.SafeFormat(strings.cl0NessyFunctionElementsCamShiftWrapAroundDiffersMotionInValueErrorText,
                     FlowDocumentFactory.ToParameterErrorFormat(strings.cl0NessyFunctionElementsCamShiftOffsetPageParameterWrapAroundPeriod),
-                    _bl.MotionInWrapAroundOffset.Value,
+                    _bl.MotionInWrapAroundPeriod.Value,
                     FlowDocumentFactory.ToInOutNameFormat(strings.cl0NessyFunctionElementsCamShiftInput1));
                 description += statusText + "<LineBreak/>";
             }
