@@ -5,6 +5,7 @@ using Dorreren.FE.Common;
 using NessyFE.And;
 using NessyFE.And.Parameters;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
+using Dorreren.AppEditor.LogicEditor.LogicEditor.PO;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using FSInterfaces.V1.PlausibilityCheck;
 using Norvatec.Nessy.Misc.Utils;
@@ -31,8 +32,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             {
                 var not = editor.Place(Not, 240, 80);
 
-                Assert.True(Check(editor).ContainsInvalidResults);
+                var results = Check(editor);
+                Assert.True(results.ContainsInvalidResults);
                 Assert.NotEqual(string.Empty, editor.MainFrame.GetErrorReport());
+                // The plausibility report the main frame shows puts the failed checks' chapters into its template.
+                Assert.NotEmpty(XElement.Parse(MainFramePO.CreateReportXml(results)).Element("Section").Elements("Chapter"));
 
                 editor.Connect(editor.Place("E-stop", 60, 80).GetConnectionPoint(), not.GetInputPoint(0));
                 Assert.True(Check(editor).ContainsOnlyValidResults);
