@@ -10,7 +10,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
     /// <summary>
     /// Encapsulates the connection points of each FBs e.g. for drawing connection lines
     /// </summary>
-    public interface IConnectionPoint : IDrawCommon, IItemCloneable
+    public interface IConnectionPoint : IDrawCommon, IDrawable, IItemCloneable
     {        
         /// <summary>
         /// Delete flag to set
@@ -35,6 +35,16 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
         /// </summary>
         /// <returns>parent FB</returns>
         object GetParent();
+
+        /// <summary>
+        /// Whether the pin is in use (its IInOutParamter value).
+        /// </summary>
+        bool Activated { get; set; }
+
+        /// <summary>
+        /// Kind of the pin (its IInOutParamter value).
+        /// </summary>
+        int Type { get; set; }
 
         /// <summary>
         /// Gets the parent FB, taking also the FEs of groups into account.

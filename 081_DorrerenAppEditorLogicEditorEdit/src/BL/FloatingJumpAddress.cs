@@ -415,6 +415,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         }
 
+        public void GetPositions(Point topleft, Point topleft2)
+        {
+            // The arguments are values (see IFloatingJumpAddress): nothing reaches the caller.
+        }
+
         public IConnectionPoint GetConnectionPoint()
         {
             return _connectPoint;

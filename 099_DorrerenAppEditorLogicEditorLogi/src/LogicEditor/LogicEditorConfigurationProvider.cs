@@ -25,18 +25,19 @@ using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup;
-using Dorreren.AppEditor.LogicEditor.Common.DorrerenGlobals;
 using Dorreren.FE.ExtensionPackages;
 using Dorreren.FE.Interfaces;
 using Dorreren.Interfaces.V1.Implementations.PI;
 using Dorreren.LogicEditor.Interfaces;
 using FSInterfaces.V1.Module.Head;
-using Norvatec.Dorreren.Misc.Utils;
+using Norvatec.Nessy.Misc.Utils;
 using FSInterfaces.V1.PlausibilityCheck;
 using Dorreren.AppEditor.LogicEditor.XmlEntities;
+using ProcessImageBit = Dorreren.AppEditor.LogicEditor.Common.ProcessImage.ProcessImageBit;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 {
+    using ConnectionLine = global::Dorreren.AppEditor.LogicEditor.Common.ConnectionLine.ConnectionLine;
     public class LogicEditorConfigurationProvider : ILogicEditorConfigurationProvider, ILogicEditorImportExportConfig
     {
         private LogicEditorWorkItem _workItem;
@@ -98,7 +99,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
         private void _workItem_Disposed(object sender, EventArgs e)
         {
             // The publication is removed from the global AfterConfigurationChanged topic.
-            _workItem.EventTopics["GlobalEvents.Dorreren.AfterConfigurationChanged"].RemovePublication(this, "AfterConfigurationChangedHandler");
+            _workItem.EventTopics[GlobalEvents.AfterConfigurationChanged].RemovePublication(this, "AfterConfigurationChangedHandler");
             _configuredFbListProvider.ConfiguredFunctionBlockListChanged -= _configuredFbListProvider_ConfiguredFunctionBlockListChanged;
             _configuredIbListProvider.ConfiguredImageBitListChanged -= _configuredIbListProvider_ConfiguredImageBitListChanged;
             _configuredClListProvider.ConfiguredConnectionLineListChanged -= _configuredClListProvider_ConfiguredConnectionLineListChanged;
@@ -126,27 +127,27 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         private void _configuredJumpAddressListProvider_ConfiguredFloatingJumpAddressListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredClListProvider_ConfiguredConnectionLineListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredIbListProvider_ConfiguredImageBitListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredFbListProvider_ConfiguredFunctionBlockListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _pageManager_ConfiguredPageListChangedHandler()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         /// <summary>
@@ -370,13 +371,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         public void OnLogicEditorConfigurationChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
-        [EventSubscription("GlobalEvents.Dorreren.AfterConfigurationChanged")]
+        [EventSubscription(GlobalEvents.AfterConfigurationChanged)]
         public void AfterConfigurationChangedHandler(object sender, DataEventArgs<string> e)
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         public void SetPageManagerGui(IPageManagerGui pageManagerGui)
@@ -624,6 +625,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 foreach (ProgramOrganizationBlockType programOrganizationBlockType in configBase.POB)
                 {
                     supportedFunctionBlocksWithImports.Add(new SupportedFunctionBlock((int)programOrganizationBlockType.FunID, (int)programOrganizationBlockType.ExtFunID,
+                        // A revision of major.minor only saves its build as -1, which a Version does not take.
+                        programOrganizationBlockType.Version.Build < 0 ? new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor) :
                         new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor, programOrganizationBlockType.Version.Build),
                         0, uint.MaxValue, null));
                 }
@@ -973,10 +976,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                             // Each group port is measured at scale 1 and set back to the current
                             // zoom at once. These ports are not cloned, so skipping the restore
                             // would leave them drawn at the wrong size.
-                            drawCommonInputElement.SetScaleFactor(1);
+                            ((IScaling)drawCommonInputElement).SetScaleFactor(1);
                             customPobInput.Xpos = drawCommonInputElement.Position.X;
                             customPobInput.YPos = drawCommonInputElement.Position.Y;
-                            drawCommonInputElement.SetScaleFactor(origZoomFactor);
+                            ((IScaling)drawCommonInputElement).SetScaleFactor(origZoomFactor);
                             customPobInput.Page = drawCommonInputElement.PageNumber;
                             customPobInput.Offset = (uint)inputElement.InOutDescription.Offset;
                             customPobInput.TagName = inputElement.InOutDescription.TagName;
@@ -990,10 +993,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         IDrawCommon drawCommonOutputElement = outputElement as IDrawCommon;
                         if (drawCommonOutputElement != null)
                         {
-                            drawCommonOutputElement.SetScaleFactor(1);
+                            ((IScaling)drawCommonOutputElement).SetScaleFactor(1);
                             customPobOutput.Xpos = drawCommonOutputElement.Position.X;
                             customPobOutput.YPos = drawCommonOutputElement.Position.Y;
-                            drawCommonOutputElement.SetScaleFactor(origZoomFactor);
+                            ((IScaling)drawCommonOutputElement).SetScaleFactor(origZoomFactor);
                             customPobOutput.Page = drawCommonOutputElement.PageNumber;
                             customPobOutput.Offset = (uint)outputElement.InOutDescription.Offset;
                             customPobOutput.TagName = outputElement.InOutDescription.TagName;
@@ -1823,7 +1826,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         // outside partial import.
                         if (possibleInfoImageBit == null)
                         {
-                            byte sourceType = PIBitIdHelper.ExtractSourceType(processId);
+                            byte sourceType = (byte)PIBitIdHelper.ExtractSourceType(processId);
                             if (sourceType == 8 ||
                                 sourceType == 9 ||
                                 sourceType == 10 ||
@@ -2459,7 +2462,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         // A line is created only when both ends resolve and lie on the same page.
                         // Other stored lines are dropped without notice.
-                        if (startPoint != null && endPoint != null && startPoint.GetParent().PageNumber == endPoint.GetParent().PageNumber)
+                        if (startPoint != null && endPoint != null && ((IDrawCommon)startPoint.GetParent()).PageNumber == ((IDrawCommon)endPoint.GetParent()).PageNumber)
                         {
                             if (itemList == null)
                             {
@@ -2486,7 +2489,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         _pageManager.RedrawPages();
                     }
 
-                    _workItem.EventTopics["GlobalEvents.Dorreren.RedrawInOutSummaryPage"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                    _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                     feMessageDispatcher.UpdateAllFeUiParameter();
                     _configuredJumpAddressListProvider.FireMessages();
@@ -2524,7 +2527,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             // warning is shown. Item-list callers never see either.
             if (exceptionDuringCreate && itemList == null)
             {
-                _workItem.EventTopics["GlobalEvents.Dorreren.ScidRelevantParameterChanged"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
                 ShowVerifyError(ResourceHelper.cl0AppGenLeLogicIsInvalidPleaseCheckTheLogic);
             }
