@@ -5,7 +5,7 @@ using Dorreren.FE.FE.ProtectionAreas;
 
 namespace NessyFE.EasyAppStationaryMachine
 {
-	[System.CodeDom.Compiler.GeneratedCode("Vendor.Nessy.CodeGen.CSProject", "1.2.6.0")]
+	[System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
 	public class EasyAppStationaryMachineFE : Dorreren.FE.FE.FEBase
 	{
 		public static readonly Dorreren.FE.FE.FEInfo Info = new Dorreren.FE.FE.FEInfo("EasyAppStationaryMachine", 30001, new Dorreren.FE.Interfaces.FEVersion(1, 0, 0), true, false);

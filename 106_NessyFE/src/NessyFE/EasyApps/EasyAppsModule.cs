@@ -5,13 +5,10 @@ using Microsoft.Practices.CompositeUI.UIElements;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.AppEditor.LogicEditor.Common.EasyApps;
 using Dorreren.AppEditor.LogicEditor.Common;
-using Dorreren.FE.Implementation;
 using Dorreren.FE.Common;
-using Dorreren.FE.Implementation.FUBServices;
 using NessyFE.EasyAppStationaryMachine.Inputs;
 using NessyFE.EasyAppStationaryMachine.Outputs;
 using NessyFE.EasyAppStationaryMachine.UIParameters;
-using NessyFE.EasyAppStationaryMachine.Logic;
 using NessyFE.EasyApps.Properties;
 
 namespace NessyFE.EasyApps
@@ -23,6 +20,19 @@ namespace NessyFE.EasyApps
 public class  EasyAppsModule : ModuleInit
 	{
 	private readonly WorkItem _workItem;
+
+	/// <summary>
+	/// Announces the EasyApps of this assembly: the provider that the palette, the fragment list, the function block
+	/// groups and the editor look them up in (by their identifier) becomes a service of the editor's work item.
+	/// </summary>
+	[InjectionConstructor]
+	public EasyAppsModule([ServiceDependency] WorkItem parentWorkItem)
+	{
+		_workItem = parentWorkItem;
+		_workItem.Disposed += WorkItemDisposed;
+		_workItem.Services.Add<IEasyAppsProvider>(new Provider.EasyAppsProvider());
+	}
+
 	private void WorkItemDisposed(object sender, EventArgs e)
 	{
 		// Detaching here means the work item no longer holds a reference back to this module after

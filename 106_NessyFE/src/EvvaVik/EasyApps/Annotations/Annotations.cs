@@ -1,6 +1,6 @@
 using System;
 
-namespace EvvaVik.EasyApps.Annotations
+namespace NessyFE.EasyApps.Annotations
 {
     /// <summary>
     /// When applied to an attribute, requires any type marked with that attribute to derive from the given base type.

@@ -3,9 +3,8 @@ using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using lib.ResourceManagement;
-using EvvaVik;
 
-namespace EvvaVik.EasyApps.Properties
+namespace NessyFE.EasyApps.Properties
 {
 	public partial class FE_EasyApps
 	{

@@ -1,4 +1,4 @@
-namespace EvvaVik.EasyApps.Properties {
+namespace NessyFE.EasyApps.Properties {
     using System;
     
     
@@ -448,21 +448,33 @@ namespace EvvaVik.EasyApps.Properties {
                 }
             }
             
-            public string cl0DorrerenFunctionElementsGeneralHeadImageToolTip {
+            public string cl0NessyFunctionElementsGeneralHeadImageToolTip {
                 get {
-                    return base.GetObject<string>(StringsRP.Ids.cl0DorrerenFunctionElementsGeneralHeadImageToolTip);
+                    return base.GetObject<string>(StringsRP.Ids.cl0NessyFunctionElementsGeneralHeadImageToolTip);
                 }
             }
             
-            public string cl0DorrerenFunctionElementsGeneralUnitMilliSecond {
+            public string cl0NessyFunctionElementsGeneralUnitMilliSecond {
                 get {
-                    return base.GetObject<string>(StringsRP.Ids.cl0DorrerenFunctionElementsGeneralUnitMilliSecond);
+                    return base.GetObject<string>(StringsRP.Ids.cl0NessyFunctionElementsGeneralUnitMilliSecond);
                 }
             }
             
-            public string cl0DorrerenFunctionElementsGeneralUnitViewPageTitle {
+            public string cl0NessyFunctionElementsGeneralUnitViewPageTitle {
                 get {
-                    return base.GetObject<string>(StringsRP.Ids.cl0DorrerenFunctionElementsGeneralUnitViewPageTitle);
+                    return base.GetObject<string>(StringsRP.Ids.cl0NessyFunctionElementsGeneralUnitViewPageTitle);
+                }
+            }
+            
+            public string cl0NessyFunctionElementsIllegalSlopeProfile {
+                get {
+                    return base.GetObject<string>(StringsRP.Ids.cl0NessyFunctionElementsIllegalSlopeProfile);
+                }
+            }
+            
+            public string cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue {
+                get {
+                    return base.GetObject<string>(StringsRP.Ids.cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue);
                 }
             }
         }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace EvvaVik.EasyApps.Properties {
+namespace NessyFE.EasyApps.Properties {
     
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
@@ -219,9 +219,11 @@ namespace EvvaVik.EasyApps.Properties {
                     yield return StringsRP.Ids.cl0EasyApp_StationaryMachine_UiParameterMotionPlausiCheckErrorText;
                     // These last keys use a different prefix from the wizard keys. Because the
                     // prefix sorts after "cl0EasyApp_", they close the list.
-                    yield return StringsRP.Ids.cl0DorrerenFunctionElementsGeneralHeadImageToolTip;
-                    yield return StringsRP.Ids.cl0DorrerenFunctionElementsGeneralUnitMilliSecond;
-                    yield return StringsRP.Ids.cl0DorrerenFunctionElementsGeneralUnitViewPageTitle;
+                    yield return StringsRP.Ids.cl0NessyFunctionElementsGeneralHeadImageToolTip;
+                    yield return StringsRP.Ids.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+                    yield return StringsRP.Ids.cl0NessyFunctionElementsGeneralUnitViewPageTitle;
+                    yield return StringsRP.Ids.cl0NessyFunctionElementsIllegalSlopeProfile;
+                    yield return StringsRP.Ids.cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue;
                 }
             }
             

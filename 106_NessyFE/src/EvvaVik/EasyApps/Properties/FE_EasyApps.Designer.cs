@@ -1,4 +1,4 @@
-namespace EvvaVik.EasyApps.Properties
+namespace NessyFE.EasyApps.Properties
 {
     using System;
     using System.Xml.Serialization;

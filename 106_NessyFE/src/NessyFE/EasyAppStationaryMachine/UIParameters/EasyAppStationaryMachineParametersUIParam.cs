@@ -9,7 +9,6 @@ using Dorreren.FE;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
 using Dorreren.FE.TypedObjects;
-using Dorreren.FE.Xml;
 using NessyFE.EasyApps;
 using NessyFE.EasyApps.Properties;
 

@@ -52,6 +52,8 @@ namespace NessyFE.EasyApps.Properties
                 public static string cl0NessyFunctionElementsGeneralHeadImageToolTip{get{return "cl0NessyFunctionElementsGeneralHeadImageToolTip";}}
                 public static string cl0NessyFunctionElementsGeneralUnitMilliSecond{get{return "cl0NessyFunctionElementsGeneralUnitMilliSecond";}}
                 public static string cl0NessyFunctionElementsGeneralUnitViewPageTitle{get{return "cl0NessyFunctionElementsGeneralUnitViewPageTitle";}}
+                public static string cl0NessyFunctionElementsIllegalSlopeProfile{get{return "cl0NessyFunctionElementsIllegalSlopeProfile";}}
+                public static string cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue{get{return "cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue";}}
             }
         }
     }

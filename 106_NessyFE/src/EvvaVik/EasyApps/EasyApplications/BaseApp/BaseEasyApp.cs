@@ -1,17 +1,17 @@
 using System;
-using EvvaVik.EasyApps.EasyApplications.Contracts;
+using NessyFE.EasyApps.EasyApplications.Contracts;
 using Dorreren.AppEditor.LogicEditor.Common.EasyApps;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.FE;
-using EvvaVik.Common.ViewModels;
+using Dorreren.FE.Common.FE;
+using Dorreren.FE.Common.ViewModels;
 using System.Collections.Generic;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
-using EvvaVik.Common.Views;
-using EvvaVik.Common.FeResourcePackage.Resources;
-using EvvaVik.Interfaces;
+using Dorreren.FE.Common.Views;
+using static Dorreren.FE.Common.FeResourcePackage;
+using Dorreren.FE.Interfaces;
 
-namespace EvvaVik.EasyApps.EasyApplications.BaseApp
+namespace NessyFE.EasyApps.EasyApplications.BaseApp
 {
     internal abstract class BaseEasyApp : FunctionElementDescriptionBase, IEasyApp
     {
@@ -98,14 +98,14 @@ namespace EvvaVik.EasyApps.EasyApplications.BaseApp
         {
             // Setting a value while merging must not read or set lock state, so lock handling is
             // switched off during MergeValues.
-            EvvaVik.Common.EasyApps.UiExtenderData.EnableSetLockGettingValue = false;
-            EvvaVik.Common.EasyApps.UiComplexExtenderData.EnableSetLockGettingValue = false;
+            Dorreren.FE.Common.EasyApps.UiExtenderData.EnableSetLockGettingValue = false;
+            Dorreren.FE.Common.EasyApps.UiComplexExtenderData.EnableSetLockGettingValue = false;
 
             // An exception here skips the lines below and leaves lock handling switched off.
             MergeValues();
 
-            EvvaVik.Common.EasyApps.UiExtenderData.EnableSetLockGettingValue = true;
-            EvvaVik.Common.EasyApps.UiComplexExtenderData.EnableSetLockGettingValue = true;
+            Dorreren.FE.Common.EasyApps.UiExtenderData.EnableSetLockGettingValue = true;
+            Dorreren.FE.Common.EasyApps.UiComplexExtenderData.EnableSetLockGettingValue = true;
         }
 
         public abstract void MergeValues();

@@ -1,9 +1,9 @@
 using System.ComponentModel;
-using EvvaVik.EasyApps.Annotations;
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using NessyFE.EasyApps.Annotations;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFETypes.EasyAppStationaryMachineType;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 {
     /// <summary>
     /// Navigation logic for the encoder page of easy apps
@@ -39,12 +39,12 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// <summary>
         /// Signalise that a encoder is used
         /// </summary>
-        public bool IsEncoder1Connected => _appStationaryMachineFE.Parameters.ConnectedEncoder1.Value != GlbUI_ParametersGlobalEncoderConnectionValues.NotConnected;
+        public bool IsEncoder1Connected => _appStationaryMachineFE.Parameters.ConnectedEncoder1.Value != GlbUI_ParametersConnectedEncoder1Values.None;
 
         /// <summary>
         /// Signalise that a encoder is used
         /// </summary>
-        public bool IsEncoder2Connected => _appStationaryMachineFE.Parameters.ConnectedEncoder2.Value != GlbUI_ParametersGlobalEncoderConnectionValues.NotConnected;
+        public bool IsEncoder2Connected => _appStationaryMachineFE.Parameters.ConnectedEncoder2.Value != GlbUI_ParametersConnectedEncoder2Values.None;
 
         /// <summary>
         /// Signalise that an SSI encoder is used

@@ -1,8 +1,8 @@
 using lib.WpfExtensions.Core.Data;
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFETypes.EasyAppStationaryMachineType;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 {
     /// <summary>
     ///  Business logic for applications that are used with a stationary machine.
@@ -59,7 +59,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
             // mode flags refresh only through SetErrorResetModeEnable or their own bindings.
             _appStationaryMachineFE.Parameters.AutomaticErrorResetType.ValueChanged += (sender, args) =>
             {
-                ErrorResetModeWithout.OnPropertyChanged(nameof(UIData<bool>.Value));
+                ((UIData<bool>)ErrorResetModeWithout).OnPropertyChanged(nameof(UIData<bool>.Value));
             };
         }
 
@@ -89,9 +89,9 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
 
             // All three mode flags are notified because the type may just have changed to Without,
             // which clears whichever mode was selected.
-            ErrorResetModeWithout.OnPropertyChanged(nameof(UIData<bool>.Value));
-            ErrorResetModeDependsOnAbsoluteSpeed.OnPropertyChanged(nameof(UIData<bool>.Value));
-            ErrorResetModeIndependentFromAbsoluteSpeed.OnPropertyChanged(nameof(UIData<bool>.Value));
+            ((UIData<bool>)ErrorResetModeWithout).OnPropertyChanged(nameof(UIData<bool>.Value));
+            ((UIData<bool>)ErrorResetModeDependsOnAbsoluteSpeed).OnPropertyChanged(nameof(UIData<bool>.Value));
+            ((UIData<bool>)ErrorResetModeIndependentFromAbsoluteSpeed).OnPropertyChanged(nameof(UIData<bool>.Value));
 
             // CommitValue runs last, after both parameters are written and the mode flags
             // notified.

@@ -5,18 +5,15 @@ using System.Windows.Media.Imaging;
 using lib.WpfExtensions.Core.Data;
 using lib.ResourceManagement.WpfExtensions;
 
-using EvvaVik.Infrastructure.Config.Contracts;
-using EvvaVik.Common.BL;
+using Dorreren.FE.Common.BL;
 
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using NessyFETypes.EasyAppStationaryMachineType;
 
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
 
-using EasyAppsResourcePackage;
-using Bin = EasyAppsResourcePackage.Resources.Bin;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 {
     /// <summary>
     /// Backs the machine parameter page: exposes UI data objects whose getters and setters read and
@@ -38,7 +35,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
             {
                 Interval = 1,
                 DefaultValue = appStationaryMachineFE.Parameters.MechanicalPeriod.DefaultValue,
-                Label = Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitMilliSecond,
+                Label = EasyAppsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond,
                 GetValueCallback = GetMechanicalDelay,
                 SetValueCallback = SetMechnicalDelay,
                 MinValue = 0,
@@ -184,12 +181,12 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
                 // The adapter is fed the stored linear units; a null first argument leaves the
                 // adapter's other selection untouched, as the unit setters below do for whichever
                 // unit they do not change.
-                _motionUiParameterAdapter.Change(null, (EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)_appStationaryMachineFE.Parameters.PositionUnitLinear.Value, (EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)_appStationaryMachineFE.Parameters.SpeedUnitLinear.Value);
+                _motionUiParameterAdapter.Change(null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)_appStationaryMachineFE.Parameters.PositionUnitLinear.Value, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)_appStationaryMachineFE.Parameters.SpeedUnitLinear.Value);
             }
             else
             {
                 SpeedUnits.PossibleValues = _motionUiParameterAdapter.RotatorySpeedUnitList;
-                _motionUiParameterAdapter.Change(null, (EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)_appStationaryMachineFE.Parameters.PositionUnitRotatory.Value, (EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)_appStationaryMachineFE.Parameters.SpeedUnitRotatory.Value);
+                _motionUiParameterAdapter.Change(null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)_appStationaryMachineFE.Parameters.PositionUnitRotatory.Value, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)_appStationaryMachineFE.Parameters.SpeedUnitRotatory.Value);
             }
             // Value is raised before PossibleValues so the bound selectors re-read the adapter's
             // selected units as well as the new list after a motion switch.
@@ -208,7 +205,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
 
             // The adapter is updated first and the stored value is read back from
             // SelectedPosition, so whatever position the adapter accepts is what gets persisted.
-            _motionUiParameterAdapter.Change(null, (EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)((PositionUnit)data.NewValue).PositionID, null);
+            _motionUiParameterAdapter.Change(null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)((PositionUnit)data.NewValue).PositionID, null);
 
             // The chosen unit is stored in the linear or rotary slot depending on the current
             // motion, so switching motion later restores each type's own unit.
@@ -237,7 +234,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
 
             // Only the speed unit is passed; null for the position argument keeps the adapter's
             // current position unit.
-            _motionUiParameterAdapter.Change(null, null, (EvvaVikTypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)((SpeedUnit)data.NewValue).UnitID);
+            _motionUiParameterAdapter.Change(null, null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)((SpeedUnit)data.NewValue).UnitID);
 
             // Stores into the linear or rotary speed slot, matching the list
             // UpdatePossibleUnitValues selected for the current motion.
@@ -442,36 +439,36 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// </summary>
         private void GetImgSwingingElasticDiagramToolTip(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_SwingingElastic_Tooltip.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_SwingingElastic_Tooltip.ToBitmapSource());
         }
 
         private void GetImgSwingingElasticDiagram(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_SwingingElastic.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_SwingingElastic.ToBitmapSource());
         }
 
         private void GetImgElasticDiagramToolTip(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Elastic_Tooltip.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Elastic_Tooltip.ToBitmapSource());
         }
 
         private void GetImgElasticDiagram(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Elastic.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Elastic.ToBitmapSource());
         }
 
         private void GetImgInelasticDiagramToolTip(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Inelastic_Tooltip.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Inelastic_Tooltip.ToBitmapSource());
         }
         private void GetImgInelasticDiagram(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Inelastic.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApp_StationaryMachine_MachineParameter_Inelastic.ToBitmapSource());
         }
 
         private void GetImgSwingingElasticToolTip(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_SwingingElastic_Tooltip.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_SwingingElastic_Tooltip.ToBitmapSource());
         }
 
         /// <summary>
@@ -479,7 +476,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// </summary>
         private void GetImgSwingingElastic(GetValue data)
         {
-            data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_SwingingElastic_small.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_SwingingElastic_small.ToBitmapSource());
         }
         private void GetImgElasticToolTip(GetValue data)
         {
@@ -487,45 +484,45 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
             // MotionLinear.Value, so the motion setters must notify this image.
             if (MotionLinear.Value)
             {
-                data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Linear_Tooltip.ToBitmapSource());
+                data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Linear_Tooltip.ToBitmapSource());
                 return;
             }
-            data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Rotatory_Tooltip.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Rotatory_Tooltip.ToBitmapSource());
         }
         private void GetImgElastic(GetValue data)
         {
             if (MotionLinear.Value)
             {
-                data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Linear_small.ToBitmapSource());
+                data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Linear_small.ToBitmapSource());
                 return;
             }
-            data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Rotatory_small.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Elastic_Rotatory_small.ToBitmapSource());
         }
         private void GetImgInelasticToolTip(GetValue data)
         {
             // The inelastic figures also have separate linear and rotary variants.
             if (MotionLinear.Value)
             {
-                data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Linear_Tooltip.ToBitmapSource());
+                data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Linear_Tooltip.ToBitmapSource());
                 return;
             }
-            data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Rotatory_Tooltip.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Rotatory_Tooltip.ToBitmapSource());
         }
         private void GetImgInelastic(GetValue data)
         {
             if (MotionLinear.Value)
             {
-                data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Linear_small.ToBitmapSource());
+                data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Linear_small.ToBitmapSource());
                 return;
             }
-            data.OverrideReturnValue(Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Rotatory_small.ToBitmapSource());
+            data.OverrideReturnValue(EasyAppsResourcePackage.Resources.Bin.Figure_EasyApp_StationaryMachine_MachineParameter_Inelastic_Rotatory_small.ToBitmapSource());
         }
 
         /// <summary>
         /// Handles changes of motion type and of expert mode only. Every flag is cleared first so a
         /// previous error or warning cannot outlive the combination that caused it.
         /// </summary>
-        private void UpdateMotionErrorState(object sender, EvvaVik.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
+        private void UpdateMotionErrorState(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
         {
             MotionLinear.Errors.Clear();
             MotionLinear.Warnings.Clear();

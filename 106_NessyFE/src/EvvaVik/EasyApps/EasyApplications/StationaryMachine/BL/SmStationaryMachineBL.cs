@@ -1,19 +1,19 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.Factory;
-using EvvaVik.SafeStop;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVik.SpeedDirMon;
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.Factory;
+using NessyFE.SafeStop;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFE.SpeedDirMon;
+using NessyFETypes.EasyAppStationaryMachineType;
 using System;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 {
   internal sealed class SmStationaryMachineBL : IDisposable
   {
@@ -93,8 +93,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
       // counts as 1, so the later comparison treats 0 and 1 as the same setting.
       double resolution = _stationaryMachineFE.Parameters.SpeedAquesitionResolution.Value == 0 ? 1: _stationaryMachineFE.Parameters.SpeedAquesitionResolution.Value;
 
-      _stationaryMachineFE.Parameters.Encoder1.Value = _stationaryMachineFE.Parameters.ConnectedEncoder1.Value == GlbUI_ParametersConnectedEncoder1Values.Ssi ? GlbUI_ParametersEncoder1Values.Ssi : GlbUI_ParametersEncoder1Values.None;
-      _stationaryMachineFE.Parameters.Encoder2.Value = _stationaryMachineFE.Parameters.ConnectedEncoder2.Value == GlbUI_ParametersConnectedEncoder2Values.Ssi ? GlbUI_ParametersEncoder2Values.Ssi : GlbUI_ParametersEncoder2Values.None;
+      _stationaryMachineFE.Parameters.Encoder1.Value = _stationaryMachineFE.Parameters.ConnectedEncoder1.Value == GlbUI_ParametersConnectedEncoder1Values.Ssi ? GlbUI_ParametersEncoder1Values.Ssi : GlbUI_ParametersEncoder1Values.Other;
+      _stationaryMachineFE.Parameters.Encoder2.Value = _stationaryMachineFE.Parameters.ConnectedEncoder2.Value == GlbUI_ParametersConnectedEncoder2Values.Ssi ? GlbUI_ParametersEncoder2Values.Ssi : GlbUI_ParametersEncoder2Values.Other;
 
       ApplyStationaryMachineRuleSet(resolution);
     

@@ -1,29 +1,27 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EasyAppsResourcePackage.Resources.Bin;
 using lib.ResourceManagement.WpfExtensions;
 using Dorreren.AppEditor.LogicEditor.Common.EasyApps;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
-using EvvaVik.Common.BL;
-using EvvaVik.Common.Views;
-using EvvaVik.ExtensionPackages.Types;
-using EvvaVik.Interfaces;
-using EvvaVik.Types;
-using EvvaVik.EasyApps.EasyApplications.BaseApp;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.Factory;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.Report;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.Support;
-using EvvaVik.SafeStop;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVik.SpeedDirMon;
-using EvvaVik.SsiEncoder;
-using EvvaVikTypes.DMonUIMotionTypes;
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using Dorreren.FE.Common.BL;
+using Dorreren.FE.Common.Views;
+using Dorreren.FE.ExtensionPackages.Types;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using NessyFE.EasyApps.EasyApplications.BaseApp;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.Factory;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.Report;
+using NessyFE.SafeStop;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFE.SpeedDirMon;
+using NessyFE.SsiEncoder;
+using NessyFETypes.DMonUIMotionTypes;
+using NessyFETypes.EasyAppStationaryMachineType;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 {
     /// <summary>
     /// Easy app that checks the five function blocks of the stationary-machine group and builds
@@ -104,21 +102,21 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
 
             // Only the three blocks with their own parameters get a per-block page. The two
             // conversion blocks, indices 1 and 4, get none.
-            var pageSpeedCheck = configDialog.InsertConfigPage(null, null, new EvvaVik.Common.ViewModels.DummyPageViewModel(fbList[0].UserComment)
+            var pageSpeedCheck = configDialog.InsertConfigPage(null, null, new Dorreren.FE.Common.ViewModels.DummyPageViewModel(fbList[0].UserComment)
             {
                 HeadImage = EasyAppsResourcePackage.Resources.Bin.EasyAppComponentsFocusOnSpeedCrossCheck.ToBitmapSource(),
                 HeadImagePopup = EasyAppsResourcePackage.Resources.Bin.EasyAppComponentsFocusOnSpeedCrossCheck_ToolTip.ToBitmapSource(),
             }, pageFbParameterOverview, false, readOnly);
             fbList[0].Description.AddPagesToDialog(fbList[0], fbInOutSpeedCheck, easyAppResultObject.ConfigDialog, pageSpeedCheck, readOnly);
 
-            var pageSpeedDir = configDialog.InsertConfigPage(null, null, new EvvaVik.Common.ViewModels.DummyPageViewModel(fbList[3].UserComment)
+            var pageSpeedDir = configDialog.InsertConfigPage(null, null, new Dorreren.FE.Common.ViewModels.DummyPageViewModel(fbList[3].UserComment)
             {
                 HeadImage = EasyAppsResourcePackage.Resources.Bin.EasyAppComponentsFocusOnSpeedDirMon.ToBitmapSource(),
                 HeadImagePopup = EasyAppsResourcePackage.Resources.Bin.EasyAppComponentsFocusOnSpeedDirMon_ToolTip.ToBitmapSource(),
             }, pageFbParameterOverview, false, readOnly);
             fbList[3].Description.AddPagesToDialog(fbList[3], fbInOutSpeedDir, easyAppResultObject.ConfigDialog, pageSpeedDir, readOnly);
 
-            var pageSafeStop = configDialog.InsertConfigPage(null, null, new EvvaVik.Common.ViewModels.DummyPageViewModel(fbList[2].UserComment)
+            var pageSafeStop = configDialog.InsertConfigPage(null, null, new Dorreren.FE.Common.ViewModels.DummyPageViewModel(fbList[2].UserComment)
             {
                 HeadImage = EasyAppsResourcePackage.Resources.Bin.EasyAppComponentsFocusOnSafeStop.ToBitmapSource(),
                 HeadImagePopup = EasyAppsResourcePackage.Resources.Bin.EasyAppComponentsFocusOnSafeStop_ToolTip.ToBitmapSource(),
@@ -136,7 +134,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         {
             get
             {
-                var smFe = new EvvaVik.EasyAppStationaryMachine.EasyAppStationaryMachineFE();
+                var smFe = new NessyFE.EasyAppStationaryMachine.EasyAppStationaryMachineFE();
 
                 var easyAppParameter = new FunctionBlockParameter(); 
                 easyAppParameter.FunctionElementRI = smFe;
@@ -153,11 +151,11 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         private IEnumerable<IFunctionBlock> GetSortedList(IList<IFunctionBlock> feList)
         {
             var expectedIDList = _expectedFeList.Keys.ToArray();
-            yield return feList.FirstOrDefault(fe => fe.FunctionBlockConfiguration.FunctionElementRI.GeneratedId.Equals(expectedIDList[0]));
-            yield return feList.FirstOrDefault(fe => fe.FunctionBlockConfiguration.FunctionElementRI.GeneratedId.Equals(expectedIDList[1]));
-            yield return feList.FirstOrDefault(fe => fe.FunctionBlockConfiguration.FunctionElementRI.GeneratedId.Equals(expectedIDList[2]));
-            yield return feList.FirstOrDefault(fe => fe.FunctionBlockConfiguration.FunctionElementRI.GeneratedId.Equals(expectedIDList[3]));
-            yield return feList.FirstOrDefault(fe => fe.FunctionBlockConfiguration.FunctionElementRI.GeneratedId.Equals(expectedIDList[4]));
+            yield return feList.FirstOrDefault(fe => ((IFEBase)fe.FunctionBlockConfiguration.FunctionElementRI).GeneratedId.Equals(expectedIDList[0]));
+            yield return feList.FirstOrDefault(fe => ((IFEBase)fe.FunctionBlockConfiguration.FunctionElementRI).GeneratedId.Equals(expectedIDList[1]));
+            yield return feList.FirstOrDefault(fe => ((IFEBase)fe.FunctionBlockConfiguration.FunctionElementRI).GeneratedId.Equals(expectedIDList[2]));
+            yield return feList.FirstOrDefault(fe => ((IFEBase)fe.FunctionBlockConfiguration.FunctionElementRI).GeneratedId.Equals(expectedIDList[3]));
+            yield return feList.FirstOrDefault(fe => ((IFEBase)fe.FunctionBlockConfiguration.FunctionElementRI).GeneratedId.Equals(expectedIDList[4]));
         }
 
         /// <summary>
@@ -173,7 +171,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
             for (var i = 0; i < _expectedFeList.Count; i++)
             {
                 var feId = _expectedFeList.Keys.ToArray()[i];
-                if (feList.FirstOrDefault(fe => fe.FunctionBlockConfiguration.FunctionElementRI.GeneratedId.Equals(feId)) == null)
+                if (feList.FirstOrDefault(fe => ((IFEBase)fe.FunctionBlockConfiguration.FunctionElementRI).GeneratedId.Equals(feId)) == null)
                     return false;
             }
             return true;
@@ -211,7 +209,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// </summary>
         public override List<IFunctionBlockPlausibilityResultObject> CheckUiParameterValid(IFunctionBlockInOutParamter fbInOut, IFEBase feBase, UIParamsReceiveMessage message)
         {
-            var easyAppStationaryMachineFe = feBase as EvvaVik.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
+            var easyAppStationaryMachineFe = feBase as NessyFE.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
             var list = new List<IFunctionBlockPlausibilityResultObject>();
             if (easyAppStationaryMachineFe != null)
             {
@@ -234,7 +232,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
 
                 // Metric units are always used for the motion input check here, whatever view mode
                 // is otherwise selected.
-                list.AddRange(PlausiCheckMotionInputs.CheckPlausibility(feBase, message, UnitViewMode.Metric));
+                list.AddRange(PlausiCheckMotionInputs.CheckPlausibility(feBase, message, UnitViewMode.SpeedAndPositions));
                 list.AddRange(PlausiCheckMotionInputs.CheckConnectedEncoderType(easyAppStationaryMachineFe));
                 list.AddRange(PlausiCheckMotionInputs.CheckEncoderAcquisitionResolution(easyAppStationaryMachineFe));
                 list.AddRange(PlausiCheckSlopes.CheckPlausibilitySpeedLimitTransitions(easyAppStationaryMachineFe, slopeTypes.ToArray()));
@@ -250,7 +248,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// </summary>
         public override void SetExpertMode(IFEBase feBase, Boolean isExpertMode)
         {
-            var easyAppStationaryMachineFe = feBase as EvvaVik.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
+            var easyAppStationaryMachineFe = feBase as NessyFE.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
             if (easyAppStationaryMachineFe == null)
                 return;
 
@@ -262,7 +260,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// </summary>
         public override Boolean GetExpertMode(IFEBase feBase)
         {
-            var easyAppStationaryMachineFe = feBase as EvvaVik.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
+            var easyAppStationaryMachineFe = feBase as NessyFE.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
             return easyAppStationaryMachineFe == null || easyAppStationaryMachineFe.Parameters.ExpertMode.Value;
         }
 
@@ -273,7 +271,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
         /// </summary>
         public override void PerformNewUiParameter(IFEBase feBase, UIParamsReceiveMessage message)
         {
-            var easyAppStationaryMachineFe = feBase as EvvaVik.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
+            var easyAppStationaryMachineFe = feBase as NessyFE.EasyAppStationaryMachine.EasyAppStationaryMachineFE;
             var receivedUiParams0 = message[0];
             var receivedUiParams1 = message[1];
             if (easyAppStationaryMachineFe == null)
@@ -281,7 +279,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
 
             if (receivedUiParams0 != null)
             {
-                var glbUiMotionTypes = receivedUiParams0.FindUIParams(GlbUI_MotionType.TypeIdValue.Id);
+                var glbUiMotionTypes = receivedUiParams0.FindUIParams(GlbUI_MotionType.TypeIdValue.Id).ToList();
                 var uiMotionType = glbUiMotionTypes.Count > 0 ? glbUiMotionTypes[0] as GlbUI_MotionType : null;
                 // Only the first motion type found is copied. If none is found, MotionIn1 stays
                 // unchanged.
@@ -293,8 +291,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
                 {
                     // Any source other than an SSI encoder element is counted as the internal
                     // encoder.
-                    easyAppStationaryMachineFe.Parameters.ConnectedEncoder1.Value = receivedUiParams0.SourceOutput.FE is SsiFE ? GlbUI_ParametersConnectedEncoder1Values.Encoder1_Ssi : GlbUI_ParametersConnectedEncoder1Values.Encoder1_Internal;
-                    var speedAccRes = receivedUiParams0.FindUIParams(GlbUI_SpeedAcquisitionResolutionType.TypeIdValue.Id);
+                    easyAppStationaryMachineFe.Parameters.ConnectedEncoder1.Value = receivedUiParams0.SourceOutput.FE is SsiFE ? GlbUI_ParametersConnectedEncoder1Values.Ssi : GlbUI_ParametersConnectedEncoder1Values.Other;
+                    var speedAccRes = receivedUiParams0.FindUIParams(GlbUI_SpeedAcquisitionResolutionType.TypeIdValue.Id).ToList();
                     if (speedAccRes.Count > 0 && speedAccRes[0] is GlbUI_SpeedAcquisitionResolutionType speed1AccResType)
                     {
                         // Stored in a field so the value survives calls in which this input is not
@@ -306,14 +304,14 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL
             // Same handling as input 1, applied to MotionIn2 and encoder 2.
             if (receivedUiParams1 != null)
             {
-                var glbUiMotionTypes = receivedUiParams1.FindUIParams(GlbUI_MotionType.TypeIdValue.Id);
+                var glbUiMotionTypes = receivedUiParams1.FindUIParams(GlbUI_MotionType.TypeIdValue.Id).ToList();
                 var uiMotionType = glbUiMotionTypes.Count > 0 ? glbUiMotionTypes[0] as GlbUI_MotionType : null;
                 uiMotionType?.CopyTo(easyAppStationaryMachineFe.MotionIn2);
 
                 if (receivedUiParams1.SourceOutput != null)
                 {
-                    easyAppStationaryMachineFe.Parameters.ConnectedEncoder2.Value = receivedUiParams1.SourceOutput.FE is SsiFE ? GlbUI_ParametersConnectedEncoder2Values.Encoder2_Ssi : GlbUI_ParametersConnectedEncoder2Values.Encoder2_Internal;
-                    var speedAccRes = receivedUiParams1.FindUIParams(GlbUI_SpeedAcquisitionResolutionType.TypeIdValue.Id);
+                    easyAppStationaryMachineFe.Parameters.ConnectedEncoder2.Value = receivedUiParams1.SourceOutput.FE is SsiFE ? GlbUI_ParametersConnectedEncoder2Values.Ssi : GlbUI_ParametersConnectedEncoder2Values.Other;
+                    var speedAccRes = receivedUiParams1.FindUIParams(GlbUI_SpeedAcquisitionResolutionType.TypeIdValue.Id).ToList();
                     if (speedAccRes.Count > 0 && speedAccRes[0] is GlbUI_SpeedAcquisitionResolutionType speed2AccResType)
                     {
                         _encoderInput2SpeedAcquisitionRes = speed2AccResType.RoundedValue.Value;

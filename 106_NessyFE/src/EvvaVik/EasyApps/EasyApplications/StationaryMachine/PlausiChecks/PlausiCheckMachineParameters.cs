@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.EasyAppStationaryMachine;
-using EasyAppsResourcePackage.Resources;
-using EvvaVikTypes;
-using EasyAppStationaryMachineType = EvvaVikTypes.EasyAppStationaryMachineType;
-using DMonUIMotionTypes = EvvaVikTypes.DMonUIMotionTypes;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFETypes;
+using EasyAppStationaryMachineType = NessyFETypes.EasyAppStationaryMachineType;
+using DMonUIMotionTypes = NessyFETypes.DMonUIMotionTypes;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
 {
     /// <summary>
     /// Plausibility checks on the machine parameter page. Each check reports under the page title.
@@ -25,8 +24,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
             {
                 FunctionBlockPlausibilityResultObject fp = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = Strings.cl0EasyApp_StationaryMachine_MachineParameterPageTitle,
-                    FailureText = Strings.cl0EasyApp_StationaryMachine_MachineParameterFooterMotionTypeConflict,
+                    ParameterName = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_MachineParameterPageTitle,
+                    FailureText = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_MachineParameterFooterMotionTypeConflict,
                 };
                 results.Add(fp);
             }
@@ -37,8 +36,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
             {
                 FunctionBlockPlausibilityResultObject fp = new FunctionBlockPlausibilityResultObject
                 {
-                    ParameterName = Strings.cl0EasyApp_StationaryMachine_MachineParameterPageTitle,
-                    FailureText = Strings.cl0EasyApp_StationaryMachine_MachineParameterFooterMotionTypeConflict,
+                    ParameterName = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_MachineParameterPageTitle,
+                    FailureText = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_MachineParameterFooterMotionTypeConflict,
                 };
                 results.Add(fp);
             }
@@ -59,10 +58,10 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                 // A speed unit not listed below leaves flag unchanged, so it counts as matching.
                 switch (fe.MotionIn1.SpeedUnit.Value)
                 {
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.mm_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MmPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.m_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.ft_per_s:
@@ -71,16 +70,16 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.dam_per_s:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.cm_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.CmPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.deg_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.DegPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.rad_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.radiansPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.rpm:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.RotPerMinute:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                 }
@@ -98,10 +97,10 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
             {
                 switch (fe.MotionIn2.SpeedUnit.Value)
                 {
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.mm_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MmPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.m_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.ft_per_s:
@@ -110,16 +109,16 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.dam_per_s:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.cm_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.CmPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.deg_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.DegPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.rad_per_s:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.radiansPerSecond:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
-                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.rpm:
+                    case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.RotPerMinute:
                         flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                 }

@@ -1,16 +1,16 @@
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVik.Interfaces;
-using EvvaVik.Common.BL;
+using NessyFE.EasyAppStationaryMachine;
+using Dorreren.FE.Interfaces;
+using Dorreren.FE.TypedObjects;
+using Dorreren.FE.Common.BL;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using System.Collections.Generic;
-using EvvaVik.Common.PlausiChecks;
+using Dorreren.FE.Common.PlausiChecks;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EasyAppsResourcePackage.Resources;
-using EvvaVikTypes.DMonUIMotionTypes;
-using EvvaVikTypes.CoreTypes;
-using EasyAppStationaryMachineType = EvvaVikTypes.EasyAppStationaryMachineType;
+using NessyFETypes.DMonUIMotionTypes;
+using NessyFETypes.CoreTypes;
+using EasyAppStationaryMachineType = NessyFETypes.EasyAppStationaryMachineType;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
 {
     /// <summary>
     /// Checks that the two motion inputs are scaled alike and that the selected unit agrees with
@@ -54,8 +54,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                     else
                     {
                         FunctionBlockPlausibilityResultObject result = new FunctionBlockPlausibilityResultObject();
-                        result.ParameterName = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
-                        result.FailureText = Strings.cl0EasyApp_StationaryMachine_UiParameterMotionPlausiCheckErrorText;
+                        result.ParameterName = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralUnitPlausiCheckMotionScaling;
+                        result.FailureText = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_UiParameterMotionPlausiCheckErrorText;
                         results.Add(result);
                     }
                 }
@@ -67,8 +67,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                     {
                         // The adapters are disposed right after the comparison. Each is built from
                         // a single motion object, passed in twice.
-                        using (MotionUiParameterAdapter uiParam1 = new MotionUiParameterAdapter(machineFE.MotionUI, machineFE.MotionUI, SpeedPositionSync.Undefined))
-                        using (MotionUiParameterAdapter uiParam2 = new MotionUiParameterAdapter(motionType1, motionType1, SpeedPositionSync.Undefined))
+                        using (MotionUiParameterAdapter uiParam1 = new MotionUiParameterAdapter(machineFE.MotionUI, machineFE.MotionUI, SpeedPositionSync.None))
+                        using (MotionUiParameterAdapter uiParam2 = new MotionUiParameterAdapter(motionType1, motionType1, SpeedPositionSync.None))
                         {
                             // check if currently selected unit conforms with machine values
                             results.AddRange(PlausiCheckUserUnits.CheckPlausibilitySystemUnitEqualsFeUserUnit(uiParam1, uiParam2, unitViewMode));
@@ -93,8 +93,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
             if (encTypeSet != encTypeConnected)
             {
                 FunctionBlockPlausibilityResultObject result = new FunctionBlockPlausibilityResultObject();
-                result.ParameterName = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportEncoderParameter;
-                result.FailureText = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportEncoderTypeChangedError;
+                result.ParameterName = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportEncoderParameter;
+                result.FailureText = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportEncoderTypeChangedError;
                 results.Add(result);
             }
             return results;
@@ -111,8 +111,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
             if (resTarget != resSource)
             {
                 FunctionBlockPlausibilityResultObject result = new FunctionBlockPlausibilityResultObject();
-                result.ParameterName = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsEasyAppResolution;
-                result.FailureText = EvvaVik.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportEncoderResolutionChangedError;
+                result.ParameterName = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsEasyAppResolution;
+                result.FailureText = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportEncoderResolutionChangedError;
                 results.Add(result);
             }
             return results;

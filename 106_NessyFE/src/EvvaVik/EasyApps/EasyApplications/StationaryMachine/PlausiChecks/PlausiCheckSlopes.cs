@@ -1,13 +1,12 @@
-using EvvaVik.EasyAppStationaryMachine;
+using NessyFE.EasyAppStationaryMachine;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EasyAppsResourcePackage.Resources;
-using EvvaVik.Types;
+using Dorreren.FE.Types;
 using System.Collections.Generic;
 using System;
-using EasyAppStationaryMachineType = EvvaVikTypes.EasyAppStationaryMachineType;
+using EasyAppStationaryMachineType = NessyFETypes.EasyAppStationaryMachineType;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
 {
     /// <summary>
     /// Checks that the deceleration ramps get gentler from higher to lower index. It also checks
@@ -28,8 +27,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                     if (!IsSlopeValidIgnoreUiSlopeCount(slopeIndex, slopeDecelerations))
                     {
                         FunctionBlockPlausibilityResultObject fp = new FunctionBlockPlausibilityResultObject();
-                        fp.ParameterName = Strings.cl0EasyApp_StationaryMachine_RampeSlopePlausiMessageParamSpeedLimitTransition;
-                        fp.FailureText = Strings.cl0EasyApp_StationaryMachine_RampPlausiMessage;
+                        fp.ParameterName = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_RampeSlopePlausiMessageParamSpeedLimitTransition;
+                        fp.FailureText = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_RampPlausiMessage;
                         results.Add(fp);
                         break;
                     }
@@ -53,8 +52,8 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                     if (!isValid)
                     {
                         FunctionBlockPlausibilityResultObject fp = new FunctionBlockPlausibilityResultObject();
-                        fp.ParameterName = Strings.cl0EasyApp_StationaryMachine_RampeSlopePlausiMessageParamStopRamps;
-                        fp.FailureText = Strings.cl0EasyApp_StationaryMachine_RampPlausiMessage;
+                        fp.ParameterName = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_RampeSlopePlausiMessageParamStopRamps;
+                        fp.FailureText = EasyAppsResourcePackage.Resources.Strings.cl0EasyApp_StationaryMachine_RampPlausiMessage;
                         results.Add(fp);
                         break;
                     }

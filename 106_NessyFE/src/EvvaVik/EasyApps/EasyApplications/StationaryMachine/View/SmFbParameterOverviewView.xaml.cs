@@ -1,6 +1,6 @@
-using EvvaVik.Common.Views;
+using Dorreren.FE.Common.Views;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.View
 {
     public partial class SmFbParameterOverviewView : FeBasePage
     {

@@ -1,7 +1,7 @@
 using System.Windows.Controls;
-using EvvaVik.Common.Views;
+using Dorreren.FE.Common.Views;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.View
 {
     /// <summary>
     /// Interaction logic for SmMachineParameterView.xaml

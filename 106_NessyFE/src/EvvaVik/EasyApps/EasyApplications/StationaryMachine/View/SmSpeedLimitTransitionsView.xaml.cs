@@ -1,8 +1,8 @@
 using System.Windows.Input;
-using EvvaVik.Common.Views;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.ViewModels;
+using Dorreren.FE.Common.Views;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.View
 {
     /// <summary>
     /// Interaction logic for SmSpeedLimitTransitionsView.xaml

@@ -1,10 +1,10 @@
 using System.Windows;
 using System.Windows.Input;
-using EvvaVik.Common.ViewModels;
-using EvvaVik.Common.Views;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.ViewModels;
+using Dorreren.FE.Common.ViewModels;
+using Dorreren.FE.Common.Views;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.View
 {
     /// <summary>
     /// Interaction logic for SmStationaryMachineView.xaml

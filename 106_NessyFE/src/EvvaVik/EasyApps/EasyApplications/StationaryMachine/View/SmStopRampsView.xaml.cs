@@ -1,9 +1,9 @@
 using System.Windows.Controls;
 using System.Windows.Input;
-using EvvaVik.Common.Views;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.ViewModels;
+using Dorreren.FE.Common.Views;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.View
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.View
 {
     /// <summary>
     /// Interaction logic for SmStopRampsView.xaml

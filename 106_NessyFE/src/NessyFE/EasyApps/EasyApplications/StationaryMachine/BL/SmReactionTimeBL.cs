@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
+using NessyFE.EasyApps.Annotations;
 using lib.WpfExtensions.Core.Data;
 using NessyFE.EasyAppStationaryMachine;
 using Norvatec.Nessy.Misc.Utils;

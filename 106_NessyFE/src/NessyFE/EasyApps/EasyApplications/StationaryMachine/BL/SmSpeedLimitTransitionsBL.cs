@@ -9,7 +9,6 @@ using Dorreren.FE.Types;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
 using Norvatec.Nessy.Misc.Utils;
 using NessyFETypes.DMonUIMotionTypes;
-using EasyAppsResourcePackage;
 
 namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 {
@@ -52,7 +51,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 
             _motionAdapter = new MotionUiParameterAdapter(_appStationaryMachineFE.MotionUI,
                                                           _appStationaryMachineFE.MotionIn1,
-                                                          SpeedPositionSync.DontSych);
+                                                          SpeedPositionSync.None);
 
             SlopeCount = new ChoiceUIData
             {

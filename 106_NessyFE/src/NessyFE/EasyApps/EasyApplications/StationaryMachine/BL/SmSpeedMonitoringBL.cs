@@ -8,6 +8,7 @@ using Dorreren.FE.Common.BL;
 using Dorreren.FE.Interfaces;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.TODO;
+using NessyFE.EasyApps.Annotations;
 using NessyFE.EasyAppStationaryMachine;
 using Norvatec.Nessy.Misc.Utils;
 
@@ -30,7 +31,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             MotionUiParameterAdapter = mottionAdapter
                                        ?? new MotionUiParameterAdapter(
                                            appStationaryMachineFE.MotionUI, appStationaryMachineFE.MotionIn1,
-                                           SpeedPositionSync.Speed);
+                                           SpeedPositionSync.UpdateSpeed);
             // Limits are left open here because the setter clamps against the parameter's own
             // normalized limits after unit conversion.
             StandstillSpeed = new NumericUIData<double>

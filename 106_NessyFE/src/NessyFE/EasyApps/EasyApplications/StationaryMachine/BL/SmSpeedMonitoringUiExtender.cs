@@ -24,7 +24,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
                 GetLockCall = GetLockCall,
                 ShowLockButton = false,
                 ShowValueDiffersImg = true,
-                ExtenderMode = Norvatec.Nessy.Misc.ControlExtenderLib.Contracts.ExtenderLevel.Intermediate,
+                ExtenderMode = Norvatec.Nessy.Misc.ControlExtenderLib.Contracts.ExtenderLevel.ApplicationParam,
             };
 
 

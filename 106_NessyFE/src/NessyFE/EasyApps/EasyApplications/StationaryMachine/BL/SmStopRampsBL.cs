@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EasyAppsResourcePackage.Resources;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Interfaces;
 using Dorreren.FE.Types;
@@ -45,7 +44,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 
             _appStationaryMachineFE.Parameters.RampCount.ValueChanged += UpdateRampCount;
 
-            _motionAdapter = new MotionUiParameterAdapter(_appStationaryMachineFE.MotionUI, _appStationaryMachineFE.MotionIn1, SpeedPositionSync.InternalOnly);
+            _motionAdapter = new MotionUiParameterAdapter(_appStationaryMachineFE.MotionUI, _appStationaryMachineFE.MotionIn1, SpeedPositionSync.None);
 
             // The choice holds bytes 1 to 4, so every read of SlopeCount.Value elsewhere unboxes
             // it as a byte.
@@ -360,7 +359,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // expected to be 0 and get their errors cleared.
             if (index < (byte)SlopeCount.Value && (value <= 0.0))
             {
-                data.UIData.Errors.Set(new UIDataError(new Exception(Strings.cl0NessyFunctionElementsIllegalSlopeProfile)));
+                data.UIData.Errors.Set(new UIDataError(new Exception(EasyAppsResourcePackage.Resources.Strings.cl0NessyFunctionElementsIllegalSlopeProfile)));
             }
             else
             {
@@ -463,7 +462,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             int index = (int)data.UIData.Data;
 
             // Durations are always shown in milliseconds, whatever speed unit is selected.
-            data.UIData.Label = Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
+            data.UIData.Label = EasyAppsResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
 
             double value;
             switch (index)
@@ -596,7 +595,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             {
                 // An inconsistent or uncomputable ramp shows 0 together with the error, not a
                 // partly computed value.
-                data.UIData.Errors.Set(new UIDataError(new Exception(Strings.cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue)));
+                data.UIData.Errors.Set(new UIDataError(new Exception(EasyAppsResourcePackage.Resources.Strings.cl0NessyFunctionElementsResultsInTooSmallOrTooLargeValue)));
             }
 
             data.OverrideReturnValue(value);

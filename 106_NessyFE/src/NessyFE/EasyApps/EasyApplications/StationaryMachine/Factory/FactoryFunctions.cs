@@ -9,7 +9,6 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Factory
     using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm;
     using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sm;
     using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss;
-    using NessyFE.EasyApps.EasyApplications.StationaryMachine.Data;
     using NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData;
     using NessyFE.EasyApps.EasyApplications.StationaryMachine.Report;
     using NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels;
@@ -48,8 +47,8 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Factory
             _fe = FeRI as EasyAppStationaryMachineFE;
             // Both adapters synchronise on speed. The reference adapter uses MotionUI for both
             // sources, while _motion pairs MotionUI with MotionIn1.
-            _referenceMotion = new MotionUiParameterAdapter(_fe.MotionUI, _fe.MotionUI, SpeedPositionSync.Speed);
-            _motion = new MotionUiParameterAdapter(_fe.MotionUI, _fe.MotionIn1, SpeedPositionSync.Speed);
+            _referenceMotion = new MotionUiParameterAdapter(_fe.MotionUI, _fe.MotionUI, SpeedPositionSync.UpdateSpeed);
+            _motion = new MotionUiParameterAdapter(_fe.MotionUI, _fe.MotionIn1, SpeedPositionSync.UpdateSpeed);
             // The machine parameter page is created once here and shared.
             // CreateMachineParameterPage always returns this same instance.
             _machineParamVM = new SmMachineParameterVM(_fe, _motion, _referenceMotion)

@@ -6,7 +6,6 @@ using NessyFETypes.EasyAppStationaryMachineType;
 namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
 {
   using Dorreren.FE.Common.FooterData;
-  using Dorreren.FE.Common.Tabs;
 
   /// <summary>
   /// Configuration footer for automatic error reset

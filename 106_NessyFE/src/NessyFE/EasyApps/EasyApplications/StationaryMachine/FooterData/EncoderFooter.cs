@@ -3,13 +3,11 @@ using Dorreren.FE.Types;
 using NessyFE.EasyAppStationaryMachine;
 using NessyFETypes.DMonUIMotionTypes;
 using NessyFETypes.EasyAppStationaryMachineType;
-using Dorreren.FE.Types.DataType;
 using Dorreren.FE.Common.FlowDocuments;
 
 namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
 {
   using Dorreren.FE.Common.FooterData;
-  using Dorreren.FE.Common.Tabs;
 
   /// <summary>
   /// Encoder configuration footer
@@ -73,14 +71,14 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
           content = Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoder1InfoText, FlowDocumentFactory.ToParameterFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoderSsi));
           // The adapter gets MotionIn1 for both of its first two arguments and is checked only as
           // Speed.
-          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn1, _stationaryMachineFE.MotionIn1, SpeedPositionSync.Speed)))
+          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn1, _stationaryMachineFE.MotionIn1, SpeedPositionSync.UpdateSpeed)))
           {
             contentType = Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error;
           }
           break;
         case GlbUI_ParametersConnectedEncoder1Values.Other:
           content = Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoder1InfoText, FlowDocumentFactory.ToParameterFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoderOther));
-          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn1, _stationaryMachineFE.MotionIn1, SpeedPositionSync.Speed)))
+          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn1, _stationaryMachineFE.MotionIn1, SpeedPositionSync.UpdateSpeed)))
           {
             contentType = Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error;
           }
@@ -101,14 +99,14 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
           break;
         case GlbUI_ParametersConnectedEncoder2Values.Ssi:
           content = content + Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoder2InfoText, FlowDocumentFactory.ToParameterFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoderSsi));
-          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn2, _stationaryMachineFE.MotionIn2, SpeedPositionSync.Speed)))
+          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn2, _stationaryMachineFE.MotionIn2, SpeedPositionSync.UpdateSpeed)))
           {
             contentType = Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error;
           }
           break;
         case GlbUI_ParametersConnectedEncoder2Values.Other:
           content = content + Norvatec.Nessy.Misc.Utils.StringHelper.SafeFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoder2InfoText, FlowDocumentFactory.ToParameterFormat(_resStrings.cl0EasyApp_StationaryMachine_EncoderFooterEncoderOther));
-          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn2, _stationaryMachineFE.MotionIn2, SpeedPositionSync.Speed)))
+          if (!MotionTypesCorrect(ref content, new MotionUiParameterAdapter(_stationaryMachineFE.MotionIn2, _stationaryMachineFE.MotionIn2, SpeedPositionSync.UpdateSpeed)))
           {
             contentType = Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error;
           }

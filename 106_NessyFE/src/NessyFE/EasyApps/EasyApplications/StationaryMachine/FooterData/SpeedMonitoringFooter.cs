@@ -7,7 +7,6 @@ using NessyFE.EasyAppStationaryMachine;
 namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
 {
   using Dorreren.FE.Common.FooterData;
-  using Dorreren.FE.Common.Tabs;
   using Properties;
 
   /// <summary>

@@ -30,8 +30,8 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
             var strings = EasyAppsResourcePackage.Resources.Strings;
             var nvc = new NameValueCollection();
 
-            var reportValueLinearRamp = generalStrings.cl0NessyFunctionElementsGeneralReportRampLinearValue;
-            var reportValueRotatoryRamp = generalStrings.cl0NessyFunctionElementsGeneralReportRampRotatoryValue;
+            var reportValueLinearRamp = generalStrings.cl0DorrerenFunctionElementsGeneralReportRampLinearValue;
+            var reportValueRotatoryRamp = generalStrings.cl0DorrerenFunctionElementsGeneralReportRampRotatoryValue;
 
             using (var speedLimitTransitionsBl = new SmSpeedLimitTransitionsBL(_stationaryMachineFE))
             {
@@ -56,7 +56,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
                     // ramp text built above.
                     if (speedLimitTransitionsBl.BaseSlopeValue1.Value.Equals(0.0d) == true)
                     {
-                        slopeDecelerationReportValue = StringHelper.SafeFormat(generalStrings.cl0NessyFunctionElementsGeneralReportInactive, 0);;
+                        slopeDecelerationReportValue = StringHelper.SafeFormat(generalStrings.cl0DorrerenFunctionElementsGeneralReportInactive, 0);;
                     }
 
                     nvc.Add(slopeDecelerationReportName, slopeDecelerationReportValue);

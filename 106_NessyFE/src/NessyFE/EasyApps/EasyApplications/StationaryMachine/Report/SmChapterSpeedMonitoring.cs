@@ -38,7 +38,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
                 // inactive text, so the report always has four rows.
                 var standstillPosWindow = speedMonBl.WithStandstillPosWindow.Value
                     ? string.Format("{0} {1}", speedMonBl.StandstillPosWindow.Value, speedMonBl.StandstillPosWindow.Label)
-                    : StringHelper.SafeFormat(generalStrings.cl0NessyFunctionElementsGeneralReportInactive, 0);
+                    : StringHelper.SafeFormat(generalStrings.cl0DorrerenFunctionElementsGeneralReportInactive, 0);
                 nvc.Add(strings.cl0EasyApp_StationaryMachine_SpeedMonitoringStandstillPositionWindowParam, standstillPosWindow);
 
                 var reducedSpeedValue = string.Format("{0} {1}", speedMonBl.ReducedSpeed2.Value, speedMonBl.ReducedSpeed2.Label);

@@ -31,8 +31,8 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
             var strings = EasyAppsResourcePackage.Resources.Strings;
             var nvc = new NameValueCollection();
 
-            var reportValueLinearRamp = generalStrings.cl0NessyFunctionElementsGeneralReportRampLinearValue;
-            var reportValueRotatoryRamp = generalStrings.cl0NessyFunctionElementsGeneralReportRampRotatoryValue;
+            var reportValueLinearRamp = generalStrings.cl0DorrerenFunctionElementsGeneralReportRampLinearValue;
+            var reportValueRotatoryRamp = generalStrings.cl0DorrerenFunctionElementsGeneralReportRampRotatoryValue;
 
             using (var stopRampsBl = new SmStopRampsBL(_stationaryMachineFE))
             {
@@ -59,7 +59,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
                     // replaced by the shared inactive text.
                     if (stopRampsBl.BaseSlopeValue1.Value.Equals(0.0d) == true)
                     {
-                        stopRampsDecelerationReportValue = StringHelper.SafeFormat(generalStrings.cl0NessyFunctionElementsGeneralReportInactive, 0);;
+                        stopRampsDecelerationReportValue = StringHelper.SafeFormat(generalStrings.cl0DorrerenFunctionElementsGeneralReportInactive, 0);;
                     }
                     nvc.Add(stopRampsDecelerationReportName, stopRampsDecelerationReportValue);
                     

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Media.Imaging;
 using Microsoft.Practices.ObjectBuilder;
 using Dorreren.FE.Common.Helper;
+using Dorreren.AppEditor.LogicEditor.Common.Helper;
 using Dorreren.FE.Common.ViewModels;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.View;

@@ -41,7 +41,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
 		    _motionUiParameterAdapter = motionUiParameterAdapter;
 		    // The footer shows both unit kinds from the page adapter together with the reference
 		    // motion adapter.
-		    FooterProvider = new UnitFooter(UnitViewMode.Both, _motionUiParameterAdapter, referenceMotion);
+		    FooterProvider = new UnitFooter(UnitViewMode.SpeedAndPositions, _motionUiParameterAdapter, referenceMotion);
 	    }
 
 		#endregion

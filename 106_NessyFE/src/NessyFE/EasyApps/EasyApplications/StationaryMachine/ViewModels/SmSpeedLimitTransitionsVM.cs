@@ -7,7 +7,6 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.View;
-using Dorreren.FE.Common.Converters;
 using lib.ResourceManagement.WpfExtensions;
 using lib.WpfExtensions.Core.Data;
 using Norvatec.Nessy.Misc.Utils;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows;
-using lib.WpfExtensions.Cprsntn.Commands;
-using lib.WpfExtensions.Cprsntn.GenericFactories;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.ViewModels;
 using Dorreren.FE.Common;

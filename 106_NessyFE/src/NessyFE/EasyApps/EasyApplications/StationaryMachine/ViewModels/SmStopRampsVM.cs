@@ -6,7 +6,6 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.View;
-using Dorreren.FE.Common.Converters;
 using NessyFE.EasyAppStationaryMachine;
 using Norvatec.Nessy.Misc.Utils;
 using System.Windows.Media;

@@ -1,12 +1,12 @@
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFETypes.EasyAppStationaryMachineType;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Interfaces;
-using EvvaVik.EasyAppStationaryMachine;
+using Dorreren.FE.Interfaces;
+using NessyFE.EasyAppStationaryMachine;
 using System;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.SCC
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.SCC
 {
     /// <summary>
     /// Sets the relative speed difference limits, their time windows and the enable inputs for

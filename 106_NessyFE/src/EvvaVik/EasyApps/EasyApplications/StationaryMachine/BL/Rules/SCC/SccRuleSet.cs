@@ -1,13 +1,13 @@
 using System;
-using EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.SCC;
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVikTypes.EasyAppStationaryMachineType;
+using NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.SCC;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFETypes.EasyAppStationaryMachineType;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Interfaces;
-using EvvaVik.EasyAppStationaryMachine;
+using Dorreren.FE.Interfaces;
+using NessyFE.EasyAppStationaryMachine;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
 {
     /// <summary>
     /// Derives the speed cross-check buffer values from the stationary-machine parameters and
@@ -101,17 +101,17 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
         private void RuleInhibitErrorReaction()
         {
             // The inhibit input is used whenever some automatic error reset is chosen, and is off
-            // only for NEVER.
-            _inOutParamter.BufferedInputs[2].Activated = _appStationaryMachineFE.Parameters.AutomaticErrorResetType.Value != GlbUI_ParametersAutomaticErrorResetTypeValues.NEVER;
+            // only for Without.
+            _inOutParamter.BufferedInputs[2].Activated = _appStationaryMachineFE.Parameters.AutomaticErrorResetType.Value != GlbUI_ParametersAutomaticErrorResetTypeValues.Without;
         }
 
         private void RuleAutomaticResetDependentUponAbsoluteSpeed()
         {
-            // Every reset type other than DependsOnAbsoluteSpeed maps to AlwaysActive, NEVER
+            // Every reset type other than DependsOnAbsoluteSpeed (NoSpeed) maps to WithSpeed, Without
             // included.
             _sccFE.CompareCtrl.BufferedValue.AutoResetCondition.Value = (_appStationaryMachineFE.Parameters.AutomaticErrorResetType.Value == GlbUI_ParametersAutomaticErrorResetTypeValues.DependsOnAbsoluteSpeed)
-                    ? SccCompareCtrlAutoResetConditionValues.DependsOnAbsoluteSpeed
-                    : SccCompareCtrlAutoResetConditionValues.AlwaysActive;
+                    ? SccCompareCtrlAutoResetConditionValues.NoSpeed
+                    : SccCompareCtrlAutoResetConditionValues.WithSpeed;
         }
 
         // Vorzeichengleichlauf
@@ -124,12 +124,12 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
                 _sccFE.CompareCtrl.BufferedValue.CompareEc2Mode.Value =
                     (_appStationaryMachineFE.Parameters.Encoder1.Value == GlbUI_ParametersEncoder1Values.Ssi ||
                      _appStationaryMachineFE.Parameters.Encoder2.Value == GlbUI_ParametersEncoder2Values.Ssi)
-                        ? SccCompareCtrlCompareEc2ModeValues.AbsoluteValue
-                        : SccCompareCtrlCompareEc2ModeValues.Direct;
+                        ? SccCompareCtrlCompareEc2ModeValues.Ec2Unsigned
+                        : SccCompareCtrlCompareEc2ModeValues.Ec2Signed;
             }
             else
             {
-                _sccFE.CompareCtrl.BufferedValue.CompareEc2Mode.Value = SccCompareCtrlCompareEc2ModeValues.AbsoluteValue;
+                _sccFE.CompareCtrl.BufferedValue.CompareEc2Mode.Value = SccCompareCtrlCompareEc2ModeValues.Ec2Unsigned;
 
             }
 
@@ -162,7 +162,7 @@ namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
         private void RuleSpeedCrossCheckMotionOut()
         {
             //immer Motor-Aus bei Abweichung
-            _sccFE.CompareCtrl.BufferedValue.OutputMode.Value = SccCompareCtrlOutputModeValues.MotionOff;
+            _sccFE.CompareCtrl.BufferedValue.OutputMode.Value = SccCompareCtrlOutputModeValues.Motionin1;
         }
     }
 }

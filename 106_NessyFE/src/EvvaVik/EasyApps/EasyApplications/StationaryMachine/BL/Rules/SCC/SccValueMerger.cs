@@ -1,10 +1,10 @@
-using EvvaVik.EasyApps.EasyApplications.BaseApp;
-using EvvaVik.SpeedCrossCheck.Parameters;
-using EvvaVik.SpeedCrossCheck.V1;
-using EvvaVikTypes.DMonUIMotionTypes;
+using NessyFE.EasyApps.EasyApplications.BaseApp;
+using NessyFE.SpeedCrossCheck.Parameters;
+using NessyFE.SpeedCrossCheck.V1;
+using NessyFETypes.DMonUIMotionTypes;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Scc
 {
     /// <summary>
     /// Copies the values derived by the rule sets from each buffer into the live function block,

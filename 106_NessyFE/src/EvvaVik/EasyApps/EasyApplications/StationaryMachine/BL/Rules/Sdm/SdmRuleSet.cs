@@ -1,9 +1,9 @@
 using System;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Interfaces;
-using EvvaVik.EasyAppStationaryMachine;
+using Dorreren.FE.Interfaces;
+using NessyFE.EasyAppStationaryMachine;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm
 {
     /// <summary>
     /// Derives the block's buffered settings from the machine parameters and keeps them current;

@@ -1,8 +1,8 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.EasyApps.EasyApplications.BaseApp;
-using EvvaVik.SpeedDirMon;
+using NessyFE.EasyApps.EasyApplications.BaseApp;
+using NessyFE.SpeedDirMon;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sdm
 {
     /// <summary>
     /// Copies buffered values into the current ones, one group at a time, skipping any group whose

@@ -1,10 +1,10 @@
 using System;
 
-using EvvaVik.Interfaces;
+using Dorreren.FE.Interfaces;
 
-using EvvaVik.EasyAppStationaryMachine;
+using NessyFE.EasyAppStationaryMachine;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sm
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sm
 {
     /// <summary>
     /// Sets reduced speed 2 from the motion type; listens only to MotionType, so no value is set

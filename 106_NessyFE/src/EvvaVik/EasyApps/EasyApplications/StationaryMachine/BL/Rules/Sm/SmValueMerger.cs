@@ -1,7 +1,7 @@
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVik.EasyApps.EasyApplications.BaseApp;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFE.EasyApps.EasyApplications.BaseApp;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sm
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Sm
 {
     /// <summary>
     /// Copies the buffered reduced speed 2 into the live parameter unless it is locked.

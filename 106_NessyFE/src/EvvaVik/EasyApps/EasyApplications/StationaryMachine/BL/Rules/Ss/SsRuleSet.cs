@@ -1,12 +1,12 @@
 using System;
 
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using EvvaVik.Interfaces;
+using Dorreren.FE.Interfaces;
 
-using EvvaVik.EasyAppStationaryMachine;
-using EvvaVik.SafeStop;
+using NessyFE.EasyAppStationaryMachine;
+using NessyFE.SafeStop;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss
 {
     /// <summary>
     /// Derives the safe-stop buffered values from the machine settings; the rules write only

@@ -1,9 +1,9 @@
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 
-using EvvaVik.EasyApps.EasyApplications.BaseApp;
-using EvvaVik.SafeStop;
+using NessyFE.EasyApps.EasyApplications.BaseApp;
+using NessyFE.SafeStop;
 
-namespace EvvaVik.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL.Rules.Ss
 {
     /// <summary>
     /// Copies the buffered safe-stop values into the live configuration, one group at a time,
