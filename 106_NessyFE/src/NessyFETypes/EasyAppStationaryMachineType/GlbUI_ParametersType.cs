@@ -33,8 +33,8 @@ namespace NessyFETypes.EasyAppStationaryMachineType
 			yield return new FENumericType<ushort>(48, 48, 0, 248, 16) { Name = "ReactionTime", Description = "", TypeId = FETypeId.SubType };
 			yield return new FENumericType<uint>(10, 10, 1, 32766, 32) { Name = "ReducedSpeed2", Description = "", TypeId = FETypeId.SubType };
 			yield return new FENumericType<ulong>(500, 500, 0, 500000000, 64) { Name = "PositionWindow", Description = "", TypeId = FETypeId.SubType };
-			yield return new FENumericType<ushort>(1, 1, 1, 1, 16) { Name = "SlopeCount", Description = "", TypeId = FETypeId.SubType };
-			yield return new FENumericType<ushort>(1, 1, 1, 1, 16) { Name = "RampCount", Description = "", TypeId = FETypeId.SubType };
+			yield return new FENumericType<ushort>(1, 1, 1, 4, 16) { Name = "SlopeCount", Description = "", TypeId = FETypeId.SubType };
+			yield return new FENumericType<ushort>(1, 1, 1, 4, 16) { Name = "RampCount", Description = "", TypeId = FETypeId.SubType };
 			yield return new FENumericType<ulong>(1000, 1000, 0, ulong.MaxValue, 64) { Name = "SlopeSpeedReduction1", Description = "", TypeId = FETypeId.SubType };
 			yield return new FENumericType<ulong>(1000, 1000, 0, ulong.MaxValue, 64) { Name = "SlopeDuration1", Description = "", TypeId = FETypeId.SubType };
 			yield return new FENumericType<uint>(1, 1, 0, 2147483647, 32) { Name = "SlopeDeceleration1", Description = "", TypeId = FETypeId.SubType };
