@@ -233,11 +233,11 @@ namespace NessyFE.SBusOutputs
         private void AttachOutputDataRecorderValue(GlbBool8Type pdoBit, string index, IDataRecorderGroup dataRecorderGroup, List<IDataRecorderValue> result)
         {
             var dataRecorderValue = new DataRecorderValue(
-                     DataRecorderValueType.Output,
+                     DataRecorderValueType.Input,
                      this,
                      pdoBit,
                      FeResourcePackage.Resources.Bin.OutputOnlineElementImage,
-                     string.Format(FeResourcePackage.Resources.Strings.cl0NessyFunctionElementsDataRecorderOutputTitle, index),
+                     string.Format(FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsDataRecorderOutputTitle, index),
                      string.Empty,
                      dataRecorderGroup);
             result.Add(dataRecorderValue);

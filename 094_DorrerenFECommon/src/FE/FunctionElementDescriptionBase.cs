@@ -264,11 +264,15 @@ namespace Dorreren.FE.Common.FE
                 return false;
             }
 
-            // No target information: the line to the input was removed (099's line list), the input has no source.
+            // No target information (the editor's callers pass null for an input without a line) leaves the input
+            // without a source.
             if (targetInformation == null)
+            {
                 fe.ResetSourceOfInput(fe.Inputs[inputNumber]);
-            else
-                fe.SetSourceOfInput(fe.Inputs[inputNumber], (short)targetInformation.TargetPobNumber, new IOAddress((byte)targetInformation.TargetOffset));
+                return true;
+            }
+
+            fe.SetSourceOfInput(fe.Inputs[inputNumber], (short)targetInformation.TargetPobNumber, new IOAddress((byte)targetInformation.TargetOffset));
             return true;
         }
 

@@ -127,27 +127,27 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         private void _configuredJumpAddressListProvider_ConfiguredFloatingJumpAddressListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredClListProvider_ConfiguredConnectionLineListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredIbListProvider_ConfiguredImageBitListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _configuredFbListProvider_ConfiguredFunctionBlockListChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         private void _pageManager_ConfiguredPageListChangedHandler()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         /// <summary>
@@ -371,13 +371,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
         public void OnLogicEditorConfigurationChanged()
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         [EventSubscription(GlobalEvents.AfterConfigurationChanged)]
         public void AfterConfigurationChangedHandler(object sender, DataEventArgs<string> e)
         {
-            LogicEditorChangedProviderChanged();
+            LogicEditorChangedProviderChanged?.Invoke();
         }
 
         public void SetPageManagerGui(IPageManagerGui pageManagerGui)
@@ -625,6 +625,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 foreach (ProgramOrganizationBlockType programOrganizationBlockType in configBase.POB)
                 {
                     supportedFunctionBlocksWithImports.Add(new SupportedFunctionBlock((int)programOrganizationBlockType.FunID, (int)programOrganizationBlockType.ExtFunID,
+                        // A revision of major.minor only saves its build as -1, which a Version does not take.
+                        programOrganizationBlockType.Version.Build < 0 ? new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor) :
                         new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor, programOrganizationBlockType.Version.Build),
                         0, uint.MaxValue, null));
                 }
