@@ -100,8 +100,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
 
         /// <summary>
         /// The services MainFrameBL's constructor registers (its AddServices, in its order), as far as the editor
-        /// area reaches them, and its SetProcessImage. With all of MainFrameBL's services a page change reaches the
-        /// test pattern editor (108), whose window host (WindowsFormsIntegration) does not load under Mono.
+        /// area reaches them, and its SetProcessImage. MainFrameBL's test pattern provider (108) listens to the block
+        /// list and holds a window whose host (WindowsFormsIntegration) does not load under Mono.
         /// </summary>
         private void AddMainFrameServices()
         {
