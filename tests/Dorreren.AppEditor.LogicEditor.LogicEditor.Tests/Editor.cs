@@ -38,10 +38,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             _dialogCloser.Tick += (sender, e) => CloseDialogs();
             _dialogCloser.Start();
 
-            // The host's folder as installed: the plug-ins beside it, the (empty) folder of custom block icons.
+            // The host's folder as installed: the plug-ins beside it (the EasyApps one too, whose provider the block
+            // groups ask), the (empty) folder of custom block icons.
             var folder = Path.GetDirectoryName(typeof(Editor).Assembly.Location);
             Directory.CreateDirectory(Path.Combine(folder, "fbicon", "customized"));
-            _host = new FeHost(new[] { "Nessy.FE.Factory.dll", "NessyFE.And.dll", "NessyFE.Or.dll", "NessyFE.Not.dll" }.Select(file => Path.Combine(folder, file)).ToArray());
+            _host = new FeHost(new[] { "Nessy.FE.Factory.dll", "NessyFE.And.dll", "NessyFE.Or.dll", "NessyFE.Not.dll", "NessyFE.EasyApps.dll" }.Select(file => Path.Combine(folder, file)).ToArray());
             _host.Run();
             var root = _host.RootWorkItem;
             root.Services.Add<IExternalFEProvider>(new HeadModule());
@@ -161,11 +162,37 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
         /// <summary>Draws a line from an output (or input bit) to an input.</summary>
         public void Connect(IConnectionPoint from, IConnectionPoint to) => Lines.InsertConnectionLine(from, to, true, true);
 
-        /// <summary>Clicks the main frame's tool bar item of that name or tool tip.</summary>
+        /// <summary>Clicks the main frame's tool bar item of that name, tool tip or text.</summary>
         public void Click(string nameOrToolTip)
         {
             var items = MainFrame.MainFrameUI.Find<ToolStrip>().SelectMany(strip => strip.Items.Cast<ToolStripItem>());
-            items.First(item => item.Name == nameOrToolTip || item.ToolTipText == nameOrToolTip).PerformClick();
+            items.First(item => item.Name == nameOrToolTip || item.ToolTipText == nameOrToolTip || item.Text == nameOrToolTip).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Right-clicks the page at the point and clicks the item of that text in the context menu the page opens.</summary>
+        public void ContextMenu(System.Drawing.Point at, string itemText, int page = 0)
+        {
+            var view = Page(page);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0) });
+            var menu = view.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(field => field.GetValue(view)).OfType<ContextMenuStrip>().Single(strip => strip.Visible);
+            menu.Items.Cast<ToolStripItem>().Single(item => item.Text == itemText).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Double-clicks the page at the point (the page reads where the pointer is); the pointer goes back beside the
+        /// form. A page the editor focuses then becomes the active tab, as Windows activates the MDI child of a focused
+        /// control (Mono does not).
+        /// </summary>
+        public void DoubleClick(System.Drawing.Point at, int page = 0)
+        {
+            var view = Page(page);
+            var rest = Cursor.Position;
+            Cursor.Position = view.PointToScreen(at);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
+            Cursor.Position = rest;
+            ((Form)MainFrame.MainFrameUI).MdiChildren.FirstOrDefault(child => child.ContainsFocus)?.Activate();
             Application.DoEvents();
         }
 
@@ -179,10 +206,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             return true;
         }
 
-        /// <summary>The answer that types the text into the dialog's box and presses OK (message boxes are closed).</summary>
+        /// <summary>The answer that types the text into the dialog's first usable box and presses OK (message boxes are closed).</summary>
         public static Func<Form, bool> Typing(string text) => dialog =>
         {
-            var box = dialog.Find<TextBox>().FirstOrDefault();
+            var box = dialog.Find<TextBox>().FirstOrDefault(b => b.Visible && b.Enabled);
             if (box == null)
             {
                 return false;

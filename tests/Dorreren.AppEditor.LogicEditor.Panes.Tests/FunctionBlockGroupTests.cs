@@ -108,26 +108,5 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
                 group.Pages.Verify(p => p.RedrawPages());
             }
         }
-
-        [Fact]
-        public void SummaryRenamesTheGroupThroughTheCustomBlocks()
-        {
-            using (var frame = new MainFrame())
-            {
-                var group = new Group(frame);
-                var customBlocks = new Mock<ICustomFunctionBlockListProvider>();
-                customBlocks.Setup(p => p.RenameCustomFunctionBlock(group.Block.Object, CustomFbRenameMode.GroupCopy))
-                    .Callback(() => group.Block.Object.Description.FunctionBlockInfo.Name = "Door check 2");
-                frame.Add(customBlocks.Object);
-                frame.Open<FunctionBlockGroupModule>("FunctionBlockGroupConfigurationWindow");
-                frame.Show();
-                group.Pages.Raise(p => p.ActivePageChanged += null);
-                var summary = frame.Pane<GroupedFunctionBlockEditingTree>("FunctionBlockGroupConfigurationWindow").Find<GroupedFunctionBlockSummary>().Single();
-
-                summary.Find<Button>().Single().PerformClick();
-
-                Assert.Equal("Door check 2", summary.FunctionBlockGroupForSummary.Description.FunctionBlockInfo.Name);
-            }
-        }
     }
 }

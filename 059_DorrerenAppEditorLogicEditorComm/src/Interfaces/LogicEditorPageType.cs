@@ -16,9 +16,9 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
         GroupedFunctionBlock = GroupedFunctionBlockMode, GroupedFunctionBlockPageType = GroupedFunctionBlockMode, FbGroup = GroupedFunctionBlockMode,
         DorrerenFunctionBlockView = GroupedFunctionBlockMode, DisplayedCFB = GroupedFunctionBlockMode, CustomFunctionBlock = GroupedFunctionBlockMode,
         Hidden = GroupedFunctionBlockMode, Locked = GroupedFunctionBlockMode, ReadOnly = GroupedFunctionBlockMode, Execute = GroupedFunctionBlockMode,
-        Simulate = GroupedFunctionBlockMode, EasyApp = GroupedFunctionBlockMode,
+        Simulate = GroupedFunctionBlockMode, EasyApp = GroupedFunctionBlockMode, FragmentCreateMode = GroupedFunctionBlockMode,
         GroupedFunctionBlockEditingMode = GroupedFunctionEditingBlockMode, GroupedFunctionBlockEditingModePageType = GroupedFunctionEditingBlockMode,
         Unlocked = GroupedFunctionEditingBlockMode, ReadWrite = GroupedFunctionEditingBlockMode, AllForPassword = GroupedFunctionEditingBlockMode,
-        FragmentCreateMode = GroupedFunctionEditingBlockMode, FragmentEditMode = GroupedFunctionEditingBlockMode,
+        FragmentEditMode = GroupedFunctionEditingBlockMode,
     }
 }
