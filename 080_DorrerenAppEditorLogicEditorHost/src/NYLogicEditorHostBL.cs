@@ -37,8 +37,8 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.Common.Host;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
-using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.DeviceOnlineStates;
-using Dorreren.AppEditor.LogicEditor.Common.NessyConfig;
+using static Dorreren.AppEditor.LogicEditor.Common.LogicEditor.DeviceOnlineStates;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
 using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
@@ -82,7 +82,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
     /// go through the LogicEditorWorkItem services, so they only take effect after
     /// CreateLogicEditorBl has created or found that work item.
     /// </summary>
-    public class NYLogicEditorHostBL : CabApplication<WorkItem>, ILogicEditorAccess, IDataRecorderValueProvider, IDocumentation, IHostProvider, IPlausibilityCheck2, IPlausibilityCheck, INessyAppGenerator, IDisposable, IOnlineMonitor, INessyAppGeneratorEnvironment
+    public class NYLogicEditorHostBL : CabApplication<WorkItem>, ILogicEditorAccess, IDataRecorderValueProvider, IDocumentation, IHostProvider, IPlausibilityCheck2, IPlausibilityCheck, IDorrerenAppGenerator, IDisposable, IOnlineMonitor, IDorrerenAppGeneratorEnvironment
     {
         IUserRole _role;
         IEnumerable<IUserRole> _roles;
@@ -188,7 +188,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
                 // The diag data goes into this stream only to measure length: its Position after
                 // each WriteFrom is the running diag offset.
                 MemoryStream diagspaceStream = new MemoryStream();
-                NessyStreamWriter diagspaceStreamWriter = new NessyStreamWriter(Alignment.BIT, diagspaceStream);
+                NessyStreamWriter diagspaceStreamWriter = new NessyStreamWriter(Alignment.NessyCompacted, diagspaceStream);
 
                 int processBitOffset = 0;
                 Dictionary<IFEBase,int> processBitOffsetPerFE = new Dictionary<IFEBase, int>();
@@ -237,7 +237,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
                                             // Bit position of the connected output inside its own
                                             // FE's outputs. The FE's process start offset is added
                                             // below.
-                                            int absoluteBitOffset = ConfigStreamHelper.GetAbsoluteBitOffset(sourceBaseFe.Outputs, connectedOutput, Alignment.BIT);
+                                            int absoluteBitOffset = ConfigStreamHelper.GetAbsoluteBitOffset(sourceBaseFe.Outputs, connectedOutput, Alignment.NessyCompacted);
                                             int processOffsetForFE;
                                             if (processBitOffsetPerFE.TryGetValue(sourceBaseFe, out processOffsetForFE))
                                             {
@@ -255,13 +255,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
                     // saw only the earlier FEs' diag length.
                     if (fe.Diagspace != null)
                     {
-                        diagspaceStreamWriter.WriteFrom(fe.Diagspace);
+                        diagspaceStreamWriter.WriteFrom(new[] { fe.Diagspace });
                     }
                     if (fe.Outputs != null)
                     {
                         // Sizes are counted in whole bytes even with bit alignment. An FE with 10
                         // output bits that rounds to 2 bytes moves the offset by 16.
-                        int outputSize = ConfigStreamHelper.GetTotalSizeInBytes(fe.Outputs, Alignment.BIT);
+                        int outputSize = ConfigStreamHelper.GetTotalSizeInBytes(fe.Outputs, Alignment.NessyCompacted);
                         processBitOffset += outputSize * 8;
                     }
                 }
@@ -317,13 +317,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
         IFEOutput GetConnectedOutput(IFEInput feInput, out IFEBase sourceBaseFe)
         {
             sourceBaseFe = null;
-            INessyConfigStreamProvider configStreamProvider = _workItem.RootWorkItem.Services.Get<INessyConfigStreamProvider>();
+            IDorrerenConfigStreamProvider configStreamProvider = _workItem.RootWorkItem.Services.Get<IDorrerenConfigStreamProvider>();
             if (configStreamProvider == null)
             {
                 return null;
             }
 
-            List<object> allBaseFEs = configStreamProvider.NessyBaseFEList;
+            List<object> allBaseFEs = configStreamProvider.DorrerenBaseFEList;
 
             int baseFEStart = allBaseFEs.IndexOf(feInput.FE);
             IOAddress recConnOffsetByte = feInput.SourceFunctionElementOffset;
@@ -508,9 +508,9 @@ namespace Dorreren.AppEditor.LogicEditorHost
                         _logicEditorParameter.SupportedFunctionBlocks.Add(new SupportedFunctionBlock(fbDescription.FunctionBlockInfo.SFB_ID,
                                                                                                       fbDescription.FunctionBlockInfo.ExSFB_ID,
                                                                                                       fbDescription.FunctionBlockInfo.Revision,
-                                                                                                      fbDescription.FunctionBlockInfo.MinExetime,
+                                                                                                      (int)fbDescription.FunctionBlockInfo.MinExetime,
                                                                                                       uint.MaxValue, //CE-6448: NoUsage instead of SumOverAllInstances  
-                                                                                                      NessyResourceUsage.NoUsage)); //CE-6448: NoUsage instead of SumOverAllInstances                    
+                                                                                                      DorrerenResourceUsage.NoUsage)); //CE-6448: NoUsage instead of SumOverAllInstances                    
                     }
                 }
                 // Listeners are told only after all entries are added, so they never see a
@@ -555,18 +555,18 @@ namespace Dorreren.AppEditor.LogicEditorHost
             set { _logicEditorParameter.ShouldForwardUIParametersBetweenGroupedFEBounds = value; }
         }
 
-        public NessyResourceUsage MaxResourceUsage
+        public DorrerenResourceUsage MaxResourceUsage
         {
             get { return _logicEditorParameter.MaxResourceUsage; }
             set { _logicEditorParameter.MaxResourceUsage = value; }
         }
 
-        #region INessyAppGenerator Members
+        #region IDorrerenAppGenerator Members
 
         /// <summary>
         /// The UI stream is carried inside the generator config stream and is taken out of it here.
         /// </summary>
-        public byte[] ExtractNessyUIStream(byte[] appGenConfigStream)
+        public byte[] ExtractDorrerenUIStream(byte[] appGenConfigStream)
         {
             return appGenConfigStream.ExtractUiStream();
         }
@@ -596,7 +596,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             // The config stream is read before the UI stream, over the same list of FEs.
             NessyConfigStream.ReadExactFEsFromStream(nessyConfigStream, feList);
-            NessyUIStream.ReadFEsFromStream(nessyUIStream, feList);
+            DorrerenUIStream.ReadFEsFromStream(nessyUIStream, feList);
         }
 
         /// <summary>
@@ -650,7 +650,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         AppGeneratorOnlineState _appGeneratorOnlineState;
 
         public event GetAppGeneratorParentTitleHandler GetAppGeneratorParentTitle;
-        public event CancelEventHandler NessyConfigChange;
+        public event CancelEventHandler DorrerenConfigChange;
         public event NewMonitorDataHandler NewMonitorData;
         /// <summary>
         /// A present logic engine provider (simulation) takes precedence over the online state.
@@ -790,7 +790,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// </summary>
         private void Initialize(WorkItem containerWorkItem, IList<string> supportedEasyApps)
         {
-            NessyTempPath.RegisterTempPath();
+            DorrerenTempPath.RegisterTempPath();
 
             _containerWorkItem = containerWorkItem;
 
@@ -816,13 +816,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
             _mainFrameBl.LogicConfigurationChanged += MainFrameBlLogicConfigurationChanged;
         }
 
-        [EventSubscription("GlobalEvents.AfterPiUpdate", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.AfterPiUpdate, ThreadOption.Publisher)]
         public void AfterPiUpdateHandler(object sender, EventArgs e)
         {
             AfterPIUpdate.Fire(this, EventArgs.Empty);
         }
 
-        [EventSubscription("GlobalEvents.BeforePiUpdate", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.BeforePiUpdate, ThreadOption.Publisher)]
         public void BeforePiUpdateHandler(object sender, EventArgs e)
         {
             BeforePIUpdate.Fire(this, EventArgs.Empty);
@@ -884,17 +884,17 @@ namespace Dorreren.AppEditor.LogicEditorHost
                 DestroyLogicEditorCore();
             }
 
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.ScidRelevantParameterChanged"].RemoveSubscription(this, "ScidRelevantParameterChangedHandler");
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.OnlineOperationInterceptorOnlineOperationInterception"].RemoveSubscription(this, "OnlineOperationInterceptorOnlineOperationInterception");
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.StartSimulationMode"].RemoveSubscription(this, "StartSimulationModeHandler");
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.StopSimulationMode"].RemoveSubscription(this, "StopSimulationModeHandler");
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].RemoveSubscription(this, "NewFunctionBlockDescriptionHandler");
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.RunSimulationConfigureDeviceAndCheckErrorSpace"].RemoveSubscription(this, "RunSimulationConfigureDeviceAndCheckErrorSpaceHandler");
-            RootWorkItem.EventTopics["GlobalEvents.BeforePiUpdate"].RemoveSubscription(this, "BeforePiUpdateHandler");
-            RootWorkItem.EventTopics["GlobalEvents.AfterPiUpdate"].RemoveSubscription(this, "AfterPiUpdateHandler");
+            RootWorkItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].RemoveSubscription(this, "ScidRelevantParameterChangedHandler");
+            RootWorkItem.EventTopics[GlobalEvents.OnlineOperationInterceptorOnlineOperationInterception].RemoveSubscription(this, "OnlineOperationInterceptorOnlineOperationInterception");
+            RootWorkItem.EventTopics[GlobalEvents.StartSimulationMode].RemoveSubscription(this, "StartSimulationModeHandler");
+            RootWorkItem.EventTopics[GlobalEvents.StopSimulationMode].RemoveSubscription(this, "StopSimulationModeHandler");
+            RootWorkItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].RemoveSubscription(this, "NewFunctionBlockDescriptionHandler");
+            RootWorkItem.EventTopics[GlobalEvents.RunSimulationConfigureDeviceAndCheckErrorSpace].RemoveSubscription(this, "RunSimulationConfigureDeviceAndCheckErrorSpaceHandler");
+            RootWorkItem.EventTopics[GlobalEvents.BeforePiUpdate].RemoveSubscription(this, "BeforePiUpdateHandler");
+            RootWorkItem.EventTopics[GlobalEvents.AfterPiUpdate].RemoveSubscription(this, "AfterPiUpdateHandler");
 
             _isDisposed = true;
-            NessyTempPath.UnRegisterTempPath();
+            DorrerenTempPath.UnRegisterTempPath();
         }
 
         /// <summary>
@@ -915,15 +915,15 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// <summary>
         /// Provides a ByteArray of the current nessy config
         /// </summary>
-        public byte[] GetNessyConfigStream()
+        public byte[] GetDorrerenConfigStream()
         {
             // Without a work item or provider, it returns the stream written for an empty FE list.
             if (_workItem != null)
             {
-                INessyConfigStreamProvider provider = _workItem.Services.Get<INessyConfigStreamProvider>();
+                IDorrerenConfigStreamProvider provider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
 
                 if (provider != null)
-                    return provider.NessySequenceByteArray;
+                    return provider.DorrerenSequenceByteArray;
             }
 
             return NessyConfigStream.WriteFEsToStream(Enumerable.Empty<IFEBase>());
@@ -1059,12 +1059,12 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             // The new baseline keeps MainFrameBlLogicConfigurationChanged from reporting the
             // just-loaded config as a change.
-            _lastConfigCrc = CRC.CalcCrcCitt(GetNessyConfigStream());
+            _lastConfigCrc = CRC.CalcCrcCitt(GetDorrerenConfigStream());
             if (_mainFrameBl != null)
             {
                 _mainFrameBl.LogicConfigurationChanged += MainFrameBlLogicConfigurationChanged;
             }
-            NessyConfigChange.UnsafeFire(this, new CancelEventArgs());
+            DorrerenConfigChange.UnsafeFire(this, new CancelEventArgs());
             ValuesChanged.Fire();
         }
 
@@ -1076,7 +1076,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             if (string.IsNullOrEmpty(xml))
                 return;
 
-            var configLoader = _workItem.Services.Contains<INessyExtendedFunctionElementConfigLoader>() ? _workItem.Services.Get<INessyExtendedFunctionElementConfigLoader>() : null;
+            var configLoader = _workItem.Services.Contains<IDorrerenExtendedFunctionElementConfigLoader>() ? _workItem.Services.Get<IDorrerenExtendedFunctionElementConfigLoader>() : null;
             var xmlItem = XmlFactory.GetFunctionElementExtendedConfig(xml);
             if (configLoader != null && xmlItem != null)
             {
@@ -1085,7 +1085,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             }
         }
 
-        [EventSubscription("GlobalEvents.Nessy.NewFunctionBlockDescription", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.NewFunctionBlockDescription, ThreadOption.Publisher)]
         public void NewFunctionBlockDescriptionHandler(object sender, DataEventArgs<IFunctionBlockDescription> e)
         {
             RootWorkItem.Services.Get<NessyFBProvider>().FBs.Add(e.Data);
@@ -1093,7 +1093,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             _log.DebugFormat("Loaded Nessy FE '{0}' ({1})", e.Data.FunctionBlockInfo.Name, e.Data.FunctionBlockInfo.SFB_ID);
         }
 
-        [EventSubscription("GlobalEvents.Nessy.OnlineOperationInterceptorOnlineOperationInterception")]
+        [EventSubscription(GlobalEvents.OnlineOperationInterceptorOnlineOperationInterception)]
         public void OnlineOperationInterceptorOnlineOperationInterception(object sender, OnlineOperationInterceptorEventArgs e)
         {
             // Identify operations are ignored in both the start and end phases.
@@ -1117,7 +1117,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
                 _mainFrameBl.OnPrePostListChanged();
         }
 
-        [EventSubscription("GlobalEvents.Nessy.RunSimulationConfigureDeviceAndCheckErrorSpace", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.RunSimulationConfigureDeviceAndCheckErrorSpace, ThreadOption.Publisher)]
         public void RunSimulationConfigureDeviceAndCheckErrorSpaceHandler(object sender, DataEventArgs<ErrorSpaceResultObject> e)
         {
             // Each configure-device run replaces _logicEngineProvider. While it is set,
@@ -1126,12 +1126,12 @@ namespace Dorreren.AppEditor.LogicEditorHost
             _logicEngineProvider.GetErrorListAfterConfigureDevice(e.Data);
         }
 
-        [EventSubscription("GlobalEvents.Nessy.ScidRelevantParameterChanged")]
+        [EventSubscription(GlobalEvents.ScidRelevantParameterChanged)]
         public void ScidRelevantParameterChangedHandler(object sender, EventArgs e)
         {
         }
 
-        public void SetMaxNessyConfigStreamSize(int maxSize)
+        public void SetMaxDorrerenConfigStreamSize(int maxSize)
         {
             _logicEditorParameter.MaxAllowedMemoryStream = maxSize;
         }
@@ -1140,7 +1140,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// Accepted only while online and not disposed. The buffer is copied because Post runs
         /// later on the UI thread, and the caller may reuse or change its array before then.
         /// </summary>
-        public void SetNessyDiagnoseStream(byte[] diagnoseStream)
+        public void SetDorrerenDiagnoseStream(byte[] diagnoseStream)
         {
             if (diagnoseStream == null || diagnoseStream.Length == 0 || _isDisposed || _appGeneratorOnlineState != AppGeneratorOnlineState.Online)
             {
@@ -1151,21 +1151,21 @@ namespace Dorreren.AppEditor.LogicEditorHost
             {
                 //CE-3810
                 byte[] copyStream;
-                var streamProvider = _workItem.Services.Get<INessyConfigStreamProvider>();
+                var streamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
                 if (streamProvider != null)
                 {
                     copyStream = new byte[diagnoseStream.Length];
                     Array.Copy(diagnoseStream, copyStream, diagnoseStream.Length);
                     _workItem.Services.Get<IUiSyncronizer>().Post(new MethodInvoker(() =>
-                            streamProvider.SetNessyDiagnosisStream(Alignment.BIT, new MemoryStream(copyStream))));
+                            streamProvider.SetDorrerenDiagnosisStream(Alignment.NessyCompacted, new MemoryStream(copyStream))));
                 }
             }
         }
 
         /// <summary>
-        /// Same rules and copy as SetNessyDiagnoseStream, for the output diagnosis stream.
+        /// Same rules and copy as SetDorrerenDiagnoseStream, for the output diagnosis stream.
         /// </summary>
-        public void SetNessyOutputDiagnoseStream(byte[] diagnoseStream)
+        public void SetDorrerenOutputDiagnoseStream(byte[] diagnoseStream)
         {
             if (diagnoseStream == null || diagnoseStream.Length == 0 || _isDisposed || _appGeneratorOnlineState != AppGeneratorOnlineState.Online)
             {
@@ -1176,13 +1176,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
             {
                 //CE-3810
                 byte[] copyStream;
-                var streamProvider = _workItem.Services.Get<INessyConfigStreamProvider>();
+                var streamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
                 if (streamProvider != null)
                 {
                     copyStream = new byte[diagnoseStream.Length];
                     Array.Copy(diagnoseStream, copyStream, diagnoseStream.Length);
                     _workItem.Services.Get<IUiSyncronizer>().Post(new MethodInvoker(() =>
-                            streamProvider.SetNessyOutputDiagnosisStream(Alignment.BIT, new MemoryStream(copyStream))));
+                            streamProvider.SetDorrerenOutputDiagnosisStream(Alignment.NessyCompacted, new MemoryStream(copyStream))));
                 }
             }
         }
@@ -1261,7 +1261,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             NativeMethods.SetFocus(focusHandle);
         }
 
-        [EventSubscription("GlobalEvents.Nessy.StartSimulationMode", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.StartSimulationMode, ThreadOption.Publisher)]
         public void StartSimulationModeHandler(object sender, DataEventArgs<StartSimulationResultObject> e)
         {
             // The sequence monitor is optional. The false argument asks for no exception when it
@@ -1294,7 +1294,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// Runs only when a simulation provider exists. The online interface is detached before the
         /// provider is disposed.
         /// </summary>
-        [EventSubscription("GlobalEvents.Nessy.StopSimulationMode", ThreadOption.Publisher)]
+        [EventSubscription(GlobalEvents.StopSimulationMode, ThreadOption.Publisher)]
         public void StopSimulationModeHandler(object sender, EventArgs e)
         {
             if (_logicEngineProvider != null)
@@ -1309,7 +1309,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// Both names are cleared first, so callers get empty strings when nothing can be resolved.
         /// FEPosition indexes the base FE list. If several FEs share the ID, the last match wins.
         /// </summary>
-        public void TranslateError(NessyErrorTranslationInfo error)
+        public void TranslateError(DorrerenErrorTranslationInfo error)
         {
             error.FEName = string.Empty;
             error.FEUIName = string.Empty;
@@ -1319,7 +1319,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
                 return;
             }
 
-            var cmdInterface = _workItem.Services.Get<INessyConfigStreamProvider>();
+            var cmdInterface = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
             var fbInterface = _workItem.Services.Get<IFunctionBlockListProvider>();
 
             if (cmdInterface == null || fbInterface == null)
@@ -1328,9 +1328,9 @@ namespace Dorreren.AppEditor.LogicEditorHost
             }
 
             //unterste Ebene
-            if (cmdInterface.NessyBaseFEList.Count > error.FEPosition)
+            if (cmdInterface.DorrerenBaseFEList.Count > error.FEPosition)
             {
-                IFEBase feBase = cmdInterface.NessyBaseFEList[(int)error.FEPosition] as IFEBase;
+                IFEBase feBase = cmdInterface.DorrerenBaseFEList[(int)error.FEPosition] as IFEBase;
                 if (feBase != null)
                 {
                     error.FEUIName = feBase.NameUIParam.Value;
@@ -1517,7 +1517,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             try
             {
-                feProgConfig = _workItem.AddNewService<MainFrameBL, ILogicEditor>();
+                feProgConfig = _workItem.AddNewService<MainFrameBL, Dorreren.AppEditor.LogicEditor.Common.LogicEditor.ILogicEditor>();
                 // Must run after MainFrameBL is added, so that the deferred roles reach the
                 // service that now exists.
                 InitLogicEditorAccess();
@@ -1542,7 +1542,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.InnerException.ToString());
+                MessageBox.Show((e.InnerException ?? e).ToString());
             }
 
             return feProgConfig;
@@ -1570,7 +1570,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.InnerException.ToString());
+                MessageBox.Show((e.InnerException ?? e).ToString());
             }
         }
 
@@ -1770,7 +1770,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         {
             if (_workItem != null)
             {
-                _workItem.EventTopics["GlobalEvents.Nessy.StopSimulationMode"].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);               
+                _workItem.EventTopics[GlobalEvents.StopSimulationMode].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);               
             }
         }
         #endregion
@@ -1782,18 +1782,18 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// </summary>
         private void MainFrameBlLogicConfigurationChanged()
         {
-            if (NessyConfigChange == null)
+            if (DorrerenConfigChange == null)
             {
                 return;
             }
 
             CancelEventArgs e = new CancelEventArgs();
 
-            ushort crc = CRC.CalcCrcCitt(GetNessyConfigStream());
+            ushort crc = CRC.CalcCrcCitt(GetDorrerenConfigStream());
 
             if (!_lastConfigCrc.Equals(crc))
             {
-                NessyConfigChange.UnsafeFire(this, e);
+                DorrerenConfigChange.UnsafeFire(this, e);
                 ValuesChanged.Fire();
                 _lastConfigCrc = crc;
 
@@ -1804,18 +1804,18 @@ namespace Dorreren.AppEditor.LogicEditorHost
                     _mainFrameBl.LogicConfigurationChanged -= MainFrameBlLogicConfigurationChanged; // avoid both the app generator and le to report a change                   
                     undoRedoProvider.Undo(false);                    
                     _mainFrameBl.LogicConfigurationChanged += MainFrameBlLogicConfigurationChanged; // register again
-                    _lastConfigCrc = CRC.CalcCrcCitt(GetNessyConfigStream());
+                    _lastConfigCrc = CRC.CalcCrcCitt(GetDorrerenConfigStream());
                 }
             }
         }
 
         void RegisterCabEventHandlers()
         {
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.NewFunctionBlockDescription"].AddSubscription(this, "NewFunctionBlockDescriptionHandler", RootWorkItem, ThreadOption.Publisher);
+            RootWorkItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].AddSubscription(this, "NewFunctionBlockDescriptionHandler", RootWorkItem, ThreadOption.Publisher);
             
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.StartSimulationMode"].AddSubscription(this, "StartSimulationModeHandler", RootWorkItem, ThreadOption.Publisher);
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.RunSimulationConfigureDeviceAndCheckErrorSpace"].AddSubscription(this, "RunSimulationConfigureDeviceAndCheckErrorSpaceHandler", RootWorkItem, ThreadOption.Publisher);
-            RootWorkItem.EventTopics["GlobalEvents.Nessy.StopSimulationMode"].AddSubscription(this, "StopSimulationModeHandler", RootWorkItem, ThreadOption.Publisher);
+            RootWorkItem.EventTopics[GlobalEvents.StartSimulationMode].AddSubscription(this, "StartSimulationModeHandler", RootWorkItem, ThreadOption.Publisher);
+            RootWorkItem.EventTopics[GlobalEvents.RunSimulationConfigureDeviceAndCheckErrorSpace].AddSubscription(this, "RunSimulationConfigureDeviceAndCheckErrorSpaceHandler", RootWorkItem, ThreadOption.Publisher);
+            RootWorkItem.EventTopics[GlobalEvents.StopSimulationMode].AddSubscription(this, "StopSimulationModeHandler", RootWorkItem, ThreadOption.Publisher);
             
         }
         
@@ -1830,13 +1830,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
             RootWorkItem.Services.Add<IModuleEnumerator>(moduleEnumerator);
         }
 
-        public NessyResourceUsage GetCurrentResourceUsage()
+        public DorrerenResourceUsage GetCurrentResourceUsage()
         {
             return _workItem.Services.Get<IResourceUsageValidator>().CalculateResourceUsageOfCurrentConfig().TotalUsage;
         }
         static readonly ILog _log = LogManager.GetLogger(typeof(NYLogicEditorHostBL));
 
-        WorkItem INessyAppGenerator.RootWorkItem
+        WorkItem IDorrerenAppGenerator.RootWorkItem
         {
             get { return RootWorkItem; }
         }

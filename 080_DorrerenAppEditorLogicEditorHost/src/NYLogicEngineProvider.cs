@@ -9,7 +9,7 @@ using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.Utility;
 using Dorreren.AppEditor.LogicEditor.Common;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
-using Dorreren.AppEditor.LogicEditor.Common.NessyConfig;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using Dorreren.AppEditor.LogicEditor.Common.Simulation;
 using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
@@ -62,7 +62,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
     {
       try
       {
-        if (_workItem.Services.Get<INessyConfigStreamProvider>() != null)
+        if (_workItem.Services.Get<IDorrerenConfigStreamProvider>() != null)
         {
           int errorCode;
           // The || chain short-circuits, so errorCode holds the code of the first step that
@@ -158,7 +158,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
       var bytes = nessy_saRead((byte)ControlObjects.ErrorSpace, new byte[4]);
       var readStream = new MemoryStream(bytes) { Position = 1 };
 
-      var streamReader = new NessyStreamReader(FE.Data.Alignment.ByteAligned, readStream);
+      var streamReader = new NessyStreamReader(FE.Data.Alignment.NessyCompacted, readStream);
       int runtimeErrorNumber = 0;
       try
       {
@@ -197,10 +197,10 @@ namespace Dorreren.AppEditor.LogicEditorHost
       processStream.Position = 0;
       diagStream.Position = 0;
 
-      var configStreamProvider = _workItem.Services.Get<INessyConfigStreamProvider>();
+      var configStreamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
 
-      configStreamProvider.SetNessyOutputDiagnosisStream(FE.Data.Alignment.ByteAligned, processStream);
-      configStreamProvider.SetNessyDiagnosisStream(FE.Data.Alignment.ByteAligned, diagStream);
+      configStreamProvider.SetDorrerenOutputDiagnosisStream(FE.Data.Alignment.NessyCompacted, processStream);
+      configStreamProvider.SetDorrerenDiagnosisStream(FE.Data.Alignment.NessyCompacted, diagStream);
     }
 
     #region IDisposable Members
@@ -232,7 +232,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
       bool configurationSucceeded = true;
       try
       {
-        if (_workItem.Services.Get<INessyConfigStreamProvider>() != null)
+        if (_workItem.Services.Get<IDorrerenConfigStreamProvider>() != null)
         {
           if (!InitDevice(out configurationErrorCode))
           {
@@ -287,7 +287,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
       this.SetConfigToSimulationDll(out errorCode, true);
 
       UpdateDiagnoseStream();
-      _testPatternProvider.ResetTestPattern(TestPatternFileTypes.StimuliTestPattern);
+      _testPatternProvider.ResetTestPattern(TestPatternFileTypes.Stimuli);
 
       _relativeTimeStamp = 0;
     }
@@ -410,14 +410,14 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
     private bool SetConfig(out int errorCode)
     {
-      var nessyconfigStreamProvider = _workItem.Services.Get<INessyConfigStreamProvider>();
+      var nessyconfigStreamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
       // 99999 is returned when no config provider exists or the device rejects the config, because
       // this reply has no error byte.
       errorCode = 99999;
       if (nessyconfigStreamProvider == null)
         return false;
 
-      var configBytes = nessyconfigStreamProvider.NessySequenceByteArray;
+      var configBytes = nessyconfigStreamProvider.DorrerenSequenceByteArray;
 
       var configResult = nessy_saWrite((byte)ControlObjects.ConfidData, configBytes);
       errorCode = configResult[0] == 0 ? 0 : 99999;

@@ -9,7 +9,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
   /// Builds generators through ObjectBuilder, which injects the work item from the CAB service
   /// collection.
   /// </summary>
-  public sealed class NessyAppGeneratorFactory : INessyAppGeneratorFactory
+  public sealed class NessyAppGeneratorFactory : IDorrerenAppGeneratorFactory
   {
     private readonly WorkItem _workItem;
 
@@ -19,13 +19,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
       _workItem = workItem;
     }
 
-    #region INessyAppGeneratorFactory Member
+    #region IDorrerenAppGeneratorFactory Member
 
     /// <summary>
     /// The external FE provider argument is not passed on; only the work item and the supported app
     /// list reach the generator.
     /// </summary>
-    public INessyAppGenerator Create(IExternalFEProvider externalFEProvider, IList<string> supportedEasyApps)
+    public IDorrerenAppGenerator Create(IExternalFEProvider externalFEProvider, IList<string> supportedEasyApps)
     {
       return new NYLogicEditorHostBL(_workItem, supportedEasyApps);
     }

@@ -27,6 +27,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Tests
             typeof(GlobalConfiguration.GlobalSettings).Assembly,                                 // 078
             typeof(Dorreren.AppEditor.LogicEditor.LogicEditor.Resources.ResourceHelper).Assembly, // 056
             typeof(Dorreren.AppEditor.LogicEditor.EditorArea.EditorAreaModule).Assembly,          // 081
+            typeof(Dorreren.AppEditor.LogicEditorHost.NessyAppGeneratorFactory).Assembly,          // 080
         };
 
         [Fact]

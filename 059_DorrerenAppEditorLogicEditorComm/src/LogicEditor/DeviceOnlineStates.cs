@@ -38,6 +38,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
             Force = Forcing, ForceMode = Forcing, RmaForceMode = Forcing, SoftwareBreakpoint = Forcing, STATE_MONITORING_FORCE = Forcing,
             Simulated = Simulation, Simulating = Simulation, STATE_SIMULATION = Simulation,
             Unknown = Undefined, Error = CriticalFault,
+            // The host's (080): the logic engine (simulation) runs, offline, online monitoring without forcing.
+            LogicEditor = Simulation, NotSet = Offline, Muted = Executing,
         }
     }
 }

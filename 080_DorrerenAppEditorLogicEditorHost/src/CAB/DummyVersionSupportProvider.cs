@@ -32,7 +32,7 @@ namespace Dorreren.AppEditor.LogicEditorHost.CAB
 		{
 			get
 			{
-				return FsdCompatibilityMode.Unknown;
+				return FsdCompatibilityMode.None;
 			}
 		}
 
