@@ -1843,15 +1843,21 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
         /// <summary>
         /// Win32 focus calls used to save and restore keyboard focus around changes to the control
-        /// tree.
+        /// tree. Where there is no Win32 (Mono on Linux) the focus is left as it is.
         /// </summary>
         private static class NativeMethods
         {
+            static readonly bool IsWin32 = Environment.OSVersion.Platform == PlatformID.Win32NT;
+
+            public static IntPtr GetFocus() => IsWin32 ? Win32GetFocus() : IntPtr.Zero;
+
+            public static IntPtr SetFocus(IntPtr hWnd) => IsWin32 ? Win32SetFocus(hWnd) : IntPtr.Zero;
+
             [DllImport("user32.dll", EntryPoint = "GetFocus")]
-            public static extern IntPtr GetFocus();
+            static extern IntPtr Win32GetFocus();
 
             [DllImport("user32.dll", EntryPoint = "SetFocus")]
-            public static extern IntPtr SetFocus(IntPtr hWnd);
+            static extern IntPtr Win32SetFocus(IntPtr hWnd);
         }
     }
 }

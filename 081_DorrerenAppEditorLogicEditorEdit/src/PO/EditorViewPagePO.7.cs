@@ -45,6 +45,20 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
         #endregion IDropTarget Members
 
+        // The live-value tool tip apart from OnMouseMove, so that its WPF view type loads only when one is shown
+        // (Mono has no WPF).
+        private void ShowOnlineDataToolTip(System.Collections.Generic.IEnumerable<FunctionElementOnlineElement> onlineElements, Point at)
+        {
+            _onlineDataToolTipVM = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
+            _onlineDataToolTipVM.ShowToolTip(at);
+        }
+
+        private void CloseOnlineDataToolTip()
+        {
+            _onlineDataToolTipVM.Dispose();
+            _onlineDataToolTipVM = null;
+        }
+
         protected override void OnMouseMove(MouseEventArgs e)
         {
             // Item geometry is stored in unscrolled page coordinates, so the scroll offset (zero
@@ -68,8 +82,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         // one may be created, so at most one is ever open.
                         if (_onlineDataToolTipVM != null)
                         {
-                            _onlineDataToolTipVM.Dispose();
-                            _onlineDataToolTipVM = null;
+                            CloseOnlineDataToolTip();
                         }
 
                         // While monitoring is available the live-value tooltip replaces the
@@ -88,8 +101,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                                 // The 500 is passed to the live-value tooltip unchanged; this page
                                 // gives it no other meaning.
-                                _onlineDataToolTipVM = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
-                                _onlineDataToolTipVM.ShowToolTip(PointToScreen(cp.BoundingRectangle.Location));
+                                ShowOnlineDataToolTip(onlineElements, PointToScreen(cp.BoundingRectangle.Location));
                             }
                         }
                         else
@@ -155,8 +167,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 }
                 if (_onlineDataToolTipVM != null)
                 {
-                    _onlineDataToolTipVM.Dispose();
-                    _onlineDataToolTipVM = null;
+                    CloseOnlineDataToolTip();
                 }
             }
 

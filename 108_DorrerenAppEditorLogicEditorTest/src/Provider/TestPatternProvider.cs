@@ -251,7 +251,13 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
                 _diagspacePattern.ResetDataTable();
 
             if (_testPatternEditorUi != null)
-                _testPatternEditorUi.UpdateTestPatternEditorTreeView();
+                UpdateTestPatternEditor();
+        }
+
+        // Apart, so that the editor's WPF host type loads only when the editor is open (Mono has no WPF).
+        private void UpdateTestPatternEditor()
+        {
+            _testPatternEditorUi.UpdateTestPatternEditorTreeView();
         }
 
         public bool FirstColumnOfReferenceAndSimuliFilesMatch
