@@ -1611,7 +1611,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         void DisposeMainFrameBL()
         {
             _pi = null;
-            _mainFrameBl.SetOnlineInterface(this, false);
+            _mainFrameBl.SetOnlineInterface(null, false);
             LeaveSimulationMode();
 
             if (_workItem != null)

@@ -147,12 +147,20 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
       if (onlineDataViewProvider != null)
         onlineDataViewProvider.Dispose();
 
-      // The WPF child is detached before the host is disposed, so disposing the host does not take
-      // the view model's view with it.
-      ((FSElementHost)_elementHostOnlineView).Child = null;
+      DetachOnlineViewChild();
       _parentWorkItem.Workspaces["Dorreren.LogicEditorWorkspaces.AdditionalComponentMainFrameSite"].Close(_elementHostOnlineView);
       _elementHostOnlineView.Dispose();
       _elementHostOnlineView = null;
+    }
+
+    /// <summary>
+    /// The WPF child is detached before the host is disposed, so disposing the host does not take the view model's
+    /// view with it. Apart, so that the WPF host type loads only when that view exists (Mono has no WPF).
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private void DetachOnlineViewChild()
+    {
+      ((FSElementHost)_elementHostOnlineView).Child = null;
     }
 
     private void CreateOnlineDebugView()

@@ -47,12 +47,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
         // The live-value tool tip apart from OnMouseMove, so that its WPF view type loads only when one is shown
         // (Mono has no WPF).
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowOnlineDataToolTip(System.Collections.Generic.IEnumerable<FunctionElementOnlineElement> onlineElements, Point at)
         {
             _onlineDataToolTipVM = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
             _onlineDataToolTipVM.ShowToolTip(at);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CloseOnlineDataToolTip()
         {
             _onlineDataToolTipVM.Dispose();

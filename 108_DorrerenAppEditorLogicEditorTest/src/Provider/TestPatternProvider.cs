@@ -255,6 +255,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
         }
 
         // Apart, so that the editor's WPF host type loads only when the editor is open (Mono has no WPF).
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateTestPatternEditor()
         {
             _testPatternEditorUi.UpdateTestPatternEditorTreeView();
