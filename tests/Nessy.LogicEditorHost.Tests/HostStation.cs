@@ -47,9 +47,17 @@ namespace Nessy.LogicEditorHost.Tests
             var panel = new Panel { Dock = DockStyle.Fill };
             Form.Controls.Add(panel);
             Form.Show();
-            Editor.Show(panel);
-            Editor.SetPI(new StationPI(Container));
-            Editor.LoadConfig(programStream, logic, new ConnectIdMappingCollection());
+            try
+            {
+                Editor.Show(panel);
+                Editor.SetPI(new StationPI(Container));
+                Editor.LoadConfig(programStream, logic, new ConnectIdMappingCollection());
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
             Application.DoEvents();
             Changes = 0;
         }
@@ -142,7 +150,7 @@ namespace Nessy.LogicEditorHost.Tests
 
         private void CloseDialogs()
         {
-            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
+            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal && form.Parent == null && form != Form).ToList())
             {
                 Dialogs.Add(string.Join(" | ", new[] { dialog.Text }.Concat(All(dialog).Select(c => c.Text)).Where(t => !string.IsNullOrEmpty(t))));
                 dialog.Close();

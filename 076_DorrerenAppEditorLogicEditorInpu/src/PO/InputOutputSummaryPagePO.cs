@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -265,8 +266,12 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             //get the preview panels view height
             int previewPanelsHeight = _previewProvider.GetPreviewPanelsHeight() / 2;
 
-            //Clear up the control
-            Controls.Clear();
+            //Clear up the control: the panels of the last pass are disposed (the provider builds new ones each time), so
+            // none is left to paint for a page manager that is gone
+            foreach (Control oldPanel in Controls.Cast<Control>().ToList())
+            {
+                oldPanel.Dispose();
+            }
 
             //check if no preview panels were generated
             if (previewPanels == null)
