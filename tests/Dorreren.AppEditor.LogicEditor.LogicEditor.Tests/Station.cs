@@ -82,7 +82,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             public bool IsUndefined => false;
             public PIBitType BitType => PIBitType.Safety;
             public void WireInput(short sourceFENumber, byte sourceFEOffset) { }
-            public IList<string> GetCustomErrorMessagesForReport() => new List<string>();
+            // No error: the editor takes any list, even an empty one, as the bit's error messages.
+            public IList<string> GetCustomErrorMessagesForReport() => null;
         }
 
         private sealed class ModuleBits : EditablePIBitProvider<LogicBit>

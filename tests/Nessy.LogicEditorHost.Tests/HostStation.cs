@@ -29,7 +29,7 @@ namespace Nessy.LogicEditorHost.Tests
 
         private readonly Timer _dialogCloser = new Timer { Interval = 50 };
 
-        public Station(byte[] programStream = null, byte[] logic = null)
+        public Station(byte[] programStream = null, byte[] logic = null, Action<IDorrerenAppGeneratorEnvironment> environment = null)
         {
             _dialogCloser.Tick += (sender, e) => CloseDialogs();
             _dialogCloser.Start();
@@ -37,7 +37,8 @@ namespace Nessy.LogicEditorHost.Tests
 
             Editor = new NessyAppGeneratorFactory(Container).Create(null, new List<string>());
             WithoutWpf.LeaveOutWpfPanes(Editor.RootWorkItem);
-            ((IDorrerenAppGeneratorEnvironment)Editor).SupportedFEs = new List<SupportedFE>();
+            // The station's environment; without one, no list of supported FEs: every FE plug-in is offered.
+            (environment ?? (e => e.SupportedFEs = new List<SupportedFE>()))((IDorrerenAppGeneratorEnvironment)Editor);
             Editor.DorrerenConfigChange += (sender, e) => Changes++;
 
             // The pointer rests beside the form: the pages' online tool tip is a WPF view (104).
