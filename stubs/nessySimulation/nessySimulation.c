@@ -47,7 +47,8 @@ static void keep(Buffer *buffer, const unsigned char *data, uintptr_t length)
     memcpy(buffer->data, data, length);
 }
 
-/* Control commands {command, lsb, msb}; the reply holds the result and the device state as error code. */
+/* Control commands {command, lsb, msb}; the reply holds the result and an error code: 0, or the state in which the
+   device refused the command. */
 static void *control(const unsigned char *command, uintptr_t length)
 {
   unsigned char allowed;
@@ -64,7 +65,7 @@ static void *control(const unsigned char *command, uintptr_t length)
     case SetExecutionTime: allowed = 1; executionTime = command[1] | command[2] << 8; break;
     default: return reply(InvalidCommand, &state, 1);
   }
-  return reply(allowed ? Ok : InvalidCommand, &state, 1);
+  return allowed ? reply(Ok, "", 1) : reply(InvalidCommand, &state, 1);
 }
 
 void *nessy_saRead(unsigned char object, const unsigned char *data)
