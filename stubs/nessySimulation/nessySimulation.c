@@ -3,8 +3,8 @@
    libnessySimulation.so, the name Mono finds for DllImport("nessySimulation.dll") beside the calling assembly.
    It keeps what is written to each object and answers reads from it; it does not compute the controller's logic.
 
-   Mono 6.8 does not marshal these byte[] arguments as SAFEARRAYs (it does so only for SafeArraySubType VT_VARIANT):
-   the argument arrives as a pointer to the array's bytes, its length in the word before them, and the returned
+   Mono 6.8 makes no SAFEARRAY for these byte[] signatures (it loads no liboleaut32.so, whether MONO_COM is set or
+   not): the argument arrives as a pointer to the array's bytes, its length in the word before them, and the returned
    pointer is taken as the managed byte[] itself, so replies are made with the runtime's mono_array_new. */
 #include <stdint.h>
 #include <stdlib.h>
