@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
+using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
+using Dorreren.AppEditor.LogicEditor.Common.Simulation;
+using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
+using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
+using Dorreren.FE.Data;
+using Dorreren.LogicEditor.Interfaces;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using Microsoft.Practices.CompositeUI.Utility;
+using Xunit;
+
+namespace Nessy.LogicEditorHost.Tests
+{
+    /// <summary>Job 4: simulation from the editor's simulation button, through the host, on the simulator stand-in.</summary>
+    [Collection("simulator")] // one simulator per process
+    public class SimulationTests
+    {
+        private const byte Info = 1, ConfigData = 3, ProcessData = 4, ErrorSpace = 6, Exec = 4;
+
+        [DllImport("nessySimulation.dll", CallingConvention = CallingConvention.Cdecl)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
+        private static extern byte[] nessy_saRead(byte u8ObjectNo, [MarshalAs(UnmanagedType.SafeArray)] byte[] saData);
+
+        [DllImport("nessySimulation.dll", CallingConvention = CallingConvention.Cdecl)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
+        private static extern byte[] nessy_saWrite(byte u8ObjectNo, [MarshalAs(UnmanagedType.SafeArray)] byte[] saData);
+
+        [Fact]
+        public void SimulationMode_ConfiguresTheSimulator_StepsIt_ReadsItsErrorSpace_AndStops()
+        {
+            try
+            {
+                // The simulation button is on the toolbar in the editor's debug mode.
+                using (var station = new Station(environment: e => { e.SupportedFEs = new List<SupportedFE>(); e.UseDebugMode = true; }))
+                {
+                    // Blocks only: the station's bits have no pre and post FEs of a head module to take their values from.
+                    var and = station.Place(Station.And, 100, 80);
+                    var or = station.Place(Station.Or, 300, 80);
+                    station.Connect(and.GetOutputPoint(0), or.GetInputPoint(0));
+                    // The online data view in its WinForms (debug) form: the other one is WPF.
+                    Item(station, "Show Debug Online View").PerformClick();
+                    var button = Item(station, "simulationMode");
+                    var monitor = (IOnlineMonitor)station.Editor;
+
+                    button.PerformClick();
+                    Assert.True(station.Editor.IsSimulationMode);
+                    Assert.Equal(DeviceOnlineStates.OperationMode.Simulation, monitor.DeviceOperationState);
+                    Assert.Equal((Exec, 0), Device());
+                    Assert.Equal(station.Editor.GetDorrerenConfigStream(), nessy_saRead(ConfigData, new byte[4]).Skip(1));
+
+                    // The editor's process data (the blocks' outputs) go to the simulator; a step of five cycles runs it.
+                    station.Get<ISimulationProvider>().UpdateProcessData();
+                    var outputs = station.Get<IDorrerenConfigStreamProvider>().GetDorrerenDiagnosisStream(Alignment.Keil);
+                    Assert.NotEmpty(outputs);
+                    Assert.Equal(outputs, nessy_saRead(ProcessData, new byte[4]).Skip(1));
+                    Item(station, "_btn5Iterations").PerformClick();
+                    Assert.Equal((Exec, 5), Device());
+
+                    // The error space test of the test patterns (108) configures the simulator and reads its error space.
+                    nessy_saWrite(ErrorSpace, new byte[] { 1, 0, 0, 0, 0x44, 0x33, 0x22, 0x11, 1, 0, 2, 0, 3, 0, 4, 0 });
+                    var errors = new ErrorSpaceResultObject(10);
+                    station.WorkItem.EventTopics[GlobalEvents.RunSimulationConfigureDeviceAndCheckErrorSpace].Fire(this, new DataEventArgs<ErrorSpaceResultObject>(errors), station.WorkItem, PublicationScope.Global);
+                    Assert.False(errors.IsConfigError);
+                    Assert.Equal(new uint[] { 0x11223344 }, errors.ErrorEntryList.Select(e => e.ErrorCode));
+
+                    button.PerformClick();
+                    Assert.False(station.Editor.IsSimulationMode);
+                    Assert.Equal(DeviceOnlineStates.OperationMode.Offline, monitor.DeviceOperationState);
+                    station.NoDialogs();
+                }
+            }
+            finally
+            {
+                EditorAreaSettings.UseDebugMode = false;
+            }
+        }
+
+        /// <summary>The simulator's state and the cycles it ran.</summary>
+        private static (byte State, int Cycles) Device()
+        {
+            var info = nessy_saRead(Info, new byte[4]);
+            return (info[1], BitConverter.ToInt32(info, 4));
+        }
+
+        private static ToolStripItem Item(Station station, string name) =>
+            station.Controls("ToolStrip").Concat(station.Controls("StatusStrip")).Cast<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == name);
+    }
+}
