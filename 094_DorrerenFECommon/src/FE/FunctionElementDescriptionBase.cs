@@ -287,9 +287,19 @@ namespace Dorreren.FE.Common.FE
             return true;
         }
 
+        /// <summary>
+        /// The FE's part of the controller's output diagnosis stream (process data): its outputs, as GetOutputData
+        /// writes them.
+        /// </summary>
         public bool SetDiagnosisData(object feBase, Alignment alignment, Stream diagnosisStream)
         {
-            return SetDiagnosisWorkspaceData(feBase, alignment, diagnosisStream);
+            if (!(feBase is IFEBase fe) || diagnosisStream == null)
+            {
+                return false;
+            }
+
+            fe.ReadOutputsFrom(new NessyStreamReader(alignment, diagnosisStream));
+            return true;
         }
 
         public bool SetDiagnosisWorkspaceData(object feBase, Alignment alignment, Stream diagnosisStream)
