@@ -141,7 +141,7 @@ namespace Nessy.LogicEditorHost.Tests
         /// <summary>All controls of the station's form (or within one of them) whose type has that name.</summary>
         public IEnumerable<Control> Controls(string typeName, Control within = null) => All(within ?? Form).Where(c => c.GetType().Name == typeName);
 
-        private static IEnumerable<Control> All(Control control) => control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        public static IEnumerable<Control> All(Control control) => control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         /// <summary>The texts of the dialogs the editor opened, each with the texts of its controls.</summary>
         public List<string> Dialogs { get; } = new List<string>();
@@ -149,10 +149,17 @@ namespace Nessy.LogicEditorHost.Tests
         /// <summary>Fails with their texts when the editor opened dialogs.</summary>
         public void NoDialogs() => Assert.True(Dialogs.Count == 0, string.Join(Environment.NewLine, Dialogs));
 
+        /// <summary>The test's answer to a dialog the editor opens; false leaves it to be read and closed.</summary>
+        public Func<Form, bool> Answer { get; set; }
+
         private void CloseDialogs()
         {
             foreach (var dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal && form.Parent == null && form != Form).ToList())
             {
+                if (Answer != null && Answer(dialog))
+                {
+                    continue;
+                }
                 Dialogs.Add(string.Join(" | ", new[] { dialog.Text }.Concat(All(dialog).Select(c => c.Text)).Where(t => !string.IsNullOrEmpty(t))));
                 dialog.Close();
             }
