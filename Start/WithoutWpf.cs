@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.SimulationView;
@@ -32,6 +34,22 @@ namespace Dorreren.LogicEditor.Start
                 topic.AddSubscription(new WithoutWpf(topic), nameof(MainFrameCreated), rootWorkItem, ThreadOption.Publisher);
             }
         }
+
+        /// <summary>
+        /// Under Mono, the online data view in its WinForms form (the editor offers it in its debug mode, beside the
+        /// WPF one): its toggle on the main frame's toolbar is checked before the editor goes online.
+        /// </summary>
+        public static void UseWinFormsOnlineView(Control editor)
+        {
+            var toggle = All(editor).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).OfType<ToolStripButton>()
+                .FirstOrDefault(i => i.Name == "Show Debug Online View");
+            if (Type.GetType("Mono.Runtime") != null && toggle != null && !toggle.Checked)
+            {
+                toggle.PerformClick();
+            }
+        }
+
+        private static IEnumerable<Control> All(Control control) => control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         public void MainFrameCreated(object sender, EventArgs e)
         {

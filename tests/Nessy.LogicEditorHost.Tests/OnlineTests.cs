@@ -24,8 +24,8 @@ namespace Nessy.LogicEditorHost.Tests
             {
                 using (var station = new Station(environment: e => { e.SupportedFEs = new List<SupportedFE>(); e.UseDebugMode = true; }))
                 {
-                    // The online data view in its WinForms (debug) form: the other one is WPF.
-                    station.Controls("ToolStrip").Cast<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == "Show Debug Online View").PerformClick();
+                    // The online data view in its WinForms (debug) form: the other one is WPF (Mono has none).
+                    Dorreren.LogicEditor.Start.WithoutWpf.UseWinFormsOnlineView(station.Form);
                     var and = station.DrawLogic();
                     var controller = new OnlineController.OnlineController(station.Editor);
                     var monitor = (IOnlineMonitor)station.Editor;

@@ -43,8 +43,8 @@ namespace Nessy.LogicEditorHost.Tests
                     var and = station.Place(Station.And, 100, 80);
                     var or = station.Place(Station.Or, 300, 80);
                     station.Connect(and.GetOutputPoint(0), or.GetInputPoint(0));
-                    // The online data view in its WinForms (debug) form: the other one is WPF.
-                    Item(station, "Show Debug Online View").PerformClick();
+                    // The online data view in its WinForms (debug) form: the other one is WPF (Mono has none).
+                    Dorreren.LogicEditor.Start.WithoutWpf.UseWinFormsOnlineView(station.Form);
                     var button = Item(station, "simulationMode");
                     var monitor = (IOnlineMonitor)station.Editor;
 

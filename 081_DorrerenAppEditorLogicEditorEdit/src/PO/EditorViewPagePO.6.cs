@@ -267,6 +267,48 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             return false;
         }
 
+        /// <summary>
+        /// The simulation dialog of a block's output in simulation mode. Apart from OnMouseDown, so that its WPF types
+        /// load only when it opens (Mono has no WPF).
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ShowSimulationDialog(IFunctionBlock fb, short outputToFind, ISimulationProvider simuProvider, IConfiguredImageBit ipi, MouseEventArgs e)
+        {
+            System.Windows.UIElement gui = (fb.Description as IFunctionElementSimulation).GetSimulationUi(fb.FunctionBlockConfiguration.FunctionElementRI,
+                outputToFind, simuProvider.UpdateProcessData);
+
+            if (gui != null)
+            {
+                Form placeHolderForm = new Form() { AutoSize = true };
+
+                // add Dispatcher UI in which the changed property values are updated
+                TestPaternDispatcherUi dispatcherUi = _workItem.CreateNew<TestPaternDispatcherUi>();
+                // The dispatcher is bound to the same connection point the click
+                // resolved to, so value changes made in the dialog are pushed to
+                // that point.
+                dispatcherUi.BuildUp(ipi != null ? ipi.GetConnectionPoint() : fb.GetOutputPoint(outputToFind));
+
+                // create host for the simulation UI
+                System.Windows.Forms.Integration.ElementHost propertyEditorHost = new System.Windows.Forms.Integration.ElementHost();
+                propertyEditorHost.Margin = new Padding(10, 10, 10, 10);
+                propertyEditorHost.AutoSize = true;
+                propertyEditorHost.Child = gui;
+
+                // add DispatcherUI (that does not show its content, but needs to be added to the form)
+                placeHolderForm.Controls.Add(dispatcherUi);
+
+                // set title
+                placeHolderForm.StartPosition = FormStartPosition.Manual;
+                placeHolderForm.Location = PointToScreen(e.Location);
+                placeHolderForm.Text = fb.Description.FunctionBlockInfo.Name + " (" + fb.Number + ")";
+
+                // show dialog
+                placeHolderForm.ShowDialog(this);
+
+                this.RedrawAll();
+            }
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             // Cleared on every click so that the force menu handler only acts on the bit picked by
@@ -371,41 +413,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         // Otherwise the click does nothing, with no message.
                         if (fb != null && fb.Description is IFunctionElementSimulation && (fb.Description as IFunctionElementSimulation).IsOutputSupportingSimulation(outputToFind) && simuProvider != null)
                         {
-                            
-                            System.Windows.UIElement gui = (fb.Description as IFunctionElementSimulation).GetSimulationUi(fb.FunctionBlockConfiguration.FunctionElementRI,
-                                outputToFind, simuProvider.UpdateProcessData);
-
-                            if (gui != null)
-                            {
-                                Form placeHolderForm = new Form() { AutoSize = true };
-
-                                // add Dispatcher UI in which the changed property values are updated
-                                TestPaternDispatcherUi dispatcherUi = _workItem.CreateNew<TestPaternDispatcherUi>();
-                                // The dispatcher is bound to the same connection point the click
-                                // resolved to, so value changes made in the dialog are pushed to
-                                // that point.
-                                dispatcherUi.BuildUp(ipi != null ? ipi.GetConnectionPoint() : fb.GetOutputPoint(outputToFind));
-
-                                // create host for the simulation UI
-                                System.Windows.Forms.Integration.ElementHost propertyEditorHost = new System.Windows.Forms.Integration.ElementHost();
-                                propertyEditorHost.Margin = new Padding(10, 10, 10, 10);
-                                propertyEditorHost.AutoSize = true;
-                                propertyEditorHost.Child = gui;
-
-                                // add DispatcherUI (that does not show its content, but needs to be added to the form)
-                                placeHolderForm.Controls.Add(dispatcherUi);
-
-                                // set title
-                                placeHolderForm.StartPosition = FormStartPosition.Manual;
-                                placeHolderForm.Location = PointToScreen(e.Location);
-                                placeHolderForm.Text = fb.Description.FunctionBlockInfo.Name + " (" + fb.Number + ")";
-
-                                // show dialog
-                                placeHolderForm.ShowDialog(this);
-
-                                this.RedrawAll();
-                            }
-
+                            ShowSimulationDialog(fb, outputToFind, simuProvider, ipi, e);
                         }
                     }
                 }
