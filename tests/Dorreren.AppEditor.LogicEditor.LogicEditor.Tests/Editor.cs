@@ -20,6 +20,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.UIElements;
 using Microsoft.Practices.CompositeUI.WinForms.UIElements;
 using Nessy.FE.Common.Tests;
+using Dorreren.LogicEditor.Start;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
 {

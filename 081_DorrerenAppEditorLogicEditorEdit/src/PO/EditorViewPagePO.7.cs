@@ -45,6 +45,23 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
         #endregion IDropTarget Members
 
+        // The live-value tool tip apart from OnMouseMove, so that its WPF view type loads only when one is shown
+        // (Mono has no WPF).
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void ShowOnlineDataToolTip(System.Collections.Generic.IEnumerable<FunctionElementOnlineElement> onlineElements, Point at)
+        {
+            var toolTip = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
+            toolTip.ShowToolTip(at);
+            _onlineDataToolTipVM = toolTip;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void CloseOnlineDataToolTip()
+        {
+            _onlineDataToolTipVM.Dispose();
+            _onlineDataToolTipVM = null;
+        }
+
         protected override void OnMouseMove(MouseEventArgs e)
         {
             // Item geometry is stored in unscrolled page coordinates, so the scroll offset (zero
@@ -68,8 +85,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         // one may be created, so at most one is ever open.
                         if (_onlineDataToolTipVM != null)
                         {
-                            _onlineDataToolTipVM.Dispose();
-                            _onlineDataToolTipVM = null;
+                            CloseOnlineDataToolTip();
                         }
 
                         // While monitoring is available the live-value tooltip replaces the
@@ -88,15 +104,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                                 // The 500 is passed to the live-value tooltip unchanged; this page
                                 // gives it no other meaning.
-                                ShowOnlineToolTip();
-
-                                // The tooltip is a WPF window: a method of its own keeps this handler loadable where WPF is missing (Mono).
-                                void ShowOnlineToolTip()
-                                {
-                                    var toolTip = new OnlineDataToolTipVM(this.Handle, onlineElements, 500);
-                                    toolTip.ShowToolTip(PointToScreen(cp.BoundingRectangle.Location));
-                                    _onlineDataToolTipVM = toolTip;
-                                }
+                                ShowOnlineDataToolTip(onlineElements, PointToScreen(cp.BoundingRectangle.Location));
                             }
                         }
                         else
@@ -162,8 +170,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 }
                 if (_onlineDataToolTipVM != null)
                 {
-                    _onlineDataToolTipVM.Dispose();
-                    _onlineDataToolTipVM = null;
+                    CloseOnlineDataToolTip();
                 }
             }
 

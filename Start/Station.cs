@@ -15,14 +15,14 @@ using FSInterfaces.V1_6_2.PI;
 using Microsoft.Practices.CompositeUI;
 using Norvatec.Nessy.Misc.Utils;
 
-namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
+namespace Dorreren.LogicEditor.Start
 {
     /// <summary>
     /// The station's process image as it hands it to the logic editor (079's classes): an XT module at address 3 with
     /// the inputs "Door closed", "E-stop" and the outputs "Motor on", "Lamp". Its bits are the logic's bits
     /// (IAppGeneratorPIBit): the offset of each in its element of the head module, which has no pre or post elements.
     /// </summary>
-    internal sealed class StationPI : IProcessImage
+    public sealed class StationPI : IProcessImage
     {
         private readonly List<IProcessImageGroup> _groups = new List<IProcessImageGroup>();
 
@@ -82,6 +82,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             public bool IsUndefined => false;
             public PIBitType BitType => PIBitType.Safety;
             public void WireInput(short sourceFENumber, byte sourceFEOffset) { }
+            // No error: the editor takes any list, even an empty one, as the bit's error messages.
             public IList<string> GetCustomErrorMessagesForReport() => null;
         }
 
