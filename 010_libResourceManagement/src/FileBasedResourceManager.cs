@@ -13,7 +13,7 @@ namespace lib.ResourceManagement
     /// Reads ".resources" files straight from a directory instead of from assembly manifests,
     /// overriding how the base ResourceManager locates and caches resource sets.
     /// </summary>
-    sealed class FileBasedResourceManager : System.Resources.ResourceManager
+    public sealed class FileBasedResourceManager : System.Resources.ResourceManager
     {
         readonly Dictionary<CultureInfo, ResourceSet> _optimizedResourceSets = new Dictionary<CultureInfo, ResourceSet>();
 

@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Resources;
 using System.Threading;
+using FileBasedResourceManager = lib.ResourceManagement.FileBasedResourceManager;
 
 #endregion
 
