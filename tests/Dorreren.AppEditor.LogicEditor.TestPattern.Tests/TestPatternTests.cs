@@ -11,6 +11,7 @@ using Dorreren.AppEditor.LogicEditor.TestPattern.Provider;
 using Dorreren.AppEditor.LogicEditor.TestPattern.Templates;
 using Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern;
 using Dorreren.FE.Data;
+using Dorreren.FE.Interfaces;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
@@ -26,11 +27,26 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
     public sealed class TestPatternTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "tp-" + Guid.NewGuid().ToString("N"));
-        private string[] _outputValues = { "0", "1" };
+        private readonly List<IFEBase> _fes = new List<IFEBase>();
+        private readonly IConfiguredFunctionBlockListProvider _blocks;
 
         public TestPatternTests()
         {
             Directory.CreateDirectory(_dir);
+            _blocks = CreateBlockList();
+            OutputValues = new[] { "0", "1" };
+        }
+
+        /// <summary>The simulated output of the n-th block: its FE's output, as a simulation step leaves it.</summary>
+        private string[] OutputValues
+        {
+            set
+            {
+                for (var i = 0; i < value.Length; i++)
+                {
+                    _fes[i].Outputs[0].DeserializeFromText(value[i]);
+                }
+            }
         }
 
         public void Dispose()
@@ -45,7 +61,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
             var reference = new TestPatternDataControl(null, TestPatternMode.Outputs);
             output.InitialTestPatternStep();
             output.NewTestPatternStep(reference.TestPatternData, 4);
-            _outputValues = new[] { "1", "1" };
+            OutputValues = new[] { "1", "1" };
             output.NewTestPatternStep(reference.TestPatternData, 4);
             var file = Path.Combine(_dir, "out.csv");
 
@@ -187,7 +203,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
             var output = new TestPatternDataControl(BlockList(), TestPatternMode.Outputs);
             foreach (var values in cycles)
             {
-                _outputValues = values;
+                OutputValues = values;
                 output.NewTestPatternStep(reference.TestPatternData, 4);
             }
             return output;
@@ -205,28 +221,22 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
             return table.Rows.Cast<DataRow>().Select(row => row.ItemArray.Select(Convert.ToString).ToArray()).ToArray();
         }
 
+        private IConfiguredFunctionBlockListProvider BlockList() => _blocks;
+
         /// <summary>
-        /// The configured blocks: two Ands as the editor places them (the And's description, its pins, a clone of its FE),
-        /// the simulated output of the n-th is _outputValues[n]. 108 reads the simulated values through
-        /// ISimulationTemplateFunctionBlock on the block's description, which no description in the build implements:
-        /// the blocks' description hands the And's on and adds them.
+        /// The configured blocks: two Ands as the editor places them (the And's description, its pins, a clone of its FE);
+        /// 108 reads their simulated outputs through the description (ISimulationTemplateFunctionBlock).
         /// </summary>
-        private IConfiguredFunctionBlockListProvider BlockList()
+        private IConfiguredFunctionBlockListProvider CreateBlockList()
         {
             var and = new NessyFE.And.FunctionBlockDescription(new NfandFE());
-            var fes = new List<object>();
-            var description = new Mock<IFunctionBlockDescription>();
-            description.Setup(d => d.FunctionBlockInfo).Returns(and.FunctionBlockInfo);
-            description.As<IFunctionElementRI>().Setup(d => d.GetWorkspaceList(It.IsAny<object>())).Returns<object>(and.GetWorkspaceList);
-            description.As<ISimulationTemplateFunctionBlock>().Setup(d => d.InOutList(It.IsAny<object>())).Returns<object>(fe =>
-                new[] { Mock.Of<ISimulationTemplateInOutObject>(o => !o.IsInput && o.StringValue == _outputValues[fes.IndexOf(fe)]) });
             var blocks = new List<IFunctionBlock>();
             for (var i = 0; i < 2; i++)
             {
                 var configuration = and.DefaultParameter;
                 var inOut = and.DefaultInputOutput;
-                fes.Add(configuration.FunctionElementRI);
-                blocks.Add(Mock.Of<IFunctionBlock>(b => b.Description == description.Object && b.FunctionBlockConfiguration == configuration
+                _fes.Add((IFEBase)configuration.FunctionElementRI);
+                blocks.Add(Mock.Of<IFunctionBlock>(b => b.Description == and && b.FunctionBlockConfiguration == configuration
                     && b.FunctionBlockInOutputs == inOut && b.OutputNumberCount == inOut.Outputs.Count(o => o.Activated)));
             }
             return Mock.Of<IConfiguredFunctionBlockListProvider>(l => l.FunctionBlockList == blocks);

@@ -8,6 +8,7 @@ using System.Reflection;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
+using Dorreren.AppEditor.LogicEditor.Common.Simulation;
 using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
 using Dorreren.FE.Common.Report;
 using Dorreren.FE.Common.ViewModels;
@@ -27,7 +28,8 @@ namespace Dorreren.FE.Common.FE
     /// clone through DefaultParameter, and the editor hands that clone back (feBase) to the members below.
     /// </summary>
     public abstract class FunctionElementDescriptionBase : IFunctionBlockDescription, IFunctionElementRI, IFunctionElementRIParameter,
-                                                           IFunctionElementRiUiParameter, IFunctionElementOnlineMonitor
+                                                           IFunctionElementRiUiParameter, IFunctionElementOnlineMonitor,
+                                                           ISimulationTemplateFunctionBlock
     {
         private FECrc _defaultStreamCrc;
         private byte[] _defaultProtectionAreaMask;
@@ -563,6 +565,33 @@ namespace Dorreren.FE.Common.FE
                     ? Factory.OnlineElementsFactory.GlbBool8TypeToUiData(numeric, pin)
                     : Factory.OnlineElementsFactory.NumericTypeToUiData(numeric, pin);
                 yield return new FunctionElementOnlineElement(element) { Caption = pin?.InOutDescription ?? ((IFETypedObject)numeric).Name };
+            }
+        }
+
+        #endregion
+
+        #region ISimulationTemplateFunctionBlock
+
+        /// <summary>
+        /// The FE's inputs, then its outputs, for the simulation template (099) and the recorded outputs of a test pattern
+        /// (108): each under its FE type id, its bytes as the template dispatcher writes an output back (Alignment.VC,
+        /// SetOutputData) and its text as a stimulus sets one (SetOutputDataAsString).
+        /// </summary>
+        public IEnumerable<ISimulationTemplateInOutObject> InOutList(object feBase)
+        {
+            if (!(feBase is IFEBase fe))
+            {
+                yield break;
+            }
+
+            var pins = fe.Inputs.Cast<IFETypedObject>().Select(pin => (Pin: pin, IsInput: true))
+                .Concat(fe.Outputs.Cast<IFETypedObject>().Select(pin => (Pin: pin, IsInput: false)));
+            foreach (var (pin, isInput) in pins)
+            {
+                var value = new MemoryStream();
+                pin.WriteTo(new NessyStreamWriter(Alignment.VC, value));
+                value.Position = 0;
+                yield return new SimulationTemplateInOutObject(pin.TypeId.Id, pin.Name, isInput, value, pin.SerializeAsText());
             }
         }
 
