@@ -1,6 +1,7 @@
 // Start of the logic editor in the station's place (the station tool, which hosts the editor, is not in the
-// repository): a main form with a panel, a CAB work item as the station's container, the station's process image
-// (079's classes), the host from NessyAppGeneratorFactory (080), and the logic given on the command line.
+// repository): a main form with a panel, a CAB work item as the station's container, the head module's pre and post
+// FEs (HeadModule), the station's process image (079's classes), the host from NessyAppGeneratorFactory (080), and the
+// logic given on the command line.
 //   Dorreren.LogicEditor.Start.exe [logic.xml]
 // A logic is kept as the station keeps it: the editor's configuration (logic.xml, UTF-8 XML) and the program stream
 // for the controller (logic.bin). It is loaded at start when the files exist, and written there on closing.
@@ -40,7 +41,10 @@ namespace Dorreren.LogicEditor.Start
                 form.Show();
                 UIContext.FixMessageLoopProblem();
 
-                IDorrerenAppGenerator editor = new NessyAppGeneratorFactory(station).Create(null, new List<string>());
+                // The head module's FEs before and after the logic, which the host finds among the station's services.
+                var headModule = new HeadModule();
+                station.Services.Add<IExternalFEProvider>(headModule);
+                IDorrerenAppGenerator editor = new NessyAppGeneratorFactory(station).Create(headModule, new List<string>());
                 WithoutWpf.LeaveOutWpfPanes(editor.RootWorkItem);
                 var environment = (IDorrerenAppGeneratorEnvironment)editor;
                 // No list of the FEs the station supports: every FE plug-in in the host folder is offered.
@@ -48,7 +52,7 @@ namespace Dorreren.LogicEditor.Start
                 environment.UseDebugMode = Type.GetType("Mono.Runtime") != null;
                 editor.Show(panel);
                 // The input and output trees are built from the process image the station hands in once the editor shows.
-                editor.SetPI(new StationPI(station));
+                editor.SetPI(new StationPI(station, headModule));
                 WithoutWpf.UseWinFormsOnlineView(panel);
                 if (logicFile != null && File.Exists(logicFile))
                 {

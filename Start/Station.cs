@@ -20,15 +20,18 @@ namespace Dorreren.LogicEditor.Start
     /// <summary>
     /// The station's process image as it hands it to the logic editor (079's classes): an XT module at address 3 with
     /// the inputs "Door closed", "E-stop" and the outputs "Motor on", "Lamp". Its bits are the logic's bits
-    /// (IAppGeneratorPIBit): the offset of each in its element of the head module, which has no pre or post elements.
+    /// (IAppGeneratorPIBit): with a head module, an input is the output of that offset of its pre FE (the FE before the
+    /// logic's first, relative address -1) and an output the input of its post FE (the first after the logic, 0).
     /// </summary>
     public sealed class StationPI : IProcessImage
     {
         private readonly List<IProcessImageGroup> _groups = new List<IProcessImageGroup>();
 
-        public StationPI(WorkItem workItem)
+        public StationPI(WorkItem workItem, IExternalFEProvider headModule = null)
         {
             var bits = workItem.CreateNew<ModuleBits>();
+            bits.PreFE = headModule?.PreFEs.First();
+            bits.PostFE = headModule?.PostFEs.First();
             bits.Add(0, SourceType.CmtOutputsExternalSs, true, "Door closed");
             bits.Add(1, SourceType.CmtOutputsExternalSs, true, "E-stop");
             bits.Add(0, SourceType.CmtOutputsInternalSs, false, "Motor on");
@@ -67,18 +70,19 @@ namespace Dorreren.LogicEditor.Start
 
         private sealed class LogicBit : EditablePIBit, IAppGeneratorPIBit
         {
-            public LogicBit(IEditablePIBitProvider provider, BitLocation location, string name) : base(provider)
+            public LogicBit(IEditablePIBitProvider provider, BitLocation location, string name, object fe) : base(provider)
             {
                 Where = location;
                 Name = name;
+                FE = fe;
             }
 
             public BitLocation Where { get; }
             public string Name { get; }
-            public short RelativeFEAddress => -1;
+            public short RelativeFEAddress => (short)(Where.IsInput ? -1 : 0);
             public byte IOOffset => (byte)Where.Offset;
             public int FETypeId => 1;
-            public object FE => null;
+            public object FE { get; }
             public bool IsUndefined => false;
             public PIBitType BitType => PIBitType.Safety;
             public void WireInput(short sourceFENumber, byte sourceFEOffset) { }
@@ -88,8 +92,11 @@ namespace Dorreren.LogicEditor.Start
 
         private sealed class ModuleBits : EditablePIBitProvider<LogicBit>
         {
+            public object PreFE { get; set; }
+            public object PostFE { get; set; }
+
             public void Add(int offset, SourceType sourceType, bool isInput, string name) =>
-                AddBit(new LogicBit(this, new BitLocation(sourceType, offset, isInput), name));
+                AddBit(new LogicBit(this, new BitLocation(sourceType, offset, isInput), name, isInput ? PreFE : PostFE));
 
             protected override void OnBitAvailabilitiesUpdated() { }
             protected override int GetId(LogicBit bit) => PIBitIdHelper.CreateId(bit.Where.Offset, bit.Where.SourceType);

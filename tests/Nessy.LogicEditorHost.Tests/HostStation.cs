@@ -19,8 +19,8 @@ using Xunit;
 namespace Nessy.LogicEditorHost.Tests
 {
     /// <summary>
-    /// The station as the start plays it: its work item as the container, the host from the factory, every FE offered,
-    /// the editor shown in a form, the process image handed in. The editing itself is done as a user does it on the
+    /// The station as the start plays it: its work item as the container with the head module's pre and post FEs, the
+    /// host from the factory, every FE offered, the editor shown in a form, the process image handed in. The editing itself is done as a user does it on the
     /// page (drops of palette and tree items, lines between pins); what the station reads goes through the host.
     /// </summary>
     internal sealed class Station : IDisposable
@@ -34,8 +34,9 @@ namespace Nessy.LogicEditorHost.Tests
             _dialogCloser.Tick += (sender, e) => CloseDialogs();
             _dialogCloser.Start();
             Container.Services.Add<IUiSyncronizer>(new Synchronizer());
+            Container.Services.Add<IExternalFEProvider>(HeadModule);
 
-            Editor = new NessyAppGeneratorFactory(Container).Create(null, new List<string>());
+            Editor = new NessyAppGeneratorFactory(Container).Create(HeadModule, new List<string>());
             WithoutWpf.LeaveOutWpfPanes(Editor.RootWorkItem);
             // The station's environment; without one, no list of supported FEs: every FE plug-in is offered.
             (environment ?? (e => e.SupportedFEs = new List<SupportedFE>()))((IDorrerenAppGeneratorEnvironment)Editor);
@@ -51,7 +52,7 @@ namespace Nessy.LogicEditorHost.Tests
             try
             {
                 Editor.Show(panel);
-                Editor.SetPI(new StationPI(Container));
+                Editor.SetPI(new StationPI(Container, HeadModule));
                 Editor.LoadConfig(programStream, logic, new ConnectIdMappingCollection());
             }
             catch
@@ -64,6 +65,8 @@ namespace Nessy.LogicEditorHost.Tests
         }
 
         public WorkItem Container { get; } = new WorkItem();
+
+        public HeadModule HeadModule { get; } = new HeadModule();
 
         public IDorrerenAppGenerator Editor { get; }
 

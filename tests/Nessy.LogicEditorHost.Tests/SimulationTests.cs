@@ -10,6 +10,7 @@ using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.TestPattern;
 using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.FE.Data;
+using Dorreren.FE.Interfaces;
 using Dorreren.LogicEditor.Interfaces;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.CompositeUI.Utility;
@@ -39,18 +40,29 @@ namespace Nessy.LogicEditorHost.Tests
                 // The simulation button is on the toolbar in the editor's debug mode.
                 using (var station = new Station(environment: e => { e.SupportedFEs = new List<SupportedFE>(); e.UseDebugMode = true; }))
                 {
-                    // Blocks only: the station's bits have no pre and post FEs of a head module to take their values from.
-                    var and = station.Place(Station.And, 100, 80);
-                    var or = station.Place(Station.Or, 300, 80);
+                    // Door closed and E-stop into an And onto Motor on, an Or after the And: the bits are the head
+                    // module's, inputs the outputs of its pre FE, outputs the inputs of its post FE.
+                    var and = station.DrawLogic();
+                    var or = station.Place(Station.Or, 460, 300);
                     station.Connect(and.GetOutputPoint(0), or.GetInputPoint(0));
                     // The online data view in its WinForms (debug) form: the other one is WPF (Mono has none).
                     Dorreren.LogicEditor.Start.WithoutWpf.UseWinFormsOnlineView(station.Form);
                     var button = Item(station, "simulationMode");
                     var monitor = (IOnlineMonitor)station.Editor;
 
+                    // The simulator's process image as the program leaves it, one byte a Bool8 output: the pre FE's
+                    // 18 (Door closed and E-stop set), the And's (set), the Or's; the post FE has none.
+                    var image = new byte[20];
+                    image[0] = image[1] = image[18] = 1;
+                    nessy_saWrite(ProcessData, new byte[] { 0, 0, (byte)image.Length, 0 }.Concat(image).ToArray());
                     button.PerformClick();
                     Assert.True(station.Editor.IsSimulationMode);
                     Assert.Equal(DeviceOnlineStates.OperationMode.Simulation, monitor.DeviceOperationState);
+                    // The values reach the inputs through the head module: the And's from the pre FE, the post FE's
+                    // (Motor on) from the And.
+                    var andFE = (IFEBase)and.FunctionBlockConfiguration.FunctionElementRI;
+                    Assert.Equal(new object[] { (byte)1, (byte)1 }, andFE.Inputs.Take(2).Select(i => ((IFEBasicType)i).Value));
+                    Assert.Equal((byte)1, ((IFEBasicType)station.HeadModule.PostFE.Inputs[0]).Value);
                     Assert.Equal((Exec, 0), Device());
                     Assert.Equal(station.Editor.GetDorrerenConfigStream(), nessy_saRead(ConfigData, new byte[4]).Skip(1));
 
