@@ -13,12 +13,15 @@ namespace Nessy.LogicEditorHost.Tests
         [Fact]
         public void PlausibilityResourcesAndDocumentation_OfALogicWithAFault_AndWithout()
         {
-            // The station validates open inputs and tells the editor what an And (1.3) costs.
+            // The station validates open inputs and tells the editor what an And (1.3) costs, and its head module's FEs.
             var andUsage = new DorrerenResourceUsage(40, 12, 8, 1, 0, 4, 0, 2);
             using (var station = new Station(environment: environment =>
                    {
                        environment.ShouldValidateOptionalInputs = true;
-                       environment.SupportedFEs = new List<SupportedFE> { new SupportedFE(Station.And, 0, 1, 3, 40, 4, andUsage) };
+                       environment.SupportedFEs = new List<SupportedFE>
+                       {
+                           new SupportedFE(Station.And, 0, 1, 3, 40, 4, andUsage), new SupportedFE(13002, 0, 1, 1, 20), new SupportedFE(13003, 0, 1, 0, 20),
+                       };
                    }))
             {
                 var plausibility = (IPlausibilityCheck)station.Editor;

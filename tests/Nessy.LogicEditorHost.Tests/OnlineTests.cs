@@ -32,20 +32,21 @@ namespace Nessy.LogicEditorHost.Tests
 
                     controller.Connect();
                     Assert.Equal(DeviceOnlineStates.OperationMode.Executing, monitor.DeviceOperationState);
-                    Assert.Single(controller.Program);
-                    controller.SetOutput(0, 0, 1);
+                    // The program: the head module's pre FE, the And, its post FE.
+                    Assert.Equal(new[] { 13002, Station.And, 13003 }, controller.Program.Select(p => (int)p.FunctionId));
+                    controller.SetOutput(1, 0, 1);
                     controller.Send();
                     Application.DoEvents();
 
                     var fe = (IFEBase)and.FunctionBlockConfiguration.FunctionElementRI;
                     Assert.Equal(new byte[] { 1 }, Bytes(fe.Outputs[0]));
                     var view = station.Controls("OnlineDataViewPO").Single();
-                    var shown = station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single().Nodes[0].Nodes[0].Text;
+                    var shown = station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single(n => n.Tag == and).Nodes[0].Nodes[0].Text;
 
-                    controller.SetOutput(0, 0, 0);
+                    controller.SetOutput(1, 0, 0);
                     controller.Send();
                     Assert.Equal(new byte[] { 0 }, Bytes(fe.Outputs[0]));
-                    Assert.NotEqual(shown, station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single().Nodes[0].Nodes[0].Text);
+                    Assert.NotEqual(shown, station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single(n => n.Tag == and).Nodes[0].Nodes[0].Text);
 
                     controller.Disconnect();
                     Assert.Equal(DeviceOnlineStates.OperationMode.Offline, monitor.DeviceOperationState);

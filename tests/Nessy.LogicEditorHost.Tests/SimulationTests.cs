@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -90,6 +91,55 @@ namespace Nessy.LogicEditorHost.Tests
             finally
             {
                 EditorAreaSettings.UseDebugMode = false;
+            }
+        }
+
+        /// <summary>
+        /// A simulation template (099) recorded from the blocks' inputs and outputs, saved as CSV and loaded into the
+        /// template dispatcher, which writes the recorded value of its step back into the And's output.
+        /// </summary>
+        [Fact]
+        public void SimulationTemplate_RecordedFromTheBlocks_SavedAsCsv_WritesItsValueBackIntoAnOutput()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "template-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                using (var station = new Station())
+                {
+                    var and = station.DrawLogic();
+                    var output = (IFEBasicType)((IFEBase)and.FunctionBlockConfiguration.FunctionElementRI).Outputs[0];
+                    var templates = station.Get<ISimulationTemplateProvider>();
+                    var cycle = (ulong)EditorAreaSettings.ProcessorCyclusInMs;
+                    templates.NewSimulationStep(0);
+                    output.Value = (byte)1;
+                    templates.NewSimulationStep(3 * cycle);
+                    templates.SaveTimeStampList(dir, SimulationTemplateFileType.Csv);
+
+                    // Every pin of the And is a Bool8 (type 20); the first step holds them all, the second what changed.
+                    var file = Directory.GetFiles(dir).Single();
+                    var lines = File.ReadAllLines(file);
+                    var pins = lines[0].Split(';').Length - 1;
+                    Assert.Equal("TypeID" + string.Concat(Enumerable.Repeat(";20", pins)), lines[0]);
+                    Assert.EndsWith(";Out", lines[1]);
+                    Assert.Matches("^3(;0x0[01]){" + (pins - 1) + "};0x00$", lines[2]);
+                    Assert.Equal("1" + new string(';', pins) + "0x01", lines[3]);
+
+                    output.Value = (byte)0;
+                    var dispatcher = station.Get<ISimulationTemplateDispatcher>();
+                    Assert.True(dispatcher.LoadTemplate(file, SimulationTemplateFileType.Csv));
+                    var column = dispatcher.GetTemplateValueNameList(20).Last().Key;
+                    dispatcher.RegisterConnectionPoint(and.GetOutputPoint(0), column);
+                    Assert.Equal(SimulationDispatchResult.Dispatched, dispatcher.DispatchRegisteredSimulationValues(cycle));
+                    Assert.Equal((byte)0, output.Value);
+                    dispatcher.DispatchRegisteredSimulationValues(3 * cycle);
+                    Assert.Equal((byte)1, output.Value);
+                    station.NoDialogs();
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
             }
         }
 

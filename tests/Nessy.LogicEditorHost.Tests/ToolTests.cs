@@ -77,7 +77,7 @@ namespace Nessy.LogicEditorHost.Tests
                     };
 
                     Item(station, "Show Config Stream").PerformClick();
-                    Assert.Equal(new[] { "And [0]" }, viewerTree);
+                    Assert.Equal(new[] { "SBusInputs [0]", "And [1]", "SBusOutputs [2]" }, viewerTree);
                     Assert.Equal(program.Select(b => b.ToString("X2")), viewerStream);
                     Assert.Contains("Function Element", PdfText(pdf));
 
