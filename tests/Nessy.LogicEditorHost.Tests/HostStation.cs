@@ -20,8 +20,9 @@ namespace Nessy.LogicEditorHost.Tests
 {
     /// <summary>
     /// The station as the start plays it: its work item as the container with the head module's pre and post FEs, the
-    /// host from the factory, every FE offered, the editor shown in a form, the process image handed in. The editing itself is done as a user does it on the
-    /// page (drops of palette and tree items, lines between pins); what the station reads goes through the host.
+    /// host from the factory, every FE offered, the editor shown in a form, the process image handed in. The editing
+    /// itself is done as a user does it on the page (drops of palette and tree items, lines between pins); what the
+    /// station reads goes through the host.
     /// </summary>
     internal sealed class Station : IDisposable
     {
