@@ -20,6 +20,7 @@ enum { Ok, ObjectDoesNotExist, InvalidObjectNumber, ReadNotSupported, WriteNotSu
 enum { Info = 1, Control, ConfigData, ProcessData, DiagspaceData, ErrorSpace, ObjectCount };
 enum { Init = 1, Configure, ChangeToIdle, ChangeToExec, Reset, Run, SetExecutionTime };
 enum { Off, Initialized, Configured, Idle, Exec };
+enum { AreaSize = 65536 };
 
 typedef struct { unsigned char *data; uintptr_t length; } Buffer;
 
@@ -80,6 +81,13 @@ void *nessy_saRead(unsigned char object, const unsigned char *data)
     return reply(ReadNotSupported, 0, 0);
   if (object == ErrorSpace && !objects[ErrorSpace].length)
     return reply(Ok, "\0\0\0\0", 4); /* runtime error number 0, no entries */
+  if ((object == ProcessData || object == DiagspaceData) && !objects[object].data)
+  {
+    /* never written: the device's data area as configured, all zero (the editor reads only what its program lays
+       out; the stand-in does not know that layout, so it answers with zeroed memory of a fixed size) */
+    static unsigned char zeroArea[AreaSize];
+    return reply(Ok, zeroArea, AreaSize);
+  }
   if (object > Control && object < ObjectCount)
     return reply(Ok, objects[object].data, objects[object].length);
   return reply(ObjectDoesNotExist, 0, 0);
