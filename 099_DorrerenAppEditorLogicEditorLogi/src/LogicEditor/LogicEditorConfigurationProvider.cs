@@ -1424,9 +1424,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 // Message dispatch and SCID events stay muted while items are inserted one by one,
                 // so listeners do not react to a half-built logic. They are switched back on
                 // together near the end of the try block.
-                // Optional, as for the other callers: no plug-in of the repository registers a dispatcher.
-                if (feMessageDispatcher != null)
-                    feMessageDispatcher.MuteMessageDispatcher = true;
+                feMessageDispatcher.MuteMessageDispatcher = true;
                 _configuredFbListProvider.MuteScidEventGenerator = true;
                 _configuredClListProvider.MuteScidEventGenerator = true;
                 // The existing logic is wiped only for a full load into the editor. A partial
@@ -2482,8 +2480,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 // once, instead of once per inserted item.
                 _configuredFbListProvider.MuteScidEventGenerator = false;
                 _configuredClListProvider.MuteScidEventGenerator = false;
-                if (feMessageDispatcher != null)
-                    feMessageDispatcher.MuteMessageDispatcher = false;
+                feMessageDispatcher.MuteMessageDispatcher = false;
                 if (itemList == null)
                 {
                     _configuredClListProvider.RecalcLines();
@@ -2494,7 +2491,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                     _workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
-                    feMessageDispatcher?.UpdateAllFeUiParameter();
+                    feMessageDispatcher.UpdateAllFeUiParameter();
                     _configuredJumpAddressListProvider.FireMessages();
                     _processImageProvider.UpdateUsageStateOfImageBit(null);
 

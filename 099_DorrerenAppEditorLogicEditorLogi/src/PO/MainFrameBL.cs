@@ -14,6 +14,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces.Provider;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor.RoughPaper;
+using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.Common.DorrerenConfig;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
@@ -98,6 +99,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             _workItem.RootWorkItem.Services.AddNew<SimulationProvider, ISimulationProvider>();
 
             _workItem.RootWorkItem.Services.AddNew<EditorUiControlProvider, IEditorUiControlProvider>();
+            _workItem.RootWorkItem.Services.Add<IFeMessageDispatcherProvider>(new FeMessageDispatcherProvider(_workItem));
 
             _workItem.AddNewService<ResourceUsageValidator, IResourceUsageValidator>();
             _workItem.AddNewService<ExecutionTimeProvider, IExecutionTimeProvider>();
@@ -163,6 +165,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             _workItem.RootWorkItem.Services.Remove<ISequenceGeneratorControl>();
 
             _workItem.RootWorkItem.Services.Remove<IEditorUiControlProvider>();
+            _workItem.RootWorkItem.Services.Remove<IFeMessageDispatcherProvider>();
             _workItem.Services.Remove<ILogicEditorAccess>();
             _workItem.Services.Remove<IAccessManagementProvider>();
         }
