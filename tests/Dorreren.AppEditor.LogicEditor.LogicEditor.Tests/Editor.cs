@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
-using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ConnectionLine;
@@ -47,7 +46,6 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             _host.Run();
             var root = _host.RootWorkItem;
             root.Services.Add<IExternalFEProvider>(new HeadModule());
-            root.Services.Add<IFeMessageDispatcherProvider>(new MessageDispatcher());
             root.GetService<IUIElementAdapterFactoryCatalog>().RegisterFactory(new ToolStripUIAdapterFactory());
 
             WorkItem = root.WorkItems.AddNew<LogicEditorWorkItem>(typeof(LogicEditorWorkItem).Name);
@@ -281,20 +279,6 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
             public object CreatePreFE(ushort functionId, byte majorVersion, byte minorVersion) => null;
             public object CreatePostFE(ushort functionId, byte majorVersion, byte minorVersion) => null;
             public object GetFBDescription(object fe) => null;
-        }
-
-        /// <summary>
-        /// The FE message dispatcher the host finds among its services: no implementation of it is in the repository,
-        /// so the UI parameters of connected blocks are not forwarded.
-        /// </summary>
-        private sealed class MessageDispatcher : IFeMessageDispatcherProvider
-        {
-            public bool MuteMessageDispatcher { get; set; }
-            public void AddFunctionElement(object baseFE) { }
-            public void ClearDispatcherList() { }
-            public void RemoveFunctionElement(object baseFE) { }
-            public void UpdateConnectedUiParameter(IFunctionBlock fb, object baseFe) { }
-            public void UpdateAllFeUiParameter() { }
         }
 
         /// <summary>The station's UI synchronizer: the tests run on the UI thread.</summary>
