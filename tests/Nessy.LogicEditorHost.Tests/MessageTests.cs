@@ -1,18 +1,20 @@
 using System.Drawing;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Xunit;
 
 namespace Nessy.LogicEditorHost.Tests
 {
     /// <summary>
     /// Job 7: the UI parameters of an FE's output reach the FE connected to it, through the editor's FE message
-    /// dispatcher: an encoder's motion scaling is taken over by the speed cross check on its output.
+    /// dispatcher: an encoder's motion scaling is taken over by the speed cross check on its output, also by the copies
+    /// of both that an undo puts in place.
     /// </summary>
     public class MessageTests
     {
         [Fact]
-        public void AnEncodersScaling_ReachesTheBlockOnItsOutput_WhenDrawnAndWhenChanged_AndIsGoneWithTheLine()
+        public void AnEncodersScaling_ReachesTheBlockOnItsOutput_WhenDrawnAndChanged_IsGoneWithTheLine_AndBackWithItsUndo()
         {
             using (var station = new Station())
             {
@@ -32,8 +34,16 @@ namespace Nessy.LogicEditorHost.Tests
                 Assert.Equal(-2L, (long)checkFe.MotionScalingIn1.Scaling.SpeedFactor.Value);
 
                 // Without the line the input has no source any more: the cross check falls back to its defaults.
-                station.Lines.DeleteConnectionLine(station.Lines.ConnectionLineList.Single(), false);
+                station.Lines.DeleteConnectionLine(station.Lines.ConnectionLineList.Single(), true);
                 Assert.Equal(unconnected, (long)checkFe.MotionScalingIn1.Scaling.SpeedFactor.Value);
+
+                // Undo brings the line back with copies of both blocks: the copies are connected as the originals were.
+                station.Get<IUndoRedoProvider>().Undo(true);
+                encoderFe = station.Blocks.FunctionBlockList.Single(b => b.Description == encoder.Description).FunctionBlockConfiguration.FunctionElementRI;
+                checkFe = station.Blocks.FunctionBlockList.Single(b => b.Description == check.Description).FunctionBlockConfiguration.FunctionElementRI;
+                Assert.Equal(-2L, (long)checkFe.MotionScalingIn1.Scaling.SpeedFactor.Value);
+                encoderFe.ExtendedMotionScaling.Scaling.SpeedFactor.Value = 1L;
+                Assert.Equal(1L, (long)checkFe.MotionScalingIn1.Scaling.SpeedFactor.Value);
                 station.NoDialogs();
             }
         }

@@ -74,12 +74,24 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             Send(fe, BlockPins(fb, fe), null);
         }
 
-        /// <summary>Sends every FE of the list all UI parameters at its inputs.</summary>
+        /// <summary>
+        /// Sends every FE of the list all UI parameters at its inputs. The blocks' FEs join the list first: undo and
+        /// redo put copies of the blocks in place, whose FEs were never added.
+        /// </summary>
         public void UpdateAllFeUiParameter()
         {
             if (MuteMessageDispatcher)
             {
                 return;
+            }
+
+            var blocks = _workItem.Services.Get<IConfiguredFunctionBlockListProvider>();
+            if (blocks != null)
+            {
+                foreach (IFunctionBlock fb in blocks.FunctionBlockList)
+                {
+                    AddFunctionElement(fb.FunctionBlockConfiguration.FunctionElementRI);
+                }
             }
 
             foreach (IFEBase fe in _feList.ToList())
