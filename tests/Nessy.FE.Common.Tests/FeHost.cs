@@ -17,20 +17,21 @@ namespace Nessy.FE.Common.Tests
 {
     /// <summary>
     /// The host's part: a CAB application whose module enumerator lists FE plug-in files, and which collects the
-    /// descriptions they announce (as 080's NYLogicEditorHostBL does).
+    /// descriptions they announce (as 080's NYLogicEditorHostBL does). The FE test projects link this file; each
+    /// gives the resource packages of its FEs in a part of its own (FeHost.Resources.cs).
     /// </summary>
-    internal sealed class FeHost : CabApplication<WorkItem>, IModuleEnumerator
+    internal sealed partial class FeHost : CabApplication<WorkItem>, IModuleEnumerator
     {
         private readonly string[] _files;
 
-        static FeHost()
+        /// <summary>
+        /// 010's ResourcePackageRepository also builds a XAML dictionary container, which needs WPF (not under Mono):
+        /// each FE resource package (a type name in an assembly) is given the other two containers of the Resources
+        /// folder beside its assembly, as 010's own tests do.
+        /// </summary>
+        internal static void UseResourcesWithoutXaml(params (Assembly assembly, string type)[] packages)
         {
-            // 010's ResourcePackageRepository also builds a XAML dictionary container, which needs WPF (not under
-            // Mono): each FE resource package (FE_General, FE_0000n) is given the other two containers of the same
-            // Resources folder, as 010's own tests do.
-            foreach (var (assembly, type) in new[] { (typeof(Dorreren.FE.Common.FeResourcePackage).Assembly, "Dorreren.FE.Common.FeResourcePackage"),
-                         (typeof(NessyFE.And.NfandFE).Assembly, "NessyFE.And.AndResourcePackage"), (typeof(NessyFE.Or.NforFE).Assembly, "NessyFE.Or.OrResourcePackage"),
-                         (typeof(NessyFE.Not.NfnotFE).Assembly, "NessyFE.Not.NotResourcePackage") })
+            foreach (var (assembly, type) in packages)
             {
                 var field = assembly.GetType(type).GetField("_resources", BindingFlags.NonPublic | BindingFlags.Static);
                 var name = field.FieldType.Name;
@@ -55,6 +56,20 @@ namespace Nessy.FE.Common.Tests
         }
 
         public List<IFunctionBlockDescription> Descriptions { get; } = new List<IFunctionBlockDescription>();
+
+        /// <summary>The host run with the plug-in files: the descriptions their modules announce.</summary>
+        public static FeHost Load(params string[] files)
+        {
+            var host = new FeHost(files);
+            host.Run();
+            return host;
+        }
+
+        public void Deconstruct(out FeHost host, out List<IFunctionBlockDescription> descriptions)
+        {
+            host = this;
+            descriptions = Descriptions;
+        }
 
         protected override void AddServices()
         {

@@ -7,6 +7,7 @@ using Dorreren.FE.Common.FE;
 using Dorreren.FE.Interfaces;
 using NessyFE.Encoder.Contracts;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.Encoders.Tests
 {
@@ -38,7 +39,7 @@ namespace NessyFE.Encoders.Tests
         {
             var host = FeHost.Load(file);
             var description = host.Descriptions[version - 1];
-            var block = host.PlaceBlock(description, 42).Object;
+            var block = FeHost.PlaceBlock(description, host.RootWorkItem, 42).Object;
             var fe = (IEncoderFE)block.FunctionBlockConfiguration.FunctionElementRI;
             fe.IsNormalDirection = false;
             fe.UpdatePosNumeratorAndDenominator(1, 300);
@@ -65,7 +66,7 @@ namespace NessyFE.Encoders.Tests
             var written = ((MemoryStream)ri.GetFunctionElementStream(fe)).ToArray();
             var loaded = (IEncoderFE)description.DefaultParameter.FunctionElementRI;
             Assert.True(loaded.IsNormalDirection);
-            ri.SetFunctionElementFromStream(loaded, new MemoryStream(written), host.PlaceBlock(description).Object);
+            ri.SetFunctionElementFromStream(loaded, new MemoryStream(written), FeHost.PlaceBlock(description, host.RootWorkItem).Object);
 
             Assert.Equal(written, ((MemoryStream)ri.GetFunctionElementStream(loaded)).ToArray());
             Assert.False(loaded.IsNormalDirection);

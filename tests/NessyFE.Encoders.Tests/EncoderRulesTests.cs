@@ -15,6 +15,7 @@ using NessyFE.SsiEncoderV2;
 using NessyFETypes.DMonMotionTypes;
 using NessyFETypes.DMonUIExtendedMotionTypes;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.Encoders.Tests
 {

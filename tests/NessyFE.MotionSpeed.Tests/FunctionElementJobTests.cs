@@ -19,6 +19,7 @@ using NessyFE.SpeedToBool8Converter;
 using NessyFE.SpeedToBool8ConverterV2;
 using NessyFETypes.DMonMotionTypes;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.MotionSpeed.Tests
 {

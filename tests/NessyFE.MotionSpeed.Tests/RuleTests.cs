@@ -22,6 +22,7 @@ using NessyFETypes.DMonUIMotionTypes;
 using Xunit;
 using DecoderOutputBL = NessyFE.MotionSpeedToBool8Decoder.BL.OutputBL;
 using ConverterOutputBL = NessyFE.SpeedToBool8Converter.BL.OutputBL;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.MotionSpeed.Tests
 {

@@ -10,6 +10,7 @@ using NessyFE.PositionCrossCheck.BL;
 using NessyFE.PositionCrossCheck.Parameters;
 using NessyFETypes.DMonUIExtendedMotionTypes;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.SafeStopPosition.Tests
 {
@@ -19,7 +20,7 @@ namespace NessyFE.SafeStopPosition.Tests
     {
         private static (IFunctionBlock block, T fe) Place<T>(string file, int index = 0)
         {
-            var (host, descriptions) = MotionFeHost.Load(file);
+            var (host, descriptions) = FeHost.Load(file);
             if (file == "NessyFE.PositionByReference.dll")
             {
                 // The defaults of a new block (no re-reference positions, absolute motion type): nothing in the build

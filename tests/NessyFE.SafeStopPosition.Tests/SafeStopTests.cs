@@ -7,6 +7,7 @@ using NessyFE.SafeStop.BL.V2;
 using NessyFE.SafeStopV2;
 using Dorreren.FE.Common.BL;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.SafeStopPosition.Tests
 {
@@ -14,9 +15,9 @@ namespace NessyFE.SafeStopPosition.Tests
     // safe stop inputs and the plausibility rules of V1 and V2.
     public class SafeStopTests
     {
-        private static (MotionFeHost host, IFunctionBlock block) Place(int index)
+        private static (FeHost host, IFunctionBlock block) Place(int index)
         {
-            var (host, descriptions) = MotionFeHost.Load("NessyFE.SafeStop.dll");
+            var (host, descriptions) = FeHost.Load("NessyFE.SafeStop.dll");
             return (host, host.PlaceBlock(descriptions[index]).Object);
         }
 

@@ -10,6 +10,7 @@ using NessyFE.PositionCrossCheck.Parameters;
 using NessyFE.SafeStop;
 using NessyFE.SafeStopV2;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.SafeStopPosition.Tests
 {
@@ -24,7 +25,7 @@ namespace NessyFE.SafeStopPosition.Tests
         [InlineData("NessyFE.PositionByReference.dll", new[] { 13011, 13011 }, new[] { 1, 1 }, new[] { 0, 1 }, 6)]
         public void Module_LoadedFromItsFile_AnnouncesItsDescriptions(string file, int[] ids, int[] majors, int[] subIds, int inputs)
         {
-            var (_, descriptions) = MotionFeHost.Load(file);
+            var (_, descriptions) = FeHost.Load(file);
 
             Assert.Equal(ids, descriptions.Select(d => (int)d.FunctionBlockInfo.SFB_ID));
             Assert.Equal(majors, descriptions.Select(d => d.FunctionBlockInfo.Revision.Major));
@@ -38,7 +39,7 @@ namespace NessyFE.SafeStopPosition.Tests
             });
         }
 
-        private static T RoundTrip<T>(MotionFeHost host, IFunctionBlockDescription description, T fe) where T : IFEBase
+        private static T RoundTrip<T>(FeHost host, IFunctionBlockDescription description, T fe) where T : IFEBase
         {
             var ri = (IFunctionElementRI)description;
             byte[] written = ((MemoryStream)ri.GetFunctionElementStream(fe)).ToArray();
@@ -52,7 +53,7 @@ namespace NessyFE.SafeStopPosition.Tests
         [Fact]
         public void SafeStop_V1AndV2_ConfiguredStreamsReadBackEqual()
         {
-            var (host, descriptions) = MotionFeHost.Load("NessyFE.SafeStop.dll");
+            var (host, descriptions) = FeHost.Load("NessyFE.SafeStop.dll");
             var v1 = (SSFE)host.PlaceBlock(descriptions[0]).Object.FunctionBlockConfiguration.FunctionElementRI;
             v1.StopSlopeDelay.Value = 12;
             v1.BrakeEnaOffDelay.Value = 40;
@@ -77,7 +78,7 @@ namespace NessyFE.SafeStopPosition.Tests
         [Fact]
         public void PositionCrossCheck_And_PositionByReference_ConfiguredStreamsReadBackEqual()
         {
-            var (pccHost, pcc) = MotionFeHost.Load("NessyFE.PositionCrossCheck.dll");
+            var (pccHost, pcc) = FeHost.Load("NessyFE.PositionCrossCheck.dll");
             var cross = (NFpccFE)pccHost.PlaceBlock(pcc[0]).Object.FunctionBlockConfiguration.FunctionElementRI;
             cross.CheckMode.CheckMode.Value = NFpccCheckModeCheckModeValues.SumAbsolutePosition;
             cross.Position2Offset.Value = -1234;
@@ -88,7 +89,7 @@ namespace NessyFE.SafeStopPosition.Tests
             Assert.Equal((-1234, 500u), (crossLoaded.Position2Offset.Value, crossLoaded.PositionToleranceLevel[0].Value));
 
             // Position by reference has a variable parameter area: its re-reference positions.
-            var (pbrHost, pbr) = MotionFeHost.Load("NessyFE.PositionByReference.dll");
+            var (pbrHost, pbr) = FeHost.Load("NessyFE.PositionByReference.dll");
             var reference = (NfpbrFE)pbrHost.PlaceBlock(pbr[1]).Object.FunctionBlockConfiguration.FunctionElementRI;
             reference.ReferencePosition.Value = 720;
             reference.ReReferencePositions.Length = 2;
@@ -109,7 +110,7 @@ namespace NessyFE.SafeStopPosition.Tests
         [InlineData("NessyFE.PositionByReference.dll", 1, "PosShiftCompTol", "96")]
         public void Report_SnippetHasTheBlock_ConfiguredParametersShowTheSetting(string file, int index, string key, string value)
         {
-            var (host, descriptions) = MotionFeHost.Load(file);
+            var (host, descriptions) = FeHost.Load(file);
             var description = descriptions[index];
             var block = host.PlaceBlock(description, 42).Object;
             switch (block.FunctionBlockConfiguration.FunctionElementRI)

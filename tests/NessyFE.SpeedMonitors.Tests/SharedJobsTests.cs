@@ -10,6 +10,7 @@ using NessyFE.SpeedDirMon;
 using NessyFE.SpeedDirMonV2;
 using NessyFE.SpeedDirPosMon;
 using Xunit;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.SpeedMonitors.Tests
 {

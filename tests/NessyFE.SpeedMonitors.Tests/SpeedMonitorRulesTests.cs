@@ -13,6 +13,7 @@ using NessyFETypes.DMonUIMotionTypes;
 using Xunit;
 using SdmV1 = NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1;
 using SdmV2 = NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2;
+using Nessy.FE.Common.Tests;
 
 namespace NessyFE.SpeedMonitors.Tests
 {
