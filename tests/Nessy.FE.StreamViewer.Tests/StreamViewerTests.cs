@@ -22,6 +22,7 @@ using NessyFE.And;
 using NessyFE.Or;
 using NessyFE.Or.Parameters;
 using Xunit;
+using NessyFE.PdfGenerator.Tests;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 

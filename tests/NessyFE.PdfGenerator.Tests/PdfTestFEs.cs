@@ -9,7 +9,7 @@ namespace NessyFE.PdfGenerator.Tests
 {
     // The And and Or FEs have one bit field parameter only; the numeric and struct tables need an FE with such
     // parameters, built the way the generated FE parts build theirs (typed objects on a value type that hand the
-    // FE interfaces on to the FE*Impl classes of 022).
+    // FE interfaces on to the FE*Impl classes of 022). The stream viewer tests link this file for its struct offsets.
     public class TimeParam : FENumericType<ushort>, IFEParameter
     {
         FEParameterImpl _impl;
