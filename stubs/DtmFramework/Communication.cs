@@ -181,7 +181,10 @@ namespace CWGenericBase
             return false;
         }
 
-        /// <summary>A connect answer without a CommunicationError element opens the connection and puts the DTM online.</summary>
+        /// <summary>
+        /// A connect answer without a CommunicationError element opens the connection and puts the DTM online. True
+        /// when an answer came, also one with a CommunicationError: the derived module then reads the error itself.
+        /// </summary>
         protected virtual bool HandleIFdtCommunicationEvent_OnConnectResponse(BaseTransactionInfo TInfo)
         {
             bool ok = !string.IsNullOrEmpty(TInfo.FieldbusFrameResponse) && !TInfo.FieldbusFrameResponse.Contains("CommunicationError");
@@ -194,7 +197,7 @@ namespace CWGenericBase
             {
                 FDTStateChangeRequest(FDT_STATE.FDT_STATE_OFFLINE);
             }
-            return ok;
+            return !string.IsNullOrEmpty(TInfo.FieldbusFrameResponse);
         }
 
         protected virtual bool HandleIFdtCommunicationEvent_OnDisconnectResponse(bool bSuccess, string response)

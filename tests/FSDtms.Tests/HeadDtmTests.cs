@@ -123,5 +123,25 @@ namespace FSDtms.Tests
             Assert.True(((IHeadDtm)head).Station.QueryFdtInterface<IStationStatus>().OnlineState.IsHeadOnline);
             Assert.True(online.IsOperationPossible(OnlineOperationType.Download));
         }
+
+        [Fact]
+        public void ConnectToAHeadThatIsNotOnTheLineEndsUnsuccessfully()
+        {
+            // The line has no device at the head's bus address 0.
+            var commDtm = (Norvatec.CommDtm.RK512CommDtm.ModDtmMain)_frame[_rk512.Substring(0, _rk512.IndexOf('/'))];
+            Assert.True(((Norvatec.CommDtm.RK512CommServer.RK512CommServer)commDtm.RK512CommServer).SetConfiguration("<RK512Configuration portName=\"COM1\"/>"));
+            var head = new HeadDtm();
+            _frame.AddChild(_rk512, head, ModuleCatalog.Head);
+            var online = ((IHeadDtm)head).Station.QueryFdtInterface<IOnlineOperations>();
+            var finished = new List<Tuple<OnlineOperationType, bool>>();
+            online.OnlineOperationFinished += (sender, e) => finished.Add(Tuple.Create(e.Type, e.Successfull));
+
+            online.Connect();
+
+            Assert.Equal(new[] { Tuple.Create(OnlineOperationType.Connect, false) }, finished);
+            Assert.False(((IHeadDtm)head).Station.QueryFdtInterface<IStationStatus>().OnlineState.IsHeadOnline);
+            // The station is not left waiting: it can try again.
+            Assert.True(online.IsOperationPossible(OnlineOperationType.Connect));
+        }
     }
 }
