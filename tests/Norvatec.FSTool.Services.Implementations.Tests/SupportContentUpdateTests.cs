@@ -112,6 +112,8 @@ namespace Norvatec.FSTool.Services.Implementations.Tests
 
                 Assert.Equal(new[] { "old.txt" }, Directory.GetFiles(content).Select(Path.GetFileName));
                 Assert.False(Directory.Exists(content + "_backup"));
+                // The update is not lost: its archive stays for the next install.
+                Assert.Equal(new[] { "1.zip" }, Directory.GetFiles(config.LocalUpdatesPath).Select(Path.GetFileName));
             }
         }
     }

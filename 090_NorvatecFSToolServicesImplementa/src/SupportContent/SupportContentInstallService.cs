@@ -291,10 +291,9 @@ namespace Norvatec.FSTool.Services.Implementations.SupportContent
                 if (_worker.CancellationPending)
                 {
                     _logger.Debug("Extraction cancelled");
-                    // After a cancel, this returns normally, so the caller still deletes the
-                    // archives and stores a checksum of the restored content.
-                    RollbackBackupDestinationFolder();
-                    return;
+                    // A cancel ends as a failure does: the caller restores the previous content,
+                    // and the archives stay for the next install.
+                    throw new OperationCanceledException("Extraction cancelled");
                 }
             }
         }
