@@ -93,9 +93,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 tab.Form.Show();
             if (!tab.Form.Visible)
                 tab.Form.Show();
-            tab.Form.WindowState = FormWindowState.Maximized;
             tab.Form.BringToFront();
             tab.Form.Activate();
+            // Maximized once active: Mono lays out a child maximized while another is active at its restored size.
+            tab.Form.WindowState = FormWindowState.Maximized;
             SetActive(tab);
         }
 

@@ -1,6 +1,7 @@
 // Small stand-in for the Infragistics WinForms tool tip manager (Infragistics.Win.UltraWinToolTip), written from the
 // repository's callers: per-control tool tip infos (title, text) that the callers show and hide explicitly at a screen
-// point, shown with the plain WinForms ToolTip.
+// point, shown with the plain WinForms ToolTip (never under the pointer; a press on the control or leaving it hides it).
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -83,15 +84,29 @@ namespace Infragistics.Win.UltraWinToolTip
                 _infos[control] = info;
         }
 
-        /// <summary>Shows the info of <paramref name="control"/> at <paramref name="screenPoint"/>.</summary>
+        /// <summary>
+        /// Shows the info of <paramref name="control"/> at <paramref name="screenPoint"/>, or below the pointer where it would
+        /// lie under it; only while the pointer is over the control with no mouse button down.
+        /// </summary>
         public void ShowToolTip(Control control, Point screenPoint)
         {
-            if (!_enabled || control == null || !_infos.TryGetValue(control, out var info) || string.IsNullOrEmpty(info.ToolTipText))
+            var pointer = Cursor.Position;
+            if (!_enabled || control == null || Control.MouseButtons != MouseButtons.None
+                || !control.ClientRectangle.Contains(control.PointToClient(pointer))
+                || !_infos.TryGetValue(control, out var info) || string.IsNullOrEmpty(info.ToolTipText))
                 return;
             HideToolTip();
             _toolTip.IsBalloon = DisplayStyle == ToolTipDisplayStyle.BalloonTip;
             _toolTip.ToolTipTitle = info.ToolTipTitle ?? ToolTipTitle ?? string.Empty;
             _shownOn = control;
+            // The tool tip is a window that takes the mouse, so it never covers the pointer and goes when the control is
+            // pressed or left.
+            control.MouseDown -= HideOnMouse;
+            control.MouseDown += HideOnMouse;
+            control.MouseLeave -= HideOnMouse;
+            control.MouseLeave += HideOnMouse;
+            if (pointer.X >= screenPoint.X && pointer.Y >= screenPoint.Y)
+                screenPoint.Y = pointer.Y + SystemInformation.CursorSize.Height;
             _toolTip.Show(info.ToolTipText, control, control.PointToClient(screenPoint), AutoPopDelay > 0 ? AutoPopDelay : 5000);
         }
 
@@ -103,6 +118,8 @@ namespace Infragistics.Win.UltraWinToolTip
                 _toolTip.Hide(_shownOn);
             _shownOn = null;
         }
+
+        private void HideOnMouse(object sender, EventArgs e) => HideToolTip();
 
         protected override void Dispose(bool disposing)
         {

@@ -1,6 +1,6 @@
 // Small stand-in for the Infragistics WinForms tree (Infragistics.Win.UltraWinTree), written from the repository's callers:
 // the selector, check and browser trees, built on the plain WinForms TreeView (nodes by key, per-node appearance and
-// check boxes, before/after events with cancel, drag start, element hit-testing for tool tips).
+// check boxes, before/after events with cancel, drag start from the node pressed, element hit-testing for tool tips).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +21,8 @@ namespace Infragistics.Win.UltraWinTree
         private NodeConnectorStyle _nodeConnectorStyle = NodeConnectorStyle.Dotted;
         private Scrollbar _scrollbar;
         private UIElement _lastElement;
+        private TreeNode _pressedNode;
+        private Rectangle _dragBox;
         private int _initCount;
 
         public UltraTree()
@@ -207,6 +209,12 @@ namespace Infragistics.Win.UltraWinTree
 
         protected override void OnItemDrag(ItemDragEventArgs e)
         {
+            // Mono starts a drag from the node under the pointer, or from none once the pointer is off a node's text: the node
+            // pressed is dragged, once a press (OnMouseMove starts the drag where Mono does not).
+            if (_pressedNode == null)
+                return;
+            e = new ItemDragEventArgs(e.Button, _pressedNode);
+            _pressedNode = null;
             base.OnItemDrag(e);
             if (e.Button != MouseButtons.Left || !(e.Item is TreeNode treeNode) || !(treeNode.Tag is UltraTreeNode node))
                 return;
@@ -220,6 +228,9 @@ namespace Infragistics.Win.UltraWinTree
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            _pressedNode = GetNodeAt(e.Location);
+            _dragBox = new Rectangle(e.X - SystemInformation.DragSize.Width / 2, e.Y - SystemInformation.DragSize.Height / 2,
+                SystemInformation.DragSize.Width, SystemInformation.DragSize.Height);
             if (e.Button == MouseButtons.Left)
             {
                 var hit = HitTest(e.Location);
@@ -249,6 +260,8 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
+            if (_pressedNode != null && e.Button == MouseButtons.Left && !_dragBox.Contains(e.Location))
+                OnItemDrag(new ItemDragEventArgs(e.Button, _pressedNode));
             var element = UIElement.ElementFromPoint(e.Location);
             if (Equals(element, _lastElement))
                 return;
