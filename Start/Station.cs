@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using Dorreren.FE.Interfaces;
 using Dorreren.Interfaces.V1.Implementations.Hardware;
 using Dorreren.Interfaces.V1.Implementations.PI;
 using Dorreren.Interfaces.V1.Implementations.Station.Cab;
@@ -81,7 +82,9 @@ namespace Dorreren.LogicEditor.Start
             public string Name { get; }
             public short RelativeFEAddress => (short)(Where.IsInput ? -1 : 0);
             public byte IOOffset => (byte)Where.Offset;
-            public int FETypeId => 1;
+            // The type of the head module's pin the bit stands for: an input is its pre FE's output at the offset, an
+            // output its post FE's input (without a head module, the character type).
+            public int FETypeId => (Where.IsInput ? (IFEType)(FE as IFEBase)?.Outputs[IOOffset] : (FE as IFEBase)?.Inputs[IOOffset])?.TypeId.Id ?? 1;
             public object FE { get; }
             public bool IsUndefined => false;
             public PIBitType BitType => PIBitType.Safety;

@@ -7,6 +7,7 @@ using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator;
+using FSInterfaces.V1.Module.Head;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Xunit;
 
@@ -89,6 +90,23 @@ namespace Nessy.LogicEditorHost.Tests
 
                 Assert.Empty(station.Blocks.FunctionBlockList);
                 Assert.Equal(empty, station.Editor.GetDorrerenConfigStream());
+                station.NoDialogs();
+            }
+        }
+
+        [Fact]
+        public void ADragEndingOffThePages_AfterTheStationLoadedTheLogicAgain_ReachesNoDisposedPage()
+        {
+            using (var station = new Station())
+            {
+                station.DrawLogic();
+                var page = station.Page();
+                station.Editor.LoadConfig(station.Editor.GetDorrerenConfigStream(), station.Editor.GetAppGenConfigStream(), new ConnectIdMappingCollection());
+                Assert.True(page.IsDisposed);
+
+                // A drag from the input tree dropped off the pages: the tree publishes its end on the global topic.
+                var end = new DragEventArgs(new DataObject(), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+                station.WorkItem.EventTopics[GlobalEvents.DragEnded].Fire(this, end, station.WorkItem, PublicationScope.Global);
                 station.NoDialogs();
             }
         }

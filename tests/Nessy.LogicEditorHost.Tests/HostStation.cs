@@ -120,8 +120,21 @@ namespace Nessy.LogicEditorHost.Tests
             return Bits.ProcessImageBitList.Last(b => b.ImageBit.TagName == tagName);
         }
 
-        /// <summary>Draws a line from an output (or input bit) to an input.</summary>
-        public void Connect(IConnectionPoint from, IConnectionPoint to) => Lines.InsertConnectionLine(from, to, true, true);
+        /// <summary>
+        /// Draws a line from an output (or input bit) to an input with the mouse: pressed on the one pin, moved to the
+        /// other and released there, so the page checks the line as it does on screen.
+        /// </summary>
+        public void Connect(IConnectionPoint from, IConnectionPoint to)
+        {
+            var view = Page();
+            view.Refresh();
+            foreach (var (handler, at) in new[] { ("OnMouseDown", from), ("OnMouseMove", to), ("OnMouseUp", to) })
+            {
+                var e = new MouseEventArgs(MouseButtons.Left, 1, at.GetCenterPoint().X, at.GetCenterPoint().Y, 0);
+                typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { e });
+            }
+            Application.DoEvents();
+        }
 
         /// <summary>
         /// Door closed and E-stop into an And onto Motor on; with <paramref name="complete"/> false the E-stop line is

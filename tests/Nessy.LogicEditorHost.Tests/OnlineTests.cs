@@ -18,7 +18,7 @@ namespace Nessy.LogicEditorHost.Tests
     public class OnlineTests
     {
         [Fact]
-        public void Online_TheControllersValuesReachTheBlocksAndTheOnlineDataView_OfflineAgain()
+        public void Online_TheControllersValuesReachTheBlocksAndTheOnlineDataView_OfflineAndOnlineAgain()
         {
             try
             {
@@ -30,26 +30,30 @@ namespace Nessy.LogicEditorHost.Tests
                     var controller = new OnlineController.OnlineController(station.Editor);
                     var monitor = (IOnlineMonitor)station.Editor;
 
-                    controller.Connect();
-                    Assert.Equal(DeviceOnlineStates.OperationMode.Executing, monitor.DeviceOperationState);
-                    // The program: the head module's pre FE, the And, its post FE.
-                    Assert.Equal(new[] { 13002, Station.And, 13003 }, controller.Program.Select(p => (int)p.FunctionId));
-                    controller.SetOutput(1, 0, 1);
-                    controller.Send();
-                    Application.DoEvents();
+                    // Online, offline and online again: the online data view is built anew each time.
+                    for (var round = 0; round < 2; round++)
+                    {
+                        controller.Connect();
+                        Assert.Equal(DeviceOnlineStates.OperationMode.Executing, monitor.DeviceOperationState);
+                        // The program: the head module's pre FE, the And, its post FE.
+                        Assert.Equal(new[] { 13002, Station.And, 13003 }, controller.Program.Select(p => (int)p.FunctionId));
+                        controller.SetOutput(1, 0, 1);
+                        controller.Send();
+                        Application.DoEvents();
 
-                    var fe = (IFEBase)and.FunctionBlockConfiguration.FunctionElementRI;
-                    Assert.Equal(new byte[] { 1 }, Bytes(fe.Outputs[0]));
-                    var view = station.Controls("OnlineDataViewPO").Single();
-                    var shown = station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single(n => n.Tag == and).Nodes[0].Nodes[0].Text;
+                        var fe = (IFEBase)and.FunctionBlockConfiguration.FunctionElementRI;
+                        Assert.Equal(new byte[] { 1 }, Bytes(fe.Outputs[0]));
+                        var view = station.Controls("OnlineDataViewPO").Single();
+                        var shown = station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single(n => n.Tag == and).Nodes[0].Nodes[0].Text;
 
-                    controller.SetOutput(1, 0, 0);
-                    controller.Send();
-                    Assert.Equal(new byte[] { 0 }, Bytes(fe.Outputs[0]));
-                    Assert.NotEqual(shown, station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single(n => n.Tag == and).Nodes[0].Nodes[0].Text);
+                        controller.SetOutput(1, 0, 0);
+                        controller.Send();
+                        Assert.Equal(new byte[] { 0 }, Bytes(fe.Outputs[0]));
+                        Assert.NotEqual(shown, station.Controls(nameof(UltraTree), view).Cast<UltraTree>().Single().Nodes.Cast<UltraTreeNode>().Single(n => n.Tag == and).Nodes[0].Nodes[0].Text);
 
-                    controller.Disconnect();
-                    Assert.Equal(DeviceOnlineStates.OperationMode.Offline, monitor.DeviceOperationState);
+                        controller.Disconnect();
+                        Assert.Equal(DeviceOnlineStates.OperationMode.Offline, monitor.DeviceOperationState);
+                    }
                     station.NoDialogs();
                 }
             }

@@ -203,6 +203,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 _pageManager.RedrawPages();
 
                 _canvasProvider = null;
+                // The drag handler is shared by the pages and gets the global drag topics: it lets go of this page.
+                _dragDropHandler.Init(null);
                 _dragDropHandler = null;
                 _configuredFbList = null;
                 _gridProvider = null;

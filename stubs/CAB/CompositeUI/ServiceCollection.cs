@@ -70,15 +70,11 @@ namespace Microsoft.Practices.CompositeUI
             return AddNew<TService, TService>();
         }
 
-        /// <summary>Builds a TService in this work item and registers it as TService and as TRegisterAs.</summary>
+        /// <summary>Builds a TService in this work item and registers it as TRegisterAs.</summary>
         public TService AddNew<TService, TRegisterAs>() where TService : TRegisterAs
         {
             TService service = (TService)_workItem.InnerBuilder.BuildUp(_workItem.InnerLocator, typeof(TService), Guid.NewGuid().ToString(), null);
-            Add(typeof(TService), service);
-            if (typeof(TRegisterAs) != typeof(TService))
-            {
-                Add(typeof(TRegisterAs), service);
-            }
+            Add(typeof(TRegisterAs), service);
             return service;
         }
 
