@@ -156,7 +156,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.Cab
 		/// Creates a new service with the type <typeparamref name="TService"/> and registers it.
 		/// </summary>
 		/// <remarks>
-		/// The service is registered with its own type and as the type(s) <typeparamref name="TRegisterAs"/>.
+		/// The service is registered as the type(s) <typeparamref name="TRegisterAs"/>.
 		/// </remarks>
 		public static TService AddNewService<TService, TRegisterAs>(this WorkItem workItem) where TService : TRegisterAs
 		{
@@ -175,14 +175,14 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.Cab
 		/// Creates a service with the type <typeparamref name="TService"/> and registers it.
 		/// </summary>
 		/// <remarks>
-		/// The service is registered with its own type and as the type(s) <typeparamref name="TRegisterAs1"/>, <typeparamref name="TRegisterAs2"/>.
+		/// The service is registered as the type(s) <typeparamref name="TRegisterAs1"/>, <typeparamref name="TRegisterAs2"/>.
 		/// </remarks>
 		public static TService AddNewService<TService, TRegisterAs1, TRegisterAs2>(this WorkItem workItem)
 			where TService : TRegisterAs1, TRegisterAs2
 		{
 			try
 			{
-				// The first call creates the instance and registers it as TService and
+				// The first call creates the instance and registers it as
 				// TRegisterAs1; the following Add calls reuse that same instance for the extra
 				// types.
 				TService item = workItem.Services.AddNew<TService, TRegisterAs1>();
@@ -201,7 +201,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.Cab
 		/// Creates a service with the type <typeparamref name="TService"/> and registers it.
 		/// </summary>
 		/// <remarks>
-		/// The service is registered with its own type and as the type(s) <typeparamref name="TRegisterAs1"/>, <typeparamref name="TRegisterAs2"/>, <typeparamref name="TRegisterAs3"/>.
+		/// The service is registered as the type(s) <typeparamref name="TRegisterAs1"/>, <typeparamref name="TRegisterAs2"/>, <typeparamref name="TRegisterAs3"/>.
 		/// </remarks>
 		public static TService AddNewService<TService, TRegisterAs1, TRegisterAs2, TRegisterAs3>(this WorkItem workItem)
 			where TService : TRegisterAs1, TRegisterAs2, TRegisterAs3
@@ -225,7 +225,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.Cab
 		/// Creates a service with the type <typeparamref name="TService"/> and registers it.
 		/// </summary>
 		/// <remarks>
-		/// The service is registered with its own type and as the type(s) <typeparamref name="TRegisterAs1"/>, <typeparamref name="TRegisterAs2"/>, <typeparamref name="TRegisterAs3"/>, 
+		/// The service is registered as the type(s) <typeparamref name="TRegisterAs1"/>, <typeparamref name="TRegisterAs2"/>, <typeparamref name="TRegisterAs3"/>, 
 		/// <typeparamref name="TRegisterAs4"/>.
 		/// </remarks>
 		public static TService AddNewService<TService, TRegisterAs1, TRegisterAs2, TRegisterAs3, TRegisterAs4>(this WorkItem workItem)
