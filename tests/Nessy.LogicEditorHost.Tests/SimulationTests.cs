@@ -82,6 +82,8 @@ namespace Nessy.LogicEditorHost.Tests
                     Assert.False(errors.IsConfigError);
                     Assert.Equal(new uint[] { 0x11223344 }, errors.ErrorEntryList.Select(e => e.ErrorCode));
 
+                    // The button stops the simulation it started: it stays enabled (Mono's PerformClick clicks a disabled one).
+                    Assert.True(button.Enabled);
                     button.PerformClick();
                     Assert.False(station.Editor.IsSimulationMode);
                     Assert.Equal(DeviceOnlineStates.OperationMode.Offline, monitor.DeviceOperationState);
