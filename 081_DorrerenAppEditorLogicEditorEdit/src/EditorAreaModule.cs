@@ -1115,13 +1115,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
 
             if (_onlineMonitorProvider.IsMonitoringAvailable)
             {
-                // Monitoring available: an Unknown device state allows simulation, and the
-                // simulation itself keeps its button to stop it; Forcing shows the force button
-                // checked, and any other state allows starting force mode.
+                // Monitoring available: an Unknown device state allows simulation, Forcing shows
+                // the force button checked, and any other state allows starting force mode.
                 switch (_onlineMonitorProvider.DeviceOperationState)
                 {
                     case DeviceOnlineStates.OperationMode.Unknown:
-                    case DeviceOnlineStates.OperationMode.Simulation:
                         _simulationMode.Enabled = true;
                         break;
                     case DeviceOnlineStates.OperationMode.Forcing:

@@ -37,7 +37,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
             Run = Executing, Monitoring = Executing, StepInto = Executing,
             Force = Forcing, ForceMode = Forcing, RmaForceMode = Forcing, SoftwareBreakpoint = Forcing, STATE_MONITORING_FORCE = Forcing,
             Simulated = Simulation, Simulating = Simulation, STATE_SIMULATION = Simulation,
-            Unknown = Undefined, Error = CriticalFault,
+            // 081's: no device known, the logic engine simulates (its simulation button then stops the simulation).
+            Unknown = Simulation, Error = CriticalFault,
             // The host's (080): the logic engine (simulation) runs, offline, online monitoring without forcing.
             LogicEditor = Simulation, NotSet = Offline, Muted = Executing,
         }
