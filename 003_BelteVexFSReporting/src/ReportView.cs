@@ -105,7 +105,6 @@ namespace BelteVex.FSReporting
 
 					MemberDisposer.Dispose(ref components);
 					ResourceHelper.ResourcePackage.LanguageChanged -= ResourcePackage_LanguageChanged;
-					_images.Dispose();
 
 					// Loop through all TreeNodes and set their backing
 					// TreeNode object to null. This is necessary to not
@@ -124,6 +123,9 @@ namespace BelteVex.FSReporting
 			finally
 			{
 				base.Dispose(disposing);
+				// The tool strip's buttons show these images until they are disposed with it.
+				if (disposing)
+					_images.Dispose();
 			}
 		}
 
