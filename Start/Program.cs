@@ -9,6 +9,7 @@
 // start feeds with changing values: the first output of every function element of the program toggles each second.
 // Under Mono the editor runs in its debug mode, which puts simulation, the stream viewer and the UI DLL generator on
 // its toolbar and offers the online data view in WinForms (the other one is WPF).
+// The toolbar also opens the station's report of the logic, its plausibility check and the logic's XML (StationTools).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,6 +18,8 @@ using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditorHost;
 using Dorreren.LogicEditor.Interfaces;
 using FSInterfaces.V1.Module.Head;
+using FSInterfaces.V1.PlausibilityCheck;
+using FSInterfaces.V1.Report;
 using Microsoft.Practices.CompositeUI;
 using Norvatec.Nessy.Misc.UIControls;
 
@@ -50,6 +53,8 @@ namespace Dorreren.LogicEditor.Start
                 // No list of the FEs the station supports: every FE plug-in in the host folder is offered.
                 environment.SupportedFEs = new List<SupportedFE>();
                 environment.UseDebugMode = Type.GetType("Mono.Runtime") != null;
+                // The station's plausibility check counts an open input as an error, an optional one too.
+                environment.ShouldValidateOptionalInputs = true;
                 editor.Show(panel);
                 // The input and output trees are built from the process image the station hands in once the editor shows.
                 editor.SetPI(new StationPI(station, headModule));
@@ -81,6 +86,11 @@ namespace Dorreren.LogicEditor.Start
                 };
                 toolbar.Items.Add("Online", null, (sender, e) => { controller.Connect(); values.Start(); });
                 toolbar.Items.Add("Offline", null, (sender, e) => { values.Stop(); controller.Disconnect(); });
+                // The station's report, plausibility check and XML view of the logic.
+                var documentation = new StationDocumentation((IDocumentation)editor, logicFile);
+                toolbar.Items.Add("Report", null, (sender, e) => StationTools.Report(documentation).Show(form));
+                toolbar.Items.Add("Check", null, (sender, e) => MessageBox.Show(form, StationTools.Check((IPlausibilityCheck)editor), "Check"));
+                toolbar.Items.Add("XML", null, (sender, e) => StationTools.Xml(editor).Show(form));
 
                 form.FormClosing += (sender, e) =>
                 {
