@@ -9,6 +9,16 @@ namespace Norvatec.Dorreren.Misc.UIControls
         {
             this.IsWebBrowserContextMenuEnabled = true;
         }
+
+        /// <summary>
+        /// Reloads a loaded page only: Mono refreshes every control of a form it disables for a modal dialog, hidden
+        /// forms too, and its browser throws on a refresh before the first page.
+        /// </summary>
+        public override void Refresh()
+        {
+            if (Document != null)
+                base.Refresh();
+        }
         /// <summary>
         /// Hidden from the designer and not serialized, so a form cannot override the value the
         /// constructor sets.
