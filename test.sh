@@ -8,6 +8,9 @@ export MONO_IOMAP=all
 dotnet build All.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 0 failed (build failed)"; exit 1; }
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The tests answer Mono's file dialogs, which open where the user's saved dialog state (~/.mono/mwf_config) says:
+# the tests run with a home folder of their own.
+export HOME=$(mktemp -d)
 passed=0; failed=0; rc=0
 for dll in tests/*/bin/Debug/*.Tests.dll; do
   xml=$(mktemp)
@@ -18,5 +21,6 @@ for dll in tests/*/bin/Debug/*.Tests.dll; do
   [ -n "$p" ] || { echo "!! no results from $dll"; rc=1; }
   rm -f "$xml"
 done
+rm -rf "$HOME"
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ] && exit $rc || exit 1
