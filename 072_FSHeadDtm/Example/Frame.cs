@@ -1,6 +1,7 @@
-// The FDT frame's side, which is not in the repository: the project tree of DTMs below channels, the list of known
-// device types, the events the DTMs send (written to the console) and the frame's calls when it adds, loads, saves
-// and releases a DTM. The frame's UI thread is the console's: work the DTMs post to it runs in Pump.
+// The FDT frame's side, which is not in the repository (the example's, linked into tests/FSDtms.Tests as well): the
+// project tree of DTMs below channels, the list of known device types, the events the DTMs send (recorded, and written
+// to Log where one is set) and the frame's calls when it adds, loads, saves and releases a DTM. The frame's UI thread
+// is the caller's: work the DTMs post to it runs in Pump.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,26 +16,36 @@ namespace FSHeadDtm.Example
     public sealed class Frame : IFdtContainer, IFdtTopology, IDtmEvents, IFdtActiveX
     {
         /// <summary>A plain FDT frame's user (not the FSD host, which has a user name of its own).</summary>
-        private const string UserInfo = "<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userName=\"operator\"/></FDT>";
+        private const string StandardUserInfo = "<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userName=\"operator\"/></FDT>";
+        private static readonly XNamespace InfoList = "x-schema:DTMInfoListSchema.xml";
         private static readonly QueueContext UiThread = new QueueContext();
 
         private sealed class Node
         {
+            public string Tag;
             public IDtm Dtm;
             public string DeviceType;
             public string ChannelPath;
         }
 
-        private readonly List<KeyValuePair<string, Node>> _nodes = new List<KeyValuePair<string, Node>>();
+        private readonly string _userInfo;
+        private readonly List<Node> _nodes = new List<Node>();
         private readonly Dictionary<string, Func<IDtm>> _deviceTypes = new Dictionary<string, Func<IDtm>>();
         private readonly List<XElement> _dtmInfos = new List<XElement>();
         private int _nextTag;
 
-        public Frame()
+        public Frame(string userInfo = StandardUserInfo)
         {
+            _userInfo = userInfo;
             // The DTMs keep the context of the thread that creates them: it is there before the first DTM.
             SynchronizationContext.SetSynchronizationContext(UiThread);
         }
+
+        /// <summary>Where the DTMs' events are written as they come, if anywhere.</summary>
+        public TextWriter Log { get; set; }
+        public readonly List<string> Errors = new List<string>();
+        public readonly List<Tuple<string, bool>> Downloads = new List<Tuple<string, bool>>();
+        public readonly List<Tuple<string, int>> OpenedUserInterfaces = new List<Tuple<string, int>>();
 
         public IFdtTopology Topology { get { return this; } }
         public IDtmEvents Events { get { return this; } }
@@ -50,12 +61,12 @@ namespace FSHeadDtm.Example
 
         public IDtm this[string systemTag]
         {
-            get { return Find(systemTag).Dtm; }
+            get { return GetDtmForSystemTag(systemTag); }
         }
 
         public IEnumerable<string> SystemTags
         {
-            get { return _nodes.Select(n => n.Key).ToList(); }
+            get { return _nodes.Select(n => n.Tag).ToList(); }
         }
 
         public static void Pump()
@@ -63,37 +74,66 @@ namespace FSHeadDtm.Example
             UiThread.RunAll();
         }
 
-        /// <summary>Adds a new DTM at the top (no channel) or below a channel; null when the DTM or the channel refuses.</summary>
-        public string Add(string channelPath, string deviceType)
+        /// <summary>
+        /// Adds a new DTM (the given one, else one of the registered device type) at the top (no channel) or below a
+        /// channel; null when the DTM or the channel refuses.
+        /// </summary>
+        public string Add(string channelPath, string deviceType, IDtm dtm = null)
         {
-            IDtm dtm = _deviceTypes[deviceType]();
-            string tag = "DTM" + (++_nextTag);
-            var node = new Node { Dtm = dtm, DeviceType = deviceType };
-            _nodes.Add(new KeyValuePair<string, Node>(tag, node));
-            dtm.Environment(tag, this);
+            var node = Place("DTM" + (++_nextTag), dtm ?? _deviceTypes[deviceType](), deviceType, null);
             var channel = channelPath == null ? null : (IFdtChannelSubTopology)Channel(channelPath);
             // While the channel validates the child, the child is known to the topology but not yet below the channel.
-            if (!dtm.InitNew(deviceType) || (channel != null && !channel.ValidateAddChild(tag)))
+            if (!node.Dtm.InitNew(deviceType) || (channel != null && !channel.ValidateAddChild(node.Tag)))
             {
-                _nodes.RemoveAll(n => n.Key == tag);
-                dtm.PrepareToRelease();
+                _nodes.Remove(node);
+                node.Dtm.PrepareToRelease();
                 return null;
             }
             node.ChannelPath = channelPath;
             if (channel != null)
-                channel.OnAddChild(tag);
-            Start(dtm, channel);
+                channel.OnAddChild(node.Tag);
+            Start(node);
+            return node.Tag;
+        }
+
+        /// <summary>Loads a DTM's saved data (IPersistStreamInit) at the top or below a channel, under a new system tag.</summary>
+        public string Load(string channelPath, string deviceType, IDtm dtm, byte[] data)
+        {
+            return Load("DTM" + (++_nextTag), channelPath, deviceType, dtm, data);
+        }
+
+        private string Load(string tag, string channelPath, string deviceType, IDtm dtm, byte[] data)
+        {
+            var node = Place(tag, dtm, deviceType, channelPath);
+            if (!((IPersistStreamInit)dtm).Load(new MemoryStream(data)))
+                Write("{0} refused its saved data", tag);
+            Start(node);
             return tag;
         }
 
-        private void Start(IDtm dtm, object channel)
+        public static byte[] Save(IDtm dtm)
         {
-            dtm.SetLanguage(1033);
-            dtm.Config(UserInfo);
+            var data = new MemoryStream();
+            ((IPersistStreamInit)dtm).Save(data);
+            return data.ToArray();
+        }
+
+        private Node Place(string tag, IDtm dtm, string deviceType, string channelPath)
+        {
+            var node = new Node { Tag = tag, Dtm = dtm, DeviceType = deviceType, ChannelPath = channelPath };
+            _nodes.Add(node);
+            dtm.Environment(tag, this);
+            return node;
+        }
+
+        private void Start(Node node)
+        {
+            node.Dtm.SetLanguage(1033);
+            node.Dtm.Config(_userInfo);
             // What the DTM posted while it was configured runs before it gets its communication.
             Pump();
-            if (channel != null)
-                dtm.SetCommunication((IFdtCommunication)channel);
+            if (node.ChannelPath != null)
+                node.Dtm.SetCommunication(Channel(node.ChannelPath));
         }
 
         /// <summary>A channel by its path: the parent's system tag, "/", the channel's name.</summary>
@@ -109,7 +149,7 @@ namespace FSHeadDtm.Example
 
         private Node Find(string systemTag)
         {
-            return _nodes.Where(n => n.Key == systemTag).Select(n => n.Value).FirstOrDefault();
+            return _nodes.FirstOrDefault(n => n.Tag == systemTag);
         }
 
         /// <summary>The FDT function call document of a function.</summary>
@@ -134,16 +174,12 @@ namespace FSHeadDtm.Example
         }
 
         #region project
-        /// <summary>Saves every DTM of the tree (IPersistStreamInit) with its place and device type.</summary>
+        /// <summary>Saves every DTM of the tree with its place and device type.</summary>
         public void Save(string file)
         {
-            new XElement("Project", _nodes.Select(n =>
-            {
-                var data = new MemoryStream();
-                ((IPersistStreamInit)n.Value.Dtm).Save(data);
-                return new XElement("Dtm", new XAttribute("systemTag", n.Key), new XAttribute("deviceType", n.Value.DeviceType),
-                    new XAttribute("channelPath", n.Value.ChannelPath ?? string.Empty), Convert.ToBase64String(data.ToArray()));
-            })).Save(file);
+            new XElement("Project", _nodes.Select(n => new XElement("Dtm", new XAttribute("systemTag", n.Tag),
+                new XAttribute("deviceType", n.DeviceType), new XAttribute("channelPath", n.ChannelPath ?? string.Empty),
+                Convert.ToBase64String(Save(n.Dtm))))).Save(file);
         }
 
         /// <summary>Loads a saved project into this (empty) frame, parents before their children.</summary>
@@ -152,14 +188,9 @@ namespace FSHeadDtm.Example
             foreach (var saved in XElement.Load(file).Elements("Dtm"))
             {
                 string tag = (string)saved.Attribute("systemTag"), channelPath = (string)saved.Attribute("channelPath");
-                var node = new Node { Dtm = _deviceTypes[(string)saved.Attribute("deviceType")](), DeviceType = (string)saved.Attribute("deviceType") };
-                node.ChannelPath = channelPath.Length == 0 ? null : channelPath;
-                _nodes.Add(new KeyValuePair<string, Node>(tag, node));
+                string deviceType = (string)saved.Attribute("deviceType");
                 _nextTag = Math.Max(_nextTag, int.Parse(tag.Substring(3)));
-                node.Dtm.Environment(tag, this);
-                if (!((IPersistStreamInit)node.Dtm).Load(new MemoryStream(Convert.FromBase64String(saved.Value))))
-                    Console.WriteLine("  {0} refused its saved data", tag);
-                Start(node.Dtm, node.ChannelPath == null ? null : Channel(node.ChannelPath));
+                Load(tag, channelPath.Length == 0 ? null : channelPath, deviceType, _deviceTypes[deviceType](), Convert.FromBase64String(saved.Value));
             }
         }
 
@@ -167,7 +198,7 @@ namespace FSHeadDtm.Example
         public void Close()
         {
             foreach (var node in Enumerable.Reverse(_nodes).ToList())
-                node.Value.Dtm.PrepareToRelease();
+                node.Dtm.PrepareToRelease();
             _nodes.Clear();
             Pump();
         }
@@ -176,7 +207,7 @@ namespace FSHeadDtm.Example
         #region IFdtTopology
         public string[] GetChildNodes(string systemTag, string channelPath)
         {
-            return _nodes.Where(n => n.Value.ChannelPath == channelPath).Select(n => n.Key).ToArray();
+            return _nodes.Where(n => n.ChannelPath == channelPath).Select(n => n.Tag).ToArray();
         }
 
         public bool GetParentNodes(string systemTag, out string parentSystemTag, out string[] channelPaths)
@@ -203,7 +234,7 @@ namespace FSHeadDtm.Example
             node.ChannelPath = null;
             channel.OnRemoveChild(childSystemTag);
             node.Dtm.PrepareToRelease();
-            _nodes.RemoveAll(n => n.Key == childSystemTag);
+            _nodes.Remove(node);
             return true;
         }
 
@@ -219,17 +250,31 @@ namespace FSHeadDtm.Example
 
         public string GetDtmInfoList()
         {
-            XNamespace list = "x-schema:DTMInfoListSchema.xml";
-            return new XElement(list + "FDT", new XAttribute(XNamespace.Xmlns + "fdt", "x-schema:FDTDataTypesSchema.xml"),
+            return new XElement(InfoList + "FDT", new XAttribute(XNamespace.Xmlns + "fdt", "x-schema:FDTDataTypesSchema.xml"),
                 new XAttribute(XNamespace.Xmlns + "dtmInfo", "x-schema:DTMInformationSchema.xml"),
-                new XElement(list + "DtmInfoList", _dtmInfos)).ToString();
+                new XElement(InfoList + "DtmInfoList", _dtmInfos)).ToString();
+        }
+
+        /// <summary>The DTM info list entry of one device type, as the frame hands it to CreateChild.</summary>
+        public string DeviceInfo(string deviceType)
+        {
+            var deviceTypeElement = _dtmInfos.SelectMany(i => i.Descendants())
+                .First(e => e.Name.LocalName == "VersionInformation" && (string)e.Attribute("name") == deviceType).Parent;
+            return new XElement(InfoList + "FDT", new XAttribute(XNamespace.Xmlns + "fdt", "x-schema:FDTDataTypesSchema.xml"), deviceTypeElement).ToString();
         }
         #endregion
 
         #region IDtmEvents, IFdtActiveX
+        private void Write(string format, params object[] args)
+        {
+            if (Log != null)
+                Log.WriteLine("  " + format, args);
+        }
+
         public void OnErrorMessage(string systemTag, string errorMessage)
         {
-            Console.WriteLine("  [{0}] error: {1}", systemTag, errorMessage);
+            Errors.Add(errorMessage);
+            Write("[{0}] error: {1}", systemTag, errorMessage);
         }
 
         public void OnProgress(string systemTag, string title, short percent, bool show)
@@ -250,17 +295,18 @@ namespace FSHeadDtm.Example
 
         public void OnDownloadFinished(string systemTag, string invokeId, bool success)
         {
-            Console.WriteLine("  [{0}] download {1} finished: {2}", systemTag, invokeId, success ? "success" : "failed");
+            Downloads.Add(Tuple.Create(invokeId, success));
+            Write("[{0}] download {1} finished: {2}", systemTag, invokeId, success ? "success" : "failed");
         }
 
         public void OnUploadFinished(string systemTag, string invokeId, bool success)
         {
-            Console.WriteLine("  [{0}] upload {1} finished: {2}", systemTag, invokeId, success ? "success" : "failed");
+            Write("[{0}] upload {1} finished: {2}", systemTag, invokeId, success ? "success" : "failed");
         }
 
         public void OnInvokedFunctionFinished(string systemTag, string invokeId, bool success)
         {
-            Console.WriteLine("  [{0}] function {1} finished: {2}", systemTag, invokeId, success ? "success" : "failed");
+            Write("[{0}] function {1} finished: {2}", systemTag, invokeId, success ? "success" : "failed");
         }
 
         public void OnStateChanged(string systemTag, int newState)
@@ -270,8 +316,10 @@ namespace FSHeadDtm.Example
         /// <summary>The DTM's user interfaces are ActiveX controls that are not here: the frame names the one it would open.</summary>
         public bool OpenActiveXRequest(string systemTag, int functionId, ref string result)
         {
-            Console.WriteLine("  [{0}] asks to open function {1}: ActiveX {2}", systemTag, functionId,
-                ((IDtmActiveXInformation)this[systemTag]).GetActiveXProgId(FunctionCall(functionId)));
+            OpenedUserInterfaces.Add(Tuple.Create(systemTag, functionId));
+            if (Log != null)
+                Write("[{0}] asks to open function {1}: ActiveX {2}", systemTag, functionId,
+                    ((IDtmActiveXInformation)this[systemTag]).GetActiveXProgId(FunctionCall(functionId)));
             return false;
         }
         #endregion

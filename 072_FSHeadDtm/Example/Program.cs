@@ -42,7 +42,7 @@ namespace FSHeadDtm.Example
 
         private static Frame NewFrame()
         {
-            var frame = new Frame();
+            var frame = new Frame { Log = Console.Out };
             frame.Register(() => new CommDtm(), CommDeviceType);
             frame.Register(() => new HeadDtm(), ModuleCatalog.Head);
             frame.Register(() => new ModuleDtm(), ModuleCatalog.Inputs, ModuleCatalog.Outputs);

@@ -8,6 +8,7 @@ using FSInterfaces.V1.Station.Status;
 using FSInterfaces.V1.PI;
 using Jigfdt.Fdt100;
 using Dorreren.Interfaces.V1.Implementations.Station.FlexiLink;
+using FSHeadDtm.Example;
 using Xunit;
 using CommDtm = Norvatec.CommDtm.RK512CommDtm.ModDtmMain;
 using Server = Norvatec.CommDtm.RK512CommServer.RK512CommServer;
@@ -19,6 +20,8 @@ namespace FSDtms.Tests
     public class CommDtmTests
     {
         internal const string DeviceType = "RK512 Communication DTM";
+        /// <summary>The frame (the FSD host) identifies itself by this user name; under it the DTMs leave standard-frame mode.</summary>
+        private const string FsdUserInfo = "<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userName=\"{4BE88694-5BAD-41fd-A0EC-5499AE8545A2}\"/></FDT>";
         private const string FrameNamespace = "x-schema:DTMRK512TransactionSchema.xml";
 
         /// <summary>The line as the communication DTM's configuration user interface would set it up.</summary>
@@ -38,10 +41,10 @@ namespace FSDtms.Tests
             public void OnAbort(string communicationReference) { Responses["abort"] = communicationReference; }
         }
 
-        internal static CommDtm CreateConfigured(TestFrame frame, out string tag)
+        internal static CommDtm CreateConfigured(Frame frame, out string tag)
         {
             var dtm = new CommDtm();
-            tag = frame.AddRoot(dtm, DeviceType);
+            tag = frame.Add(null, DeviceType, dtm);
             Assert.True(((Server)dtm.RK512CommServer).SetConfiguration(LineConfiguration));
             return dtm;
         }
@@ -54,7 +57,7 @@ namespace FSDtms.Tests
         [Fact]
         public void ConnectAndTransactionOnTheRK512ChannelReachTheServerAndComeBack()
         {
-            var frame = new TestFrame(TestFrame.StandardUserInfo);
+            var frame = new Frame();
             string tag;
             var dtm = CreateConfigured(frame, out tag);
             var channel = (IFdtCommunication)frame.Channel(tag + "/RK512");
@@ -81,7 +84,7 @@ namespace FSDtms.Tests
         [Fact]
         public void FlexiLinkStationsAreAddedAndRemovedAndGetTheFlexiLinkIds()
         {
-            var frame = new TestFrame(TestFrame.FsdUserInfo);
+            var frame = new Frame(FsdUserInfo);
             frame.Register(() => new FSHeadDtm.ModDtmMain(), ModuleCatalog.Head);
             string tag;
             var dtm = CreateConfigured(frame, out tag);

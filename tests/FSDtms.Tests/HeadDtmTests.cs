@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using BelteVex.FSStation.Station.Fdt.ModuleList;
+using FSHeadDtm.Example;
 using FSInterfaces.V1.Dtm;
 using FSInterfaces.V1.Station.Fdt;
 using FSInterfaces.V1.Station.Fdt.ModuleList;
@@ -20,7 +21,7 @@ namespace FSDtms.Tests
     public class HeadDtmTests
     {
         private static readonly XNamespace Fdt = "x-schema:FDTDataTypesSchema.xml";
-        private readonly TestFrame _frame = new TestFrame(TestFrame.StandardUserInfo);
+        private readonly Frame _frame = new Frame();
         private readonly string _rk512;
 
         public HeadDtmTests()
@@ -46,19 +47,19 @@ namespace FSDtms.Tests
         public void ModulesInsertedAndRemovedInTheFrameFollowInTheStationsModuleList()
         {
             var head = new HeadDtm();
-            string headTag = _frame.AddChild(_rk512, head, ModuleCatalog.Head);
+            string headTag = _frame.Add(_rk512, ModuleCatalog.Head, head);
             Assert.NotNull(((IHeadDtm)head).Station);
             Assert.Equal(ModuleCatalog.Head, ModuleList(head).HeadFdtName);
             string backplane = headTag + "/" + ModuleCatalog.Backplane;
 
-            string first = _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoA);
-            string second = _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoB);
-            string third = _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoA);
+            string first = _frame.Add(backplane, ModuleCatalog.IoA, new ModuleDtm());
+            string second = _frame.Add(backplane, ModuleCatalog.IoB, new ModuleDtm());
+            string third = _frame.Add(backplane, ModuleCatalog.IoA, new ModuleDtm());
 
             Assert.Equal(new[] { ModuleCatalog.IoA, ModuleCatalog.IoB, ModuleCatalog.IoA }, ModuleList(head).GetModules(ModuleCatalog.Backplane));
             Assert.Equal(new[] { 0, 1, 2 }, new[] { first, second, third }.Select(Slot));
 
-            Assert.True(_frame.Remove(first));
+            Assert.True(_frame.DeleteChild(first, backplane));
 
             Assert.Equal(new[] { ModuleCatalog.IoB, ModuleCatalog.IoA }, ModuleList(head).GetModules(ModuleCatalog.Backplane));
             // The modules behind the removed one move one slot down.
@@ -69,11 +70,11 @@ namespace FSDtms.Tests
         public void StationMovingAModuleMovesTheChildDtms()
         {
             var head = new HeadDtm();
-            string headTag = _frame.AddChild(_rk512, head, ModuleCatalog.Head);
+            string headTag = _frame.Add(_rk512, ModuleCatalog.Head, head);
             string backplane = headTag + "/" + ModuleCatalog.Backplane;
-            string a = _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoA);
-            string b = _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoB);
-            string c = _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoA);
+            string a = _frame.Add(backplane, ModuleCatalog.IoA, new ModuleDtm());
+            string b = _frame.Add(backplane, ModuleCatalog.IoB, new ModuleDtm());
+            string c = _frame.Add(backplane, ModuleCatalog.IoA, new ModuleDtm());
             var moduleList = (IDtmModuleList)head;
 
             // Station addresses on the backplane count from 1 (0 is the head): move the first module behind the third.
@@ -90,14 +91,14 @@ namespace FSDtms.Tests
         public void StationDataIsSavedWithTheDtmAndLoadedAgain()
         {
             var head = new HeadDtm();
-            string headTag = _frame.AddChild(_rk512, head, ModuleCatalog.Head);
+            string headTag = _frame.Add(_rk512, ModuleCatalog.Head, head);
             string backplane = headTag + "/" + ModuleCatalog.Backplane;
-            _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoB);
-            _frame.AddChild(backplane, new ModuleDtm(), ModuleCatalog.IoA);
-            byte[] saved = TestFrame.Save(head);
+            _frame.Add(backplane, ModuleCatalog.IoB, new ModuleDtm());
+            _frame.Add(backplane, ModuleCatalog.IoA, new ModuleDtm());
+            byte[] saved = Frame.Save(head);
 
             var loaded = new HeadDtm();
-            _frame.Load(_rk512, loaded, saved);
+            _frame.Load(_rk512, ModuleCatalog.Head, loaded, saved);
 
             Assert.Equal(ModuleCatalog.Head, ModuleList(loaded).HeadFdtName);
             Assert.Equal(new[] { ModuleCatalog.IoB, ModuleCatalog.IoA }, ModuleList(loaded).GetModules(ModuleCatalog.Backplane));
@@ -107,7 +108,7 @@ namespace FSDtms.Tests
         public void DownloadIsRefusedUntilTheStationIsConnectedThroughTheCommunicationDtm()
         {
             var head = new HeadDtm();
-            _frame.AddChild(_rk512, head, ModuleCatalog.Head);
+            _frame.Add(_rk512, ModuleCatalog.Head, head);
             var online = ((IHeadDtm)head).Station.QueryFdtInterface<IOnlineOperations>();
             var finished = new List<Tuple<OnlineOperationType, bool>>();
             online.OnlineOperationFinished += (sender, e) => finished.Add(Tuple.Create(e.Type, e.Successfull));
@@ -131,7 +132,7 @@ namespace FSDtms.Tests
             var commDtm = (Norvatec.CommDtm.RK512CommDtm.ModDtmMain)_frame[_rk512.Substring(0, _rk512.IndexOf('/'))];
             Assert.True(((Norvatec.CommDtm.RK512CommServer.RK512CommServer)commDtm.RK512CommServer).SetConfiguration("<RK512Configuration portName=\"COM1\"/>"));
             var head = new HeadDtm();
-            _frame.AddChild(_rk512, head, ModuleCatalog.Head);
+            _frame.Add(_rk512, ModuleCatalog.Head, head);
             var online = ((IHeadDtm)head).Station.QueryFdtInterface<IOnlineOperations>();
             var finished = new List<Tuple<OnlineOperationType, bool>>();
             online.OnlineOperationFinished += (sender, e) => finished.Add(Tuple.Create(e.Type, e.Successfull));

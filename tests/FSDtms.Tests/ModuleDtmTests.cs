@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Xml.Linq;
+using FSHeadDtm.Example;
 using Jigfdt.Fdt100;
 using Xunit;
 
@@ -32,9 +33,9 @@ namespace FSDtms.Tests
         [Fact]
         public void ParametersSetFromFdtXmlAreReadBack()
         {
-            var frame = new TestFrame(TestFrame.StandardUserInfo);
+            var frame = new Frame();
             var dtm = new FSModuleDtm.ModDtmMain();
-            frame.AddRoot(dtm, ModuleCatalog.IoB);
+            frame.Add(null, ModuleCatalog.IoB, dtm);
             var parameters = (IDtmParameter)dtm;
             var document = XDocument.Parse(parameters.GetParameters("FDT"));
             XNamespace x = document.Root.Name.Namespace;
@@ -52,9 +53,9 @@ namespace FSDtms.Tests
         [Fact]
         public void DownloadIsRefusedAsItGoesOverTheParentDevice()
         {
-            var frame = new TestFrame(TestFrame.StandardUserInfo);
+            var frame = new Frame();
             var dtm = new FSModuleDtm.ModDtmMain();
-            frame.AddRoot(dtm, ModuleCatalog.IoA);
+            frame.Add(null, ModuleCatalog.IoA, dtm);
 
             Assert.True(((IDtmOnlineParameter)dtm).DownloadRequest("download-1", string.Empty));
 
