@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
 using Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator;
 using FSInterfaces.V1.Module.Head;
 using Microsoft.Practices.CompositeUI.EventBroker;
@@ -43,6 +44,20 @@ namespace Nessy.LogicEditorHost.Tests
                 Assert.Equal(2, station.Pages.WorkSpaceList.Count);
                 Assert.Equal(program, station.Editor.GetDorrerenConfigStream());
                 Assert.Equal(0, station.Changes);
+                station.NoDialogs();
+            }
+        }
+
+        [Fact]
+        public void BitsDroppedOnThePage_OfANewLogic_ShowInTheIOSummary()
+        {
+            using (var station = new Station())
+            {
+                station.DrawLogic();
+
+                var panel = Assert.Single(station.Controls("PagePreviewPanelPO", station.Controls("InputOutputSummaryPagePO").Single()));
+                var bits = (IEnumerable)panel.GetType().GetProperty("ImageBitList").GetValue(panel);
+                Assert.Equal(new[] { "Door closed", "E-stop", "Motor on" }, bits.Cast<IConfiguredImageBit>().Select(b => b.ImageBit.TagName));
                 station.NoDialogs();
             }
         }

@@ -696,6 +696,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             this._dropAlreadyHandled = true;
 
             this._workItem.EventTopics[GlobalEvents.AfterPiUpdate].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
+            this._workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, _workItem, PublicationScope.Global);
 
             return BaseDragDropHandler.Result.Handled;            
         }
