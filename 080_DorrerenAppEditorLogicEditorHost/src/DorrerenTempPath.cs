@@ -27,7 +27,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             if (RegisterCount == 0)
             {
-                ReportHelper.RegisterTempFileCreator();
+                ReportHelper.UnregisterTempFileCreator();
             }
         }
     }
