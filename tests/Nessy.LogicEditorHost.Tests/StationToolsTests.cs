@@ -42,12 +42,7 @@ namespace Nessy.LogicEditorHost.Tests
             }
             try
             {
-                var psi = new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
-                string text;
-                using (var pdftotext = System.Diagnostics.Process.Start(psi))
-                {
-                    text = pdftotext.StandardOutput.ReadToEnd();
-                }
+                var text = ToolTests.PdfText(pdf);
                 Assert.Contains("press.xml", text);
                 Assert.Contains("Door closed", text);
                 Assert.Contains("E-stop", text);

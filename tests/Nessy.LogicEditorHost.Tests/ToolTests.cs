@@ -93,7 +93,8 @@ namespace Nessy.LogicEditorHost.Tests
             }
         }
 
-        private static string PdfText(string file)
+        /// <summary>The text of a PDF, read with pdftotext.</summary>
+        internal static string PdfText(string file)
         {
             var psi = new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
             using (var pdftotext = System.Diagnostics.Process.Start(psi))
