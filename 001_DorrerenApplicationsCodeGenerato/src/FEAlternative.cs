@@ -64,9 +64,9 @@ namespace Dorreren.Applications.CodeGenerator
         {
             unchecked
             {
-                // Uses the reference hash of the sequence, so equal alternatives with distinct
-                // sequence objects can hash differently.
-                return (AlternativeNumber*397) ^ FEInfos.GetHashCode();
+                // Combines the hash of each FE in order, matching the element-wise equality.
+                return FEInfos.Aggregate(AlternativeNumber,
+                    (hash, info) => (hash*397) ^ EqualityComparer<FEInfo>.Default.GetHashCode(info));
             }
         }
 
