@@ -114,9 +114,9 @@ namespace Dorreren.Applications.CodeGenerator
             BaseFileTemplate.GenerateTemplates(factory.CreateTemplates(), appProjectOutputDirPath);
 
             var xmlFileCopyDstPath = Path.Combine(appProjectOutputDirPath, String.Format("{0}.xml", context.AssemblyName));
-            // File.Copy without overwrite throws if the copy already exists, so rerunning into the
-            // same output directory fails after the project files are rewritten.
-            File.Copy(options.XmlFile, xmlFileCopyDstPath);
+            // File.Copy overwrites an existing copy, so rerunning into the same output directory
+            // replaces it along with the project files.
+            File.Copy(options.XmlFile, xmlFileCopyDstPath, true);
         }
 
         private static Dorreren.Applications.CodeGenerator.TestProject.TestProjectContext CreateTestProjectContext(GeneratorOptions options, AppProjectContext appProjectContext)

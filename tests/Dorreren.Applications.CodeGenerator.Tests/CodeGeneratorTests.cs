@@ -67,6 +67,16 @@ namespace Dorreren.Applications.CodeGenerator.Tests
         }
 
         [Fact]
+        public void Generating_again_into_the_same_directory_replaces_the_copied_application_xml()
+        {
+            Generate(NfandFE.Info.FunctionId);
+
+            Assert.Equal(0, WithDialogsClosed(() => Generate(NfandFE.Info.FunctionId, NforFE.Info.FunctionId)));
+            var copy = XDocument.Load(Path.Combine(_dir, "Nessy.Applications.GateApp", "Nessy.Applications.GateApp.xml"));
+            Assert.Equal(2, copy.Descendants().Count(e => e.Name.LocalName == "Position"));
+        }
+
+        [Fact]
         public void FEUICodeGenerator_writes_the_xaml_and_code_behind_of_one_class()
         {
             FEUICodeGenerator.Generate(new NfandFE(), _dir);
