@@ -172,8 +172,8 @@ namespace NessyFE.EncoderUI.BL
 
         public static bool PosDenominatorIsValid(IEncoderFE fe)
         {
-            // Min with 1 gives 0 when SpeedFactor is 0; the middle term then also becomes 0.
-            var posFactor1 = Math.Min(1, fe.MotionScaling.SpeedFactor.Value);
+            // Max with 1 lets SpeedFactor 0 act as 1, so the cycle-time term is still checked.
+            var posFactor1 = Math.Max(1, fe.MotionScaling.SpeedFactor.Value);
 
             // Each product must fit into 16 bits (at most 65535), and a zero denominator is
             // rejected.
