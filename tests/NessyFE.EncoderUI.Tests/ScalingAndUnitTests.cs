@@ -78,6 +78,20 @@ namespace NessyFE.EncoderUI.Tests
         }
 
         [Fact]
+        public void Scaling_assistant_shows_an_error_and_hands_nothing_over_when_the_denominator_overflows_32_bits()
+        {
+            var fe = Encoder(GlbMotionScalingAxisTypeValues.Rotation);
+            var assistant = (ScalingAssistantViewAdapter)new ScalingViewAdapter(fe, 4).CreateAssistant();
+            assistant.UserIncrPerRotation.Value = 100000u;
+
+            // 100000 increments * gear denominator 100000 does not fit into 32 bits.
+            assistant.GearFactorDenominator.Value = 100000u;
+
+            Assert.NotEmpty(assistant.GearFactorDenominator.Errors);
+            Assert.Equal(100000u, fe.UIMotionParam.PosDenominator.Value);
+        }
+
+        [Fact]
         public void Max_speed_difference_is_shown_and_entered_in_the_chosen_linear_unit()
         {
             var fe = Encoder(GlbMotionScalingAxisTypeValues.Linear);

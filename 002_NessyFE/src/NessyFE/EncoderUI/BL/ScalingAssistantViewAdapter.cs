@@ -76,9 +76,14 @@ namespace NessyFE.EncoderUI.BL
 		{
 			data.CommitValue();
 			// Validation runs before the update, so a value that overflows becomes a shown error
-			// first. UpdateAssiValues will still throw on it afterwards.
+			// first. The update and hand-over are skipped while any error is present.
 			_calc.ValidateAssiValues(UserIncrPerRotation.Value, GearFactorNumerator.Value, GearFactorDenominator.Value, MechanicFactorNumerator.Value, MechanicFactorDenominator.Value);
 			UpdateErrors();
+			if (_calc.IncrPerRotationErrors.Any() || _calc.GearFactorNumeratorErrors.Any() || _calc.GearFactorDenominatorErrors.Any()
+				|| _calc.MechanicFactorNumeratorErrors.Any() || _calc.MechanicFactorDenominatorErrors.Any())
+			{
+				return;
+			}
 			// TakeOver calls UpdateAssiValues again with the same values, so this call has no
 			// further effect.
 			_calc.UpdateAssiValues(UserIncrPerRotation.Value, GearFactorNumerator.Value, GearFactorDenominator.Value, MechanicFactorNumerator.Value, MechanicFactorDenominator.Value);
