@@ -212,6 +212,10 @@ namespace NessyFE.EncoderUI.BL
             }
             finally
             {
+                ScalingAssistantCalculator assiCalculator = RecalculateAssiValues();
+                UpdateAllParams(assiCalculator);
+                UpdateAssi();
+
                 UpdateErrors(unexpectedError);
             }
         }
