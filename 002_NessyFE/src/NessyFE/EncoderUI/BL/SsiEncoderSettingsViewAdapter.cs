@@ -121,7 +121,7 @@ namespace NessyFE.EncoderUI.BL
         private void SetFirstPosBit(SetValue data)
         {
             _calc.SetFirstPosBit((byte)data.NewValue);
-            data.CommitValue(_calc.FirstPosBit.CfgVal);
+            data.CommitValue(_calc.FirstPosBit.UserVal);
             UpdateAllParams();
             UpdateUIParamErrors();
             UpdateUIParamValueRange();
@@ -130,7 +130,7 @@ namespace NessyFE.EncoderUI.BL
         private void SetFirstRepPosBit(SetValue data)
         {
             _calc.SetFirstRepPosBit((byte)data.NewValue);
-            // Unlike the other setters, this commits the user value rather than the config value.
+            // Like SetFirstPosBit and unlike the other setters, this commits the user value rather than the config value.
             data.CommitValue( _calc.FirstRepPosBit.UserVal);
             UpdateAllParams();
             UpdateUIParamErrors();
