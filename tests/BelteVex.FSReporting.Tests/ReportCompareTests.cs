@@ -106,6 +106,19 @@ namespace BelteVex.FSReporting.Tests
             Assert.Equal("DifferRemoved", Mark("Module B", report));
         }
 
+        [Fact]
+        public void ALineAddedBeforeTheFirstOneIsMarkedInsideItsChapter()
+        {
+            var patcher = XmlDiffPatcher.CreateFromXml(FullReport(Documentation(Chapter(DocumentationType.Bom, "Parts list", "Module A", "Module B"))),
+                                                       FullReport(Documentation(Chapter(DocumentationType.Bom, "Parts list", "Module 0", "Module A", "Module B"))));
+            patcher.FilterDiffGram(true, true, true);
+            patcher.PatchXml();
+
+            var chapter = XDocument.Parse(patcher.Xml).Descendants("Chapter").Single();
+            Assert.Equal(new[] { "Module 0", "Module A", "Module B" }, chapter.Descendants("Label").Select(l => (string)l.Attribute("Caption")));
+            Assert.Equal("DifferAdded", (string)chapter.Descendants("Label").First().Attribute("DifferCssClass"));
+        }
+
         internal sealed class Provider : IDocumentationProvider
         {
             public List<IDocumentation> Parts { get; } = new List<IDocumentation>();

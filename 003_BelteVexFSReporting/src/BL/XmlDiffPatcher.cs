@@ -258,11 +258,15 @@ namespace BelteVex.FSReporting.BL
         private void HandleAdd(XElement diffGramElem, List<int> path, List<int> matches, int level)
         {
             var newPath = new List<int>(path);
-            newPath.AddRange(matches);
+            if (matches.Count > 0)
+            {
+                newPath.Add(matches.Last());
+            }
             DiffItems.Add(new DiffItem
                           {
                               ChangeType = ChangeType.Add,
                               Path = newPath,
+                              LeftElem = matches.Count == 0 ? XmlUtils.ElementFromPath(_leftXmlDoc, newPath) : null,
                               RightElem = diffGramElem
                           });
         }
@@ -339,7 +343,11 @@ namespace BelteVex.FSReporting.BL
                         for (var i = right.Elements().Count() - 1; i >= 0; i--)
                         {
                             var toAdd = right.Elements().ToList()[i];
-                            if (srcParent.Parent != null)
+                            if (item.LeftElem != null)
+                            {
+                                item.LeftElem.AddFirst(toAdd);
+                            }
+                            else if (srcParent.Parent != null)
                             {
                                 srcParent.AddAfterSelf(toAdd);
                             }
