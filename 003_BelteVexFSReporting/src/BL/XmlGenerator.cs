@@ -272,8 +272,8 @@ namespace BelteVex.FSReporting.BL
 
         /// <summary>
         /// This searches one level down: chapters nested inside the Section's top-level chapters.
-        /// Top-level chapters are never matched. It returns null when the Section has no chapters
-        /// or no title matches.
+        /// A top-level chapter is matched only when it is a dummy chapter (ID starts with
+        /// "ChapterD_"). It returns null when the Section has no chapters or no title matches.
         /// </summary>
         private static XPathNavigator FindDummyChapter(IXPathNavigable xmlDocument, string dummyChapterTitle)
         {
@@ -285,6 +285,12 @@ namespace BelteVex.FSReporting.BL
 
             do
             {
+                if (xPathNavigator0.GetAttribute("ID", "").StartsWith("ChapterD_", StringComparison.Ordinal) &&
+                    xPathNavigator0.GetAttribute("Titel", "") == dummyChapterTitle)
+                {
+                    return xPathNavigator0;
+                }
+
                 // The clone lets the inner scan move freely while the outer navigator keeps its
                 // place among the top-level chapters.
                 var xPathNavigator1 = xPathNavigator0.Clone();
