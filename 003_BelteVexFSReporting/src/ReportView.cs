@@ -1005,8 +1005,8 @@ namespace BelteVex.FSReporting
 
                 // The chapter tree is locked in compare mode, because the comparison uses the full
                 // report XML.
-                _treeViewReporting.Enabled = false;
-                _treeViewReporting.BackColor = SystemColors.Control;
+                _treeViewReporting.Enabled = !ReportCompareMode;
+                _treeViewReporting.BackColor = ReportCompareMode ? SystemColors.Control : SystemColors.Window;
             }
             else
             {
