@@ -65,10 +65,12 @@ namespace Norvatec.Nessy.Misc.ControlExtenderLib {
         /// When overridden in a derived class, is invoked whenever application code or internal processes (such as a rebuilding layout pass) call <see cref="M:System.Windows.Controls.Control.ApplyTemplate"/>. In simplest terms, this means the method is called just before a UI element displays in an application. For more information, see Remarks.
         /// </summary>
         public override void OnApplyTemplate() {
-            // Subscribes only when a template is applied. Data assigned after that point is not
-            // subscribed here; only the dependency-property callback refreshes for it. A repeated
-            // template application adds the handlers a second time.
+            // Subscribes when a template is applied. Data assigned after that point is subscribed
+            // by the dependency-property callback. Handlers are removed first so they are attached
+            // only once.
             if (ComplexExtenderData?.Items != null) {
+                ComplexExtenderData.Items.CollectionChanged -= Items_CollectionChanged;
+                ComplexExtenderData.PropertyChanged -= ComplexExtenderData_PropertyChanged;
                 ComplexExtenderData.Items.CollectionChanged += Items_CollectionChanged;
                 ComplexExtenderData.PropertyChanged += ComplexExtenderData_PropertyChanged;
             }
@@ -380,7 +382,20 @@ namespace Norvatec.Nessy.Misc.ControlExtenderLib {
         /// <param name="obj">The object.</param>
         /// <param name="e">The <see cref="DependencyPropertyChangedEventArgs"/> instance containing the event data.</param>
         public static void ComplexExtenderData_PropertyChanged(DependencyObject obj, DependencyPropertyChangedEventArgs e) {
-            ((ComplexExtender) obj).UpdateIconsAndPopup();
+            var ctrl = (ComplexExtender) obj;
+            var oldData = e.OldValue as IUiComplexExtenderData;
+            if (oldData?.Items != null) {
+                oldData.Items.CollectionChanged -= ctrl.Items_CollectionChanged;
+                oldData.PropertyChanged -= ctrl.ComplexExtenderData_PropertyChanged;
+            }
+            var newData = e.NewValue as IUiComplexExtenderData;
+            if (newData?.Items != null) {
+                newData.Items.CollectionChanged -= ctrl.Items_CollectionChanged;
+                newData.PropertyChanged -= ctrl.ComplexExtenderData_PropertyChanged;
+                newData.Items.CollectionChanged += ctrl.Items_CollectionChanged;
+                newData.PropertyChanged += ctrl.ComplexExtenderData_PropertyChanged;
+            }
+            ctrl.UpdateIconsAndPopup();
         }
 
         /// <summary>
