@@ -21,14 +21,24 @@ namespace Norvatec.Nessy.Misc.ProgressWindow
 		{
 			lock (_lock)
 			{
-				if (_storedProgressInstance == null)
+				if (_storedProgressInstance != null)
 				{
-					// Creation is marshalled through UIContext.Send so the form is built on the UI
-					// thread even when a worker thread asks first.
-					_storedProgressInstance = UIContext.Send<IProgressWindow>(CreateInstance);
+					return _storedProgressInstance;
 				}
-				return _storedProgressInstance;
 			}
+			// Creation is marshalled through UIContext.Send so the form is built on the UI
+			// thread even when a worker thread asks first.
+			return UIContext.Send<IProgressWindow>(() =>
+			{
+				lock (_lock)
+				{
+					if (_storedProgressInstance == null)
+					{
+						_storedProgressInstance = CreateInstance();
+					}
+					return _storedProgressInstance;
+				}
+			});
 		}
 
 		private static IProgressWindow ThreadSafeCreateDebugInstanceCore()
