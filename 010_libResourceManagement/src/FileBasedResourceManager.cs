@@ -57,17 +57,22 @@ namespace lib.ResourceManagement
             ResourceSet ret;
             // Null results are memoised too, so a file added after its culture was first requested
             // is not seen by this instance.
-            if (this._optimizedResourceSets.TryGetValue(culture, out ret))
-                return ret;
+            lock (this._optimizedResourceSets)
+            {
+                if (this._optimizedResourceSets.TryGetValue(culture, out ret))
+                    return ret;
+            }
             try
             {
                 ret = InternalGetResourceSetCore(culture, createIfNotExists, tryParents);
-                this._optimizedResourceSets[culture] = ret;
+                lock (this._optimizedResourceSets)
+                    this._optimizedResourceSets[culture] = ret;
                 return ret;
             }
             catch(MissingManifestResourceException)
             {
-                this._optimizedResourceSets[culture] = null;
+                lock (this._optimizedResourceSets)
+                    this._optimizedResourceSets[culture] = null;
                 return null;
             }
         }
