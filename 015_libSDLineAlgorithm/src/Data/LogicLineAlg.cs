@@ -945,7 +945,7 @@ namespace lib.SD.LineAlgorithm.Data
 
             // The scan ran off the top without finding a blocking cell, so the top of the area
             // bounds the line.
-            if (i < 0)
+            if (vertexCollectPartner == null || vertexCollectPartner.AllowsLinePassing(isXPos))
             {
                 Debug.Assert(i == -1);
                 stretchFactor = CalculateStretchFactorsFromDistanceAndRelPosSum(vertexCollect.GetItsHelpLine(!isXPos).Coordinate, vertexCollect.GetMaxRelPos(isXPos));
@@ -1567,7 +1567,14 @@ namespace lib.SD.LineAlgorithm.Data
         {
             PortVertex inPort;
             if (!_itsInPorts.TryGetValue(connection, out inPort))
-            throw new FieldAccessException("A corresponding inner inPort for a connection does not exists. Connection: " + connection);
+            {
+              if (localException == null)
+              {
+                localException = new CouldNotCalculateLinesException("Inner error at write back", new FieldAccessException("A corresponding inner inPort for a connection does not exists. Connection: " + connection));
+              }
+              connection.CreateNewBendPoint((PointCollection)null);
+              continue;
+            }
 
           if (!inPort.ItsSearchVertex.HasPreceedingVertex())
           {
