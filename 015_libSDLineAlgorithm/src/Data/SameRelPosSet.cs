@@ -121,11 +121,11 @@ namespace lib.SD.LineAlgorithm.Data
                 }
                 else if (IsCloserToHelpLineAs(behindOfLowerParent)>0)
                 {
-                    isAboveSameRelPosSet = isAboveSameRelPosSet || PutItIntoItsOrderPosition(behindOfLowerParent._sameRelPosSetThatMustBeAdaptedAfterwards, true);
+                    isAboveSameRelPosSet = PutItIntoItsOrderPosition(behindOfLowerParent._sameRelPosSetThatMustBeAdaptedAfterwards, true) || isAboveSameRelPosSet;
                 }
                 else
                 {
-                isAboveSameRelPosSet = isAboveSameRelPosSet || PutItIntoItsOrderPosition(behindOfLowerParent._sameRelPosSetThatMustBeAdaptedAfterwards, false);
+                isAboveSameRelPosSet = PutItIntoItsOrderPosition(behindOfLowerParent._sameRelPosSetThatMustBeAdaptedAfterwards, false) || isAboveSameRelPosSet;
                 }
             }
             // Removal waits until after the loop, because removing from the set while enumerating
