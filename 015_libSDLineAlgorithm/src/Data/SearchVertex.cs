@@ -214,7 +214,8 @@ namespace lib.SD.LineAlgorithm.Data{
 					edge = edgeBuffer;
 					bidirectionalEdgeTarget = (SearchVertex) edge.GetTargetVertex();
 					if (bidirectionalEdgeTarget.IsHorizontal == IsHorizontal){
-						if (bidirectionalEdgeTarget.GetItsSearchCollect() == GetItsSearchCollect() &&
+						if (!bidirectionalEdgeTarget.IsPortVertex &&
+							bidirectionalEdgeTarget.GetItsSearchCollect() == GetItsSearchCollect() &&
 							bidirectionalEdgeTarget._itsSearchVertexPair.IsLineCloserThan(IsHorizontal,_itsSearchVertexPair)){
 							returnValues.Add(graph.AddWeightedEdgeFromTo(this, 0, bidirectionalEdgeTarget, MakeZeroCrossingEdgesBidirection));
 						} else{
