@@ -263,9 +263,9 @@ namespace lib.SD.LineAlgorithm.Data {
         }
 
         /// <summary>
-        /// Returns a signed difference, not just -1, 0 or 1. With equal line and offset, -1 means
+        /// Returns a signed difference, not just -1, 0 or 1. With equal line and offset, 1 means
         /// the backward links reach compareVertex. Otherwise the forward links must reach it, and
-        /// -1 is returned in that case too.
+        /// -1 is returned in that case.
         /// </summary>
         public int Compare(bool inXdirection, SearchVertexPair compareVertex) {
             IHelpLine compareHelpLine = compareVertex._itsVerticeCollect.GetItsHelpLine(!inXdirection);
@@ -276,7 +276,7 @@ namespace lib.SD.LineAlgorithm.Data {
                     var toCompareVertexPointers = new HashSet<SearchVertexPair>();
                     AddAllPointerReachableVertexPair(toCompareVertexPointers, inXdirection, false);
                     if (toCompareVertexPointers.Contains(compareVertex)) {
-                        return -1;
+                        return 1;
                     }
 
                     // The backward walk adds this pair to the set, so this check has to come after
