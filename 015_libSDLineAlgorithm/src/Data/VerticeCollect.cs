@@ -700,9 +700,9 @@ namespace lib.SD.LineAlgorithm.Data
         private void PathExists(bool horizontal, bool fromLowerPos, int relPos)
         {
             int addValue = 1;
-            // This compares with the Y maximum even for horizontal paths, so the X flags 4 and 8
-            // also depend on _maxRelYPos.
-            if (relPos == _maxRelYPos) addValue |= 4;
+            // A horizontal path is offset in Y and a vertical one in X, so each compares with the
+            // maximum of its own offset.
+            if (relPos == (horizontal ? _maxRelYPos : _maxRelXPos)) addValue |= 4;
             if (!fromLowerPos) addValue <<=1;
             if (!horizontal) addValue <<=4;
                 lineDirectionOfMaxRelPos |= addValue;
