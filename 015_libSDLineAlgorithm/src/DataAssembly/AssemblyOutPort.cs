@@ -355,7 +355,10 @@ namespace lib.SD.LineAlgorithm.DataAssembly
                 else
                 {
                     bendPointsMulticast.RemoveAt(bendPointsMulticast.Count - 1);
-                    bendPointsMulticast.RemoveAt(0);
+                    if (bendPointsMulticast.Count > 0)
+                    {
+                        bendPointsMulticast.RemoveAt(0);
+                    }
                 }
             }
             foreach (IConnectionForAssemblyLineAlg connection in _itsConnections)
