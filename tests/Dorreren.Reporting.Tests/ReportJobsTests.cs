@@ -73,6 +73,19 @@ namespace Dorreren.Reporting.Tests
         }
 
         [Fact]
+        public void AWrapperChapterAsTheFirstChapterHoldsItsDocumentation()
+        {
+            var reporting = ReportingFactory.CreateReporting();
+            reporting.DocumentationProvider = new TestDocumentationProvider()
+                .Add(DocumentationType.CpuModule, DocumentationOption.Logic, TestDocumentationProvider.Chapter("Logic page 1", "-"));
+
+            var report = XDocument.Parse(reporting.CreateReport(new CreateReportArgs(null, null)).XmlReport);
+
+            var logic = report.Descendants("Chapter").Single(c => (string)c.Attribute("Titel") == "Logic page 1");
+            Assert.Equal("#cl0CPU", (string)logic.Parent.Attribute("Titel"));
+        }
+
+        [Fact]
         public void HtmlPreviewShowsChaptersTextAndImages()
         {
             TestDocumentationProvider provider;

@@ -303,6 +303,11 @@ namespace Dorreren.Reporting.BL
             // Unterkapitel aller Kapitel nach Titel durchsuchen
             do
             {
+                if (docNavigator.GetAttribute("Titel", "") == dummyChapterTitle
+                    && docNavigator.GetAttribute("ID", "").StartsWith("ChapterD_", StringComparison.Ordinal))
+                {
+                    return docNavigator.Clone();
+                }
                 var navigator = docNavigator.Clone(); // position merken
                 if (navigator.MoveToChild("Chapter", ""))
                 {
@@ -316,8 +321,9 @@ namespace Dorreren.Reporting.BL
                 }
             } while (docNavigator.MoveToNext("Chapter", ""));
 
-            // Only chapters one level below the top-level chapters are searched, so a wrapper is
-            // found only where FindDummyChapterInsertPosition nests it. A wrapper placed at any
+            // Chapters one level below the top-level chapters are searched, plus top-level
+            // wrappers, which FindDummyChapterInsertPosition places there while the section has
+            // no chapter yet. A wrapper placed at any
             // other depth would not be found, and a second one with the same title would be
             // created.
             return null;
