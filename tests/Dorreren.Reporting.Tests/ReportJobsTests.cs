@@ -86,6 +86,24 @@ namespace Dorreren.Reporting.Tests
         }
 
         [Fact]
+        public void ImageSizesKeepTheirDecimalPointUnderACommaCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (var image = TestDocumentationProvider.RedImage())
+                {
+                    Assert.Contains("ImageHeight_PDF=\"0.5291666cm\"", ReportHelper.CreateImageXml(image, "", 1, "center"));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void HtmlPreviewShowsChaptersTextAndImages()
         {
             TestDocumentationProvider provider;

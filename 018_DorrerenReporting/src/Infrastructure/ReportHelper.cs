@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Security;
@@ -51,12 +52,15 @@ namespace Dorreren.Reporting.Infrastructure
         {
             int currCount;
 
-            lock (_lock) { currCount = ++_counter; }
-
-            if (currCount == 1)
+            lock (_lock)
             {
-                _tempFolder = GetUniqueTempFolder();
-                Directory.CreateDirectory(_tempFolder);
+                currCount = ++_counter;
+
+                if (currCount == 1)
+                {
+                    _tempFolder = GetUniqueTempFolder();
+                    Directory.CreateDirectory(_tempFolder);
+                }
             }
         }
 
@@ -66,12 +70,15 @@ namespace Dorreren.Reporting.Infrastructure
 
             // Deletes the folder and everything saved into it, so image paths returned earlier
             // become invalid once the count reaches zero.
-            lock (_lock) { currCount = --_counter; }
-
-            if (currCount == 0)
+            lock (_lock)
             {
-                Directory.Delete(_tempFolder, true);
-                _tempFolder = null;
+                currCount = --_counter;
+
+                if (currCount == 0)
+                {
+                    Directory.Delete(_tempFolder, true);
+                    _tempFolder = null;
+                }
             }
         }
 
@@ -153,7 +160,7 @@ namespace Dorreren.Reporting.Infrastructure
             // The same file path fills the normal and hi-res attributes. Description and
             // displayAlign are inserted unescaped, so callers must pass XML-safe text.
             return string.Format("<Image Description=\"{0}\" ResourceFileName=\"{1}\" ResourceFileName_HiRes=\"{1}\" URL_HiRes=\"{1}\" IDRef=\"\" IDRef_HiRes=\"\" ImageRefColumnNr=\"{2}\" ImageHeight_PDF=\"{3}cm\" ImageHeight_StdSource_Pix=\"{4}\" ImageWidth_PDF=\"{5}cm\" ImageWidth_StdSource_Pix=\"{6}\" DisplayAlign=\"{7}\" TextAlign=\"left\" VisibleCondition=\"0\" />",
-                                 description, imageFile, imageColumnNr, pdfSize.Height, img.Height, pdfSize.Width, img.Width, displayAlign);
+                                 description, imageFile, imageColumnNr, pdfSize.Height.ToString(CultureInfo.InvariantCulture), img.Height, pdfSize.Width.ToString(CultureInfo.InvariantCulture), img.Width, displayAlign);
         }
 
         /// <summary>
