@@ -58,6 +58,10 @@ namespace Dorreren.Reporting
 
 		private bool _isUpdating;
 
+		// progress window of the running pdf report
+
+		private IProgressWindow _pdfProgressWindow;
+
 		#region Designer fields
 
 		private IContainer components;
@@ -129,7 +133,7 @@ namespace Dorreren.Reporting
 		private static IProgressWindow CreateProgressWindow()
 		{
 			// Each report run gets its own window with buttons hidden and disabled; the completed
-			// handlers dispose it and clear the property.
+			// handlers dispose it and clear the reference.
 			IProgressWindow progressWindow = ProgressFactory.ThreadSafeCreateInstance();
 
 			progressWindow.ClearItems();
@@ -354,15 +358,20 @@ namespace Dorreren.Reporting
 		/// <param name="showPdfDialog">Indicates if the generated pdf file should be shown.</param>
 		private void CreatePdfReport(string destinationFilePath, bool showPdfDialog)
 		{
+			// A second click while this worker runs is ignored, because RunWorkerAsync throws on a
+			// busy worker.
+			if (_pdfReportBackgroundWorker.IsBusy)
+			{
+				return;
+			}
+
 			var e = new BeforeCreatingReportEventArgs();
 
 			OnBeforeCreatingReport(e);
-			// Unlike UpdateViewCore there is no busy check here; a second click while this worker
-			// runs makes RunWorkerAsync throw.
-			ProgressWindow = CreateProgressWindow();
+			_pdfProgressWindow = CreateProgressWindow();
 
 			var createPdfArgs = new PdfReportData(
-				new CreateReportArgs(ProgressWindow, e.ReportXmlOverride, destinationFilePath),
+				new CreateReportArgs(_pdfProgressWindow, e.ReportXmlOverride, destinationFilePath),
 				showPdfDialog);
 
 			_pdfReportBackgroundWorker.RunWorkerAsync(createPdfArgs);
@@ -386,8 +395,8 @@ namespace Dorreren.Reporting
 
 		private void PdfReportBackgroundWorker_RunWorkerCompleted(Object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			ProgressWindow.Dispose();
-			ProgressWindow = null;
+			_pdfProgressWindow.Dispose();
+			_pdfProgressWindow = null;
 
 			if (e.Error == null)
 			{
