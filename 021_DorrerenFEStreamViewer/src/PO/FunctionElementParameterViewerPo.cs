@@ -84,6 +84,8 @@ namespace Dorreren.FE.StreamViewer.PO
         /// </summary>
         private void UpdateParamViewCore(List<ConfigStreamItem> configStreamItems)
         {
+            try
+            {
             //clear data grid view
             _workItem.Services.Get<IUiSyncronizer>().Post(new MethodInvoker(() =>
             {
@@ -128,8 +130,12 @@ namespace Dorreren.FE.StreamViewer.PO
                 }
             }
 
+            }
+            finally
+            {
             //refresh view
             _workItem.Services.Get<IUiSyncronizer>().Post(new MethodInvoker(_dataGridView.ResumeLayout));
+            }
         }
 
         /// <summary>
