@@ -23,6 +23,8 @@ namespace Dorreren.FE.StreamViewer.PO
         const int Ystartpos = 5;
         IList<MarkByte> _markBytes;
         MarkByte _markByte;
+        readonly Font _regularFont = new Font("Arial", 8);
+        readonly Font _boldFont = new Font("Arial", 8, FontStyle.Bold);
         IContainer components;
         DbPanel _panel_NessyStream;
 
@@ -144,13 +146,13 @@ namespace Dorreren.FE.StreamViewer.PO
             foreach (DrawItemClass drawItemClass in _drawItemClasses)
             {
                 Color c = Color.Black;
-                // A font is created per cell because bold and regular cells need different fonts.
-                Font f = new Font("Arial", 8);
+                // Bold and regular cells share one of two fonts owned by this control.
+                Font f = _regularFont;
                 if(IsHighligtedLight(drawItemClass.BytePos))
                     c = Color.Green;
                 if (IsHighligtedDark(drawItemClass.BytePos))
                 {
-                    f = new Font("Arial", 8, FontStyle.Bold);
+                    f = _boldFont;
                     c = Color.Blue;
                 }
                 drawItemClass.Font = f;
@@ -181,7 +183,8 @@ namespace Dorreren.FE.StreamViewer.PO
                     copyText.Append(drawItemClass.Text);
                 }
 
-                Clipboard.SetText(copyText.ToString());
+                if (copyText.Length > 0)
+                    Clipboard.SetText(copyText.ToString());
                 return true;
             }
 
@@ -193,6 +196,11 @@ namespace Dorreren.FE.StreamViewer.PO
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                _regularFont.Dispose();
+                _boldFont.Dispose();
             }
             base.Dispose(disposing);
         }
