@@ -22,7 +22,7 @@ namespace Dorreren.FE.FE.ProtectionAreas
             // A null delegate means no match, but writing would still invoke it and throw.
             if (_getTI == null) { return false; }
             var ti2 = _getTI();
-            return ReferenceEquals(ti2, ti);
+            return ti2 != null && ReferenceEquals(ti2.LengthTI, ti);
         }
 
         protected override void WriteCrcRelevantDataCore(FEBase fe, NessyStreamWriter writer)
