@@ -18,9 +18,8 @@ namespace Dorreren.FE.Helper
             var i = 0;
             foreach (var element in source)
             {
-                // Calls Equals on the element, so a null element in the sequence throws a
-                // NullReferenceException instead of matching a null item.
-                if (element.Equals(item))
+                // Uses the default equality comparer, so a null element matches only a null item.
+                if (EqualityComparer<T>.Default.Equals(element, item))
                     return i;
                 i++;
             }
