@@ -62,7 +62,7 @@ namespace Dorreren.FE.Interfaces
             receivedUIParams.ChangedUIParams = Enumerable.Empty<IFEUIParameter>();
             // SourceFE is cleared only when the first input has no source, so clearing any other
             // input leaves it as it was.
-            if (this[0] == null)
+            if (this[0].SourceOutput == null)
                 SourceFE = null;
         }
 
