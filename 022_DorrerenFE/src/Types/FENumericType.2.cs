@@ -81,8 +81,17 @@ namespace Dorreren.FE.Types
 			// Value is set before DefaultValue, and each setter checks only itself. If either is
 			// out of range, the object keeps the new bounds and whatever was assigned before the
 			// failure.
-			Value = value;
+			SetValueOrThrow(value);
 			DefaultValue = defaultValue;
+		}
+
+		/// <summary>Sets the value; an out-of-range value throws and keeps the old value.</summary>
+		private void SetValueOrThrow (T value)
+		{
+			string errorMessage;
+			if (!CanAssignValue(value, out errorMessage))
+				throw ErrorHandler.PreThrow(new ArgumentOutOfRangeException(null, errorMessage));
+			Value = value;
 		}
 
 		/// <summary>The C# runtime type</summary>
@@ -149,8 +158,8 @@ namespace Dorreren.FE.Types
 				if (Traits.AreEqual(_value, value)) return;
 
 				string errorMessage;
-				// An out-of-range value is not thrown as an error. It shows a message box and
-				// keeps the old value, so non-interactive callers get no failure signal.
+				// An out-of-range value shows a message box and keeps the old value. Init and the
+				// binary read use SetValueOrThrow, so they throw instead.
 				if (!CanAssignValue(value, out errorMessage))
 				{
 					MessageBox.Show(errorMessage);
@@ -384,21 +393,20 @@ namespace Dorreren.FE.Types
 		private void ReadFloatingPointNumber (NessyStreamReader reader)
 		{
 			var value = reader.ReadFloatingPoint(BitWidth);
-			// Goes through the Value setter, so a value read outside the bounds is rejected with a
-			// message box and not stored.
-			Value = NumericTypeHelper.CastNumber<T>(value);
+			// A value read outside the bounds is rejected with an exception and not stored.
+			SetValueOrThrow(NumericTypeHelper.CastNumber<T>(value));
 		}
 
 		private void ReadSignedNumber (NessyStreamReader reader)
 		{
 			var value = reader.ReadSigned(BitWidth);
-			Value = NumericTypeHelper.CastNumber<T>(value);
+			SetValueOrThrow(NumericTypeHelper.CastNumber<T>(value));
 		}
 
 		private void ReadUnsignedNumber (NessyStreamReader reader)
 		{
 			var value = reader.ReadUnsigned(BitWidth);
-			Value = NumericTypeHelper.CastNumber<T>(value);
+			SetValueOrThrow(NumericTypeHelper.CastNumber<T>(value));
 		}
 
 		protected override void WriteToCore (NessyStreamWriter writer)
@@ -491,6 +499,11 @@ namespace Dorreren.FE.Types
 					t.MaxValue = ParseValueCore(info, false);
 				}
 			}
+
+			if (takeOverMinMaxValues && !AreBoundsChecksDisabled &&
+				(Traits.IsSmallerThan(t.Value, t.MinValue) || Traits.IsLargerThan(t.Value, t.MaxValue)))
+				throw new SerializationException(string.Format("Couldn't deserialize numeric type '{0}': The value {1} is outside the range {2} .. {3}.",
+					Name, t.Value, t.MinValue, t.MaxValue));
 
 			// save - it's committed later
 			info[this] = t;
