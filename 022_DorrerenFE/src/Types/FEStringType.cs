@@ -283,9 +283,9 @@ namespace Dorreren.FE.Types
 
         protected override void ParseCore(FETypeDeserialization info, bool takeOverMinMaxValues)
         {
-            // Inside the quotes only plain characters, \\ and \' are accepted. A \0 escape
-            // produced by EscapeValue does not match, so text holding binary zeros fails to parse.
-            const string pattern = @"^'(([^'\\]|\\\\|\\')*)'";
+            // Inside the quotes only plain characters, \\, \' and \0 are accepted, matching the
+            // escapes produced by EscapeValue.
+            const string pattern = @"^'(([^'\\]|\\\\|\\'|\\0)*)'";
             Match m = Regex.Match(info.RemainingValue, pattern);
 
             if(!m.Success)
@@ -320,11 +320,13 @@ namespace Dorreren.FE.Types
         /// </summary>
         private static string UnescapeValue(string value)
         {
-            // Replace every \' by ' and every \\ by \.
-            return Regex.Replace(value, @"(\\')|(\\\\)", match =>
+            // Replace every \' by ', every \\ by \ and every \0 by a binary zero.
+            return Regex.Replace(value, @"(\\')|(\\\\)|(\\0)", match =>
             {
                 if(match.Value == @"\'")
                     return "'";
+                else if(match.Value == @"\0")
+                    return "\0";
                 else if(match.Value == @"\\")
                     return @"\";
                 return match.Value;
