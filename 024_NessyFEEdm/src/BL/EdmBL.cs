@@ -53,7 +53,7 @@ namespace NessyFE.Edm.BL
             // is off.
             feedbackDelayUi.Interval = 4;
             feedbackDelayUi.DefaultValue = _fe.MaxFeedbackDelay.DefaultValue;
-            feedbackDelayUi.MinValue = 100;
+            feedbackDelayUi.MinValue = _fe.MaxFeedbackDelay.Value != 0 ? (UInt16) 100 : (UInt16) 0;
             feedbackDelayUi.MaxValue = 1000;
             _feedbackDelay.UIData.Label = EdmResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
           
