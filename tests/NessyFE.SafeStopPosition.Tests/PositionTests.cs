@@ -112,6 +112,23 @@ namespace NessyFE.SafeStopPosition.Tests
         }
 
         [Fact]
+        public void ReReferencePosition_EditedInItsRow_IsStoredNormalizedOnce()
+        {
+            var (block, fe) = Place<NfpbrFE>("NessyFE.PositionByReference.dll", 1);
+            using (var motion = new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI))
+            using (var bl = new ReferencingBL(fe, motion, block.FunctionBlockInOutputs))
+            {
+                bl.InsertPositionValue(10.0);
+                bl.InsertPositionValue(30.0);
+
+                bl.PositionList.Single(p => p.ID == 2).UpperLimitValue.Value = 20.0;
+
+                Assert.Equal(new[] { (int)motion.ToNormalizedRoundedPositionValue(20), (int)motion.ToNormalizedRoundedPositionValue(30) },
+                    fe.ReReferencePositions.AllElements.Take((int)fe.ReReferencePositions.Length).Select(p => p.Value));
+            }
+        }
+
+        [Fact]
         public void ReferencePosition_OutsideTheWrapAroundRange_AndAnOffsetBelowMinusThePeriod_AreReported()
         {
             var (block, fe) = Place<NfpbrFE>("NessyFE.PositionByReference.dll");

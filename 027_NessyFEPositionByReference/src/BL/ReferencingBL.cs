@@ -494,7 +494,7 @@ namespace NessyFE.PositionByReference.BL
             if (!insertPosId.HasValue  && isInsertOperation)
                 return false;
 
-            if (insertPosId.HasValue && insertPosId.Value < positionID)
+            if (insertPosId.HasValue && insertPosId.Value < posIndex)
                 return false;
 
             if (positionBelow.HasValue && positionBelow.Value >= position)
@@ -586,7 +586,7 @@ namespace NessyFE.PositionByReference.BL
         private void SetPositionRange(SetValue data)
         {
             UiValueToParameterConverter.SetPositionValue(_nf.ReReferencePositions[(int) data.UIData.Data - 2], data, MotionUiAdapter);
-            SetPositionIDValue((int)data.UIData.Data, _nf.ReReferencePositions[(int)data.UIData.Data - 2].Value);
+            SetPositionIDValue((int)data.UIData.Data, MotionUiAdapter.FromNormalizedPositionValue(_nf.ReReferencePositions[(int)data.UIData.Data - 2].Value));
             UpdatePositionRangeList();
         }
 
