@@ -65,7 +65,7 @@ namespace NessyFE.PositionByReference.Factory
             // input uses the default; their check flags also differ.
             _unitsVM.InitMotionInputs(
                 new UnitMotionInVM(nf.MotionIn.Name, _inMotion, PlausiCheckMotionInputs.GetCheckFlagsForMotionIn(), true),
-                new UnitMotionInVM(nf.InMotionShiftCompensation.Name, _inMotionShiftCompensation, PlausiCheckMotionInputs.GetCheckFlagsForMotionInShiftCompensation()),
+                new UnitMotionInVM(nf.MotionInShiftCompensation.Name, _inMotionShiftCompensation, PlausiCheckMotionInputs.GetCheckFlagsForMotionInShiftCompensation()),
                 new AdditionalCheckForErrorsOnUnitPage((vm, feParam) => CheckUnitPageForAdditionalErrors(nf, vm, feParam)));
             // Axis type and units are taken from Motion In, while wrap-around is taken from the
             // shift-compensation input; either adapter may be null when nothing is connected.
