@@ -100,7 +100,7 @@ namespace NessyFE.ValveMonitoring.BL {
       // lowers the minimum to 0 so the stored 0 stays within range.
       maxSwitchOnFeedbackDelayData.Interval = 4;
       maxSwitchOnFeedbackDelayData.DefaultValue = _fe.MaxOnFeedbackTime.DefaultValue;
-      maxSwitchOnFeedbackDelayData.MinValue = 50;
+      maxSwitchOnFeedbackDelayData.MinValue = _fe.MaxOnFeedbackTime.Value != 0 ? (ushort)50 : (ushort)0;
       maxSwitchOnFeedbackDelayData.MaxValue = 10000;
       _maxSwitchOnFeedbackDelay.UIData.Label = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       // When the numeric value changes, for example because a template is loaded, the enable flag
@@ -111,7 +111,7 @@ namespace NessyFE.ValveMonitoring.BL {
       var maxSwitchOffFeedbackDelayData = (NumericUIData<ushort>)_maxSwitchOffFeedbackDelay.UIData;
       maxSwitchOffFeedbackDelayData.Interval = 4;
       maxSwitchOffFeedbackDelayData.DefaultValue = _fe.MaxOffFeedbackTime.DefaultValue;
-      maxSwitchOffFeedbackDelayData.MinValue = 50;
+      maxSwitchOffFeedbackDelayData.MinValue = _fe.MaxOffFeedbackTime.Value != 0 ? (ushort)50 : (ushort)0;
       maxSwitchOffFeedbackDelayData.MaxValue = 10000;
       _maxSwitchOffFeedbackDelay.UIData.Label = NessyFE.ValveMonitoring.VamResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
       _maxSwitchOffFeedbackDelay.UIData.PropertyChanged += OnUIDataMaxSwitchOffFeedbackDelayChanged;
