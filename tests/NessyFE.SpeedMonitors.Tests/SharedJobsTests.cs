@@ -43,6 +43,16 @@ namespace NessyFE.SpeedMonitors.Tests
             Assert.All(sdm.Concat(sdpm), d => Assert.False(string.IsNullOrEmpty(d.FunctionBlockInfo.Name)));
         }
 
+        [Fact]
+        public void SdmV2_ErrorBitOnline_MarksTheBlockInError()
+        {
+            var monitor = (IFunctionElementOnlineMonitor)Load("NessyFE.SpeedDirMon.dll", out _)[1];
+            var fe = new Nfsdmv2FE();
+            Assert.False(monitor.IsFeInErrorState(fe));
+            fe.Diagspace.Info.Error.Value = NessyFE.SpeedDirMonV2.Diagspace.Nfsdmv2DiagspaceInfoErrorValues.True;
+            Assert.True(monitor.IsFeInErrorState(fe));
+        }
+
         /// <summary>Non-default parameters of each FE, and the routing of its first input.</summary>
         internal static void Configure(IFEBase fe)
         {

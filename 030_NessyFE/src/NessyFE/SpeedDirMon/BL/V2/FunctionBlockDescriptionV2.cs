@@ -273,6 +273,11 @@ namespace NessyFE.SpeedDirMon.BL.V2
         /// </summary>
         public override bool IsFeInErrorState(IFEBase baseFe)
         {
+            var sdmV2 = baseFe as Nfsdmv2FE;
+            if (sdmV2 != null)
+            {
+                return sdmV2.Diagspace.Info.Error.Value == NessyFE.SpeedDirMonV2.Diagspace.Nfsdmv2DiagspaceInfoErrorValues.True;
+            }
             var sdm = baseFe as SdmFE;
             if (sdm != null)
             {
