@@ -161,10 +161,10 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO
       e.Graphics.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
       e.Graphics.Clear(Color.White);    
 
-      // The item is drawn only on the first paint after it changes. _lastdrawableItem records what
+      // The item is drawn on every paint. _lastdrawableItem records what
       // was drawn. When the item is cleared, the status label and the parameter list are reset
       // once.
-      if (_drawableItem != null && _drawableItem != _lastdrawableItem)
+      if (_drawableItem != null)
         {
         _lastdrawableItem = _drawableItem;
 
