@@ -72,7 +72,7 @@ namespace NessyFE.Or.BL
 
             // Pages are inserted in the order report, parameters, user comment.
             cfg.InsertConfigPage(functionBlock, fbInOut, factory.CreateReportPage(), null, false, readOnly, false, false);
-            cfg.InsertConfigPage(functionBlock, fbInOut, factory.CreateParameterPage(), null, true, false, false, false);
+            cfg.InsertConfigPage(functionBlock, fbInOut, factory.CreateParameterPage(), null, true, readOnly, false, false);
             cfg.InsertConfigPage(functionBlock, fbInOut, FeUserCommentPageVM.Create(), null, false, false, false, false);
 
             return cfg;
