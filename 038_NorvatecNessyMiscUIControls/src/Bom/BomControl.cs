@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using FSInterfaces.V1.Element;
 using FSInterfaces.V1.TagName;
@@ -38,6 +39,9 @@ namespace Norvatec.Nessy.Misc.UIControls.Bom
         private IObjectWithApplicationName _boundObjectWithApplicationName;
         private IObjectWithBomInfo _boundObjectWithBomInfo;
         private ITagName _boundTagName;
+
+        // Visibility each control was given by SetControlState, independent of its parents.
+        private static readonly ConditionalWeakTable<Control, object> _ownVisibility = new ConditionalWeakTable<Control, object>();
 
         public BomControl()
         {
@@ -341,7 +345,9 @@ namespace Norvatec.Nessy.Misc.UIControls.Bom
             System.Diagnostics.Debug.Assert(ctrl != null);
 
             // Determine the state of the TextBox
-            if (!ctrl.Visible)
+            object ownVisible;
+            bool isVisible = _ownVisibility.TryGetValue(ctrl, out ownVisible) ? (bool)ownVisible : ctrl.Visible;
+            if (!isVisible)
             {
                 return BomControlState.Hidden;
             }
@@ -371,7 +377,10 @@ namespace Norvatec.Nessy.Misc.UIControls.Bom
             System.Diagnostics.Debug.Assert(ctrl != null);
 
             // Configure the visibility of the TextBox
-            ctrl.Visible = (state == BomControlState.Default || state == BomControlState.ReadOnly);
+            bool visible = (state == BomControlState.Default || state == BomControlState.ReadOnly);
+            ctrl.Visible = visible;
+            _ownVisibility.Remove(ctrl);
+            _ownVisibility.Add(ctrl, visible);
 
             // Permit just the readonly states to NOT apply to label controls
             if (ctrl is Label)
