@@ -191,7 +191,7 @@ namespace Norvatec.Nessy.Misc.UIControls.Bom
             _pnl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 4F));
             _pnl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             _pnl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            _pnl.Controls.Add(_txtApplicationName, 1, 1);
+            _pnl.Controls.Add(_txtApplicationName, 2, 1);
             _pnl.Controls.Add(_lblApplicationName, 1, 1);
             _pnl.Controls.Add(_lblTagName, 1, 2);
             _pnl.Controls.Add(_txtManufacturer, 2, 8);
