@@ -130,6 +130,28 @@ namespace Norvatec.Nessy.Misc.UIControls.Tests
             }
         }
 
+        [Fact]
+        public void ATitleTooLongForItsBoxIsStillDrawn()
+        {
+            var container = new ByteContainerDrawable { BoundingRectangle = new Rectangle(0, 0, 200, 60), TitleBounds = new Rectangle(10, 10, 60, 14) };
+            using (var blank = new Bitmap(200, 60))
+            using (var titled = new Bitmap(200, 60))
+            {
+                using (var g = Graphics.FromImage(blank))
+                    container.Draw(g);
+                container.Title = "Safety input module with a long descriptive title";
+                using (var g = Graphics.FromImage(titled))
+                    container.Draw(g);
+
+                int drawn = 0;
+                for (int x = 10; x < 70; x++)
+                    for (int y = 10; y < 24; y++)
+                        if (blank.GetPixel(x, y) != titled.GetPixel(x, y))
+                            drawn++;
+                Assert.NotEqual(0, drawn);
+            }
+        }
+
         private static Bitmap Solid(Color color)
         {
             var bitmap = new Bitmap(12, 12);

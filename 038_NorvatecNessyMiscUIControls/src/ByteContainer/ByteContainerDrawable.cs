@@ -234,9 +234,10 @@ namespace Norvatec.Nessy.Misc.UIControls.ByteContainer
 						// rejects sizes needing more lines than fit.
 						SizeF textSize = graphics.MeasureString(text, font, rect.Width);
 
-						if (textSize.Width <= rect.Width && textSize.Height <= rect.Height)
+						if ((textSize.Width <= rect.Width && textSize.Height <= rect.Height) || size - 0.25f <= 6.0f)
 						{
-							// If text can be fully displayed with the current font size, draw string and exit loop
+							// If text can be fully displayed with the current font size, or this is the smallest size
+							// (where the format trims it), draw string and exit loop
 							graphics.DrawString(text, font, Brushes.Black, rect, format);
 
 							break;
