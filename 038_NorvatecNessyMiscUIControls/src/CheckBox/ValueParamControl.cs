@@ -25,9 +25,10 @@ namespace Norvatec.Nessy.Misc.UIControls.CheckBox
                 // Setting the same value again does nothing and raises no event.
                 if (this.CurrentState != value)
                 {
-                    this._chkValue.CheckState = BoolToCheckState(value);
-                    this._chkValue.Checked = value ?? false;
                     this._currentState = value;
+                    this._chkValue.CheckState = BoolToCheckState(value);
+                    if (value != null)
+                        this._chkValue.Checked = (bool)value;
                     this.OnCurrentStateChanged(EventArgs.Empty);
                     //enable/disable Numeric control
                     if (value != null)
