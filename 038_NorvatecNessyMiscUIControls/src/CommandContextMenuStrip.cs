@@ -294,7 +294,8 @@ namespace Norvatec.Nessy.Misc.UIControls
       base.OnOpening(e);
       // Handlers are attached per opening and removed on close, so items added between openings
       // are picked up.
-      RegisterClickEvents(true);
+      if (!e.Cancel)
+        RegisterClickEvents(true);
     }
 
     #endregion
