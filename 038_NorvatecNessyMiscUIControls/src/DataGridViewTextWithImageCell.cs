@@ -82,7 +82,7 @@ namespace Norvatec.Nessy.Misc.UIControls
       // Background is painted by hand so the selection color follows the cell's Selected state.
       if ((paintParts & DataGridViewPaintParts.Background) == DataGridViewPaintParts.Background)
       {
-        Color backgroundBrushColor = Selected ? cellStyle.SelectionBackColor : cellStyle.BackColor;
+        Color backgroundBrushColor = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionBackColor : cellStyle.BackColor;
         using (SolidBrush cellBackground = new SolidBrush(backgroundBrushColor))
         {
           graphics.FillRectangle(cellBackground, cellBounds);
@@ -109,7 +109,7 @@ namespace Norvatec.Nessy.Misc.UIControls
       }
       if (formattedValue != null)
       {
-        Color foreBrushColor = Selected ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
+        Color foreBrushColor = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
         using (SolidBrush valBrush = new SolidBrush(foreBrushColor))
         {
           // Single line, vertically centered, with an ellipsis when too long.
