@@ -357,6 +357,7 @@ namespace Norvatec.Nessy.Misc.UIControls
 			// User edits can change whether the value differs from DefaultValue, so the mask is
 			// rebuilt to add or remove the symbol. UpdateMask itself does not raise ValueChanged
 			// for this change because its inner Value assignment matches the value just read.
+			this._previousValue = this.Value;
 			this.UpdateMask();
 			this.OnValueChanged(EventArgs.Empty);
 		}
