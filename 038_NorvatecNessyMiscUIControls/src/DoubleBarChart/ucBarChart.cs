@@ -563,7 +563,7 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._pnlOuter.ColumnCount = 1;
             this._pnlOuter.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this._pnlOuter.Controls.Add(this._pnlInfo, 0, 0);
-            this._pnlOuter.Controls.Add(this._pnlCenter, 1, 0);
+            this._pnlOuter.Controls.Add(this._pnlCenter, 0, 1);
             this._pnlOuter.Dock = System.Windows.Forms.DockStyle.Fill;
             this._pnlOuter.Location = new System.Drawing.Point(0, 0);
             this._pnlOuter.Name = "_pnlOuter";
