@@ -334,9 +334,15 @@ namespace Norvatec.Nessy.Misc.UIControls
 				throw new ArgumentException("The item you passed as parent item must not be a leaf item.", "parent");
 
 			// _items holds the tree in depth-first order. A child goes after the parent's existing
-			// subtree, which means just before the parent's next sibling. With no next sibling,
-			// the end of the list is used.
-			if(parent == RootItem || parent.NextSibling == null)
+			// subtree, which means just before the next sibling of the parent or of its nearest
+			// ancestor that has one. With no such sibling, the end of the list is used.
+			FSListItem nextItem = null;
+			if(parent != RootItem)
+			{
+				for(FSListItem ancestor = parent; nextItem == null && ancestor != null; ancestor = ancestor.Parent)
+					nextItem = ancestor.NextSibling;
+			}
+			if(nextItem == null)
 			{
 				// Item will be added at end of list.
 				_items.Add(item);
@@ -344,7 +350,7 @@ namespace Norvatec.Nessy.Misc.UIControls
 			else
 			{
 				// The new item will be inserted at specific location, depending on item's location in list.
-				int idx = _items.IndexOf(parent.NextSibling);
+				int idx = _items.IndexOf(nextItem);
 				Debug.Assert(idx != -1);
 				_items.Insert(idx, item);
 			}
@@ -406,6 +412,8 @@ namespace Norvatec.Nessy.Misc.UIControls
 		{
 			_items.Clear();
 			_rootItem.ChildrenList.Clear();
+			if(_selectedItem != null)
+				ClearRemovedSelection();
 			AdjustScrolling();
 			Invalidate();
 		}
@@ -423,8 +431,17 @@ namespace Norvatec.Nessy.Misc.UIControls
 			// its recursive child count drops the whole subtree at once.
 			_items.RemoveRange(i, GetChildCountRecursive(item) + 1);
 			item.Parent.ChildrenList.Remove(item);
+			if(_selectedItem != null && (_selectedItem == item || item.IsAncestor(_selectedItem)))
+				ClearRemovedSelection();
 			AdjustScrolling();
 			Invalidate();
+		}
+
+		private void ClearRemovedSelection()
+		{
+			_selectedItem.Selected = false;
+			_selectedItem = null;
+			OnSelectedItemChanged(EventArgs.Empty);
 		}
 
 		/// <summary>
@@ -563,12 +580,15 @@ namespace Norvatec.Nessy.Misc.UIControls
 
 			if(!item.IsVisible)
 			{
-				// Expands each ancestor below the root, so the item becomes part of the visible
-				// rows before its position is measured.
+				// Expands each ancestor below the root, from the top down, so the item becomes part
+				// of the visible rows before its position is measured.
+				var ancestors = new List<FSListItem>();
 				for(FSListItem ancestor = item.Parent; ancestor != null && ancestor != _rootItem; ancestor = ancestor.Parent)
 				{
-					ExpandItem(ancestor, true);
+					ancestors.Add(ancestor);
 				}
+				for(int k = ancestors.Count - 1; k >= 0; k--)
+					ExpandItem(ancestors[k], true);
 			}
 
 			Debug.Assert(item.IsVisible);

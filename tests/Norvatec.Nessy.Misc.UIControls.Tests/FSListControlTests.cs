@@ -14,6 +14,21 @@ namespace Norvatec.Nessy.Misc.UIControls.Tests
         }
 
         [Fact]
+        public void AChildAddedLaterToANestedGroupStaysInsideThatGroup()
+        {
+            var list = new FSListControl();
+            var inputs = new FSListItem { Title = "Inputs" };
+            var safety = new FSListItem { Title = "Safety" };
+            var outputs = new FSListItem { Title = "Outputs" };
+            var estop = new FSListItem { Title = "E-Stop", IsLeaf = true };
+            list.AddItem(inputs, list.RootItem);
+            list.AddItem(safety, inputs);
+            list.AddItem(outputs, list.RootItem);
+            list.AddItem(estop, safety);
+            Assert.Equal(new[] { inputs, safety, estop, outputs }, list.Items);
+        }
+
+        [Fact]
         public void ClickAndKeysSelectTheVisibleItemsAndTheSelectionCanBeVetoed()
         {
             var list = new UserListControl();
