@@ -73,8 +73,8 @@ namespace Norvatec.Nessy.Misc.UIControls
             }
             set
             {
-                // Only top-level items are deactivated; active children keep their state. A null
-                // value throws after the others are cleared.
+                // Top-level items and their direct children are deactivated; deeper descendants keep
+                // their state. A null value throws after the others are cleared.
                 int count = _navigationItemList.Count(x => x.IsActive);
 
                 if (count > 0)
@@ -87,6 +87,11 @@ namespace Norvatec.Nessy.Misc.UIControls
                     {
                         item.IsActive = false;
                     }
+                }
+
+                foreach (var child in _navigationItemList.Where(x => x.Children != null).SelectMany(x => x.Children).Where(x => x.IsActive).ToList())
+                {
+                    child.IsActive = false;
                 }
 
                 value.IsActive = true;
