@@ -44,9 +44,8 @@ namespace Norvatec.Dorreren.Misc.UIControls
             {
                 foreach (IUIElementDrawFilter filter in _filters)
                 {
-                    // A child is called if it requests any phase for this element, not only
-                    // drawPhase.
-                    if (filter.GetPhasesToFilter(ref drawParams) != DrawPhase.None)
+                    // A child is called only if it requests drawPhase for this element.
+                    if ((filter.GetPhasesToFilter(ref drawParams) & drawPhase) != DrawPhase.None)
                     {
                         // A true result from any child means the phase counts as handled, but
                         // every remaining child still runs.
