@@ -98,6 +98,7 @@ namespace Norvatec.Nessy.Misc.UIControls.PI
         void LoadFromSettings()
         {
             _chkAutoUpdate.Checked = Settings.Default.PIViewerAutoUpdate;
+            _btnRefresh.Visible = !_chkAutoUpdate.Checked;
             _chkCpuFilter.Checked = Settings.Default.PIViewerShowCpuBits;
             _chkGWFilter.Checked = Settings.Default.PIViewerShowGWBits;
             _chkXTFilter.Checked = Settings.Default.PIViewerShowXTBits;
