@@ -42,7 +42,7 @@ namespace Norvatec.Nessy.Misc.UIControls {
 
         [Browsable(true)]
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 
         [EditorBrowsable(EditorBrowsableState.Always)]
 
