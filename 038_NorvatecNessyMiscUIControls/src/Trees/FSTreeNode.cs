@@ -182,7 +182,7 @@ namespace Norvatec.Nessy.Misc.UIControls.Trees
                     // The parent is relaid out because hidden children take no vertical space in
                     // LayoutForExpandMode.
                     _isNodeVisible = value;
-                    Visible = value;
+                    Visible = value && (ParentNode == null || ParentNode.ResolvedIsExpanded);
                     if (ParentNode != null)
                         ParentNode.PerformLayout();
                 }
