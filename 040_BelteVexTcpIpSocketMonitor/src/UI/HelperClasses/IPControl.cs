@@ -314,7 +314,7 @@ namespace BelteVex.TcpIpSocketMonitor.UI.HelperClasses
             public struct NMHDR
             {
                 public IntPtr hwndFrom;
-                public uint idFrom;
+                public UIntPtr idFrom;
                 public uint code;
             }
 
