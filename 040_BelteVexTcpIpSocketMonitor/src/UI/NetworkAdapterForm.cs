@@ -10,7 +10,7 @@ namespace BelteVex.TcpIpSocketMonitor.UI
         public NetworkAdapterForm()
         {
             InitializeComponent();
-            SetControlSize();
+            _networkAdapterFrame.Load += (sender, e) => SetControlSize();
         }
 
         public string NetworkAdapterName
