@@ -50,6 +50,22 @@ namespace BelteVex.TcpIpSocketMonitor.Tests
             }
         }
 
+        [Fact]
+        public void AShortCheckedDataSetKeepsTheCommandBackWhenAnotherSetIsFilled()
+        {
+            using (var form = new Form())
+            {
+                var io = ShowIOControl(form);
+                var tabs = Find<TabControl>(io, "_tabControlWrite");
+                tabs.SelectedIndex = 1;
+                Find<CheckBox>(tabs.TabPages[1], "_cbSet1").Checked = true;
+                Find<MaskedTextBox>(tabs.TabPages[1], "_mbSet1Data").Text = "0011";
+                Find<CheckBox>(tabs.TabPages[1], "_cbSet2").Checked = true;
+                Find<MaskedTextBox>(tabs.TabPages[1], "_mbSet2Data").Text = "00112233445566778899";
+                Assert.Equal("", Find<RichTextBox>(io, "_rtbWrite").Text);
+            }
+        }
+
         [Theory]
         [InlineData("001E0000", "Command: 001E hex", "_lblInfo", "Info:")]
         [InlineData("002F0000", "Command: 002F hex", "_lblInfo", "Success: Output data sets written correctly")]

@@ -49,8 +49,8 @@ namespace BelteVex.TcpIpSocketMonitor.UI
                 // Show error message.
                 _errorProvider.SetError(textBox, "The data length must be 10!");
 
-                // This flag is held for the whole control, so the result of the last box edited
-                // decides whether BuildCommandHexString sends the command.
+                // This flag is held for the whole control; BuildCommandHexString recomputes it
+                // from every checked set before deciding whether to send the command.
                 IsComandValid = false;
             }
             else // The input is valid.
@@ -129,8 +129,15 @@ namespace BelteVex.TcpIpSocketMonitor.UI
 
             string command = Commands.F2 + length + data;
 
-            // When the last length check failed, an empty string is passed on instead of the
-            // command, so listeners receive no partial command.
+            const int maskLength = 20;
+            IsComandValid = (!_cbSet1.Checked || set1Data.Length == maskLength)
+                && (!_cbSet2.Checked || set2Data.Length == maskLength)
+                && (!_cbSet3.Checked || set3Data.Length == maskLength)
+                && (!_cbSet4.Checked || set4Data.Length == maskLength)
+                && (!_cbSet5.Checked || set5Data.Length == maskLength);
+
+            // When any checked set fails the length check, an empty string is passed on instead
+            // of the command, so listeners receive no partial command.
             if (IsComandValid)
             {
                 WriteMessage.Invoke(command);
