@@ -57,9 +57,8 @@ namespace Dorreren.ResourceManagement {
         try {
           //If this case happens, we decide to take 'es-ES'
           if (value == "es-ES") {
-            // LCID 1034 is used for "es-ES" instead of the name, so the resulting culture carries
-            // that specific sort order.
-            info = new CultureInfo(1034);
+            // The culture is created by its name, so it equals a culture the caller creates by name.
+            info = new CultureInfo("es-ES");
           }
           else if (!string.IsNullOrEmpty(value) && value != BinaryResourcesBaseName && value != StringResourcesBaseName) {
             // An unknown name throws ArgumentException, caught below, so any unrelated resource
@@ -266,9 +265,12 @@ namespace Dorreren.ResourceManagement {
     /// <param name="culture">The culture to use.</param>
     /// <returns></returns>
     public bool ContainsString(string name, CultureInfo culture) {
+      if(_isVisualStudio) {
+        return false;
+      }
+
       try {
-        // ContainsString and ContainsResourceObject do not check _isVisualStudio, so in that mode
-        // they would fail on the null manager.
+        // In Visual Studio mode the managers are null, so the check above returns first.
         return _stringsResourcesManager.GetString(name, culture) != null;
       }
       catch (MissingManifestResourceException) {
@@ -292,6 +294,10 @@ namespace Dorreren.ResourceManagement {
     /// <param name="culture">The culture to use.</param>
     /// <returns></returns>
     public bool ContainsResourceObject(string name, CultureInfo culture) {
+      if(_isVisualStudio) {
+        return false;
+      }
+
       try {
         return _binariesResourcesManager.GetObject(name, culture) != null;
       }
@@ -371,6 +377,10 @@ namespace Dorreren.ResourceManagement {
     /// <param name="culture">The culture to use.</param>
     /// <returns></returns>
     public object GetResourceObject(string name, CultureInfo culture) {
+      if(_isVisualStudio) {
+        return null;
+      }
+
       try {
         return _binariesResourcesManager.GetObject(name, culture);
       }

@@ -57,6 +57,17 @@ namespace Dorreren.ResourceManagement.Tests
         }
 
         [Fact]
+        public void SpanishResourcesAreUsedForTheSpanishCulture()
+        {
+            Write("Pkg.Strings.es-ES.resources", w => w.AddResource("Title", "Hola"));
+            FSResourcePackage package = FSResourceManager.GetResourcePackage("Pkg", _dir);
+
+            FSResourceManager.CurrentCulture = new CultureInfo("es-ES");
+
+            Assert.Equal("Hola", package.GetString("Title"));
+        }
+
+        [Fact]
         public void ResourceNameModeReachesExistingPackages()
         {
             FSResourcePackage package = FSResourceManager.GetResourcePackage("Pkg", _dir);
