@@ -107,8 +107,13 @@ namespace NessyFE.PositionCrossCheck.BL
 
         private void RelativePositionDriftTime_ValueChanged(object sender, ValueChangedEventArgs valueChangedEventArgs)
         {
-            // Drift time changes come from outside this class as well, so the deactivated state is
+            // Drift time changes come from outside this class as well, so the bound values are
             // refreshed here.
+            UpdateDriftTimeMinValue();
+            DriftTime.OnPropertyChanged("Value");
+            DriftTimeEnabled.OnPropertyChanged("Value");
+            ImgDriftTime.OnPropertyChanged("Value");
+            ImgDriftTime_Large.OnPropertyChanged("Value");
             ParameterDeactivated.OnPropertyChanged("Value");
         }
 
