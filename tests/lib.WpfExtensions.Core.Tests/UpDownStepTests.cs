@@ -54,5 +54,12 @@ namespace lib.WpfExtensions.Core.Tests
             Assert.Equal(10m, SnapDecimal(11m, 0m, 10m, 0.25m, 0m));
             Assert.Equal(1.3m, SnapDecimal(1.3m, 0m, 10m, null, 0m));
         }
+
+        [Fact]
+        public void BelowTheBase_SnapsToTheNearestGridPoint()
+        {
+            Assert.Equal(-5, Snap(-4, -100, 100, 5, 0));
+            Assert.Equal(-5m, SnapDecimal(-4m, -100m, 100m, 5m, 0m));
+        }
     }
 }

@@ -34,11 +34,16 @@ namespace lib.WpfExtensions.Core.Controls
             }
 
             // The remainder keeps the sign of (newValue - base), so below the base it is negative.
-            // In that case the complement is larger than the interval, so the value rounds down.
+            // In that case it is shifted up by one interval so that it lies between zero and the interval.
             double moduloHalfDown = (newValue - baseValue.Value)%interval.Value;
             if (Math.Abs(moduloHalfDown) < 1e-13)
             {
                 return newValue;
+            }
+
+            if (moduloHalfDown < 0)
+            {
+                moduloHalfDown += interval.Value;
             }
 
             double newValueDown = newValue - moduloHalfDown;
@@ -117,6 +122,11 @@ namespace lib.WpfExtensions.Core.Controls
             if (moduloHalfDown == decimal.Zero)
             {
                 return newValue;
+            }
+
+            if (moduloHalfDown < decimal.Zero)
+            {
+                moduloHalfDown += interval.Value;
             }
 
             var newValueDown = newValue - moduloHalfDown;
