@@ -23,8 +23,9 @@ namespace lib.WpfExtensions.Core.Controls.Native
         private bool _isInsidePopup;
         private bool _isPopupOpen;
         /// <summary>
-        /// Popup detection and the IsOpen binding run only on the first Loaded, because Loaded
-        /// fires again each time the element is re-added to a tree.
+        /// Popup detection and the IsOpen binding run only once, on the first template application
+        /// or Loaded, whichever comes first, because Loaded fires again each time the element is
+        /// re-added to a tree.
         /// </summary>
         private bool _isSetup;
 
@@ -121,6 +122,11 @@ namespace lib.WpfExtensions.Core.Controls.Native
 
             if (IsRunningInWpf())
             {
+                if (!_isSetup)
+                {
+                    SetupForUseInPopup();
+                    _isSetup = true;
+                }
                 if (_webBrowserOverlay == null) { MoveContentToOverlay(); }
             }
         }
