@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls.Primitives;
 using System.Windows.Interop;
@@ -42,7 +41,7 @@ namespace lib.WpfExtensions.Core.Controls.Native
                 // A WPF Owner keeps the overlay above the owner window and minimises with it.
                 Owner = ownerWindow;
 
-                ownerWindow.Closing += OwnerOnClosing;
+                ownerWindow.Closed += OwnerOnClosed;
                 ownerWindow.LocationChanged += OwnerOnLocationChanged;
                 ownerWindow.IsVisibleChanged += OwnerOnIsVisibleChanged;
 
@@ -90,7 +89,7 @@ namespace lib.WpfExtensions.Core.Controls.Native
 
         private void OwnerOnLocationChanged(object sender, EventArgs eventArgs) { OnSizeLocationChanged(); }
 
-        private void OwnerOnClosing(object sender, CancelEventArgs cancelEventArgs) { Close(); }
+        private void OwnerOnClosed(object sender, EventArgs eventArgs) { Close(); }
 
         private bool IsOwnerVisible()
         {
