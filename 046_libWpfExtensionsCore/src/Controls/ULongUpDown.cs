@@ -57,9 +57,9 @@ namespace lib.WpfExtensions.Core.Controls
                 {
                     if (Maximum != null && Increment != null)
                     {
-                        // Unchecked ulong addition wraps. For example, MaxValue - 1 + 5 gives 3,
-                        // so Math.Min then keeps the wrapped small value.
-                        ulong tempValue = Value.Value + Increment.Value;
+                        // The check against the increment stops ulong from wrapping past MaxValue.
+                        // For example, MaxValue - 1 + 5 gives MaxValue instead of 3.
+                        ulong tempValue = Value.Value <= ulong.MaxValue - Increment.Value ? Value.Value + Increment.Value : ulong.MaxValue;
                         Value = Math.Min(tempValue, Maximum.Value);
                     }
                 }
