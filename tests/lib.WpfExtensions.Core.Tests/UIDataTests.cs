@@ -67,12 +67,12 @@ namespace lib.WpfExtensions.Core.Tests
         }
 
         [Fact]
-        public void StringCleanUp_TrimsToMaxLengthThenReplacesCharactersAbove255()
+        public void StringCleanUp_TrimsToMaxLengthThenReplacesNonAsciiCharacters()
         {
             var data = new StringUIData { MaxLength = 4, AllowOnlyAscii = true, NonAsciiReplacementCharacter = '_' };
 
-            // é (233) is kept; the euro sign and the CJK character are replaced; "xyz" is cut off first.
-            Assert.Equal("é_b_", data.CleanUpValue("é\u20ACb\u4E2Dxyz"));
+            // é (233), the euro sign and the CJK character are replaced; "xyz" is cut off first.
+            Assert.Equal("__b_", data.CleanUpValue("é\u20ACb\u4E2Dxyz"));
         }
 
         [Fact]

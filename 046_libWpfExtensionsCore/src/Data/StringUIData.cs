@@ -82,10 +82,10 @@ namespace lib.WpfExtensions.Core.Data
 
         private string ReplaceNonAsciiCharacters(string value)
         {
-            // Only characters above 255 are replaced, so Latin-1 characters such as 'é' are kept.
+            // Characters above 127 are replaced, so Latin-1 characters such as 'é' are not kept.
             var asciiChars =
                 from ch in value
-                select ch > 255 ? NonAsciiReplacementCharacter : ch;
+                select ch > 127 ? NonAsciiReplacementCharacter : ch;
 
             return new string(asciiChars.ToArray());
         }
