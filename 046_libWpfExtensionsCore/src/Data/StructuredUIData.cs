@@ -33,9 +33,9 @@ namespace lib.WpfExtensions.Core.Data
 
         public IStructuredUIDataMember MemberByID(object id)
         {
-            // IDs are compared by reference, so an equal value in a different object, such as a
-            // boxed number, is not found.
-            return Value.FirstOrDefault(member => member.ID == id);
+            // IDs are compared by value, so an equal value in a different object, such as a
+            // boxed number, is found.
+            return Value.FirstOrDefault(member => object.Equals(member.ID, id));
         }
 
         public override string ToString()
