@@ -286,6 +286,14 @@ namespace lib.WpfExtensions.Core.Data
 			{
 				return false;
 			}
+			catch (FormatException)
+			{
+				return false;
+			}
+			catch (OverflowException)
+			{
+				return false;
+			}
 		}
 
 		/// <summary>
