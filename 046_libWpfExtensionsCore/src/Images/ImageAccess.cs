@@ -112,6 +112,7 @@ namespace lib.WpfExtensions.Core.Images
             var img = (ImageAccess) MemberwiseClone();
             img._imageLock = new object();
             img._image = newImage;
+            img._takeOwnership = true;
             return img;
         }
 
@@ -216,7 +217,7 @@ namespace lib.WpfExtensions.Core.Images
         }
 
         private Image _image;
-        private readonly bool _takeOwnership;
+        private bool _takeOwnership;
         private static readonly ImageAccess NullInstance = new ImageAccess(null, false);
         private object _imageLock;
         private Size _size;
