@@ -171,7 +171,7 @@ namespace Norvatec.Nessy.Misc.Utils
             // and so reads German, while "pt-BR" matches nothing and reads English.
             foreach (CultureInfo item in this.AvailableCultures)
             {
-                if (culture == item || culture.Parent == item)
+                if (culture.Equals(item) || culture.Parent.Equals(item))
                 {
                     return GetValue(item);
                 }
