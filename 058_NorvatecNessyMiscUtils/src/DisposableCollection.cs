@@ -46,9 +46,10 @@ namespace Norvatec.Nessy.Misc.Utils
         protected override void SetItem(int index, T item)
         {
             var old = this[index];
-            // Replacing an item with itself would dispose the new item as well.
+            // An item replaced with itself stays in the collection, so it is not disposed.
             base.SetItem(index, item);
-            MemberDisposer.Dispose(ref old);
+            if (!ReferenceEquals(old, item))
+                MemberDisposer.Dispose(ref old);
         }
         #endregion
 
