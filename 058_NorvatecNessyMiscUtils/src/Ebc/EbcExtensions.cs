@@ -104,8 +104,9 @@ namespace Norvatec.Nessy.Misc.Utils.Ebc
 
       try
       {
-        // A null result (no pin connected) casts to default for reference types but throws for
-        // value types.
+        // A null result (no pin connected) yields default for both reference and value types.
+        if (result == null)
+          return default(TResult);
         return (TResult) result;
       }
       catch (InvalidCastException)
