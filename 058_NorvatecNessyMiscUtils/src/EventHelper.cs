@@ -105,10 +105,8 @@ namespace Norvatec.Nessy.Misc.Utils
 			}
 			WaitHandle[] waitHandlesArray = waitHandles.ToArray();
 
-			// Blocks the caller until every handler finished. WaitHandle.WaitAll accepts at most
-			// 64 handles, so more subscribers than that make this throw; it also throws on an STA
-			// thread with more than one handle.
-			WaitHandle.WaitAll(waitHandlesArray);
+			// Blocks the caller until every handler finished, waiting on each handle in turn.
+			Array.ForEach(waitHandlesArray, handle => handle.WaitOne());
 			Action<WaitHandle> action = handle => handle.Close();
 			// Closing the wait handles releases their kernel objects once all handlers are done.
 			Array.ForEach(waitHandlesArray, action);
@@ -757,11 +755,10 @@ namespace Norvatec.Nessy.Misc.Utils
 			logMsg += "Event Handler:\t\t{2}{0}";
 			logMsg += "Exception Type:\t\t{3}{0}";
 			logMsg += "Exception Message:\t'{4}'{0}";
-			// del.Target is null for a static handler, so the GetType call throws here inside the
-			// catch path.
+			// del.Target is null for a static handler, so the declaring type is used then.
 			logMsg = StringHelper.SafeFormat(logMsg,
 											 Environment.NewLine,
-											 del.Target.GetType(),
+											 del.Target != null ? del.Target.GetType() : del.Method.DeclaringType,
 											 del.Method,
 											 err.GetType(),
 											 err.Message);
@@ -780,7 +777,7 @@ namespace Norvatec.Nessy.Misc.Utils
 
 			// show the exception in a dialog
 			string title = StringHelper.SafeFormat("Exception in event handler '{0}.{1}'",
-				del.Target.GetType(),
+				del.Target != null ? del.Target.GetType() : del.Method.DeclaringType,
 				del.Method);
 			// The dialog is shown on whatever thread raised the event, including thread-pool
 			// threads from the parallel and async variants.
