@@ -57,14 +57,14 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
 
             // Convert the degrees to radians, since the C# math functions only work with degree radians.
             double alpharad = ToRadian(alpha);
-            // Because sin(90 degrees) is 1, x is radius*cos(beta) and y is radius*sin(beta), so
-            // beta 0 gives (radius, 0) and beta 90 gives (0, radius).
+            // Because sin(90 degrees) is 1, x is radius*sin(beta) and y is radius*cos(beta), so
+            // beta 0 gives (0, radius) and beta 90 gives (radius, 0).
             double betarad = ToRadian(beta);
             double gammarad = ToRadian(90);
 
             // Now determine the x and y coordinates of interest.
-            double x = (radius * Math.Sin(alpharad)) / Math.Sin(gammarad);
-            double y = (radius * Math.Sin(betarad)) / Math.Sin(gammarad);
+            double x = (radius * Math.Sin(betarad)) / Math.Sin(gammarad);
+            double y = (radius * Math.Sin(alpharad)) / Math.Sin(gammarad);
 
             // Casting to int cuts off the fraction, rounding toward zero rather than to the
             // nearest pixel.
@@ -180,9 +180,8 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
             int result = 0;
             foreach (int setBitOffset in setBitOffsets)
             {
-                // b is a byte, so an offset of 8 or more shifts the bit out and adds nothing; only
-                // offsets 0 to 7 have an effect.
-                byte b = 0x01;
+                // b is an int, so offsets 0 to 31 each set their bit in the result.
+                int b = 0x01;
                 b <<= setBitOffset;
                 result |= b;
             }
