@@ -201,10 +201,10 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
 
           return;
         }
-        Debug.Assert(_parameters.ContainsKey(ExecutionPauseParameter));
+        Debug.Assert(localParams.ContainsKey(ExecutionPauseParameter));
         // Read from the live dictionary, so a change to ExecutionPause takes effect on the next
         // pause; zero or negative skips the sleep.
-        int pauseMs = (int)_parameters[ExecutionPauseParameter];
+        int pauseMs = ExecutionPause;
         if (pauseMs > 0)
           Thread.Sleep(pauseMs);
       }
