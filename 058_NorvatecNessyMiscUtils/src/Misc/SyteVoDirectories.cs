@@ -19,7 +19,7 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
         public static string GetDataDirectory()
         {
             // GetEntryAssembly can be null when called from unmanaged code, and then the lookup
-            // fails on a null attribute.
+            // falls back to the common application data directory.
             return GetDataDirectory(Assembly.GetEntryAssembly());
         }
 
@@ -39,9 +39,9 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
             AssemblyProductAttribute productAttribute = GetAttribute<AssemblyProductAttribute>(assembly);
 
             // If the assembly lacks a Company or Product attribute, GetAttribute gives null and
-            // reading its property throws.
-            string path = Path.Combine(data, companyAttribute.Company);
-            path = Path.Combine(path, productAttribute.Product);
+            // that part of the path is left out.
+            string path = Path.Combine(data, companyAttribute != null ? companyAttribute.Company : string.Empty);
+            path = Path.Combine(path, productAttribute != null ? productAttribute.Product : string.Empty);
 
             return path;
         }
