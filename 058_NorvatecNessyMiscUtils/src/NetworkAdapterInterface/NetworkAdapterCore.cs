@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 
 
 namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
@@ -251,12 +252,11 @@ namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
                         // if there is more than one ip address for a network adapter, but as the link local address.
                         IPInterfaceProperties ipProperties = nic.GetIPProperties();
                         UnicastIPAddressInformationCollection uaAdrs = ipProperties.UnicastAddresses;
-                        // The first address that is not IPv6 link-local wins, and it can be IPv4
-                        // or a global IPv6 address.
+                        // The first IPv4 address wins.
                         foreach (UnicastIPAddressInformation uaAdr in uaAdrs)
                         {
                             IPAddress ipAddress = uaAdr.Address;
-                            if (!ipAddress.IsIPv6LinkLocal)
+                            if (ipAddress.AddressFamily == AddressFamily.InterNetwork && !ipAddress.IsIPv6LinkLocal)
                                 return ipAddress.ToString();
                         }
                         if (uaAdrs.Count > 0)
