@@ -50,10 +50,9 @@ namespace Norvatec.Nessy.Misc.Utils {
       byte[] buffer = new byte[bufferSize];
       int bytesTransferred;
       int bytesCount = 0;
-      // The last read may hold more than is still needed. For example, count 5000 with a 2048-byte
-      // buffer copies 2048 + 2048 + 904 bytes. The input is still advanced past the excess, and a
-      // count of 0 still consumes one buffer.
-      while ((bytesTransferred = input.Read(buffer, 0, bufferSize)) > 0) {
+      // Each read asks for no more than is still needed. For example, count 5000 with a 2048-byte
+      // buffer copies 2048 + 2048 + 904 bytes. The input is not advanced past count bytes.
+      while (bytesCount < count && (bytesTransferred = input.Read(buffer, 0, Math.Min(bufferSize, count - bytesCount))) > 0) {
         if (bytesCount + bytesTransferred > count)
           bytesTransferred = count - bytesCount;
         output.Write(buffer, 0, bytesTransferred);
@@ -90,9 +89,12 @@ namespace Norvatec.Nessy.Misc.Utils {
     /// <param name="value">The byte array to read to. The array length offers the number of bytes to read.</param>
     /// <returns><c>true</c> if the operation succeeds; otherwise <c>false</c>.</returns>
     public static bool ReadByteArray(Stream stream, byte[] value) {
-      int bytesRead = stream.Read(value, 0, value.Length);
-      // A single Read call may return fewer bytes than asked for even before end of stream, and
-      // that also reports false. An empty array always reports false.
+      int bytesRead = 0;
+      int chunk;
+      while (bytesRead < value.Length && (chunk = stream.Read(value, bytesRead, value.Length - bytesRead)) > 0)
+        bytesRead += chunk;
+      // Reads until the array is full or the stream ends; a short result reports false. An empty
+      // array always reports false.
       return (bytesRead > 0) && (bytesRead == value.Length);
     }
 
@@ -176,8 +178,8 @@ namespace Norvatec.Nessy.Misc.Utils {
         result = false;
       if (result) {
         byte[] valueBuf = new byte[strSize];
-        result = ReadByteArray(stream, valueBuf);
-        // A zero-length string fails ReadByteArray but still decodes to an empty string.
+        result = (strSize == 0) || ReadByteArray(stream, valueBuf);
+        // A zero-length string needs no read and decodes to an empty string.
         value = encoding.GetString(valueBuf);
       }
 

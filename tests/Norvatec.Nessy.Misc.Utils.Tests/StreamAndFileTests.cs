@@ -42,6 +42,30 @@ namespace Norvatec.Nessy.Misc.Utils.Tests
         }
 
         [Fact]
+        public void CopyOfACountLeavesTheRestOfTheInput()
+        {
+            var input = new MemoryStream(new byte[] { 1, 2, 3, 4, 5 });
+            var output = new MemoryStream();
+
+            StreamHelper.Copy(input, output, 4, 3);
+
+            Assert.Equal(new byte[] { 1, 2, 3 }, output.ToArray());
+            Assert.Equal(4, input.ReadByte());
+        }
+
+        [Fact]
+        public void EmptyStringReadsBack()
+        {
+            var stream = new MemoryStream();
+            StreamHelper.WriteString(stream, System.Text.Encoding.UTF8, string.Empty);
+            stream.Position = 0;
+
+            string value;
+            Assert.True(StreamHelper.ReadString(stream, System.Text.Encoding.UTF8, out value));
+            Assert.Equal(string.Empty, value);
+        }
+
+        [Fact]
         public void DataDirectoryIsCompanyAndProductBelowCommonAppData()
         {
             var expected = Path.Combine(
