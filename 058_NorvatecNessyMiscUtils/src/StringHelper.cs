@@ -233,9 +233,9 @@ namespace Norvatec.Nessy.Misc.Utils
       List<char> stripped = null;
       foreach (char c in chars) {
         if (stripped == null) stripped = new List<char>(chars.Length);
-        // Keeps characters up to 255, so Latin-1 characters such as 'ä' remain even though they
-        // are not ASCII.
-        if (c <= 255) stripped.Add(c);
+        // Keeps characters up to 127 only, so Latin-1 characters such as 'ä' are removed because
+        // they are not ASCII.
+        if (c <= 127) stripped.Add(c);
       }
       // Reached only when the text is empty.
       if (stripped == null) return string.Empty;
