@@ -181,9 +181,9 @@ namespace Norvatec.Nessy.Misc.Utils {
     {
       if (source == null) 
         return null;
-      // Reading Length and Position throws NotSupportedException on a non-seekable stream. That
-      // call sits outside the try block below, so the exception propagates.
-      if (source.Length < source.Position + GetSizeOfSingleObject<TData>())
+      // Length and Position are only read on a seekable stream; otherwise the read below detects
+      // missing data.
+      if (source.CanSeek && source.Length < source.Position + GetSizeOfSingleObject<TData>())
         return null;
 
       byte[] valueBuf = new byte[GetSizeOfSingleObject<TData>()];
@@ -267,7 +267,7 @@ namespace Norvatec.Nessy.Misc.Utils {
     {
       if (destination == null) throw new ArgumentNullException("destination");
       // This check makes the following TrySaveOne call always succeed.
-      if (destination.Length < offset + GetSizeOfSingleObject<TData>())
+      if (offset < 0 || destination.Length < offset + GetSizeOfSingleObject<TData>())
       {
         string msg = StringHelper.Format("The byte array you passed in is not large enough to save a {0} to.", typeof(TData).Name);
         throw new IndexOutOfRangeException(msg); 
@@ -286,6 +286,8 @@ namespace Norvatec.Nessy.Misc.Utils {
     public static void SaveOne<TData>(TData data, Stream destination) where TData : struct
     {
       bool result = TrySaveOne<TData>(data, destination);
+      if (!result)
+        throw new IOException();
       Debug.Assert(result);
     }
 
@@ -319,7 +321,7 @@ namespace Norvatec.Nessy.Misc.Utils {
     {
       if (destination == null) 
         return false;
-      if (destination.Length < offset + GetSizeOfSingleObject<TData>())
+      if (offset < 0 || destination.Length < offset + GetSizeOfSingleObject<TData>())
         return false;
 
       // Pin the destination array.
