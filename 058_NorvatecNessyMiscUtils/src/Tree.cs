@@ -122,6 +122,10 @@ namespace Norvatec.Nessy.Misc.Utils
             childNode.Parent = parentNode;
             childNode.Tree = this;
             nodes.Add(childNode);
+            foreach (TreeNode<T> descendant in Tree<T>.GetAllChildNodes(childNode))
+            {
+                descendant.Tree = this;
+            }
         }
 
         /// <summary>
@@ -138,13 +142,16 @@ namespace Norvatec.Nessy.Misc.Utils
             if (node == null) throw new ArgumentNullException("node");
             if (node.Tree != this) throw new ArgumentException("node doesn't belong to this tree.", "node");
 
-            // Only the node itself is detached. Its children keep pointing to it and to this tree,
-            // so they are still counted by their subtree but can no longer be reached from the
-            // roots.
+            // The node is detached together with its subtree. Its children keep pointing to it,
+            // but no node of the subtree belongs to this tree any more.
             IList<TreeNode<T>> nodes = GetNodesOfSameLevel(node);
             nodes.Remove(node);
             node.Parent = null;
             node.Tree = null;
+            foreach (TreeNode<T> descendant in Tree<T>.GetAllChildNodes(node))
+            {
+                descendant.Tree = null;
+            }
         }
 
         /// <summary>
