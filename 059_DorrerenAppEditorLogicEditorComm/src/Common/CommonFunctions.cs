@@ -60,9 +60,14 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
                 memoryStream.Position = 0;
                 using (var gZipStream = new GZipStream(memoryStream, CompressionMode.Decompress))
                 {
-                    // Only one Read call is made, and the return value is ignored. Any bytes not
-                    // returned by that call stay zero in the buffer.
-                    gZipStream.Read(buffer, 0, buffer.Length);
+                    // Reads repeat until the buffer is full or the stream ends. Any bytes not
+                    // returned stay zero in the buffer.
+                    var offset = 0;
+                    int read;
+                    while (offset < buffer.Length && (read = gZipStream.Read(buffer, offset, buffer.Length - offset)) > 0)
+                    {
+                        offset += read;
+                    }
                 }
                 return Encoding.UTF8.GetString(buffer);
             }
