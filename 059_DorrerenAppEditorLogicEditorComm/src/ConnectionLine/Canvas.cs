@@ -909,7 +909,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 		/// <summary>
 		/// Inserts rect into a list kept ordered by Left. With an empty list or a single element
 		/// the rect is always added. With more elements, when rect's Left is below both of the
-		/// first pair, the method returns at i = 0 without inserting it.
+		/// first pair, it is inserted at the front.
 		/// </summary>
 		void HSortRectList(List<Rectangle> pRectList, Rectangle rect)
 		{//按横坐标小->大排序
@@ -947,21 +947,21 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				{
 					leftRect = pRectList[i];
 					rightRect = pRectList[i + 1];
-					// A rect falling strictly between neighbours goes in at index i, that is, in
-					// front of leftRect.
+					// A rect falling strictly between neighbours goes in at index i + 1, that is,
+					// right after leftRect.
 					if ( ( leftRect.Left < rect.Left ) && ( rect.Left < rightRect.Left ) )
 					{
 						pRectList.Insert(
-							i,
+							i + 1,
 							rect );
 						return;
 					}
 					if ( ( leftRect.Left > rect.Left ) && ( rightRect.Left > rect.Left ) )
 					{
-						if ( ( i - 1 ) >= 0 )
+						if ( i >= 0 )
 						{
 							pRectList.Insert(
-								i - 1,
+								i,
 								rect );
 						}
 						return;
@@ -976,7 +976,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 		}
 		/// <summary>
 		/// Same scheme as HSortRectList, but ordered by Top. A rect whose Top is not between any
-		/// pair falls out of the loop without being added.
+		/// pair is appended at the end.
 		/// </summary>
 		void SortRectList(List<Rectangle> pRectList, Rectangle rect)
 		{
@@ -1017,22 +1017,25 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 					if ( ( upRect.Top < rect.Top ) && ( rect.Top < downRect.Top ) )
 					{
 						pRectList.Insert(
-							i,
+							i + 1,
 							rect );
 						return;
 					}
 					if ( ( upRect.Top > rect.Top ) && ( downRect.Top > rect.Top ) )
 					{
-						if ( ( i - 1 ) >= 0 )
+						if ( i >= 0 )
 						{
 							pRectList.Insert(
-								i - 1,
+								i,
 								rect );
 						}
 						return;
 					}//END if ((upRect.top > rect.top) && (downRect.top > rect.top))
 				}//END for (i = 0; i < iCount; i++)
 			}
+			pRectList.Insert(
+				pRectList.Count,
+				rect );
 		}//END void SortRectList(vector<Rectangle*>* pRectList, Rectangle *rect)
 		/// <summary>
 		/// Collects every obstacle that the leg start-&gt;end would cross. Each goes into a list
