@@ -538,9 +538,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.EditorView
           IList<IConnectionPoint> targetPoints = pobFb.GetInputPoint(i).GetTargetConnectedPoint();
           if (pobList.Contains(pobFb.GetInputPoint(i)))
           {
-            // This leaves the remaining inputs of this block untraced as well; it relies on an
-            // earlier visit having traced them.
-            break; //stop for avoiding endless loop.
+            // Only this input is skipped; the remaining inputs of this block are still traced.
+            continue; //skip for avoiding endless loop.
           }
           pobList.Add(pobFb.GetInputPoint(i));
           if (targetPoints.Count != 0) 
