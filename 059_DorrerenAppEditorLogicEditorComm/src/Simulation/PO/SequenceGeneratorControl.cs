@@ -374,6 +374,12 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation.PO
 
         private void BtnRunIterations_Click(object sender, EventArgs e)
         {
+            // While an iteration run is in progress the button shows the stop image and stops it.
+            if (Mode == SimulationMode.Iteration)
+            {
+                Presenter.Stop();
+                return;
+            }
             UInt32 iterations;
             UInt32 executionPeriod = Presenter.ExecutionTime * Presenter.ExecutionTimeFactor;
             // With a zero period the entered value is used directly as the iteration count, which
