@@ -208,6 +208,13 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Simulation.PO
             uint slowDown = (uint)_periodicTaskExecutor.GetParameter(SlowDownParameter);
 
             uint stepTime = executionTime * factor * slowDown;
+            if (stepTime == 0)
+            {
+                // A step time of 0 (e.g. a slow-down of 0) stops the simulation.
+                e.Cancel = true;
+                OnSimulationStopped(new SimulationStoppedEventArgs());
+                return;
+            }
             uint loops = (uint)Math.Ceiling(MinTimeSlice / stepTime);
             uint timeSlice = stepTime * loops;
             _watch.Reset();
