@@ -298,6 +298,7 @@ namespace FSInterfaces.V1.Module.ModuleType
                    && NumberInputs == other.NumberInputs
                    && NumberOutputs == other.NumberOutputs
                    && Version == other.Version
+                   && Connectivity == other.Connectivity
                    && DeviceKind == other.DeviceKind
                    && NumberSample == other.NumberSample
                    && ModuleId == other.ModuleId;
@@ -317,6 +318,7 @@ namespace FSInterfaces.V1.Module.ModuleType
                    ^ this.NumberInputs.GetHashCode()
                    ^ this.NumberOutputs.GetHashCode()
                    ^ this.Version.GetHashCode()
+                   ^ this.Connectivity.GetHashCode()
                    ^ this.DeviceKind.GetHashCode()
                    ^ this.NumberSample.GetHashCode()
                    ^ this.ModuleId.GetHashCode();
