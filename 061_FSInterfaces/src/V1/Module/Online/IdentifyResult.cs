@@ -68,9 +68,9 @@ namespace FSInterfaces.V1.Module.Online
         /// </returns>
         public override int GetHashCode()
         {
-            // Hashes the same two references that Equals compares. Calling it also triggers the
+            // Hashes the same two references that Equals compares. Calling it does not trigger the
             // lazy creation.
-            return Pml.GetHashCode() ^ SdlElements.GetHashCode();
+            return (_pml == null ? 0 : _pml.GetHashCode()) ^ (_sdlElements == null ? 0 : _sdlElements.GetHashCode());
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace FSInterfaces.V1.Module.Online
             // Neither ModuleDataList nor List<T> overrides Equals, so both lists are compared by
             // reference. Copies of one value are equal; separately built results with the same
             // contents are not.
-            return Pml.Equals(other.Pml) && SdlElements.Equals(other.SdlElements);
+            return object.Equals(_pml, other._pml) && object.Equals(_sdlElements, other._sdlElements);
         }
     }
 }
