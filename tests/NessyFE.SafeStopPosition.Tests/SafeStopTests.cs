@@ -79,6 +79,31 @@ namespace NessyFE.SafeStopPosition.Tests
         }
 
         [Fact]
+        public void SlopeAssistant_KeepsTheSearchedSlope_WhenTheRampTimeChangesInStoppingTimeMode()
+        {
+            var (_, block) = Place(0);
+            var fe = (SSFE)block.FunctionBlockConfiguration.FunctionElementRI;
+            fe.LogicCycleTime = 4;
+            fe.SlopesUI.Count.Value = 1;
+            fe.SlopesUI.Slopes[0].NormalizedSpeed.Value = 200;
+            fe.SlopesUI.Slopes[0].TimeValue.Value = 100;
+            fe.DecSlope[0].Value = 200 * 65536 / 100;
+            using (var bl = new SafeStopBL(fe) { FeInOutParam = block.FunctionBlockInOutputs })
+            using (var slopes = new SafeStopSlope(fe) { FeInOutParam = block.FunctionBlockInOutputs })
+            using (var assistant = new SlopeAssistentBL(0, bl, slopes))
+            {
+                assistant.SlopeAssistentMode.Value = SlopeAssistentMode.StoppingTime;
+                assistant.StoppingTime.Value = 108u;
+                var searched = assistant.StopSlopeMotion.Value;
+
+                // The stopping time stays the target: twice the ramp time needs about twice the ramp speed (the
+                // search steps by 1).
+                assistant.StopSlopeTime.Value = 200u;
+                Assert.InRange(assistant.StopSlopeMotion.Value, 2 * searched - 2, 2 * searched + 2);
+            }
+        }
+
+        [Fact]
         public void SafeStopInputs_Stop2WithoutStop1NeedsTheReset_NoStopInputIsReported()
         {
             var (host, block) = Place(0);

@@ -214,9 +214,9 @@ namespace NessyFE.SafeStop.BL
         }
 
         /// <summary>
-        /// In StopSlope mode a new ramp time changes the results. In the other modes the stored
-        /// slope is kept and the ramp speed is rescaled, for example slope 6553600 (100 per ms
-        /// &lt;&lt; 16) at 250 ms gives 25000.
+        /// In StopSlope mode a new ramp time changes the results. In the other modes the ramp
+        /// speed is rescaled from the stored slope, for example slope 6553600 (100 per ms
+        /// &lt;&lt; 16) at 250 ms gives 25000, and then searched again for the fixed target.
         /// </summary>
         private void SetStopSlopeTime(SetValue data)
         {
@@ -237,6 +237,7 @@ namespace NessyFE.SafeStop.BL
                 // _slopeCalcValue was captured.
                 _stopSlopeNormalizedValue = (uint)(_slopeCalcValue / Math.Pow(2, 16) * StopSlopeTime.Value);
 
+                CalculateValues();
                 StopSlopeMotion.OnPropertyChanged("Value");
             }
         }
