@@ -265,6 +265,7 @@ namespace NessyFE.SafeStop.BL.V2
             _motionAdapter.OnSelectedPositionUnitChanged -= MotionAdapterOnOnSelectedPositionUnitChanged;
             _motionAdapter.Dispose();
             _nf.BrakeEnableOffDelay.ValueChanged -= BrakeEnableOffDelayOnValueChanged;
+            _nf.StopRampStartOffset.ValueChanged -= OnStopRampStartOffsetOnValueChanged;
 
             _slopeStartDelay.Dispose();
             _brakeEnableOffDelay.Dispose();
@@ -390,9 +391,9 @@ namespace NessyFE.SafeStop.BL.V2
         }
 
         /// <summary>
-        /// Despite the name, this refreshes only the delays, the offsets, the position label and
-        /// the standstill position tolerance. The speed label, the speed tolerance and the filter
-        /// distance are not refreshed here.
+        /// Despite the name, this refreshes only the delays, the offsets, the position label, the
+        /// standstill position tolerance and the filter distance. The speed label and the speed
+        /// tolerance are not refreshed here.
         /// </summary>
         private void MotionAdapterOnOnSelectedPositionUnitChanged(object sender)
         {
@@ -403,6 +404,7 @@ namespace NessyFE.SafeStop.BL.V2
             SlopeStartOffset.OnPropertyChanged("Value");
             BaseSlopeStartOffset.OnPropertyChanged("Value");
             StandstillPosTolerance.OnPropertyChanged("Value");
+            SpeedFilterDistance.OnPropertyChanged("Value");
         }
 
         private void OnFeInOutParamOnInOutParamterChanged()
