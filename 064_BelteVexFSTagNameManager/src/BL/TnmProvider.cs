@@ -136,7 +136,7 @@ namespace BelteVex.FSTagNameManager.BL
                         GenericNode locationNode = AddLocationNode(groupNode, context);
                         // Location is optional; a plain element bit yields no byte node, so the
                         // bit hangs directly under the location or the group.
-                        GenericNode byteNode = AddByteNode(locationNode ?? groupNode, context) ?? groupNode;
+                        GenericNode byteNode = AddByteNode(locationNode ?? groupNode, context) ?? locationNode ?? groupNode;
                         // Only the bit is marked undeleted explicitly; ancestors are presumably
                         // revived by AddChild or by having live children.
                         AddBitNode(byteNode, context).SetUndeleted();
