@@ -126,15 +126,15 @@ namespace NessyFE.SpeedToBool8Converter.BL
          // hung under parentNavItem.
          configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateReportPage(), null, false, readOnly, false, false);
 
-         // Unlike the other pages, this one is always passed true for the flag where the others
-         // take readOnly.
+         // Unlike the other pages, this one is always passed true for the flag just before
+         // readOnly.
          configDialog.InsertConfigPage(
             functionBlock,
             fbInOut,
             FactoryFunctionsV2.CreateParameterPage(nfs2FE, fbInOut),
             parentNavItem,
             true,
-            true,
+            readOnly,
             false,
             false);
 
