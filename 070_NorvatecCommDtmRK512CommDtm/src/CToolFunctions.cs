@@ -107,7 +107,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
                 digits = (int)data;
                 // The fraction is truncated, not rounded, to whole hundredths.
                 comma = (int)((data - digits) * 100);
-                result = comma.ToString().Trim();
+                result = comma.ToString("00").Trim();
                 if(result.Length > 1)
                 {
                     result = result.Substring(0, 2);
@@ -138,9 +138,9 @@ namespace Norvatec.CommDtm.RK512CommDtm
             {
                 digits = (int)data;
                 comma = (int)((data - digits) * 100);
-                result = comma.ToString().Trim();
-                // Keeps only the first digit of the hundredths count, so 1.05 gives "1.5" rather
-                // than "1.0"; the dot is always written, even for a zero fraction.
+                result = comma.ToString("00").Trim();
+                // Keeps only the tenths digit of the two-digit hundredths count, so 1.05 gives
+                // "1.0"; the dot is always written, even for a zero fraction.
                 result = result.Substring(0, 1);
 
                 result = "." + result;
