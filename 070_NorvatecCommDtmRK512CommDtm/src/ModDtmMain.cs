@@ -438,10 +438,10 @@ namespace Norvatec.CommDtm.RK512CommDtm
 
 			if (parameter != null)
 			{
-				// Released before GetParameters is called; the reference obtained above is still
-				// used afterwards.
+				// Released after GetParameters has returned.
+				string xml = parameter.GetParameters("FDT");
 				this.Topology.ReleaseDtmForSystemTag(childsystemtag);
-				return parameter.GetParameters("FDT");
+				return xml;
 			}
 
 			return string.Empty;
