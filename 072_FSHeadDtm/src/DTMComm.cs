@@ -155,9 +155,9 @@ namespace FSHeadDtm
         {          
             Tracer.TraceIn();
              
-            // The station is connected only when the DTM state changes from ONLINE_STARTED to
-            // OFFLINE_STARTED.
-            if (newState == FDT_STATE.OFFLINE_STARTED && oldState == FDT_STATE.ONLINE_STARTED)
+            // The station is connected only when the DTM state changes from OFFLINE_STARTED to
+            // ONLINE_STARTED.
+            if (newState == FDT_STATE.ONLINE_STARTED && oldState == FDT_STATE.OFFLINE_STARTED)
             {
                 SetStationOnline();
             }

@@ -126,6 +126,18 @@ namespace FSDtms.Tests
         }
 
         [Fact]
+        public void GoingOnlineConnectsTheStation()
+        {
+            var head = new HeadDtm();
+            _frame.Add(_rk512, ModuleCatalog.Head, head);
+
+            // The frame switches the head DTM from offline to online.
+            head.CommModule.FDTStateChangeRequest(CWBaseDefinitions.FDT_STATE.ONLINE_STARTED);
+
+            Assert.True(((IHeadDtm)head).Station.QueryFdtInterface<IStationStatus>().OnlineState.IsHeadOnline);
+        }
+
+        [Fact]
         public void ConnectToAHeadThatIsNotOnTheLineEndsUnsuccessfully()
         {
             // The line has no device at the head's bus address 0.
