@@ -147,10 +147,9 @@ namespace Dorreren.FE.GenericUI
                 ControlType = typeof(TextBox),
                 FactoryMethod = () =>
                 {
-                    // Unlike the other editors, this binds the TextBox directly to the string type
-                    // and not to a UI data wrapper. The style must bind to properties of the type
-                    // itself.
-                    var textBox = new TextBox { DataContext = feType };
+                    // Like the other editors, this binds the TextBox to the UI data wrapper of the
+                    // string type, as the "UIDataTextBox" style expects.
+                    var textBox = new TextBox { DataContext = FEToUIDataBinder.BindToUIData<string>(feType).UIData };
                     AutomationProperties.SetAutomationId(textBox, feType.Name);
                     return textBox;
                 },
