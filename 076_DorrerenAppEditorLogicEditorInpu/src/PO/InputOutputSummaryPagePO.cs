@@ -41,6 +41,11 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
         private bool _announcedOnSizeChangedEvenet;
 
         /// <summary>
+        /// the container whose onSizeChange event is registered
+        /// </summary>
+        private Control _sizeChangedParent;
+
+        /// <summary>
         /// required designer variable
         /// </summary>
         private System.ComponentModel.IContainer components = null;
@@ -115,11 +120,12 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             if (disposing)
             {
                 //unregister at parent container
-                if (Parent != null && _announcedOnSizeChangedEvenet)
+                if (_sizeChangedParent != null && _announcedOnSizeChangedEvenet)
                 {
                     // Parent's size events are subscribed only once in BuildUp, guarded by the
                     // flag; the flag is cleared here so the handler is removed exactly once.
-                    Parent.SizeChanged -= Parent_SizeChanged;
+                    _sizeChangedParent.SizeChanged -= Parent_SizeChanged;
+                    _sizeChangedParent = null;
                     _announcedOnSizeChangedEvenet = false;
                 }
 
@@ -252,6 +258,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             {
                 //register delegate
                 Parent.SizeChanged += Parent_SizeChanged;
+                _sizeChangedParent = Parent;
                 // The subscription happens here rather than in the constructor because Parent is
                 // not yet set while the constructor runs.
                 _announcedOnSizeChangedEvenet = true;
