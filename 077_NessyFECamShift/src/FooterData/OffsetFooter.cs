@@ -114,12 +114,11 @@ namespace NessyFE.CamShift.FooterData
         }
 
         /// <summary>
-        /// The motion adapter is disposed here even though the factory created it and passes the
+        /// The motion adapter is not disposed here, since the factory created it and passes the
         /// same instance to other pages.
         /// </summary>
         public override void Dispose()
         {
-            _feMotion.Dispose();
             _fe.ExtendedMotionScaling.WrapAround.Offset.ValueChanged -= OnValueChanged;
             _fe.ExtendedMotionScaling.WrapAround.Period.ValueChanged -= OnValueChanged;
             _fe.TeachTolerance.ValueChanged -= OnValueChanged;
