@@ -186,10 +186,10 @@ namespace Dorreren.Interfaces.V1.Implementations.PI {
             foreach(IProcessImageByte piByte in _pi.GetBytes(location.SourceType)) {
                 foreach(IProcessImageBit bit in piByte.InformationBits) {
                     // The byte's location is judged by its first bit. A non-matching first bit
-                    // skips the byte, but every matching bit yields the same byte again, so one
-                    // byte can be returned more than once.
+                    // skips the byte, and a matching one yields the byte once.
                     if (bit.Location.Byte != location) break;
                     yield return piByte;
+                    break;
                 }
             }
         }
