@@ -38,14 +38,14 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
 
     /// <summary>
     /// A missing source does not leave the old value in place. It writes destParam.DefaultValue.
-    /// destParam itself must not be null, because DefaultValue is read before any null test.
+    /// A null destParam is left alone.
     /// </summary>
     public static void TryWriteTo<TParamValue>(this IValueChannelParameter<TParamValue> sourceParam,
       IValueChannelParameter<TParamValue> destParam) where TParamValue : struct
     {
       if (sourceParam == null)
       {
-        destParam.TrySetCurrentValue(destParam.DefaultValue);
+        destParam.TrySetCurrentValue(destParam == null ? default(TParamValue) : destParam.DefaultValue);
       }
       else
       {
