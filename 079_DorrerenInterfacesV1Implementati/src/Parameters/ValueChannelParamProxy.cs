@@ -217,7 +217,13 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
             // property. A value that cannot be converted, or that overflows, throws (for example
             // OverflowException for 300 into a byte). A null value for a struct property fails
             // when the property is set.
-            object convertedValue = Convert.ChangeType(value, prop.PropertyType);
+            object convertedValue;
+            if (prop.PropertyType.IsEnum && value is string)
+                convertedValue = Enum.Parse(prop.PropertyType, (string)value);
+            else if (prop.PropertyType.IsEnum && value != null)
+                convertedValue = Enum.ToObject(prop.PropertyType, value);
+            else
+                convertedValue = Convert.ChangeType(value, prop.PropertyType);
             prop.SetValue(_param, convertedValue, null);
         }
 
