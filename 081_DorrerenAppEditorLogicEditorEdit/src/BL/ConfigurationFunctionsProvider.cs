@@ -47,6 +47,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         private readonly IList<IDrawCommon> _letItemsOnSite = new List<IDrawCommon>();
         private System.Nullable<System.Drawing.Point> _insertPointAtPosition;
         private bool _useClipboardData = true;
+        private IList<IDrawCommon> _pasteItemList = new List<IDrawCommon>();
 
         private System.Drawing.Point _offsetPoint;
 
@@ -298,15 +299,15 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// <summary>
         /// On non-standard pages all image bits and jump addresses are filtered out. On standard
         /// pages an image bit is filtered out if it is an output already configured, used by
-        /// another editor, or missing from the process image. This reads _cutCopyList, not the list
-        /// being pasted.
+        /// another editor, or missing from the process image. This reads the list being pasted,
+        /// held in _pasteItemList.
         /// </summary>
         private void
             FilterNotInsertableItems(IEditorPageParameter pageParameter,
                                      ref IList<IConfiguredImageBit> imageBitsThatNotCouldInserted,
                                      ref IList<IFloatingJumpAddress> jumpAddressesThatNotCouldInserted)
         {
-            foreach (IDrawCommon drawable in _cutCopyList)
+            foreach (IDrawCommon drawable in _pasteItemList)
             {
                 IConfiguredImageBit imageBit = drawable as IConfiguredImageBit;
                 if (imageBit != null)
@@ -1531,6 +1532,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             // Image bits and jump addresses filtered out here are left out of the bounding
             // rectangle and skipped on insert. Lines touching them are dropped in the second pass.
+            _pasteItemList = cutCopyList;
             FilterNotInsertableItems(editorPageParameter, ref imageBitsThatNotCouldInserted, ref jumpAddressesThatNotCouldInserted);
             Rectangle summaryRectangle = GetSummaryRectangle(cutCopyList, imageBitsThatNotCouldInserted, jumpAddressesThatNotCouldInserted);
 
