@@ -182,5 +182,25 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.Tests
                 Assert.NotEqual(sourceJump.PageNumber, destinationJump.PageNumber);
             }
         }
+
+        [Fact]
+        public void TheInfoDrawingOfABlockShowingNoInput_SpansTheBlock()
+        {
+            using (var editor = new Editor())
+            {
+                editor.Drop(editor.Page(editor.AddPage()), editor.And, new Point(300, 100));
+                var and = Assert.Single(Blocks(editor));
+                for (int i = 0; i < and.InputNumberCount; i++)
+                    ((IInOutParamter)and.GetInputPoint(i)).Activated = false;
+
+                using (var bitmap = new Bitmap(1200, 900))
+                using (var g = Graphics.FromImage(bitmap))
+                {
+                    var bounds = ((IFunctionBlockDraw)and).DrawFbInfo(g);
+                    Assert.Equal(and.BoundingRectangle.Left, bounds.Left);
+                    Assert.True(bounds.Right >= and.BoundingRectangle.Right, bounds.ToString());
+                }
+            }
+        }
     }
 }

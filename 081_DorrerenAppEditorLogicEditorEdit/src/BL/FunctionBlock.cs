@@ -1877,7 +1877,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         private int DrawOutputs(Graphics g, Rectangle fbInfoRectangle)
         {
-            var drawnHeight = 0;
+            var drawnHeight = fbInfoRectangle.Right;
             if (this.OutputPoints.Count == 0)
             {
                 return drawnHeight;
@@ -1928,8 +1928,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         private int DrawInputs(Graphics g)
         {
-            // This starts at int.MaxValue, so with no drawn input the caller receives MaxValue.
-            var drawnHeight = int.MaxValue;
+            // This starts at the block's left edge, so with no drawn input the caller receives that edge.
+            var drawnHeight = BoundingRectangle.Left;
             if (this.InputPoints.Count == 0)
             {
                 return drawnHeight;
