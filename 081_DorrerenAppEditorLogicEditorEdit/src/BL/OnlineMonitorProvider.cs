@@ -66,7 +66,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             _workItem.Disposed -= WorkItemDisposed;
 
             this._onlineMonitor = null;
+            using (var timerDisposed = new System.Threading.ManualResetEvent(false))
+            {
+                if (this._dataReadingTimer.Dispose(timerDisposed))
+                    timerDisposed.WaitOne();
+            }
             this._dataReadingTimer = null;
+            this._dataReadingTimerResetEvent.Dispose();
             this._dataReadingTimerResetEvent = null;
             this._configuredFbListProvider = null;
             this._processImageProvider = null;
@@ -84,18 +90,26 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             if (!_dataReadingTimerResetEvent.WaitOne(0))
                 return;
 
-            GetMonitorDataCore();
-            UpdatedFeMonitoringData(true);
-            // Must run after UpdatedFeMonitoringData so process-image bits copy values the
-            // function elements have just refreshed.
-            UpdateOnlyConnectedPiBits(true);
+            try
+            {
+                GetMonitorDataCore();
+                UpdatedFeMonitoringData(true);
+                // Must run after UpdatedFeMonitoringData so process-image bits copy values the
+                // function elements have just refreshed.
+                UpdateOnlyConnectedPiBits(true);
 
-            if (_pageManager != null)
-                _pageManager.RedrawPages();
-
-            // Releases the gate. If anything above throws, the gate stays taken and
-            // StopOnlineMonitoring blocks in its WaitOne.
-            _dataReadingTimerResetEvent.Set();
+                if (_pageManager != null)
+                    _pageManager.RedrawPages();
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Trace.WriteLine(ex.Data);
+            }
+            finally
+            {
+                // Releases the gate, also when anything above throws.
+                _dataReadingTimerResetEvent.Set();
+            }
         }
 
         /// <summary>
