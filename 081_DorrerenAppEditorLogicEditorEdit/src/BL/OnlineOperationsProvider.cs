@@ -78,6 +78,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         private void _workItem_Disposed(object sender, System.EventArgs e)
         {
+            _pollingThreadActive = false;
             _onlineMonitorProvider.OnlineStateChanged -= _onlineMonitorProvider_OnlineStateChanged;
             _onlineMonitorProvider = null;
         }
@@ -180,12 +181,16 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         private void StopForceModeCore()
         {
+            var onlineMonitorProvider = _onlineMonitorProvider;
+            if (onlineMonitorProvider == null)
+                return;
+
             // The wait cursor is switched on here; turning it off is left to other code.
-            if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force && _onlineMonitorProvider.LastReadDataValid)
+            if (onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force && onlineMonitorProvider.LastReadDataValid)
                 System.Windows.Forms.Application.UseWaitCursor = true;
 
             // NEVER USE _workItem.FireEvent(. ..) it cause deadlocks in combination with the WorkingIndicator
-            if (_onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force)
+            if (onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Force)
                 _workItem.EventTopics[GlobalEvents.SetDeviceToForceMode].Fire(this,
                     new DataEventArgs<SetForceModeEventArgs>(new SetForceModeEventArgs(false)), _workItem, PublicationScope.Global);
         }
