@@ -154,15 +154,15 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper
 					this._newTextAvailable = false;
 				}
 
-				// This compares the scaled default size but assigns the unscaled one; at a scale
-				// of 2.0 with a default width of 100, a width of 150 becomes 100.
+				// The box is never smaller than the default size at the current scale; at a scale
+				// of 2.0 with a default width of 100, a width of 150 becomes 200.
 				if (EditorAreaSettings.DefaultRoughPaperSize.Width * this.ScaleFactor > currWidth)
 				{
-					currWidth = EditorAreaSettings.DefaultRoughPaperSize.Width;
+					currWidth = (int)(EditorAreaSettings.DefaultRoughPaperSize.Width * this.ScaleFactor);
 				}
 				if (EditorAreaSettings.DefaultRoughPaperSize.Height * this.ScaleFactor > currHeigth)
 				{
-					currHeigth = EditorAreaSettings.DefaultRoughPaperSize.Height;
+					currHeigth = (int)(EditorAreaSettings.DefaultRoughPaperSize.Height * this.ScaleFactor);
 				}
 
 				this.BoundingRectangle = new Rectangle(this.Position, new Size(currWidth, currHeigth));
