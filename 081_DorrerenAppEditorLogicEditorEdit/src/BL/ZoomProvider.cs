@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
@@ -79,9 +80,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 			{
 				// The text is stored as given; only its digits set the factor, so "150%" gives
 				// 1.5.
-				this._zoomFactorInPercent = value;
-
 				float newZoomFactorInPercent = this.ExecuteRegEx(value);
+
+				this._zoomFactorInPercent = value;
 
 				// The old factor is kept so that views can scale from the previous zoom.
 				this._oldZoomFactor = this._zoomFactor;
@@ -120,7 +121,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 		/// </summary>
 		private float ExecuteRegEx(string inputString)
 		{
-			Regex regex = new Regex(@"[0-9]");
+			Regex regex = new Regex(@"[0-9.]");
 			MatchCollection matches = regex.Matches(inputString);
 			StringBuilder sb = new StringBuilder();
 
@@ -128,9 +129,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 			{
 				sb.Append(matches[cnt].Value);
 			}
-			// All digits are joined, so "1.5" gives 15. No digits at all gives an empty string,
-			// which makes the conversion throw; a value above 32767 overflows.
-			return Convert.ToInt16(sb.ToString());
+			// All digits and points are joined, so "1.5" gives 1.5. No digits at all gives an empty
+			// string, which makes the conversion throw.
+			return float.Parse(sb.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture);
 		}
 
 		#endregion
