@@ -1109,9 +1109,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                 return;
 
             // All online buttons are reset first, and only the cases below enable them again.
-            _forceMode.Enabled = false;
-            _forceMode.Checked = false;
-            _simulationMode.Enabled = false;
+            if (_forceMode != null)
+            {
+                _forceMode.Enabled = false;
+                _forceMode.Checked = false;
+            }
+            if (_simulationMode != null)
+                _simulationMode.Enabled = false;
 
             if (_onlineMonitorProvider.IsMonitoringAvailable)
             {
@@ -1120,14 +1124,19 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                 switch (_onlineMonitorProvider.DeviceOperationState)
                 {
                     case DeviceOnlineStates.OperationMode.Unknown:
-                        _simulationMode.Enabled = true;
+                        if (_simulationMode != null)
+                            _simulationMode.Enabled = true;
                         break;
                     case DeviceOnlineStates.OperationMode.Forcing:
-                        _forceMode.Checked = true;
-                        _forceMode.Enabled = true;
+                        if (_forceMode != null)
+                        {
+                            _forceMode.Checked = true;
+                            _forceMode.Enabled = true;
+                        }
                         break;
                     default:
-                        _forceMode.Enabled = true;
+                        if (_forceMode != null)
+                            _forceMode.Enabled = true;
                         break;
                 }
             }
@@ -1138,7 +1147,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
                     (_onlineMonitorProvider.IsMonitoringAvailable &&
                      _onlineMonitorProvider.DeviceOperationState == DeviceOnlineStates.OperationMode.Unknown))
                 {
-                    _simulationMode.Enabled = true;
+                    if (_simulationMode != null)
+                        _simulationMode.Enabled = true;
                 }
             }
         }
