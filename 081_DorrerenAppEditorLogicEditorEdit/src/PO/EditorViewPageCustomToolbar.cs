@@ -602,7 +602,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 _pageManager.ActivePageChanged -= this.PageManagerOnActivePageChanged;
                 _workItem.EventTopics[GlobalEvents.DragStarting].RemovePublication(this, "DragStartingHandler");
                 _workItem.EventTopics[GlobalEvents.DragEnded].RemovePublication(this, "DragEndedHandler");
-                _workItem.EventTopics["GlobalCabEvents.LockUI"].RemovePublication(this, "LockUIHandler");
+                _workItem.EventTopics["GlobalCabEvents.LockUI"].RemoveSubscription(this, "LockUIHandler");
                 // The tooltip manager and the image helper are disposed before their fields are
                 // cleared, so their resources are released rather than only dropped.
                 _ultraToolTip.Dispose();
