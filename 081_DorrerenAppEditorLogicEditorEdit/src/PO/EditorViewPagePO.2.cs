@@ -501,6 +501,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 					IDrawable drawable = _configuredFbList.FunctionBlockList[i] as IDrawable;
 					drawable.DrawMarkedItem = online;
 					drawable.Draw(g, drawForReport, showRestrictions);
+
+					IFunctionBlock functionBlockWithParameter = _configuredFbList.FunctionBlockList[i] as IFunctionBlock;
+					if (functionBlockWithParameter != null && functionBlockWithParameter.Description.GetConfiguredParameterForReport(functionBlockWithParameter)?.Count > 0)
+					{
+						functionBlockWithParameterList.Add(functionBlockWithParameter);
+					}
 				}
 			}
 
