@@ -540,8 +540,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         protected override void OnDoubleClick(EventArgs e)
         {
             // Only an item belonging to this page whose bounds contain the point is acted on. The
-            // hit point is not scroll-adjusted here, unlike the mouse handlers.
-            var drawableItem = GetDrawableItem(PointToClient(MousePosition)) as IDrawCommon;
+            // hit point is scroll-adjusted here, as in the mouse handlers.
+            var clientPos = PointToClient(MousePosition);
+            var mousePos = new Point(clientPos.X - AutoScrollPosition.X, clientPos.Y - AutoScrollPosition.Y);
+            var drawableItem = GetDrawableItem(mousePos) as IDrawCommon;
 
             // Any pending tooltip is cancelled so it does not pop up over the dialog.
             _ultraToolTipInfoClass = null;
@@ -549,7 +551,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             if (drawableItem != null
                 && drawableItem.PageNumber == _pageNumber
-                && drawableItem.BoundingRectangle.Contains(PointToClient(MousePosition)))
+                && drawableItem.BoundingRectangle.Contains(mousePos))
             {
                 // Groups are checked before plain blocks since a group may also be a function
                 // block.
