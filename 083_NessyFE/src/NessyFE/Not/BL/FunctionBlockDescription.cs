@@ -82,7 +82,7 @@ namespace NessyFE.Not.BL
 
          // Adds the same no-parameter page to a dialog that already exists, under the given
          // navigation parent, instead of building a new one.
-         configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateNoParameterPage(), null, false, readOnly, false, false);
+         configDialog.InsertConfigPage(functionBlock, fbInOut, factoryFunctions.CreateNoParameterPage(), parentNavItem, false, readOnly, false, false);
       }
 
       public override string GetReportSnippet(IFunctionBlock functionBlock)
