@@ -19,7 +19,7 @@ namespace Norvatec.Nessy.CodeGen.PdfCore.Common {
 			return new Attr("text-align", ToAttrValue(align));
 		}
 		public static Attr DisplayAlign(StringAlignment align) {
-			return new Attr("display-align", ToAttrValue(align));
+			return new Attr("display-align", align == StringAlignment.Center ? "center" : align == StringAlignment.Far ? "after" : "before");
 		}
 		/// <summary>
 		/// Near or any other alignment falls back to left.
