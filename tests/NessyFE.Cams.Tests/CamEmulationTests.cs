@@ -105,5 +105,13 @@ namespace NessyFE.Cams.Tests
             Assert.Equal(new[] { "cl0NessyFunctionElementsCamEmulationUiParameterPlausiCheckMotionNotRotatoryErrorText" }, linear.Select(r => r.FailureText));
             Assert.Empty(rotary);
         }
+
+        [Fact]
+        public void Plausibility_of_a_block_without_received_parameters_reports_nothing()
+        {
+            var description = SharedPathTests.Description("CamEmulation");
+
+            Assert.Empty(description.CheckUiParameterValid(null, RotaryInDegrees(), null));
+        }
     }
 }

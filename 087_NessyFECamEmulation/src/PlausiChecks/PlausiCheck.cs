@@ -54,7 +54,6 @@ namespace NessyFE.CamEmulation.PlausiChecks
         {
             if (message == null || message.Count == 0 || fe == null)
             {
-                yield return new FunctionBlockPlausibilityResultObject();
                 yield break;
             }
 
