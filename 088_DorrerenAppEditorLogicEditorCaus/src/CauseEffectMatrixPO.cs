@@ -416,9 +416,11 @@ namespace Dorreren.AppEditor.LogicEditor.CauseEffectMatrix
                 {
                     newForceState = ForceModeStates.ForceState.ForcedLow;
                 }
-                _configuredImageBitProvider.ForceInputsOutputs(_lastClickImageBitOnline.SourceType, _lastClickImageBitOnline.Offset, newForceState);
-                _lastClickImageBitOnline.ForceMode = currentDeviceState;
-                _lastClickImageBitOnline.ForceState = newForceState;
+                if (_configuredImageBitProvider.ForceInputsOutputs(_lastClickImageBitOnline.SourceType, _lastClickImageBitOnline.Offset, newForceState))
+                {
+                    _lastClickImageBitOnline.ForceMode = currentDeviceState;
+                    _lastClickImageBitOnline.ForceState = newForceState;
+                }
             }
         }
 
