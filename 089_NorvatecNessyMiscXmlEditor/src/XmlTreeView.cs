@@ -49,6 +49,7 @@ public class XmlTreeView : System.Windows.Forms.TreeView {
 	public XmlTreeView()	{
 		// This call is required by the Windows.Forms Designer.
 		InitializeComponent();
+		base.LabelEdit	= true;
 		// The menu items are built here, after InitializeComponent, which only creates the empty
 		// context menu.
 		MNUEEinfügen = new System.Windows.Forms.MenuItem();
