@@ -117,7 +117,7 @@ namespace Norvatec.FSTool.Services.Implementations.Common
                 var webClient = new WebClient();
                 if (_configService.UseManualProxy)
                 {
-                    var proxy = new WebProxy();
+                    var proxy = new WebProxy(_proxyUrl, _proxyPort);
                     var credCache = new CredentialCache();
                     var netCred = new NetworkCredential(_userName, _userPassword, _userDomain);
 
