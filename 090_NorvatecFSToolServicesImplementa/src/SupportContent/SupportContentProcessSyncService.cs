@@ -92,8 +92,10 @@ namespace Norvatec.FSTool.Services.Implementations.SupportContent
                 using (var updateMutex = new Mutex(false, _updateMutexName))
                 {
                     // Index 0 means the mutex was acquired (or abandoned), i.e. the other install
-                    // is over; the mutex is released implicitly on dispose.
+                    // is over; the mutex is then released before dispose.
                     index = WaitHandle.WaitAny(new WaitHandle[] { updateMutex, _cancelEvent });
+                    if (index == 0)
+                        updateMutex.ReleaseMutex();
                 }
             }
 
