@@ -81,22 +81,8 @@ namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
 
 
             // Connect the temporary inouts in the application logic editor with the frontend.
-            _tempInOuts.InOutParamterChanged += delegate
-            {
-                // Signal to the view, that something changed.
-                ManuelReset.UpdateData();
-                // Input list changes refresh only the two input based settings. The auto reset
-                // checkbox does not depend on the input list.
-                InhibitErrorReaction.UpdateData();
-            };
-            _tempInOuts.BufferedInOutParamterChanged += delegate
-            {
-                // Signal to the view, that something changed.
-                ManuelReset.UpdateData();
-                // Pending edits raise their own event, so the view shows uncommitted values as
-                // well as committed ones.
-                InhibitErrorReaction.UpdateData();
-            };
+            _tempInOuts.InOutParamterChanged += TempInOutsOnInOutParamterChanged;
+            _tempInOuts.BufferedInOutParamterChanged += TempInOutsOnBufferedInOutParamterChanged;
 
 
             // Connect to external trigger events that may require update of the 'AutomaticResetDependentUponAbsoluteSpeed'
@@ -108,11 +94,13 @@ namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
         }
 
         /// <summary>
-        /// Unsubscribes from the compare control before disposing the bound data. A late
-        /// ValueChanged event would otherwise call UpdateData on disposed data.
+        /// Unsubscribes from the compare control and the input list before disposing the bound
+        /// data. A late changed event would otherwise call UpdateData on disposed data.
         /// </summary>
         public void Dispose()
         {
+            _tempInOuts.InOutParamterChanged -= TempInOutsOnInOutParamterChanged;
+            _tempInOuts.BufferedInOutParamterChanged -= TempInOutsOnBufferedInOutParamterChanged;
             _fe.CompareCtrl.AutoResetCondition.ValueChanged -= AutoResetConditionOnValueChanged;
             _fe.CompareCtrl.BufferedValue.AutoResetCondition.ValueChanged -= AutoResetConditionOnValueChanged;
 
@@ -137,6 +125,24 @@ namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
         private void AutoResetConditionOnValueChanged(object sender, ValueChangedEventArgs valueChangedEventArgs)
         {
             AutomaticResetDependentUponAbsoluteSpeed.UpdateData();
+        }
+
+        private void TempInOutsOnInOutParamterChanged()
+        {
+            // Signal to the view, that something changed.
+            ManuelReset.UpdateData();
+            // Input list changes refresh only the two input based settings. The auto reset
+            // checkbox does not depend on the input list.
+            InhibitErrorReaction.UpdateData();
+        }
+
+        private void TempInOutsOnBufferedInOutParamterChanged()
+        {
+            // Signal to the view, that something changed.
+            ManuelReset.UpdateData();
+            // Pending edits raise their own event, so the view shows uncommitted values as
+            // well as committed ones.
+            InhibitErrorReaction.UpdateData();
         }
 
 
