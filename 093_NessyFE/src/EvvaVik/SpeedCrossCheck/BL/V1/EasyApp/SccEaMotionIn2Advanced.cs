@@ -150,7 +150,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
             // The number field shows 0 while the timeout reads as inactive. For example,
             // Ec2UpdateTime 0 gives Activated false, Deactivated true and field 0, while 50 gives
             // true, false and 50.
-            return (bool)GetValueSignalTimeOutActivated() ? _fe.Ec2UpdateTime.BufferedValue.Value : 0;
+            return (bool)GetBufferedValueSignalTimeOutActivated() ? _fe.Ec2UpdateTime.BufferedValue.Value : 0;
         }
 
         private object GetValueSignalTimeOut()
@@ -216,7 +216,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V1.EasyApp
         private object GetBufferedValueSignalDelay()
         {
             // Returns the boxed value when delay reads as active, otherwise boxed int 0.
-            return (bool)GetValueSignalDelayActivated() ? _fe.Ec2DelayTime.BufferedValue.Value : 0;
+            return (bool)GetBufferedValueSignalDelayActivated() ? _fe.Ec2DelayTime.BufferedValue.Value : 0;
         }
 
         private object GetValueSignalDelay()
