@@ -212,5 +212,15 @@ namespace NessyFE.MotionSpeed.Tests
             Levels(10, 15, 20, 500, 0); // level 3 on without a time of its own
             Assert.Single(Reported());
         }
+
+        [Fact]
+        public void SpeedCrossCheckV2_ResetPage_FollowsAChangeOfTheResetInput()
+        {
+            var (_, block, fe) = Place<Nfsccv2FE>("NessyFE.SpeedCrossCheck.dll", 1);
+            using (new NessyFE.SpeedCrossCheck.BL.V2.InputBL(fe, block.FunctionBlockInOutputs))
+            {
+                Assert.Null(Record.Exception(() => fe.Reset.Value = 1));
+            }
+        }
     }
 }

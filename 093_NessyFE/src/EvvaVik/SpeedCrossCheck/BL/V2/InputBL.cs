@@ -68,7 +68,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
         }
         private void ResetOnValueChanged(object sender, ValueChangedEventArgs valueChangedEventArgs)
         {
-            ParameterDeactivated.OnPropertyChanged("Value");
+            ParameterDeactivated?.OnPropertyChanged("Value");
         }
 
         private void SetInputResetEnabled(SetValue data)
