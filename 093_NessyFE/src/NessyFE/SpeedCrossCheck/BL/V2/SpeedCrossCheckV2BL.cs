@@ -126,6 +126,9 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       MotionIn2Delay = new StringUIData();
       MotionIn2Delay.GetValueCallback += GetMotionIn2Delay;
 
+      _fe.MotionIn1Delay.ValueChanged += MotionInDelay_ValueChanged;
+      _fe.MotionIn2Delay.ValueChanged += MotionInDelay_ValueChanged;
+
       _fe.Modes.Delay.ValueChanged += DelayMode_ValueChanged;
       _fe.Modes.Interpolation.ValueChanged += InterpolationMode_ValueChanged;
 
@@ -221,6 +224,8 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
       _fe.MaxTimeLevel2.ValueChanged -= OnMaxTimeForLimitOnValueChanged;
 
       _fe.Modes.Delay.ValueChanged -= DelayMode_ValueChanged;
+      _fe.MotionIn1Delay.ValueChanged -= MotionInDelay_ValueChanged;
+      _fe.MotionIn2Delay.ValueChanged -= MotionInDelay_ValueChanged;
       _fe.Modes.Interpolation.ValueChanged -= InterpolationMode_ValueChanged;
 
       _fe.MinSpeed4EffCheck.ValueChanged -= OnMinimumSpeedLevelEffectiveCheckValueChanged;
