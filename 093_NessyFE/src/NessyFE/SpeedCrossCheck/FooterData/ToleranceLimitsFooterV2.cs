@@ -147,6 +147,8 @@ namespace NessyFE.SpeedCrossCheck.FooterData
                 limitsInfoText += StringHelper.SafeFormat(_bindings.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsSpeedDifferenceInfo, speedDiffText2, diffLimitText3, exceedTimerText2) + "<LineBreak/>";
             }
 
+            infoText += limitsInfoText;
+
             return new ContentFooterData(footerType, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(infoText)));
         }
 
