@@ -127,8 +127,8 @@ namespace Dorreren.FE.Common.EasyApps
             get
             {
                 var v = _getValue();
-                // Throws if the getter returns null, because Equals is called on the result.
-                if (!v.Equals(_oldValue) && SetLockCall != null && GetLockCall != null && !GetLockCall(this) && EnableSetLockGettingValue)
+                // A null live value is compared safely with the last read.
+                if (!object.Equals(v, _oldValue) && SetLockCall != null && GetLockCall != null && !GetLockCall(this) && EnableSetLockGettingValue)
                 {
                     SetLockCall(this, true);
                     _oldBufferedValue = _bufferedValue;
