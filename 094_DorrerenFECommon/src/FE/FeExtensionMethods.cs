@@ -139,7 +139,7 @@ namespace Dorreren.FE.Common.FE
             int bigWidth = (int)SystemParameters.PrimaryScreenWidth + 200;
             int bigHeight = (int)SystemParameters.PrimaryScreenHeight + 200;
 
-            var bigImage = new Bitmap(bigWidth, bigHeight);
+            using var bigImage = new Bitmap(bigWidth, bigHeight);
 
             Rectangle drawObjBoundingRect;
             using (Graphics g = Graphics.FromImage(bigImage))
