@@ -112,9 +112,9 @@ namespace Dorreren.FE.Common.Report
                     {
                         var fb = item.Value as IFunctionBlock;
                         var fe = io != null ? io.InOutDescription : string.Empty;
-                        // Position is taken for the originally connected point, not for the jump
-                        // destination, so jumped targets use that point's position.
-                        var address = fb.Description.FunctionBlockInfo.Name + " [" + fb.Number + "].I" + fb.GetConnectionPointPosition(targetConnectedPoint) + "." + fe;
+                        // Position is taken for the destination point itself, so jumped targets
+                        // use the position on their own block.
+                        var address = fb.Description.FunctionBlockInfo.Name + " [" + fb.Number + "].I" + fb.GetConnectionPointPosition(item.Key) + "." + fe;
                         list.Add(address);
                     }
                     else if (item.Value is IConfiguredImageBit)
