@@ -516,10 +516,17 @@ namespace Dorreren.FE.Common.ViewModels
             else if (nextItemIndex >= flatNavigationList.Count)
                 nextItemIndex = 0;
 
-            // A hidden target stops the move instead of being skipped, so navigation can get stuck
-            // next to a hidden page.
-            if (flatNavigationList.ElementAt(nextItemIndex).IsVisible == false)
-                return;
+            // Hidden targets are skipped. If no other item is visible, the move does nothing.
+            while (flatNavigationList.ElementAt(nextItemIndex).IsVisible == false)
+            {
+                nextItemIndex = reverseNav ? nextItemIndex - 1 : nextItemIndex + 1;
+                if (nextItemIndex < 0)
+                    nextItemIndex = flatNavigationList.Count - 1;
+                else if (nextItemIndex >= flatNavigationList.Count)
+                    nextItemIndex = 0;
+                if (nextItemIndex == activeItemIndex)
+                    return;
+            }
 
             UnselectRecursiv(NavigationViewModel.NavigationItemList);
             // Going back expands the item before the target. Going forward expands the item being
@@ -730,12 +737,11 @@ namespace Dorreren.FE.Common.ViewModels
         }
 
         /// <summary>
-        /// Only top-level items are checked. Any status icon that is not null counts, and that
-        /// includes empty strings set by SetHomeButton.
+        /// Only top-level items are checked. Any status icon that is not null or empty counts.
         /// </summary>
         public bool UnlockedParameter()
         {
-            return _navigationController.NavigationItemList.Any(naviItem => naviItem.StatusIcon != null);
+            return _navigationController.NavigationItemList.Any(naviItem => !string.IsNullOrEmpty(naviItem.StatusIcon));
         }
 
         #region NavigateLeftRight
@@ -773,10 +779,12 @@ namespace Dorreren.FE.Common.ViewModels
         }
 
         /// <summary>
-        /// This expects at least one top-level item, because it reads index 0 directly.
+        /// This does nothing when there is no top-level item.
         /// </summary>
         private void ExecuteNavigateGoHome(object args)
         {
+            if (NavigationViewModel.NavigationItemList.Count == 0)
+                return;
             JumpToNavigationItem(NavigationViewModel.NavigationItemList, NavigationViewModel.NavigationItemList[0]);
         }
         #endregion
