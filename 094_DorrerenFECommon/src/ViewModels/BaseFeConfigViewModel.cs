@@ -66,7 +66,7 @@ namespace Dorreren.FE.Common.ViewModels
             _navViewModel = new BaseFeConfigNavigationViewModel(view);
             // SetFE receives a cast of the clone even when the clone is not an IFEBase, in which
             // case null is passed.
-            _navViewModel.SetFE((IFEBase)_functionBlock.FunctionBlockConfiguration.TempFunctionElementRI);
+            _navViewModel.SetFE(_functionBlock.FunctionBlockConfiguration.TempFunctionElementRI as IFEBase);
             _navViewModel.PropertyChanged += NavViewModel_PropertyChanged;
 
             View.DataContext = this;
@@ -318,8 +318,7 @@ namespace Dorreren.FE.Common.ViewModels
         public System.Windows.Forms.Control GetControl()
         {
             // The ElementHost is created once and cached, so repeated calls return the same host.
-            // ControlIsClosing disposes it, which means GetControl must have been called before
-            // closing.
+            // ControlIsClosing disposes it when it has been created.
             return _elementHost ?? (_elementHost = new System.Windows.Forms.Integration.ElementHost
             {
                 Child = View,
@@ -353,7 +352,7 @@ namespace Dorreren.FE.Common.ViewModels
             // being torn down.
             View.DataContext = null;
 
-            _elementHost.Dispose();
+            _elementHost?.Dispose();
 
             _navViewModel.PropertyChanged -= NavViewModel_PropertyChanged;
             _navViewModel.RemoveAllConfigPages();
