@@ -45,10 +45,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.AccessManagement
             if (pageManager != null)
             {
                 // Pages whose editor view is not an IEditorPageParameter come out of the cast as
-                // null, so the assignment below relies on every workspace entry resolving to one.
+                // null and are skipped.
                 foreach (var fb in pageManager.WorkSpaceList.Select(pageId => pageManager.GetEditorAreaView(pageId) as IEditorPageParameter))
                 {
-                    fb.AccessUserId = null;
+                    if (fb != null)
+                    {
+                        fb.AccessUserId = null;
+                    }
                 }
                 // The pages are redrawn only after every page has been cleared, so one redraw
                 // covers them all.
