@@ -176,6 +176,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             if ((NativeFunctionBlockCount + 1) > _logicEditorParameterProvider.LogicEditorParamter.MaxPobNumber && !isGroupedFunctionBlock)
             {
                 System.Windows.Forms.MessageBox.Show(ResourceHelper.cl0AppGenLeCannotPasteItemsToManyPOBS);
+                return -1;
             }
 
             // inform the output manager that there is a new FE added
@@ -189,11 +190,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             if (!isGroupedFunctionBlock)
             {
                 IFEBase generator = functionBlock.FunctionBlockConfiguration.FunctionElementRI as IFEBase;
-                if (_disableMaxMinRestrictions == true)
+                if (generator != null && _disableMaxMinRestrictions == true)
                 {
                     generator.DisableBoundsChecks();
                 }
-                else
+                else if (generator != null)
                 {
                     generator.EnableBoundsChecks();
                 }
@@ -988,7 +989,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             }
 
             //HACK -> Neue FUnktionsbausteine welche kein ExecutionOrder bekommen sind (-1)
-            foreach (IFunctionBlock fb in tempList.Where(fb => fb.Number == -1))
+            foreach (IFunctionBlock fb in tempList.OrderBy(fb => fb.Number == -1).ThenBy(fb => fb.Number))
             {
                 _configuredFbList.Add(fb);
             }
