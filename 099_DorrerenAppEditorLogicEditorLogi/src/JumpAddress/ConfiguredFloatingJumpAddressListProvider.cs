@@ -227,9 +227,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
       }
       else
       {
-        // Assumes every destination has a SourceJumpAddress; a destination added while no source
-        // of its tag name existed has none set by InsertJumpAddress.
-        jumpAddress.SourceJumpAddress.DestinationJumpAddress.Remove(jumpAddress);
+        // A destination added while no source of its tag name existed has no SourceJumpAddress
+        // set by InsertJumpAddress and needs no unlinking.
+        if (jumpAddress.SourceJumpAddress != null)
+          jumpAddress.SourceJumpAddress.DestinationJumpAddress.Remove(jumpAddress);
       } 
 
       _floatingJumpAddressList.Remove(jumpAddress);
@@ -344,6 +345,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
      {
          jumpAddress.TagName = newTagname;
          destinationList = jumpAddress.DestinationJumpAddress;
+     }
+     else if (jumpAddress.SourceJumpAddress == null)
+     {
+         jumpAddress.TagName = newTagname;
      }
      else
      {
