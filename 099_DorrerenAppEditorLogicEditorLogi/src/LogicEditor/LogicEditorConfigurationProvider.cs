@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
@@ -1462,7 +1463,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 LogicConfiguration logicVerifyConfig = new LogicConfiguration();
 
                 // Both strings are parsed before anything is built. If either one fails to parse,
-                // the method returns without loading anything from it.
+                // the mutes are lifted; a load into the editor passes the parse error on to the
+                // caller, and a preview returns without items.
                 try
                 {
                     XmlSerializer ser = new XmlSerializer(typeof(LogicConfiguration));
@@ -1475,6 +1477,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 }
                 catch
                 {
+                    _configuredFbListProvider.MuteScidEventGenerator = false;
+                    _configuredClListProvider.MuteScidEventGenerator = false;
+                    feMessageDispatcher.MuteMessageDispatcher = false;
+                    if (itemList == null)
+                    {
+                        throw;
+                    }
                     return;
                 }
 
@@ -1933,7 +1942,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                         // An ID/instance pair that is already configured is not inserted again. A
                         // warning names the page that the bit would have gone to.
-                        if (_configuredIbListProvider.GetProcessImageBit(configuredImageBit.ImageBit.Id,
+                        if (itemList != null && !itemListCustomFunctionBlock)
+                        {
+                            itemList.Add(configuredImageBit);
+                        }
+                        else if (_configuredIbListProvider.GetProcessImageBit(configuredImageBit.ImageBit.Id,
                             configuredImageBit.InstanceID) == null)
                         {
                             _configuredIbListProvider.InsertImageBit(configuredImageBit, false, true);
@@ -2165,7 +2178,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                     }
                                 }
                             }
-                            IConfiguredImageBit configuredImageBit = _configuredIbListProvider.GetProcessImageBit(newBitId, newInstanceId);
+                            // Preview lists search the collected bits; all other modes use the live bit
+                            // list.
+                            IConfiguredImageBit configuredImageBit = itemList != null && !itemListCustomFunctionBlock
+                                ? itemList.OfType<IConfiguredImageBit>().FirstOrDefault(bit => bit.ImageBit.Id == newBitId && bit.InstanceID == newInstanceId)
+                                : _configuredIbListProvider.GetProcessImageBit(newBitId, newInstanceId);
                             if (configuredImageBit != null)
                             {
                                 endPoint = configuredImageBit.GetConnectionPoint();
@@ -2321,7 +2338,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                     }
                                 }
                             }
-                            IConfiguredImageBit configuredImageBit = _configuredIbListProvider.GetProcessImageBit(newBitId, newInstanceId);
+                            // Preview lists search the collected bits; all other modes use the live bit
+                            // list.
+                            IConfiguredImageBit configuredImageBit = itemList != null && !itemListCustomFunctionBlock
+                                ? itemList.OfType<IConfiguredImageBit>().FirstOrDefault(bit => bit.ImageBit.Id == newBitId && bit.InstanceID == newInstanceId)
+                                : _configuredIbListProvider.GetProcessImageBit(newBitId, newInstanceId);
                             if (configuredImageBit != null)
                             {
                                 startPoint = configuredImageBit.GetConnectionPoint();
