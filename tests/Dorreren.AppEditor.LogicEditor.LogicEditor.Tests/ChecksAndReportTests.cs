@@ -4,6 +4,7 @@ using System.Xml.Linq;
 using Dorreren.FE.Common;
 using NessyFE.And;
 using NessyFE.And.Parameters;
+using Dorreren.AppEditor.LogicEditor.Common.Interfaces.Provider;
 using Dorreren.AppEditor.LogicEditor.Common.Plausibility;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.PO;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
@@ -90,6 +91,21 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
                 Assert.Contains(ResourceHelper.cl_AppGen_EaOverviewTable_InputSource, overview);
                 Assert.Contains("Door closed", overview);
                 Assert.Contains("Motor on", overview);
+                editor.NoDialogs();
+            }
+        }
+
+        [Fact]
+        public void Report_ShowsTheCalculatedExecutionTime()
+        {
+            using (var editor = new Editor())
+            {
+                LogicTests.DrawLogic(editor);
+                var used = editor.Get<IExecutionTimeProvider>().Calculate().ExecutionTimeUsedInPercent;
+
+                var report = XElement.Parse("<Report>" + editor.MainFrame.GetReport() + "</Report>");
+                var caption = ResourceHelper.cl0AppGenLeFunctionBlockPreviewBarChartHeaderCaptionRight;
+                Assert.Contains(new[] { caption, used + " %" }, report.Descendants("Lines").Select(line => Captions(new[] { line }).ToArray()));
                 editor.NoDialogs();
             }
         }

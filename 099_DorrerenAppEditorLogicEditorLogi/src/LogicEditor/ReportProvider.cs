@@ -107,8 +107,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     _configuredFbProvider.FunctionBlockList.Count.ToString(CultureInfo.InvariantCulture).EscapeXml() :
                     "info not available";
 
-                _executionTimeProvider.Calculate();
-                reportTemplate.ExeTime = "4".EscapeXml();
+                var executionTime = _executionTimeProvider.Calculate();
+                reportTemplate.ExeTime = (executionTime.ExecutionTimeUsedInPercent.ToString(CultureInfo.InvariantCulture) + " %").EscapeXml();
 
                 foreach (var pageImage in imagePageList)
                 {
