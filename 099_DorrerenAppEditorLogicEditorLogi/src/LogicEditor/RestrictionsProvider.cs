@@ -403,6 +403,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     fbObj.Number = functionBlock.Number;
                     fbObj.ParameterName = Resources.ResourceHelper.cl0AppGenLeResctrictionInputReportTitle;
                     fbObj.FailureText = Resources.ResourceHelper.cl0AppGenLeResctrictionInputReportText;
+                    result.State = PlausibilityState.Invalid;
                     var plausiRes = new PlausibilityResult() { State = PlausibilityState.Invalid, ResultContext = fbObj };
                     // The page manager may return null for a page number that has no workspace;
                     // the findings are then grouped under this fixed key.
