@@ -208,8 +208,12 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
         private void SaveLastLogicEditorStateToUndoRedoBuffer(bool saveToUndoStack)
         {
             // Pages are captured only once a page manager has been set through InitPageManager.
-            // Before that, no page snapshot is pushed for this step.
-            if (_pageManager != null)
+            // Before that, a null page entry is pushed for this step so the stacks stay aligned.
+            if (_pageManager == null)
+            {
+                (saveToUndoStack ? _undoPageStack : _redoPageStack).Insert(0, null);
+            }
+            else
             {
                 IEditorPageParameter[] pageArray = new IEditorPageParameter[_pageManager.WorkSpaceList.Count];
 
@@ -553,7 +557,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             _configuredJumpAddressProvider.UpdateScaling();
 
             // Doesn't add connection lines which connect to deleted process image bits
-            foreach (ConnectionLine cl in clArray)
+            foreach (ConnectionLine cl in clArray.Where(line => line != null))
             {
                 IConfiguredImageBit endParent = cl.GetEndPoint().GetParent() as IConfiguredImageBit;
                 IConfiguredImageBit startParent = cl.GetStartPoint().GetParent() as IConfiguredImageBit;
@@ -597,7 +601,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             // passed with SaveInUndoRedo off, so the deletion does not record a new step. The
             // index steps back so that the entry moving into slot i after a deletion is still
             // checked.
-            for (int i = 0; i < _pageManager.WorkSpaceList.Count; i++)
+            for (int i = 0; pageArray != null && i < _pageManager.WorkSpaceList.Count; i++)
             {
                 bool deletePage = true;
                 foreach (IEditorPageParameter page in pageArray)
@@ -621,7 +625,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             // Pages missing from the workspace are recreated, and pages that exist under a
             // different name are renamed. The global RenamePage event tells other views about the
             // new name.
-            foreach (IEditorPageParameter page in pageArray)
+            foreach (IEditorPageParameter page in pageArray ?? new IEditorPageParameter[0])
             {
                 if (!_pageManager.WorkSpaceList.Contains(page.WorkspaceName))
                 {
@@ -719,7 +723,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             _configuredJumpAddressProvider.FireMessages();
             _configuredJumpAddressProvider.UpdateScaling();
 
-            foreach (ConnectionLine cl in clArray)
+            foreach (ConnectionLine cl in clArray.Where(line => line != null))
             {
                 IConfiguredImageBit endParent = cl.GetEndPoint().GetParent() as IConfiguredImageBit;
                 IConfiguredImageBit startParent = cl.GetStartPoint().GetParent() as IConfiguredImageBit;
@@ -764,7 +768,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             // Same page reconciliation as in Undo: workspaces not in the snapshot are removed, and
             // the index is stepped back after each removal.
-            for (int i = 0; i < _pageManager.WorkSpaceList.Count; i++)
+            for (int i = 0; pageArray != null && i < _pageManager.WorkSpaceList.Count; i++)
             {
                 if ((pageArray.All(param => param.WorkspaceName != _pageManager.WorkSpaceList[i])) && _pageManagerGui != null)
                 {
@@ -776,7 +780,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 }
             }
 
-            foreach (IEditorPageParameter page in pageArray)
+            foreach (IEditorPageParameter page in pageArray ?? new IEditorPageParameter[0])
             {
                 if (!_pageManager.WorkSpaceList.Contains(page.WorkspaceName))
                 {
