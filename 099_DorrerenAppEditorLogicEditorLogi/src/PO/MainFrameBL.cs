@@ -145,6 +145,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             _workItem.Services.Remove<IConnectionLineListProvider>();
             _workItem.RootWorkItem.Services.Remove<IConnectionLineListProvider>();
             _workItem.Services.Remove<IConfiguredFunctionBlockListProvider>();
+            _workItem.RootWorkItem.Services.Remove<IConfiguredFunctionBlockListProvider>();
             _workItem.Services.Remove<IConfiguredProcessImageBitListProvider>();
             _workItem.Services.Remove<IConfiguredFloatingJumpAddressListProvider>();
             _workItem.Services.Remove<IFactory>();
