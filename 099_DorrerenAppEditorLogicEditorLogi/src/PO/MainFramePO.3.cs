@@ -305,6 +305,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
                     toolStripInfoLine.Text = _infoLineText;
                     toolStripInfoLine.ToolTipText = _infoLineText;
                     toolStripInfoLine.Visible = true;
+                    if (!toolBarMainFrame.Items.Contains(toolStripInfoLine))
+                    {
+                        toolBarMainFrame.Items.Add(toolStripInfoLine);
+                    }
                     return;
                 }
 
