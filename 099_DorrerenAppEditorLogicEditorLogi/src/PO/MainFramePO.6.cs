@@ -72,6 +72,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             {
 				_workItem.Workspaces.Remove(workspace);
             }
+            DockAreaPane obj;
+            _dockAreaPaneList.TryGetValue(pageParamter.WorkspaceName, out obj);
             _pageNameList.Remove(pageParamter.WorkspaceName);
             _workspaceDeckList.Remove(pageParamter.WorkspaceName);
             _dockAreaPaneList.Remove(pageParamter.WorkspaceName);
@@ -85,8 +87,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // lookup lists.
             workspace.Dispose();
 
-			DockAreaPane obj;
-			if (_dockAreaPaneList.TryGetValue(pageParamter.WorkspaceName, out obj))
+			if (obj != null)
 			{
 				obj.Close(true);
 			}
