@@ -329,12 +329,16 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
         }
 
         /// <summary>
-        /// Every PI change triggers a full reload through the UI synchronizer.
+        /// Every PI change triggers a full reload through the UI synchronizer, unless a background
+        /// reload is running, which picks up the change through the reload flag.
         /// </summary>
         void PiEventsChanged(object sender, EventArgs e)
         {
             _shouldReloadImageList = true;
-            _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(ReLoadProcessImageListFromLogicPi));
+            if (_reloadThread == null)
+            {
+                _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(ReLoadProcessImageListFromLogicPi));
+            }
         }
 
         public IList<IProcessImageBit> ProcessImageBitList
