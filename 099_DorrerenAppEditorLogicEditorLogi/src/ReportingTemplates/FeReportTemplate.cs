@@ -50,7 +50,7 @@ public virtual string TransformText() {
             this.Write("\r\n\t");
             // FeChapters is inserted as raw markup and must itself be well-formed XML; when it is
             // null, nothing is written between the image and the closing tag.
-            this.Write(this.ToStringHelper.ToStringWithCulture(FeChapters));
+            this.Write(this.ToStringHelper.ToStringWithCulture(FeChapters ?? string.Empty));
             this.Write("\r\n</Chapter>\r\n\r\n");
             return this.GenerationEnvironment.ToString();
         }
