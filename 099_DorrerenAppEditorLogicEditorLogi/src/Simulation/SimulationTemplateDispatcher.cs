@@ -210,7 +210,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Simulation
                 // Spaces and "0x" are stripped so that only hex digit pairs remain.
                 hexValue = hexValue.Replace(" ", "");
                 hexValue = hexValue.Replace("0x", "");
-                if (!string.IsNullOrEmpty(hexValue))
+                if (!string.IsNullOrEmpty(hexValue) && hexValue.Length % 2 == 0)
                     return StringToByteArray(hexValue);
             }
 
