@@ -221,7 +221,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Simulation
         {
             var differenceList = new List<ValueSignatureT>();
 
-            // When the block layouts differ in count, the result is empty, and the step is not
+            // When the block layouts differ in count, an exception is thrown, and the step is not
             // stored.
             if (refList.Count.Equals(actList.Count))
             {
@@ -266,7 +266,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Simulation
             }
             else
             {
-                new System.Exception("Could not save simulation values!");
+                throw new System.Exception("Could not save simulation values!");
             }
 
             return differenceList;
