@@ -16,8 +16,6 @@ namespace Dorreren.FE.StreamViewer.PO
             // Text is fixed at construction; layout values start at zero and are set later by the
             // drawing code.
             Text = text;
-            // Every item gets its own Font instance, and nothing here disposes it.
-            Font = new Font("Arial", 8);
             Location = new Point(0, 0);
             Size = new SizeF(0, 0);
             BytePos = 0;
