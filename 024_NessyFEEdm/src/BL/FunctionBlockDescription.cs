@@ -105,7 +105,7 @@ namespace NessyFE.Edm.BL
                  fact.CreateParameterPage(),
                  null,
                  true,
-                 false,
+                 readOnly,
                  false,
                  false);
 
