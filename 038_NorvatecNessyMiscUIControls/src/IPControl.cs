@@ -187,7 +187,7 @@ namespace Norvatec.Nessy.Misc.UIControls
             public struct NMHDR
             {
                 public IntPtr hwndFrom;
-                public uint idFrom;
+                public UIntPtr idFrom;
                 public uint code;
             }
 
