@@ -190,7 +190,7 @@ namespace Norvatec.Nessy.Misc.UIControls
 				// border separately from the content.
 				if ((paintParts & DataGridViewPaintParts.Background) == DataGridViewPaintParts.Background)
 				{
-					var cellBackColor = Selected ? cellStyle.SelectionBackColor : cellStyle.BackColor;
+					var cellBackColor = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionBackColor : cellStyle.BackColor;
 					using (var brush = new SolidBrush(cellBackColor))
 					{
 						graphics.FillRectangle(brush, cellBounds);
@@ -230,7 +230,7 @@ namespace Norvatec.Nessy.Misc.UIControls
 				externalBounds.X += TextOffset;
 				externalBounds.Width -= TextOffset;
 
-				var textColor = Selected ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
+				var textColor = (cellState & DataGridViewElementStates.Selected) != 0 ? cellStyle.SelectionForeColor : cellStyle.ForeColor;
 
 				using (var brush = new SolidBrush(textColor))
 				{
