@@ -47,7 +47,8 @@ namespace Norvatec.Nessy.Misc.UIControls.CheckBox
                 if (this.CurrentState != value)
                 {
                     this._chkValue.CheckState = BoolToCheckState(value);
-                    this._chkValue.Checked = value ?? false;
+                    if (value != null)
+                        this._chkValue.Checked = (bool)value;
                     // With null, both buttons end up unpressed. True presses only enable, and
                     // false presses only disable.
                     this._btnEnable.Checked = value ?? false;
