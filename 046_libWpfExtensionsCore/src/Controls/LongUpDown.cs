@@ -56,9 +56,9 @@ namespace lib.WpfExtensions.Core.Controls
                 {
                     if (Maximum != null && Increment != null)
                     {
-                        // The addition is unchecked. For example, long.MaxValue + 1 wraps to
-                        // long.MinValue, and Math.Min keeps that result.
-                        long tempValue = Value.Value + Increment.Value;
+                        // The check against the increment stops long from wrapping past MaxValue.
+                        // For example, long.MaxValue + 1 gives long.MaxValue instead of long.MinValue.
+                        long tempValue = Value.Value <= long.MaxValue - Increment.Value ? Value.Value + Increment.Value : long.MaxValue;
                         Value = Math.Min(tempValue, Maximum.Value);
                     }
                 }
@@ -83,9 +83,9 @@ namespace lib.WpfExtensions.Core.Controls
                 {
                     if (Minimum != null && Increment != null)
                     {
-                        // The subtraction is unchecked and can wrap past long.MinValue to a large
-                        // positive number, which then wins in Math.Max.
-                        var tempValue = Value.Value - Increment.Value;
+                        // The check against the increment stops long from wrapping past MinValue.
+                        // For example, long.MinValue - 1 gives long.MinValue instead of long.MaxValue.
+                        var tempValue = Value.Value >= long.MinValue + Increment.Value ? Value.Value - Increment.Value : long.MinValue;
 
                         Value = Math.Max(tempValue, Minimum.Value);
                     }
