@@ -80,9 +80,9 @@ namespace lib.WpfExtensions.Core.Controls
                     }
                     else if (this.Maximum != null && this.Increment != null)
                     {
-                        var newValue = this.Value.Value + this.Increment.Value;
+                        var newValue = (long)this.Value.Value + this.Increment.Value;
                         var max = this.Maximum.Value;
-                        var newValueOrMax = Math.Min(newValue, max);
+                        var newValueOrMax = (int)Math.Min(newValue, max);
 
                         this.Value = newValueOrMax;
                         return;
@@ -123,9 +123,9 @@ namespace lib.WpfExtensions.Core.Controls
                     else if (this.Minimum != null && this.Increment != null)
                     {
                         // Mirrors OnIncrement: 3 - 5 with Minimum 0 stops at 0.
-                        var newValue = this.Value.Value - this.Increment.Value;
+                        var newValue = (long)this.Value.Value - this.Increment.Value;
                         var min = this.Minimum.Value;
-                        var newValueOrMin = Math.Max(newValue, min);
+                        var newValueOrMin = (int)Math.Max(newValue, min);
 
                         this.Value = newValueOrMin;
                         return;
