@@ -94,7 +94,7 @@ namespace Norvatec.Nessy.Misc.Utils {
       if (source == null) throw new ArgumentNullException("source");
       // offset plus size can overflow int for a very large offset, which would let this check
       // pass.
-      if (source.Length < offset + GetSizeOfSingleObject<TData>())
+      if (offset < 0 || source.Length < offset + GetSizeOfSingleObject<TData>())
       {
         string msg = StringHelper.Format("The byte array you passed in is not large enough to load a {0} from.", typeof(TData).Name);
         throw new IndexOutOfRangeException(msg); 
@@ -155,7 +155,7 @@ namespace Norvatec.Nessy.Misc.Utils {
     {
       if (source == null) 
         return null;
-      if (source.Length < offset + GetSizeOfSingleObject<TData>())
+      if (offset < 0 || source.Length < offset + GetSizeOfSingleObject<TData>())
         return null; 
 
       TData result;
