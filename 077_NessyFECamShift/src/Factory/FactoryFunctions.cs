@@ -40,12 +40,13 @@ namespace NessyFE.CamShift.Factory
 
 
         /// <summary>
-        /// Only the units page is disposed here; the shared motion adapter is disposed by the
-        /// offset footer.
+        /// The units page and the shared motion adapter are disposed here, since the pages only
+        /// borrow the adapter.
         /// </summary>
         public override void Dispose()
         {
             _unitsVM.Dispose();
+            _feMotion.Dispose();
             base.Dispose();
         }
 
