@@ -71,7 +71,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
     {
       if (sourceParam == null)
       {
-        destParam.TrySetCurrentValue(destParam.DefaultValue);
+        destParam.TrySetCurrentValue(destParam == null ? default(TDestParamValue) : destParam.DefaultValue);
       }
       else
       {
