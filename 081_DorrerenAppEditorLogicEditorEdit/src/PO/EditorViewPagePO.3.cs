@@ -195,7 +195,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                     this, nameof(AddJumpAddressSourceHandler));
                 _workItem.EventTopics[GlobalEvents.AddJumpAddressDestination].RemovePublication(
                     this, nameof(AddJumpAddressDestinationHandler));
-                _workItem.EventTopics["GlobalCabEvents.LockUI"].RemovePublication(this,
+                _workItem.EventTopics["GlobalCabEvents.LockUI"].RemoveSubscription(this,
                     nameof(LockUIHandler));
 
                 // The pages are redrawn while _pageManager is still set, because it is cleared to
