@@ -569,7 +569,9 @@ namespace Dorreren.FE.Common.ViewModels
 
         private void ExecuteNavigateGoHome(object args)
         {
-            // Home is the first navigation item; this throws if the list is empty.
+            // Home is the first navigation item; with no items there is nowhere to go.
+            if (_navViewModel.NavigationViewModel.NavigationItemList.Count == 0)
+                return;
             _navViewModel.JumpToNavigationItem(_navViewModel.NavigationViewModel.NavigationItemList, _navViewModel.NavigationViewModel.NavigationItemList[0]);
         }
 
