@@ -958,12 +958,9 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 					}
 					if ( ( leftRect.Left > rect.Left ) && ( rightRect.Left > rect.Left ) )
 					{
-						if ( i >= 0 )
-						{
-							pRectList.Insert(
-								i,
-								rect );
-						}
+						pRectList.Insert(
+							i,
+							rect );
 						return;
 					}//END if ((leftRect.left > rect.left) && (rightRect.left > rect.left))
 				}//END for (i = 0; i < iCount; i++)
@@ -1023,12 +1020,9 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 					}
 					if ( ( upRect.Top > rect.Top ) && ( downRect.Top > rect.Top ) )
 					{
-						if ( i >= 0 )
-						{
-							pRectList.Insert(
-								i,
-								rect );
-						}
+						pRectList.Insert(
+							i,
+							rect );
 						return;
 					}//END if ((upRect.top > rect.top) && (downRect.top > rect.top))
 				}//END for (i = 0; i < iCount; i++)
