@@ -53,12 +53,8 @@ namespace Norvatec.Nessy.Misc.Utils {
       // Each read asks for no more than is still needed. For example, count 5000 with a 2048-byte
       // buffer copies 2048 + 2048 + 904 bytes. The input is not advanced past count bytes.
       while (bytesCount < count && (bytesTransferred = input.Read(buffer, 0, Math.Min(bufferSize, count - bytesCount))) > 0) {
-        if (bytesCount + bytesTransferred > count)
-          bytesTransferred = count - bytesCount;
         output.Write(buffer, 0, bytesTransferred);
         bytesCount += bytesTransferred;
-        if (bytesCount >= count)
-          break;
       }
       output.Flush();
     }
