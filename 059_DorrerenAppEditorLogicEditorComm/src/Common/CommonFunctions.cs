@@ -62,12 +62,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Common
                 {
                     // Reads repeat until the buffer is full or the stream ends. Any bytes not
                     // returned stay zero in the buffer.
-                    var offset = 0;
-                    int read;
-                    while (offset < buffer.Length && (read = gZipStream.Read(buffer, offset, buffer.Length - offset)) > 0)
-                    {
-                        offset += read;
-                    }
+                    Norvatec.Nessy.Misc.Utils.StreamHelper.ReadByteArray(gZipStream, buffer);
                 }
                 return Encoding.UTF8.GetString(buffer);
             }
