@@ -15,6 +15,11 @@ namespace BelteVex.TcpIpSocketMonitor.UI
     /// </summary>
     public class WriteOutputControl : UserControl, IIOProvider
     {
+        // The mask has twenty editable positions, and TextMaskFormat drops the spaces, so a
+        // completely filled box yields exactly 20 characters of Text. For example, "0000 0000
+        // 0000 0000 0000" is read as twenty zeros.
+        private const int MaskLength = 20;
+
         /// <summary>
         ///     Initializes a new instance of the <see cref="WriteOutputControl" /> class.
         /// </summary>
@@ -37,14 +42,9 @@ namespace BelteVex.TcpIpSocketMonitor.UI
         /// </summary>
         private void IsSetDataLengthValid(Control textBox)
         {
-            // The mask has twenty editable positions, and TextMaskFormat drops the spaces, so a
-            // completely filled box yields exactly 20 characters of Text. For example, "0000 0000
-            // 0000 0000 0000" is read as twenty zeros.
-            const int maskLength = 20;
-
             // A box with any unfilled position comes back shorter than 20, because prompt
             // characters are excluded from Text. That makes the length check fail.
-            if (DataOf(textBox).Length != maskLength)
+            if (DataOf(textBox).Length != MaskLength)
             {
                 // Show error message.
                 _errorProvider.SetError(textBox, "The data length must be 10!");
@@ -129,12 +129,11 @@ namespace BelteVex.TcpIpSocketMonitor.UI
 
             string command = Commands.F2 + length + data;
 
-            const int maskLength = 20;
-            IsComandValid = (!_cbSet1.Checked || set1Data.Length == maskLength)
-                && (!_cbSet2.Checked || set2Data.Length == maskLength)
-                && (!_cbSet3.Checked || set3Data.Length == maskLength)
-                && (!_cbSet4.Checked || set4Data.Length == maskLength)
-                && (!_cbSet5.Checked || set5Data.Length == maskLength);
+            IsComandValid = (!_cbSet1.Checked || set1Data.Length == MaskLength)
+                && (!_cbSet2.Checked || set2Data.Length == MaskLength)
+                && (!_cbSet3.Checked || set3Data.Length == MaskLength)
+                && (!_cbSet4.Checked || set4Data.Length == MaskLength)
+                && (!_cbSet5.Checked || set5Data.Length == MaskLength);
 
             // When any checked set fails the length check, an empty string is passed on instead
             // of the command, so listeners receive no partial command.
