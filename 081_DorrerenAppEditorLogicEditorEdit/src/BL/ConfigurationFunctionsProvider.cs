@@ -47,7 +47,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         private readonly IList<IDrawCommon> _letItemsOnSite = new List<IDrawCommon>();
         private System.Nullable<System.Drawing.Point> _insertPointAtPosition;
         private bool _useClipboardData = true;
-        private IList<IDrawCommon> _pasteItemList = new List<IDrawCommon>();
 
         private System.Drawing.Point _offsetPoint;
 
@@ -299,15 +298,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// <summary>
         /// On non-standard pages all image bits and jump addresses are filtered out. On standard
         /// pages an image bit is filtered out if it is an output already configured, used by
-        /// another editor, or missing from the process image. This reads the list being pasted,
-        /// held in _pasteItemList.
+        /// another editor, or missing from the process image. This reads the list being pasted.
         /// </summary>
         private void
-            FilterNotInsertableItems(IEditorPageParameter pageParameter,
+            FilterNotInsertableItems(IEditorPageParameter pageParameter, IList<IDrawCommon> pasteItemList,
                                      ref IList<IConfiguredImageBit> imageBitsThatNotCouldInserted,
                                      ref IList<IFloatingJumpAddress> jumpAddressesThatNotCouldInserted)
         {
-            foreach (IDrawCommon drawable in _pasteItemList)
+            foreach (IDrawCommon drawable in pasteItemList)
             {
                 IConfiguredImageBit imageBit = drawable as IConfiguredImageBit;
                 if (imageBit != null)
@@ -1532,8 +1530,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             // Image bits and jump addresses filtered out here are left out of the bounding
             // rectangle and skipped on insert. Lines touching them are dropped in the second pass.
-            _pasteItemList = cutCopyList;
-            FilterNotInsertableItems(editorPageParameter, ref imageBitsThatNotCouldInserted, ref jumpAddressesThatNotCouldInserted);
+            FilterNotInsertableItems(editorPageParameter, cutCopyList, ref imageBitsThatNotCouldInserted, ref jumpAddressesThatNotCouldInserted);
             Rectangle summaryRectangle = GetSummaryRectangle(cutCopyList, imageBitsThatNotCouldInserted, jumpAddressesThatNotCouldInserted);
 
             if (_insertPointAtPosition != null)
