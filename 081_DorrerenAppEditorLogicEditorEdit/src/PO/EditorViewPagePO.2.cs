@@ -502,8 +502,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 					drawable.DrawMarkedItem = online;
 					drawable.Draw(g, drawForReport, showRestrictions);
 
+					// Whether a block has parameters to note is asked only when the notes are drawn.
 					IFunctionBlock functionBlockWithParameter = _configuredFbList.FunctionBlockList[i] as IFunctionBlock;
-					if (functionBlockWithParameter != null && functionBlockWithParameter.Description.GetConfiguredParameterForReport(functionBlockWithParameter)?.Count > 0)
+					if (functionBlockWithParameter != null)
 					{
 						functionBlockWithParameterList.Add(functionBlockWithParameter);
 					}
@@ -621,6 +622,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 						foreach (IFunctionBlock actualFunctionBlock in functionBlockWithParameterList)
 						{
 							System.Collections.Specialized.NameValueCollection configPara = actualFunctionBlock.Description.GetConfiguredParameterForReport(actualFunctionBlock);
+							if (configPara == null || configPara.Count == 0)
+							{
+								continue;
+							}
 							IDrawCommon actualDrawCommonFunctionBlock = actualFunctionBlock as IDrawCommon;
 
 							StringBuilder configuration = new StringBuilder();
