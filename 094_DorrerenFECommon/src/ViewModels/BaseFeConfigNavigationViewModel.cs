@@ -510,14 +510,9 @@ namespace Dorreren.FE.Common.ViewModels
             if (activeItemList.Any() == false)
                 return;
             int activeItemIndex = flatNavigationList.IndexOf(activeItemList.ElementAt(0));
-            var nextItemIndex = reverseNav ? activeItemIndex - 1 : activeItemIndex + 1;
-            if (nextItemIndex < 0)
-                nextItemIndex = flatNavigationList.Count - 1;
-            else if (nextItemIndex >= flatNavigationList.Count)
-                nextItemIndex = 0;
-
+            var nextItemIndex = activeItemIndex;
             // Hidden targets are skipped. If no other item is visible, the move does nothing.
-            while (flatNavigationList.ElementAt(nextItemIndex).IsVisible == false)
+            do
             {
                 nextItemIndex = reverseNav ? nextItemIndex - 1 : nextItemIndex + 1;
                 if (nextItemIndex < 0)
@@ -526,7 +521,7 @@ namespace Dorreren.FE.Common.ViewModels
                     nextItemIndex = 0;
                 if (nextItemIndex == activeItemIndex)
                     return;
-            }
+            } while (flatNavigationList.ElementAt(nextItemIndex).IsVisible == false);
 
             UnselectRecursiv(NavigationViewModel.NavigationItemList);
             // Going back expands the item before the target. Going forward expands the item being
