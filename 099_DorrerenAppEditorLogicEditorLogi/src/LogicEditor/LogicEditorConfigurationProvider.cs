@@ -1365,6 +1365,17 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             return writer.ToString();
         }
 
+        /// <summary>
+        /// A process image bit of a loaded line: preview lists search the bits they collected; all other modes use the
+        /// live bit list.
+        /// </summary>
+        private IConfiguredImageBit GetImageBit(IList<object> itemList, bool itemListCustomFunctionBlock, int bitId, int instanceId)
+        {
+            return itemList != null && !itemListCustomFunctionBlock
+                ? itemList.OfType<IConfiguredImageBit>().FirstOrDefault(bit => bit.ImageBit.Id == bitId && bit.InstanceID == instanceId)
+                : _configuredIbListProvider.GetProcessImageBit(bitId, instanceId);
+        }
+
         private void CreateConfiguration(string configString, string pobConfigString, IList<object> customFunctionBlockItemList, bool itemListCustomFunctionBlock)
         {
             CreateConfiguration(configString, pobConfigString, customFunctionBlockItemList, itemListCustomFunctionBlock, null, false);
@@ -2178,11 +2189,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                     }
                                 }
                             }
-                            // Preview lists search the collected bits; all other modes use the live bit
-                            // list.
-                            IConfiguredImageBit configuredImageBit = itemList != null && !itemListCustomFunctionBlock
-                                ? itemList.OfType<IConfiguredImageBit>().FirstOrDefault(bit => bit.ImageBit.Id == newBitId && bit.InstanceID == newInstanceId)
-                                : _configuredIbListProvider.GetProcessImageBit(newBitId, newInstanceId);
+                            IConfiguredImageBit configuredImageBit = GetImageBit(itemList, itemListCustomFunctionBlock, newBitId, newInstanceId);
                             if (configuredImageBit != null)
                             {
                                 endPoint = configuredImageBit.GetConnectionPoint();
@@ -2338,11 +2345,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                     }
                                 }
                             }
-                            // Preview lists search the collected bits; all other modes use the live bit
-                            // list.
-                            IConfiguredImageBit configuredImageBit = itemList != null && !itemListCustomFunctionBlock
-                                ? itemList.OfType<IConfiguredImageBit>().FirstOrDefault(bit => bit.ImageBit.Id == newBitId && bit.InstanceID == newInstanceId)
-                                : _configuredIbListProvider.GetProcessImageBit(newBitId, newInstanceId);
+                            IConfiguredImageBit configuredImageBit = GetImageBit(itemList, itemListCustomFunctionBlock, newBitId, newInstanceId);
                             if (configuredImageBit != null)
                             {
                                 startPoint = configuredImageBit.GetConnectionPoint();
