@@ -172,7 +172,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
         /// </summary>
         private void CommitStandStillAck()
         {
-            _tempInOuts.Inputs[_fe.StandstillAck.Offset].Activated = _tempInOuts.BufferedInputs[1].Activated;
+            _tempInOuts.Inputs[_fe.StandstillAck.Offset].Activated = _tempInOuts.BufferedInputs[_fe.StandstillAck.Offset].Activated;
             _tempInOuts.SetInOutParamterChanged();
         }
         /// <summary>
