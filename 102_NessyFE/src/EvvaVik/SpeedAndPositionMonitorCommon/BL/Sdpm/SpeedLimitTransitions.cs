@@ -358,12 +358,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
         /// Clearing the delay resets it to its default, lowers the minimum to 0 and forces one
         /// step, then wipes every step (AdjustSlopes(0, 1)). Setting the delay puts 4 into the
         /// delay with a minimum of 4 and seeds step 1 from the defaults (AdjustSlopes(1, 0)).
-        /// Repeating the current value returns early, so nothing is reset.
+        /// Repeating the shown value (see GetWithDelay) returns early, so nothing is reset.
         /// </summary>
         private void SetWithDelay(SetValue data)
         {
             bool isChecked = (bool)data.NewValue;
-            if (data.NewValue == data.OldValue) return;
+            if (isChecked == WithDelay.Value) return;
             if (!isChecked)
             {
                 _fe.SpeedRampStartDelay.Value = _fe.SpeedRampStartDelay.DefaultValue;
