@@ -87,7 +87,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.View
             {
                 // Assigning the lower thumb here also raises its ValueChanged, so both handlers
                 // re-enter each other until the values settle.
-                var newVal = Math.Min(this.UpperSlider.Value, this.LowerSlider.Value);
+                var newVal = Math.Min(this.UpperSlider.Value - 1, this.LowerSlider.Value);
                 this.LowerSlider.Value = newVal;
             }
         }
