@@ -59,9 +59,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             }
 
             // add the missing positions and speeds
-            for (int newMaxPosId = _maxPositionId + 1; newMaxPosId < maxPositionId; newMaxPosId++)
+            for (int newMaxPosId = 0; newMaxPosId <= maxPositionId; newMaxPosId++)
             {
-                for (int speedId = _maxSpeedId + 1; speedId <= maxSpeedId; speedId++)
+                for (int speedId = newMaxPosId > _maxPositionId ? 1 : _maxSpeedId + 1; speedId <= maxSpeedId; speedId++)
                 {
                     // Ids are stored as ushort. A bound above 65535 would wrap in this cast.
                     var newPosition = new PositionData((ushort) newMaxPosId, (ushort) speedId);

@@ -408,7 +408,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             // the end of this method.
             ActualPositionCount = posLength;
             PositionData.SpeedCount = (ushort)speedsNeeded;
-            _list.Update(positionsNeeded, speedsNeeded,
+            // Position ids start at 0, so the highest one is positionsNeeded - 1.
+            _list.Update(positionsNeeded - 1, speedsNeeded,
                 posData =>
                 {
                     posData.Exists = (posData.PosId < posLength && posData.SpeedId <= speedLength);
