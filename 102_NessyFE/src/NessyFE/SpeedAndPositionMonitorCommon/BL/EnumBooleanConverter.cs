@@ -41,8 +41,10 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL
 			string parameterString = parameter as string;
 			if (parameterString == null)
 				return DependencyProperty.UnsetValue;
-			// Returns the member named by the parameter no matter whether the button was checked
-			// or unchecked.
+			// An unchecked button leaves the source alone; otherwise returns the member named by
+			// the parameter.
+			if (value is bool && (bool)value == false)
+				return Binding.DoNothing;
 			return Enum.Parse(targetType, parameterString);
 		}
 	}
