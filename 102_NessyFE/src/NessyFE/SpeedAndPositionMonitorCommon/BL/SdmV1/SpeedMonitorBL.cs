@@ -294,8 +294,13 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
 
         private void SetSpeedRange(SetValue data)
         {
+            // The converted value is read back and the slot gets its previous value again, so
+            // SetSpeedIDValue can restore it when the new value has no sorted place.
+            var previousValue = _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value;
             Dorreren.FE.Common.BL.UiValueToParameterConverter.SetSpeedValue(_fe.SpeedLimit[((int)data.UIData.Data) - 2], data, MotionUiParameterAdapter);
-            SetSpeedIDValue((int)data.UIData.Data, _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value);
+            var convertedValue = _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value;
+            _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value = previousValue;
+            SetSpeedIDValue((int)data.UIData.Data, convertedValue);
             UpdateReducedSpeedList();
         }
 
@@ -536,7 +541,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             // special case standstill speed is not part of speedlimit
             if (speedID == 1)
             {
-                StandstillSpeed.Value = normValue;
+                _fe.StandstillSpeedLimit.Value = (ushort)normValue;
+                BaseStandstillSpeed.OnPropertyChanged("Value");
+                AdjustFeSpeedRanges();
                 return;
             }
 
@@ -561,11 +568,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             int? insertPosId = GetPossibleInsertSpeedId((ushort)normValue);
 
             // Either insert at correct position or fall-back to previous speed
-            if (insertPosId != null)
-            {
-                InsertSpeed((int)insertPosId, (ushort)normValue);
-            }
-            else
+            if (insertPosId == null || !InsertSpeed((int)insertPosId, (ushort)normValue))
             {
                 InsertSpeed(speedID, prevSpeedAtPosition);
             }
