@@ -267,6 +267,11 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             SlopeSpeed3.OnPropertyChanged("Value");
             SlopeSpeed4.OnPropertyChanged("Value");
 
+            BaseSlopeValue1.OnPropertyChanged("Value");
+            BaseSlopeValue2.OnPropertyChanged("Value");
+            BaseSlopeValue3.OnPropertyChanged("Value");
+            BaseSlopeValue4.OnPropertyChanged("Value");
+
             SpeedUnitString.OnPropertyChanged("Value");
 
             UpdateSpeedLabels();
