@@ -350,7 +350,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
                 foreach (SpeedRange rawSpeedRange in RawSpeedRanges)
                 {
                     // Try to find an existing speed range with the same SpeedID
-                    var matchingSpeedRange = SpeedRanges.First(speed => speed.SpeedID == rawSpeedRange.SpeedID);
+                    var matchingSpeedRange = SpeedRanges.FirstOrDefault(speed => speed.SpeedID == rawSpeedRange.SpeedID);
                     if (matchingSpeedRange != null)
                     {
                         // Speed with same SpeedID (index) was found, update its values
