@@ -359,7 +359,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
       {
         // Profile entries from the insert index onward move one slot right, so each profile column
         // stays aligned with its position after an insert.
-        for (var pindex = (int)profile.Length; pindex > feIndex - 1; pindex--)
+        for (var pindex = (int)profile.Length - 2; pindex > feIndex - 1; pindex--)
         {
           profile[pindex + 1].Value = profile[pindex].Value;
         }
@@ -551,11 +551,14 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
     {
       var positionID = (int)data.UIData.Data;
       var posParam = GetPositionLimitParam(positionID);
+      var previousValue = posParam.Value;
 
       UiValueToParameterConverter.SetPositionValue(posParam, data, MotionUiParameterAdapter);
+      var newValue = posParam.Value;
+      posParam.Value = previousValue;
       // After the parameter is set, the limit is moved to keep ascending order, and then the rows
       // are rebuilt.
-      SetPositionIDValue(positionID, posParam.Value);
+      SetPositionIDValue(positionID, newValue);
       UpdatePositionRangeList();
     }
 
