@@ -351,13 +351,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
             // position that keeps the limits strictly ascending.
             RemoveSpeedID(speedID);
             var possibleSpeedID = GetPossibleInsertSpeedId((ushort)normValue);
-            if (possibleSpeedID != null)
-            {
-                // Even with a slot found, InsertSpeed can still reject the value. In that case the
-                // entry stays removed and the ranges above it move down one ID.
-                InsertSpeed(possibleSpeedID.Value, (ushort)normValue);
-            }
-            else
+            // Even with a slot found, InsertSpeed can still reject the value. In that case the
+            // old value goes back to its old ID.
+            if (possibleSpeedID == null || !InsertSpeed(possibleSpeedID.Value, (ushort)normValue))
             {
                 InsertSpeed(speedID, oldValue);
             }
@@ -520,7 +516,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 
             foreach (var rawSpeedRange in RawSpeedRanges)
             {
-                var currentSpeedRange = SpeedRanges.First(speed => speed.SpeedID == rawSpeedRange.SpeedID);
+                var currentSpeedRange = SpeedRanges.FirstOrDefault(speed => speed.SpeedID == rawSpeedRange.SpeedID);
 
                 if (currentSpeedRange != null)
                 {
@@ -980,13 +976,17 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 
         private void SetSpeedRange(SetValue data)
         {
-            // The converted value is written into the element first. The element is then removed
-            // and inserted again at its sorted position with that value.
+            // The converted value is written into the element first and read back, and the element
+            // gets its previous value again. The element is then removed and inserted again at its
+            // sorted position with the converted value.
+            var previousValue = _fe.SpeedLimit[(int)data.UIData.Data - 1].Value;
             UiValueToParameterConverter.SetSpeedValue(_fe.SpeedLimit[(int)data.UIData.Data - 1],
                                                       data,
                                                       MotionUiParameterAdapter);
 
-            SetSpeedIDValue((int)data.UIData.Data, _fe.SpeedLimit[(int)data.UIData.Data - 1].Value);
+            var convertedValue = _fe.SpeedLimit[(int)data.UIData.Data - 1].Value;
+            _fe.SpeedLimit[(int)data.UIData.Data - 1].Value = previousValue;
+            SetSpeedIDValue((int)data.UIData.Data, convertedValue);
 
             UpdateReducedSpeedList();
         }
