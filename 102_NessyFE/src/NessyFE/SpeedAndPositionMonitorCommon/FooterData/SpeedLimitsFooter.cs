@@ -81,9 +81,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 
         void NotifyPropertyChangedOnPropertyChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs)
         {
-            // Listens for "MaxSpeedLimit", while MaxSpeedFooter listens for "MaxSpeed"; only the
-            // names listed here trigger a refresh.
-            if (propertyChangedEventArgs.PropertyName.Equals("ReducedSpeedList") || propertyChangedEventArgs.PropertyName.Equals("StandstillSpeed") || propertyChangedEventArgs.PropertyName.Equals("MaxSpeedLimit"))
+            // Listens for "MaxSpeed" (raised when the maximum speed of the FE changes) and for
+            // "MaxSpeedLimit" (raised by the page's setter); only the names listed here trigger a refresh.
+            if (propertyChangedEventArgs.PropertyName.Equals("ReducedSpeedList") || propertyChangedEventArgs.PropertyName.Equals("StandstillSpeed") || propertyChangedEventArgs.PropertyName.Equals("MaxSpeed") || propertyChangedEventArgs.PropertyName.Equals("MaxSpeedLimit"))
             {
                 UpdateFooter();
             }
