@@ -51,14 +51,14 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         }
 
         /// <summary>
-        /// Requires position limits that are set to rise strictly. Each limit from index 1 onward
+        /// Requires position limits that are set to rise strictly. Each limit from index 0 onward
         /// is compared with the next one, and one result is added per pair out of order.
         /// </summary>
         private static void CheckPositionValues(NfsdpmFE fe, List<IFunctionBlockPlausibilityResultObject> resultList)
         {
-            // The bound is Length - 1, so i + 1 always stays inside the array. With two or fewer
-            // limits the loop does not run.
-            for (var i = 1; i < (int)(fe.PositionLimit.Length - 1); i++)
+            // The bound is Length - 1, so i + 1 always stays inside the array. With one limit or
+            // none the loop does not run.
+            for (var i = 0; i < (int)(fe.PositionLimit.Length - 1); i++)
             {
                 // A following limit of zero or below is not compared, so an unused trailing limit
                 // does not raise a finding. Example: limits 10, 20, 20 report the pair (20, 20),
