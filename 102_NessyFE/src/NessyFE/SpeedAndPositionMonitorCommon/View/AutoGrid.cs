@@ -20,6 +20,24 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.View
         }
 
         /// <summary>
+        /// Places each child in the row/column matching its position among the children.
+        /// </summary>
+        protected override void OnVisualChildrenChanged(DependencyObject visualAdded, DependencyObject visualRemoved)
+        {
+            base.OnVisualChildrenChanged(visualAdded, visualRemoved);
+            UpdateChildPositions();
+        }
+
+        private void UpdateChildPositions()
+        {
+            for (int i = 0; i < Children.Count; i++)
+            {
+                if (RowCount > 0) SetRow(Children[i], i);
+                if (ColumnCount > 0) SetColumn(Children[i], i);
+            }
+        }
+
+        /// <summary>
         /// Name: RowCount (number of rows in the grid)
         /// </summary>
         public static readonly DependencyProperty RowCountProperty = DependencyProperty.Register("RowCount", typeof(int), typeof(AutoGrid), new PropertyMetadata((int)0, OnRowCountChanged));
@@ -40,6 +58,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.View
         private static void OnRowCountChanged(DependencyObject element, DependencyPropertyChangedEventArgs args)
         {
             ((AutoGrid)element).UpdateRows();
+            ((AutoGrid)element).UpdateChildPositions();
         }
 
         /// <summary>
@@ -69,6 +88,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.View
         private static void OnColumnCountChanged(DependencyObject element, DependencyPropertyChangedEventArgs args)
         {
             ((AutoGrid)element).UpdateColumns();
+            ((AutoGrid)element).UpdateChildPositions();
         }
 
         /// <summary>
