@@ -234,9 +234,12 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView
         else if (node.Tag is OnlineViewDiagTag)
         {
           var onlineValues = functionElementRI.GetWorkspaceDiagnosisValues(feBase);
-          for (int subIndex = 0; (subIndex < node.Nodes.Count) && (subIndex < onlineValues.Count); subIndex++)
+          if (onlineValues != null)
           {
-            node.Nodes[subIndex].Text = onlineValues[subIndex].UIText;
+            for (int subIndex = 0; (subIndex < node.Nodes.Count) && (subIndex < onlineValues.Count); subIndex++)
+            {
+              node.Nodes[subIndex].Text = onlineValues[subIndex].UIText;
+            }
           }
         }
       }
