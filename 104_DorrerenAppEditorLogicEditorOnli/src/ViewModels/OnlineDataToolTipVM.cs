@@ -48,6 +48,8 @@ namespace Dorreren.AppEditor.LogicEditor.OnlineDataView.ViewModels
       _delayTimer.Stop();
       UIContext.Send(new MethodInvoker(() =>
                                           {
+                                            if (_view == null)
+                                              return;
                                             // Shown before positioning because ActualWidth and
                                             // ActualHeight are 0 until the window has been laid
                                             // out.
