@@ -161,6 +161,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
 
             appStationaryMachineFE.Parameters.MotionType.ValueChanged += UpdateMotionErrorState;
             appStationaryMachineFE.Parameters.ExpertMode.ValueChanged += UpdateMotionErrorState;
+            appStationaryMachineFE.Parameters.Coupling.ValueChanged += UpdateMotionErrorState;
 
             // Called once with a null event argument so the speed list and adapter selection match
             // the stored motion type before the first binding reads them; the handler ignores both
@@ -519,7 +520,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
         }
 
         /// <summary>
-        /// Handles changes of motion type and of expert mode only. Every flag is cleared first so a
+        /// Handles changes of motion type, coupling and expert mode. Every flag is cleared first so a
         /// previous error or warning cannot outlive the combination that caused it.
         /// </summary>
         private void UpdateMotionErrorState(object sender, Dorreren.FE.Interfaces.ValueChangedEventArgs valueChangedEventArgs)
