@@ -193,18 +193,6 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
 
         #region public methods
         /// <summary>
-        /// This event and its raiser are declared in this class itself, so notices raised in
-        /// NotifyPropertyChanged go to subscribers of this event; whether base-class listeners
-        /// receive them depends on the base.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        private void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged.Fire(this, propertyName);
-        }
-
-        /// <summary>
         /// RampCount changes refresh all eight ramp flags, since each is derived from the count; a
         /// null PropertyName throws on Equals.
         /// </summary>
@@ -227,6 +215,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
                 OnPropertyChanged(nameof(IsRamp2Enabled));
                 OnPropertyChanged(nameof(IsRamp3Enabled));
                 OnPropertyChanged(nameof(IsRamp4Enabled));
+                OnPropertyChanged(nameof(RampSelectInputInfo));
             }
         }
 
