@@ -267,10 +267,15 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
             {
                 bool match = true;
                 // The loop walks the reference rows and indexes the stimulus rows by the same
-                // index, so it assumes the stimulus table has at least as many rows. Any mismatch
+                // index. A stimulus table with fewer rows counts as a mismatch. Any mismatch
                 // makes the result false, but the loop still runs to the end.
                 for (int i = 0; i < _referencePattern.TestPatternData.Rows.Count; i++)
                 {
+                    if (i >= _stimuliPattern.TestPatternData.Rows.Count)
+                    {
+                        match = false;
+                        break;
+                    }
                     var valueReference = _referencePattern.TestPatternData.Rows[i].ItemArray[0] as string;
                     var valueSimuli = _stimuliPattern.TestPatternData.Rows[i].ItemArray[0] as string;
 
@@ -367,6 +372,9 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
                 if (dlg.ShowDialog().GetValueOrDefault())
                     fileName = dlg.FileName;
             }
+
+            if (string.IsNullOrEmpty(fileName))
+                return false;
 
             // Every listed type is loaded from the same file. A stimulus load also sets TestName
             // and TestPath, which later result and reference paths are built from. The method
