@@ -35,9 +35,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Templates
         // Any value is expected when expected[x] = "x"
         private bool AreEqual(string expectedItem, string actualItem)
         {
-            // A null expected item throws NullReferenceException; a null actual item only counts
-            // as a difference.
-            return expectedItem == "x" || expectedItem.Equals(actualItem);
+            // A null item on only one side counts as a difference.
+            return expectedItem == "x" || string.Equals(expectedItem, actualItem);
         }
     }
 }
