@@ -112,6 +112,17 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Tests
         }
 
         [Fact]
+        public void CyclesPastTheReferencesEndAreReportedAsOneRowCountError()
+        {
+            var reference = LoadReference("1;4;0;1");
+            var output = Simulate(reference, new[] { "0", "1" }, new[] { "1", "1" });
+            var provider = new TestPatternProvider(BlockList(), new List<IFunctionBlockDescription>());
+
+            var error = Assert.Single(reference.TestPatternData.Compare(output.TestPatternData, provider));
+            Assert.Equal("-", error.RowNumber);
+        }
+
+        [Fact]
         public void ErrorSpaceFileWithWrongColumnCountIsRefusedWithItsMessage()
         {
             var file = WriteFile("errors.csv", Enumerable.Repeat(string.Join(";", new string[11]), 4));

@@ -114,13 +114,13 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
                         continue;
 
                     // Diag Data for initial workspace space is not available => skip this element
-                    if (diagList != null && (diagList.Count == 0) && (testPatternMode == TestPatternMode.DiagSpace))
+                    if ((diagList == null || diagList.Count == 0) && (testPatternMode == TestPatternMode.DiagSpace))
                         continue;
 
                     feNameRow.Add(fe.Description.FunctionBlockInfo.Name);
                     feIdRow.Add(fe.Description.FunctionBlockInfo.SFB_ID);
                     // In Simulation mode diagList may be null but is not read; in DiagSpace mode a
-                    // null diagList throws here.
+                    // null diagList was skipped above.
                     var outputs = (testPatternMode == TestPatternMode.Outputs) ? fe.OutputNumberCount : diagList.Count;
                     // The name sits in the first column of the block, so only outputs - 1 blank
                     // cells follow; an element with 3 outputs takes the name plus 2 blanks.
@@ -466,6 +466,9 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
                 dataTable.CurrentRow--;
                 return true;
             }
+
+            if (dataTable.CurrentRow >= dataTable.Rows.Count)
+                return false;
 
             int cycleNumber;
             if (!int.TryParse(dataTable.Rows[dataTable.CurrentRow].ItemArray[0] as string, out cycleNumber))
