@@ -85,6 +85,25 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
         }
 
         [Fact]
+        public void SummaryIsClearedWhenTheActivePagesGroupIsGone()
+        {
+            using (var frame = new MainFrame())
+            {
+                var group = new Group(frame);
+                frame.Open<FunctionBlockGroupModule>("FunctionBlockGroupConfigurationWindow");
+                group.Pages.Raise(p => p.ActivePageChanged += null);
+                var summary = frame.Pane<GroupedFunctionBlockEditingTree>("FunctionBlockGroupConfigurationWindow").Find<GroupedFunctionBlockSummary>().Single();
+                Assert.NotNull(summary.FunctionBlockGroupForSummary);
+
+                // The group's block was removed from the logic; its page is still the active one.
+                Mock.Get(frame.WorkItem.Services.Get<IConfiguredFunctionBlockListProvider>()).Setup(p => p.GetGroupedFunctionBlock("gfb-1")).Returns((IFunctionBlockGroup)null);
+                group.Pages.Raise(p => p.ActivePageChanged += null);
+
+                Assert.Null(summary.FunctionBlockGroupForSummary);
+            }
+        }
+
+        [Fact]
         public void RenamingAPinInThePaneNamesThePlacedPinAndCommentsTheGroupsPin()
         {
             using (var frame = new MainFrame())

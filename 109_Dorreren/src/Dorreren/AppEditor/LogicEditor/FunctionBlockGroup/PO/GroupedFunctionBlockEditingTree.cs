@@ -264,7 +264,12 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO
 
                 // Check for changes in logic
                 groupedFb = gfblProvider.GetGroupedFunctionBlock(workSpaceCurrent);
-                if (groupedFb == null) return;
+                if (groupedFb == null)
+                {
+                    _fbSummaryPanel.FunctionBlockGroupForSummary = null;
+                    Invalidate(true);
+                    return;
+                }
                 if (String.IsNullOrEmpty(_workspace))
                 {
                     BuildUpInputOutputTreeCore(groupedFb);
