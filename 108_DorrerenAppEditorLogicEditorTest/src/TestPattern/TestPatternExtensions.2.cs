@@ -232,6 +232,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
                         // FunctionElementRI are not skipped here, so the value order must still
                         // match the header columns.
                         var diagList = diagDescription.GetWorkspaceList(fe.FunctionBlockConfiguration.FunctionElementRI);
+                        if (diagList == null)
+                            continue;
                         foreach (var diag in diagList)
                         {
                             diagSpaceRow.Add(diag.Value);
