@@ -309,7 +309,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
         {
             bool value = (bool)data.NewValue;
 
-            if (data.NewValue == data.OldValue)
+            if (value == WithDelay.Value)
             {
                 return;
             }
