@@ -304,11 +304,15 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
 
         private void SetSpeedRange(SetValue data)
         {
-            // The converter first writes the value into the same slot. SetSpeedIDValue then takes
-            // it out again and re-inserts it at the position that keeps the array sorted.
+            // The converter first writes the value into the same slot; it is read back and the slot
+            // gets its previous value again. SetSpeedIDValue then takes it out and re-inserts the
+            // new value at the position that keeps the array sorted, or restores the previous one.
+            ushort previousValue = _fe.SpeedLimit[(int) data.UIData.Data - 2].Value;
             UiValueToParameterConverter.SetSpeedValue(_fe.SpeedLimit[(int) data.UIData.Data - 2], data, MotionUiParameterAdapter, null);
+            ushort convertedValue = _fe.SpeedLimit[(int) data.UIData.Data - 2].Value;
+            _fe.SpeedLimit[(int) data.UIData.Data - 2].Value = previousValue;
             // update -> normalize and save new speed ID at a new ID
-            SetSpeedIDValue((int) data.UIData.Data, _fe.SpeedLimit[(int) data.UIData.Data - 2].Value);
+            SetSpeedIDValue((int) data.UIData.Data, convertedValue);
 
             // The list is rebuilt so that rows whose IDs changed through re-sorting get new
             // bindings.
@@ -536,7 +540,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
 
             if (speedID == 1) // Standstill speed
             {
-                StandstillSpeed.Value = normValue;
+                _fe.StandstillSpeedLimit.Value = (ushort)normValue;
+                BaseStandstillSpeed.OnPropertyChanged("Value");
+                AdjustFeSpeedRanges();
                 return;
             }
 
@@ -555,12 +561,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
             // The cast to ushort truncates any fractional part and wraps values outside 0..65535,
             // so normValue should already be a normalized integer.
             int? possibleInsertSpeedId = GetPossibleInsertSpeedId((ushort)normValue);
-            if (possibleInsertSpeedId.HasValue)
-            {
-                // Insert speed at new position
-                InsertSpeed((int)possibleInsertSpeedId, (ushort)normValue);
-            }
-            else
+            // Insert speed at new position; where there is none or it is refused, re-insert the old value
+            if (!possibleInsertSpeedId.HasValue || !InsertSpeed((int)possibleInsertSpeedId, (ushort)normValue))
             {
                 // this is a problem. Re-insert Old value (this will also check if it is a valid value)
                 InsertSpeed(speedID, oldSpeedLimit);
