@@ -232,11 +232,16 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
 
         private void MotionAdapter_OnSelectedSpeedUnitChanged(object sender)
         {
-            // The speed fields read their values again, so they are converted to the new unit.
+            // The speed and deceleration fields read their values again, so they are converted to the
+            // new unit.
             SlopeSpeed1.OnPropertyChanged("Value");
             SlopeSpeed2.OnPropertyChanged("Value");
             SlopeSpeed3.OnPropertyChanged("Value");
             SlopeSpeed4.OnPropertyChanged("Value");
+            BaseSlopeValue1.OnPropertyChanged("Value");
+            BaseSlopeValue2.OnPropertyChanged("Value");
+            BaseSlopeValue3.OnPropertyChanged("Value");
+            BaseSlopeValue4.OnPropertyChanged("Value");
             SpeedUnitString.OnPropertyChanged("Value");
             UpdateSpeedLabels();
         }
