@@ -31,8 +31,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.FooterData
 
         void NotifyPropertyChangedOnPropertyChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs)
         {
-            // Refreshes only for these three properties; any other name is ignored.
-            if (propertyChangedEventArgs.PropertyName.Equals("ReducedSpeedList") || propertyChangedEventArgs.PropertyName.Equals("StandstillSpeed") || propertyChangedEventArgs.PropertyName.Equals("MaxSpeed"))
+            // Refreshes only for these properties ("MaxSpeedLimit" is raised by the page's setter of
+            // the maximum speed); any other name is ignored.
+            if (propertyChangedEventArgs.PropertyName.Equals("ReducedSpeedList") || propertyChangedEventArgs.PropertyName.Equals("StandstillSpeed") || propertyChangedEventArgs.PropertyName.Equals("MaxSpeed") || propertyChangedEventArgs.PropertyName.Equals("MaxSpeedLimit"))
             {
                 UpdateFooter();
             }
