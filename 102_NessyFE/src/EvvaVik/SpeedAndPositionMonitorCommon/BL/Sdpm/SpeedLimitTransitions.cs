@@ -242,6 +242,10 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
             SlopeSpeed2.OnPropertyChanged("Value");
             SlopeSpeed3.OnPropertyChanged("Value");
             SlopeSpeed4.OnPropertyChanged("Value");
+            BaseSlopeValue1.OnPropertyChanged("Value");
+            BaseSlopeValue2.OnPropertyChanged("Value");
+            BaseSlopeValue3.OnPropertyChanged("Value");
+            BaseSlopeValue4.OnPropertyChanged("Value");
             SpeedUnitString.OnPropertyChanged("Value");
             UpdateSpeedLabels();
         }
