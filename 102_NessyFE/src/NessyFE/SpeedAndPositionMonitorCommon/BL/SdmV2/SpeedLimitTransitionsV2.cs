@@ -348,7 +348,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
         private void SetWithDelay(SetValue data)
         {
             bool newValue = (bool)data.NewValue;
-            if (data.NewValue == data.OldValue)
+            if (newValue == WithDelay.Value)
             {
                 return;
             }
