@@ -316,8 +316,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
         }
 
         /// <summary>
-        /// The name says normValue, but for ID 1 this value is handed to StandstillSpeed.Value,
-        /// which goes through the UI conversion path.
+        /// The value is normalized for every ID; for ID 1 it is the standstill speed.
         /// </summary>
         public void SetSpeedIDValue(int speedID, double normValue)
         {
@@ -330,7 +329,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 
             if (speedID == 1) // standstill
             {
-                StandstillSpeed.Value = normValue;
+                _fe.SpeedLimit[0].Value = (ushort)normValue;
+                AdjustFeSpeedRanges();
                 return;
             }
 
