@@ -227,6 +227,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
                 OnPropertyChanged(nameof(IsRamp2Enabled));
                 OnPropertyChanged(nameof(IsRamp3Enabled));
                 OnPropertyChanged(nameof(IsRamp4Enabled));
+                OnPropertyChanged(nameof(RampSelectInputInfo));
             }
         }
 
