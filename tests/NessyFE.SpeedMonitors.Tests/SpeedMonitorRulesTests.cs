@@ -1,10 +1,17 @@
+using System;
 using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.FE.Common.FE;
+using Dorreren.FE.Common.FooterData;
 using Dorreren.FE.Interfaces;
+using Dorreren.FE.Types;
+using lib.WpfExtensions.Core.Data;
+using Moq;
 using NessyFE.SpeedAndPositionMonitorCommon.BL;
 using NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm;
+using NessyFE.SpeedAndPositionMonitorCommon.FooterData;
 using NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks;
+using NessyFE.SpeedAndPositionMonitorCommon.ViewModels;
 using NessyFE.SpeedDirMon;
 using NessyFE.SpeedDirMonV2;
 using NessyFE.SpeedDirPosMon;
@@ -74,6 +81,34 @@ namespace NessyFE.SpeedMonitors.Tests
             }
         }
 
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void SdmV1AndV2_AnEditWithNoSortedPlace_KeepsTheOldLimit_AndId1TakesANormalizedStandstillSpeed(int version)
+        {
+            var v1 = new SdmFE();
+            var v2 = new Nfsdmv2FE();
+            v1.MaxSpeedLimit.Value = 900;
+            v2.MaxSpeedLimit.Value = 900;
+            var limits = version == 1 ? (FEArrayType<FENumericType<ushort>>)v1.SpeedLimit : v2.SpeedLimit;
+            var bl = version == 1 ? (ISpeedMonitorBL)new SdmV1.SpeedMonitorBL(v1) : new SdmV2.SpeedMonitorV2BL(v2);
+            using ((IDisposable)bl)
+            {
+                bl.InsertSpeedValue(300.0);
+                bl.InsertSpeedValue(500.0);
+
+                // ID 2 set on the page to the speed of ID 3 has no sorted place: the old limit stays.
+                bl.ReducedSpeedList.Single(r => r.ID == 2).Value.Value = 500.0;
+                Assert.Equal(new ushort[] { 300, 500 }, limits.AllElements.Take(2).Select(e => e.Value));
+
+                // The value given for ID 1 (standstill) is normalized, whatever unit the page shows.
+                v1.MotionUI.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                v2.MotionUI.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                bl.SetSpeedIDValue(1, 50);
+                Assert.Equal((ushort)50, version == 1 ? v1.StandstillSpeedLimit.Value : v2.StandstillSpeedLimit.Value);
+            }
+        }
+
         [Fact]
         public void SdmV1_Slope_SpeedAndTime_GiveTheStoredDeceleration()
         {
@@ -92,9 +127,51 @@ namespace NessyFE.SpeedMonitors.Tests
                 Assert.Equal(131072u, fe.DecSlope[0].Value);
                 Assert.Equal(2.0, (double)transitions.BaseSlopeValue1.Value);
                 Assert.True(PlausiCheckSlopes.DoesSlopeMatchUserInput(0, fe));
+                // Ticking the box again keeps the slope.
+                transitions.WithDelay.Value = true;
+                Assert.Equal(131072u, fe.DecSlope[0].Value);
 
                 fe.DecSlope[0].Value = 1000;
                 Assert.False(PlausiCheckSlopes.DoesSlopeMatchUserInput(0, fe));
+            }
+        }
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void SdmV1AndV2_SlopeStepWidths_AreReadAgainInANewSpeedUnit(int version)
+        {
+            var v1 = new SdmFE();
+            var v2 = new Nfsdmv2FE();
+            var transitions = version == 1 ? (ISpeedLimitTransitions)new SdmV1.SpeedLimitTransitions(v1) : new SdmV2.SpeedLimitTransitionsV2(v2);
+            using ((IDisposable)transitions)
+            {
+                int refreshes = 0;
+                transitions.BaseSlopeValue1.PropertyChanged += (s, e) => refreshes += e.PropertyName == "Value" ? 1 : 0;
+
+                v1.MotionUI.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                v2.MotionUI.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                Assert.NotEqual(0, refreshes);
+            }
+        }
+
+        [Fact]
+        public void Sdpm_WithDelay_FollowsTheShownState_OfALoadedRamp()
+        {
+            // A loaded configuration with a ramp: the box shows checked from the stored step width.
+            var fe = new NfsdpmFE();
+            fe.SpeedRampStartDelay.Value = 8;
+            fe.SpeedRampStepWidth[0].Value = 3 * 65536;
+            using (var transitions = new SpeedLimitTransitions(fe))
+            {
+                Assert.True(transitions.WithDelay.Value);
+                transitions.WithDelay.Value = true;
+                Assert.Equal((byte)8, fe.SpeedRampStartDelay.Value);
+                Assert.Equal(3u * 65536, fe.SpeedRampStepWidth[0].Value);
+
+                transitions.WithDelay.Value = false;
+                Assert.False(transitions.WithDelay.Value);
+                Assert.Equal(fe.SpeedRampStartDelay.DefaultValue, fe.SpeedRampStartDelay.Value);
             }
         }
 
@@ -116,6 +193,31 @@ namespace NessyFE.SpeedMonitors.Tests
                 r => r.ParameterName == "cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessageParam");
             Assert.Equal("cl0DorrerenFunctionElementsSpeedDirMonMaxSpeedPagePlausiMessage", result.FailureText);
             Assert.Equal("250 cl0DorrerenFunctionElementsGeneralMotionUnitMmPerSecond", result.ParameterValue);
+        }
+
+        [Fact]
+        public void SpeedFooters_AreRefreshed_WhenTheMaximumSpeedChanges()
+        {
+            var inOut = new Mock<IInOutBL>();
+            inOut.Setup(b => b.InputSpeedEnable).Returns(new UIData<bool>());
+            var v1 = new SdmFE();
+            v1.MaxSpeedLimit.Value = 900;
+            using (var v1Monitor = new SdmV1.SpeedMonitorBL(v1))
+            using (var sdpmMonitor = new SpeedMonitorBL(new NfsdpmFE(), null))
+            {
+                var footers = new BaseFooter[] { new SpeedLimitsFooter(v1Monitor, inOut.Object), new SpeedLimitsFooter(sdpmMonitor, inOut.Object), new MaxSpeedFooter(sdpmMonitor) };
+                var refreshes = new int[footers.Length];
+                for (int i = 0; i < footers.Length; i++)
+                {
+                    int footer = i;
+                    footers[footer].FooterInformationChanged += () => refreshes[footer]++;
+                }
+
+                // The maximum speed of the SDM changes in the FE (a restored value), the SDPM's on its page.
+                v1.MaxSpeedLimit.Value = 800;
+                sdpmMonitor.MaxSpeed.Value = 800.0;
+                Assert.All(refreshes, count => Assert.NotEqual(0, count));
+            }
         }
 
         [Fact]
@@ -160,6 +262,26 @@ namespace NessyFE.SpeedMonitors.Tests
         }
 
         [Fact]
+        public void SdmV2_LimitsReadWithAGap_CanBeEdited()
+        {
+            var fe = new Nfsdmv2FE();
+            fe.MaxSpeedLimit.Value = 900;
+            using (var speeds = new SdmV2.SpeedMonitorV2BL(fe))
+            {
+                speeds.InsertSpeedValue(300.0);
+                speeds.InsertSpeedValue(500.0);
+
+                // The ranges skip an empty slot: as many ranges as before, but IDs 2 and 4.
+                fe.SpeedLimit.Length = 3;
+                fe.SpeedLimit[1].Value = 0;
+                fe.SpeedLimit[2].Value = 500;
+                speeds.MaxSpeed.Value = 800.0;
+
+                Assert.Equal(new[] { 2, 4 }, speeds.SpeedRanges.Select(r => r.SpeedID));
+            }
+        }
+
+        [Fact]
         public void Sdpm_PositionRanges_NewLimitStepsByOneUnit_AndDescendingLimitsAreReported()
         {
             // The position monitor's defaults (TenSpeedLimitsFBDescription.LoadFunctionElementDefaults, which shows
@@ -193,6 +315,85 @@ namespace NessyFE.SpeedMonitors.Tests
         }
 
         [Fact]
+        public void Sdpm_Plausibility_ReportsTheFirstTwoLimitsOutOfOrder()
+        {
+            var fe = new NfsdpmFE();
+            fe.PositionLimit.Length = 2;
+            fe.PositionLimit[0].Value = 1200;
+            fe.PositionLimit[1].Value = 1000;
+            Assert.Contains(PlausiChecksPositions.CheckPlausibility(fe, true), r => r.FailureText == "cl0DorrerenFunctionElementsSpeedDirMonPositionPagePlausiMessage");
+        }
+
+        [Fact]
+        public void Sdpm_PositionRanges_ALimitEditedOntoAnother_KeepsItsOldValue()
+        {
+            var fe = new NfsdpmFE();
+            fe.PositionLimit.Length = 2;
+            fe.PositionLimit[0].Value = 100;
+            fe.PositionLimit[1].Value = 200;
+            foreach (var profile in new Dorreren.FE.Types.FEArrayType<Dorreren.FE.Types.FENumericType<byte>>[] { fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
+            {
+                profile.Length = 0;
+            }
+            using (var positions = new PositionsBL(fe))
+            {
+                positions.PositionList.Single(p => p.ID == 2).UpperLimitValue.Value = 0.8; // mm, the value of ID 3
+            }
+
+            Assert.Equal(new[] { 100, 200 }, fe.PositionLimit.Elements.Select(e => e.Value));
+        }
+
+        [Fact]
+        public void Sdpm_PositionRanges_InsertingTheLastLimits_ShiftsTheProfilesWithTheRanges()
+        {
+            var sdpm = SharedJobsTests.Load("NessyFE.SpeedDirPosMon.dll", out var host)[0];
+            var pins = FeHost.PlaceBlock(sdpm, host.RootWorkItem).Object.FunctionBlockInOutputs;
+            // 60 of the 62 limits, and profile 1 with one entry per range; the other profiles are off.
+            var fe = new NfsdpmFE();
+            fe.PositionLimit.Length = 60;
+            fe.Profile1.Length = 61;
+            for (var i = 0; i < 61; i++)
+            {
+                if (i < 60) fe.PositionLimit[i].Value = (i + 1) * 100;
+                fe.Profile1[i].Value = (byte)i;
+            }
+            foreach (var profile in new Dorreren.FE.Types.FEArrayType<Dorreren.FE.Types.FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
+            {
+                profile.Length = 0;
+            }
+            using (new SpeedPositionMatrixBL(fe, pins))
+            using (var positions = new PositionsBL(fe))
+            {
+                positions.NewPositionUpperLimit.Value = 0.2; // mm: 50, below the first limit
+                positions.InsertPositionValue();
+            }
+
+            // The new lowest range takes the entry of the range it was split from; the others move one slot up.
+            Assert.Equal(61u, fe.PositionLimit.Length);
+            Assert.Equal(new byte[] { 0 }.Concat(Enumerable.Range(0, 61).Select(i => (byte)i)), fe.Profile1.Elements.Select(e => e.Value));
+        }
+
+        [Fact]
+        public void Sdpm_SpeedRanges_ASpeedEditedOntoTheNext_KeepsItsOldValue_AndId1TakesANormalizedStandstillSpeed()
+        {
+            var fe = new NfsdpmFE();
+            fe.MaxSpeedLimit.Value = 900;
+            fe.SpeedLimit[0].Value = 10;
+            fe.SpeedLimit[1].Value = 100;
+            fe.SpeedLimit[2].Value = 200;
+            using (var speeds = new SpeedMonitorBL(fe, null))
+            {
+                speeds.ReducedSpeedList.Single(r => r.ID == 2).Value.Value = 200.0;
+
+                Assert.Equal(new[] { (2, 10.0, 100.0), (3, 100.0, 200.0) }, speeds.SpeedRanges.Select(r => (r.SpeedID, r.SpeedStartOffset, r.Speed)));
+
+                fe.MotionUI.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+                speeds.SetSpeedIDValue(1, 50);
+                Assert.Equal((ushort)50, fe.SpeedLimit[0].Value);
+            }
+        }
+
+        [Fact]
         public void Sdpm_ProfileEntries_CarrySpeedIdDirectionAndAux_AndAnUnsetSpeedIdIsReported()
         {
             var entry = SpeedPositionMatrixBL.CalculateProfileValue(5, true, false, true);
@@ -217,6 +418,18 @@ namespace NessyFE.SpeedMonitors.Tests
             var descriptions = SharedJobsTests.Load("NessyFE.SpeedDirPosMon.dll", out var host).Cast<FunctionElementDescriptionBase>().ToArray();
             var pins = FeHost.PlaceBlock(descriptions[0], host.RootWorkItem).Object.FunctionBlockInOutputs;
             Assert.Equal(new[] { 1, 0 }, descriptions.Select(d => d.CheckUiParameterValid(pins, fe, null).Count(r => r.FailureText == "cl0DorrerenFunctionElementsSpeedIDsInvalidPlausiMessage")));
+        }
+
+        [Fact]
+        public void Sdpm_MatrixCells_CoverEveryPositionAndSpeed_AsTheMatrixGrows()
+        {
+            // The matrix page asks for 15 positions (ids 0..14) and 10 speeds, then for more of both.
+            var cells = new PositionDataCollection();
+            cells.Update(14, 10, _ => { });
+            cells.Update(16, 11, _ => { });
+
+            var expected = from p in Enumerable.Range(0, 17) from s in Enumerable.Range(1, 11) select (p, s);
+            Assert.Equal(expected, cells.Select(c => ((int)c.PosId, (int)c.SpeedId)).OrderBy(c => c));
         }
     }
 }
