@@ -9,8 +9,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
 {
     /// <summary>
     /// This builds and fills the test pattern table. Its rows are: Link ID, FE Name, FE ID, and Out
-    /// or Diag Name as header rows, followed by one data row per cycle. Columns 0..3 are reserved,
-    /// and block data starts at column 4.
+    /// or Diag Name as header rows, followed by one data row per cycle. Columns 0 and 1 are reserved,
+    /// and block data starts at column 2.
     /// </summary>
     public sealed class TestPatternDataControl
     {
@@ -125,8 +125,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
             TestPatternData.CurrentRow = TestPatternExtensions.RowHeaderCount;
             TestPatternData.Columns.Clear();
             int columnCount = GetColumnCount();
-            // Only 2 extra columns are added, yet the row builders write from column 4 onward. For
-            // example, 3 outputs give 5 columns, numbered 0..4.
+            // The 2 reserved columns are added, as the row builders write block data from column 2 onward.
+            // For example, 3 outputs give 5 columns, numbered 0..4.
             columnCount += 2; // LinkNumber and cycleDelay coloumn
             for (int column = 0; column < columnCount; column++)
             {
