@@ -294,12 +294,11 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
 
         private void SetSpeedRange(SetValue data)
         {
-            // The converted value is read back and the slot gets its previous value again, so
-            // SetSpeedIDValue can restore it when the new value has no sorted place.
-            var previousValue = _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value;
-            Dorreren.FE.Common.BL.UiValueToParameterConverter.SetSpeedValue(_fe.SpeedLimit[((int)data.UIData.Data) - 2], data, MotionUiParameterAdapter);
-            var convertedValue = _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value;
-            _fe.SpeedLimit[((int)data.UIData.Data) - 2].Value = previousValue;
+            // The converted value is not written into the slot, so SetSpeedIDValue can restore the
+            // previous one when the new value has no sorted place.
+            var speedLimit = _fe.SpeedLimit[((int)data.UIData.Data) - 2];
+            var convertedValue = Dorreren.FE.Common.BL.UiValueToParameterConverter.CalculateSpeedValue(speedLimit.Value, speedLimit.MinValue, speedLimit.MaxValue, data, MotionUiParameterAdapter);
+            data.CommitValue();
             SetSpeedIDValue((int)data.UIData.Data, convertedValue);
             UpdateReducedSpeedList();
         }

@@ -304,13 +304,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
 
         private void SetSpeedRange(SetValue data)
         {
-            // The converter first writes the value into the same slot; it is read back and the slot
-            // gets its previous value again. SetSpeedIDValue then takes it out and re-inserts the
-            // new value at the position that keeps the array sorted, or restores the previous one.
-            ushort previousValue = _fe.SpeedLimit[(int) data.UIData.Data - 2].Value;
-            UiValueToParameterConverter.SetSpeedValue(_fe.SpeedLimit[(int) data.UIData.Data - 2], data, MotionUiParameterAdapter, null);
-            ushort convertedValue = _fe.SpeedLimit[(int) data.UIData.Data - 2].Value;
-            _fe.SpeedLimit[(int) data.UIData.Data - 2].Value = previousValue;
+            // The converted value is not written into the slot. SetSpeedIDValue takes the slot out and
+            // re-inserts the new value at the position that keeps the array sorted, or restores the
+            // previous one.
+            var speedLimit = _fe.SpeedLimit[(int) data.UIData.Data - 2];
+            ushort convertedValue = UiValueToParameterConverter.CalculateSpeedValue(speedLimit.Value, speedLimit.MinValue, speedLimit.MaxValue, data, MotionUiParameterAdapter, null);
+            data.CommitValue();
             // update -> normalize and save new speed ID at a new ID
             SetSpeedIDValue((int) data.UIData.Data, convertedValue);
 

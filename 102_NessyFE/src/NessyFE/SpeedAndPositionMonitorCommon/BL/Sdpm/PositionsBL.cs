@@ -551,13 +551,11 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
     {
       var positionID = (int)data.UIData.Data;
       var posParam = GetPositionLimitParam(positionID);
-      var previousValue = posParam.Value;
 
-      UiValueToParameterConverter.SetPositionValue(posParam, data, MotionUiParameterAdapter);
-      var newValue = posParam.Value;
-      posParam.Value = previousValue;
-      // After the parameter is set, the limit is moved to keep ascending order, and then the rows
-      // are rebuilt.
+      var newValue = UiValueToParameterConverter.CalculatePositionValue(posParam.Value, posParam.MinValue, posParam.MaxValue, data, MotionUiParameterAdapter);
+      data.CommitValue();
+      // The converted value moves the limit to keep ascending order, and then the rows are
+      // rebuilt.
       SetPositionIDValue(positionID, newValue);
       UpdatePositionRangeList();
     }

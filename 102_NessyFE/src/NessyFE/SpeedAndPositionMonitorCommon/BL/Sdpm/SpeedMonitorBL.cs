@@ -976,16 +976,16 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 
         private void SetSpeedRange(SetValue data)
         {
-            // The converted value is written into the element first and read back, and the element
-            // gets its previous value again. The element is then removed and inserted again at its
-            // sorted position with the converted value.
-            var previousValue = _fe.SpeedLimit[(int)data.UIData.Data - 1].Value;
-            UiValueToParameterConverter.SetSpeedValue(_fe.SpeedLimit[(int)data.UIData.Data - 1],
-                                                      data,
-                                                      MotionUiParameterAdapter);
+            // The converted value is not written into the element. The element is removed and
+            // inserted again at its sorted position with the converted value.
+            var speedLimit = _fe.SpeedLimit[(int)data.UIData.Data - 1];
+            var convertedValue = UiValueToParameterConverter.CalculateSpeedValue(speedLimit.Value,
+                                                                                 speedLimit.MinValue,
+                                                                                 speedLimit.MaxValue,
+                                                                                 data,
+                                                                                 MotionUiParameterAdapter);
+            data.CommitValue();
 
-            var convertedValue = _fe.SpeedLimit[(int)data.UIData.Data - 1].Value;
-            _fe.SpeedLimit[(int)data.UIData.Data - 1].Value = previousValue;
             SetSpeedIDValue((int)data.UIData.Data, convertedValue);
 
             UpdateReducedSpeedList();
