@@ -290,7 +290,7 @@ namespace NessyFE.SpeedMonitors.Tests
             var fe = new NfsdpmFE();
             fe.PositionLimit.Length = 0;
             fe.Profile1.Length = 1;
-            foreach (var profile in new Dorreren.FE.Types.FEArrayType<Dorreren.FE.Types.FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
+            foreach (var profile in new FEArrayType<FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
             {
                 profile.Length = 0;
             }
@@ -331,7 +331,7 @@ namespace NessyFE.SpeedMonitors.Tests
             fe.PositionLimit.Length = 2;
             fe.PositionLimit[0].Value = 100;
             fe.PositionLimit[1].Value = 200;
-            foreach (var profile in new Dorreren.FE.Types.FEArrayType<Dorreren.FE.Types.FENumericType<byte>>[] { fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
+            foreach (var profile in new FEArrayType<FENumericType<byte>>[] { fe.Profile1, fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
             {
                 profile.Length = 0;
             }
@@ -357,7 +357,7 @@ namespace NessyFE.SpeedMonitors.Tests
                 if (i < 60) fe.PositionLimit[i].Value = (i + 1) * 100;
                 fe.Profile1[i].Value = (byte)i;
             }
-            foreach (var profile in new Dorreren.FE.Types.FEArrayType<Dorreren.FE.Types.FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
+            foreach (var profile in new FEArrayType<FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
             {
                 profile.Length = 0;
             }
@@ -407,7 +407,7 @@ namespace NessyFE.SpeedMonitors.Tests
             fe.Profile1.Length = 2;
             fe.Profile1[0].Value = entry;
             fe.Profile1[1].Value = SpeedPositionMatrixBL.CalculateProfileValue(3, true, true, false);
-            foreach (var profile in new Dorreren.FE.Types.FEArrayType<Dorreren.FE.Types.FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
+            foreach (var profile in new FEArrayType<FENumericType<byte>>[] { fe.Profile2, fe.Profile3, fe.Profile4, fe.Profile5, fe.Profile6, fe.Profile7 })
             {
                 profile.Length = 0;
             }
