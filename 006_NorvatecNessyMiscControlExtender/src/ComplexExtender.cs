@@ -66,13 +66,9 @@ namespace Norvatec.Nessy.Misc.ControlExtenderLib {
         /// </summary>
         public override void OnApplyTemplate() {
             // Subscribes when a template is applied. Data assigned after that point is subscribed
-            // by the dependency-property callback. Handlers are removed first so they are attached
-            // only once.
+            // by the dependency-property callback.
             if (ComplexExtenderData?.Items != null) {
-                ComplexExtenderData.Items.CollectionChanged -= Items_CollectionChanged;
-                ComplexExtenderData.PropertyChanged -= ComplexExtenderData_PropertyChanged;
-                ComplexExtenderData.Items.CollectionChanged += Items_CollectionChanged;
-                ComplexExtenderData.PropertyChanged += ComplexExtenderData_PropertyChanged;
+                Subscribe(ComplexExtenderData);
             }
 
             // The subscriptions are made before the base call, but this order has no effect on the
@@ -385,17 +381,27 @@ namespace Norvatec.Nessy.Misc.ControlExtenderLib {
             var ctrl = (ComplexExtender) obj;
             var oldData = e.OldValue as IUiComplexExtenderData;
             if (oldData?.Items != null) {
-                oldData.Items.CollectionChanged -= ctrl.Items_CollectionChanged;
-                oldData.PropertyChanged -= ctrl.ComplexExtenderData_PropertyChanged;
+                ctrl.Unsubscribe(oldData);
             }
             var newData = e.NewValue as IUiComplexExtenderData;
             if (newData?.Items != null) {
-                newData.Items.CollectionChanged -= ctrl.Items_CollectionChanged;
-                newData.PropertyChanged -= ctrl.ComplexExtenderData_PropertyChanged;
-                newData.Items.CollectionChanged += ctrl.Items_CollectionChanged;
-                newData.PropertyChanged += ctrl.ComplexExtenderData_PropertyChanged;
+                ctrl.Subscribe(newData);
             }
             ctrl.UpdateIconsAndPopup();
+        }
+
+        /// <summary>
+        /// Removes the handlers first, so they are attached only once.
+        /// </summary>
+        private void Subscribe(IUiComplexExtenderData data) {
+            Unsubscribe(data);
+            data.Items.CollectionChanged += Items_CollectionChanged;
+            data.PropertyChanged += ComplexExtenderData_PropertyChanged;
+        }
+
+        private void Unsubscribe(IUiComplexExtenderData data) {
+            data.Items.CollectionChanged -= Items_CollectionChanged;
+            data.PropertyChanged -= ComplexExtenderData_PropertyChanged;
         }
 
         /// <summary>
