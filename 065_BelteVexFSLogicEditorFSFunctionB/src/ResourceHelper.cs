@@ -18,10 +18,9 @@ namespace BelteVex.FSLogicEditor.FSFunctionBlocks.Resources
         [Conditional("DEBUG")]
         public static void AssertValidResourceId(string resourceId)
         {
-            var availableResourceIds = ResourceIds.AvailableResourceIds;
-            foreach (string validId in availableResourceIds)
+            foreach (string validId in ResourceIds.AvailableResourceIds)
             {
-                if ((resourceId == validId))
+                if (resourceId == validId)
                 {
                     return;
                 }
