@@ -12,7 +12,7 @@ namespace BelteVex.FSModule.Moc.Resources
 		}
 
 		/// <summary>
-		/// Required construtor for visual designer
+		/// Required constructor for visual designer
 		/// </summary>
 		public ImageResourceHelper(IContainer container)
 			: this()
