@@ -41,22 +41,22 @@ namespace Dorreren.Interfaces.V1.Implementations.Hardware
         private const int Efi2Port = 2;
 
         /// <summary>
-        /// The base offset - bit 1024 - of the EFI1 devices miss bits - all miss bits + convenience bits, see SW change request CR002987 for details.
+        /// The base offset - bit 1024 - of the EFI1 devices miss bits - all miss bits + convenience bits.
         /// </summary>
         private const int ConfiguredDeviceMissedBitsBaseOffsetEfi1 = 1024;
 
         /// <summary>
-        /// The base offset - bit 1040 - of the EFI2 devices miss bits - all miss bits + convenience bits, see SW change request CR002987 for details.
+        /// The base offset - bit 1040 - of the EFI2 devices miss bits - all miss bits + convenience bits.
         /// </summary>
         private const int ConfiguredDeviceMissedBitsBaseOffsetEfi2 = ConfiguredDeviceMissedBitsBaseOffsetEfi1 + MaxEfiDeviceCount;
 
         /// <summary>
-        /// The base offset - bit 1056 - of the EFI1 teach device bits - all teach bits, see SW change request CR002987 for details.
+        /// The base offset - bit 1056 - of the EFI1 teach device bits - all teach bits.
         /// </summary>
         private const int TeachedDeviceBitsBaseOffsetEfi1 = ConfiguredDeviceMissedBitsBaseOffsetEfi2 + MaxEfiDeviceCount;
 
         /// <summary>
-        /// The base offset - bit 1072 - of the EFI2 teach device bits - all teach bits, see SW change request CR002987 for details.
+        /// The base offset - bit 1072 - of the EFI2 teach device bits - all teach bits.
         /// </summary>
         private const int TeachedDeviceBitsBaseOffsetEfi2 = TeachedDeviceBitsBaseOffsetEfi1 + MaxEfiDeviceCount;
 

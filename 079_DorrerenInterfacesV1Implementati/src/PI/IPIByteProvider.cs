@@ -39,7 +39,6 @@ namespace Dorreren.Interfaces.V1.Implementations.PI
         /// <summary>
         /// Determines if the provided byte is considered by the Logic Editor.
         /// Note that this decision is configuration-independent.
-        /// Regarding the Desire to have three states instead of two (visible, hidden, dependsOnTheConfiguration) refer to RTC #256496.
         /// </summary>
         /// <param name="piByte">Byte, for which to check.</param>
         /// <returns><code>true</code> if the Logic Editor excludes the provided byte, <code>false</code> otherwise.</returns>
@@ -48,7 +47,6 @@ namespace Dorreren.Interfaces.V1.Implementations.PI
         /// <summary>
         /// Determines if the provided byte can be explicitly used for static routing.
         /// Note that this decision is configuration-independent.
-        /// Regarding the Desire to have three states instead of two (visible, hidden, dependsOnTheConfiguration) refer to RTC #256496.
         /// </summary>
         /// <param name="piByte">Byte, for which to check.</param>
         /// <returns><code>false</code> if the routing tool excludes the provided byte, <code>true</code> otherwise.</returns>
