@@ -304,7 +304,6 @@ namespace Dorreren.AppEditor.LogicEditorHost
             }
         }
 
-        //CE-5903, CE-2238
         public event Action ValuesChanged;
 
         #region Private Methods
@@ -469,7 +468,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         }
 
 
-         //new MulitPLE FE CE-5590
+         //new multiple FE
         IList<SupportedFE> _supportedFEs = new List<SupportedFE>();
 
         /// <summary>
@@ -509,13 +508,13 @@ namespace Dorreren.AppEditor.LogicEditorHost
                                                                                                       fbDescription.FunctionBlockInfo.ExSFB_ID,
                                                                                                       fbDescription.FunctionBlockInfo.Revision,
                                                                                                       (int)fbDescription.FunctionBlockInfo.MinExetime,
-                                                                                                      uint.MaxValue, //CE-6448: NoUsage instead of SumOverAllInstances  
-                                                                                                      DorrerenResourceUsage.NoUsage)); //CE-6448: NoUsage instead of SumOverAllInstances                    
+                                                                                                      uint.MaxValue, //NoUsage instead of SumOverAllInstances  
+                                                                                                      DorrerenResourceUsage.NoUsage)); //NoUsage instead of SumOverAllInstances                    
                     }
                 }
                 // Listeners are told only after all entries are added, so they never see a
                 // half-filled list.
-                _workItem.Services.Get<ILogicEditorParameterProvider>().SupportedFunctionBlockListChanged(); //CE-5471
+                _workItem.Services.Get<ILogicEditorParameterProvider>().SupportedFunctionBlockListChanged();
             }
         }
 
@@ -622,7 +621,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// </summary>
         public PlausibilityResultCollection CheckPlausibilityForVerify(PlausibilityOptions options)
         {
-            //CE-4956 fw engine shall only compare pages with message.
+            //fw engine shall only compare pages with message.
             return CheckPlausibilityForReport(options);
         }
 
@@ -631,7 +630,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         /// </summary>
         public PlausibilityResultCollection CheckPlausibilityForReport(PlausibilityOptions options)
         {
-            //CE-3860 legacy le plausibility checks error reporting is not supported
+            //legacy le plausibility checks error reporting is not supported
             return new PlausibilityResultCollection();
         }
 
@@ -931,7 +930,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
 
 
-        //CE-8503: Get all pages where the associated bit is placed in
+        //Get all pages where the associated bit is placed in
         public IList<LogicEditorPage> GetPagesWhereBitIsPlaced(int bitID)
         {
             List<LogicEditorPage> containedPages = new List<LogicEditorPage>();
@@ -943,7 +942,6 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             foreach (var configuredImageBit in processImageProvider.ProcessImageBitList)
             {
-                //CE-10070
                 IDrawCommon drawCommon = configuredImageBit as IDrawCommon;
                 if (configuredImageBit.ImageBit.Id == bitID && drawCommon != null)
                 {
@@ -981,7 +979,6 @@ namespace Dorreren.AppEditor.LogicEditorHost
         public string GetTagName(object fromObject)
         {
             
-            //CE-11296
             foreach (IFunctionBlock fb in _workItem.Services.Get<IConfiguredFunctionBlockListProvider>().FunctionBlockList)
             {
                 IFEBase fe = fb.FunctionBlockConfiguration.FunctionElementRI as IFEBase;
@@ -1149,7 +1146,6 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             if (_mainFrameBl != null)
             {
-                //CE-3810
                 byte[] copyStream;
                 var streamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
                 if (streamProvider != null)
@@ -1174,7 +1170,6 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             if (_mainFrameBl != null)
             {
-                //CE-3810
                 byte[] copyStream;
                 var streamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
                 if (streamProvider != null)
@@ -1266,9 +1261,9 @@ namespace Dorreren.AppEditor.LogicEditorHost
         {
             // The sequence monitor is optional. The false argument asks for no exception when it
             // is missing.
-            var sequenceMonitor = _workItem.Services.Get<ISequenceMonitor>(false); //AFO: CE-5238
+            var sequenceMonitor = _workItem.Services.Get<ISequenceMonitor>(false);
 
-            _logicEngineProvider = new NYLogicEngineProvider(_workItem, sequenceMonitor); //AFO: CE-5238
+            _logicEngineProvider = new NYLogicEngineProvider(_workItem, sequenceMonitor);
             short scessResultCode;
             // The result and failure code go back to the publisher through the event data. On
             // failure, the new provider is disposed straight away.
@@ -1280,7 +1275,6 @@ namespace Dorreren.AppEditor.LogicEditorHost
             }
             else
             {
-                //AFO: CE-11274
                 _logicEngineProvider.Dispose();
             }
         }
@@ -1300,7 +1294,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             if (_logicEngineProvider != null)
             {
                 _mainFrameBl.SetOnlineInterface(null, false);
-                _logicEngineProvider.Dispose(); //CE-5648: Send correct StopSimulation() also on ungraceful ending of app.
+                _logicEngineProvider.Dispose(); //Send correct StopSimulation() also on ungraceful ending of app.
                 _logicEngineProvider = null;
             }
         }
@@ -1483,7 +1477,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
                 }
                 else
                 {
-                    _workItem.Services.AddNew<UiSyncronizer, IUiSyncronizer>(); //CE-5648: Must always be available, even if WParCab didn't provide one.
+                    _workItem.Services.AddNew<UiSyncronizer, IUiSyncronizer>(); //Must always be available, even if WParCab didn't provide one.
                 }
             }
 
@@ -1491,20 +1485,19 @@ namespace Dorreren.AppEditor.LogicEditorHost
             _logicEditorParameter.SupportSimulationMode = true;
             _workItem.Services.Get<ILogicEditorParameterProvider>().LogicEditorParamter = _logicEditorParameter;
 
-            //CE-6106: Don't supply an extra FB List provider here to avoid multiple FBLists per workbench. Some can be empty and won't be refreshed in case of FB updates.
+            //Don't supply an extra FB List provider here to avoid multiple FBLists per workbench. Some can be empty and won't be refreshed in case of FB updates.
             _fbList = _workItem.CreateNew<FunctionBlockListProvider>();
 
             INessyFeProtectionProvider protectionProvider = RootWorkItem.Services.Get<INessyFeProtectionProvider>();
             
-            //CE-5768
             foreach (IFunctionBlockDescription fbds in RootWorkItem.Services.Get<NessyFBProvider>().FBs)
             {
                 if (protectionProvider != null)
                 {
                     IFEBase fbBase = (IFEBase)fbds.DefaultParameter.FunctionElementRI;
                     protectionProvider.AdjustProtectionBits(fbBase, fbds.FunctionBlockInfo.SFB_ID, fbds.FunctionBlockInfo.ExSFB_ID);
-                    protectionProvider.AdjustFeReferenceStreamCrc(fbBase, fbds.FunctionBlockInfo.SFB_ID, fbds.FunctionBlockInfo.ExSFB_ID); //CE-7934: Also ensure this for Cab located FEs.
-                    fbds.SetDefaultStreamCrcSettings(fbBase.StreamCrc, fbBase.GetProtectionAreaMask()); //CE-7127: To ensure some sort of minimum protection also if Workbench module is misconfigured.
+                    protectionProvider.AdjustFeReferenceStreamCrc(fbBase, fbds.FunctionBlockInfo.SFB_ID, fbds.FunctionBlockInfo.ExSFB_ID); //Also ensure this for Cab located FEs.
+                    fbds.SetDefaultStreamCrcSettings(fbBase.StreamCrc, fbBase.GetProtectionAreaMask()); //To ensure some sort of minimum protection also if Workbench module is misconfigured.
                 }
 
                 _fbList.InsertFunctionBlockDescription(fbds);
@@ -1534,7 +1527,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
                             //Hacking into same logic already performed for FBDS
                             IFunctionBlockDescription propEx = (IFunctionBlockDescription)extProvider.GetFBDescription(fe);
                             protectionProvider.AdjustProtectionBits(fe, propEx.FunctionBlockInfo.SFB_ID, propEx.FunctionBlockInfo.ExSFB_ID);
-                            protectionProvider.AdjustFeReferenceStreamCrc(fe, propEx.FunctionBlockInfo.SFB_ID, propEx.FunctionBlockInfo.ExSFB_ID); //CE-7934
+                            protectionProvider.AdjustFeReferenceStreamCrc(fe, propEx.FunctionBlockInfo.SFB_ID, propEx.FunctionBlockInfo.ExSFB_ID);
                         }
                         msgDispProvider.AddFunctionElement(fe);
                     }
