@@ -134,7 +134,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 }
                 else
                 {
-                    // FBD-9394 Renaming EasyApp should change the EasyAppDefinition
+                    // Renaming EasyApp should change the EasyAppDefinition
                     customFunctionBlockListProvider.RenameCustomFunctionBlock(fbGroup, CustomFbRenameMode.RenameAndCheckEasyApps);
             }
 

@@ -182,7 +182,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             // it is drawable.
             IDrawable connectPointDrawable = _connectPoint as IDrawable;
 
-            // [2420]
             if ((this.InOutDescription.ForceMode == DeviceOnlineStates.OperationMode.Simulated) &&
                 this.IsMonitoring && !isPrintOut && !InOutDescription.SupportSimulationStimulation && _inOutDescription.Classification == ProcessImageBit.ClassificationInput)                       
             {
@@ -268,7 +267,6 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             }
 
 
-            // [#2420]
             // highlight inputs, outputs when simulationmode is enabled
             if ((InOutDescription.ForceMode == DeviceOnlineStates.OperationMode.Simulated) && IsMonitoring && !isPrintOut)
             {
