@@ -428,9 +428,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             cutCopyList.Clear();
             letItemsOnSite.Clear();
 
-            IList<IFloatingJumpAddress> jumpAdressSourceList = new List<IFloatingJumpAddress>();
+            IList<IFloatingJumpAddress> jumpAddressSourceList = new List<IFloatingJumpAddress>();
 
-            IList<IFloatingJumpAddress> jumpAdressList = new List<IFloatingJumpAddress>();
+            IList<IFloatingJumpAddress> jumpAddressList = new List<IFloatingJumpAddress>();
 
             // Collect FBs
             foreach (IDrawCommon drawFunctionBlock in _configuredFbList.FunctionBlockList)
@@ -473,23 +473,23 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 {
                     if (((IFloatingJumpAddress)cja).IsSource)
                     {
-                        jumpAdressSourceList.Add(cja as IFloatingJumpAddress);
+                        jumpAddressSourceList.Add(cja as IFloatingJumpAddress);
                     }
                     else
                     {
-                        jumpAdressList.Add(cja as IFloatingJumpAddress);
+                        jumpAddressList.Add(cja as IFloatingJumpAddress);
                     }
                 }
             }
 
-            // Determine destination addresses connected with jumpAdresses to copy
-            foreach (IFloatingJumpAddress cjaSource in jumpAdressSourceList)
+            // Determine destination addresses connected with jump addresses to copy
+            foreach (IFloatingJumpAddress cjaSource in jumpAddressSourceList)
             {
                 foreach (IFloatingJumpAddress cja in cjaSource.DestinationJumpAddress)
                 {
-                    if (!jumpAdressList.Contains(cja))
+                    if (!jumpAddressList.Contains(cja))
                     {
-                        jumpAdressList.Add(cja);
+                        jumpAddressList.Add(cja);
                         letItemsOnSite.Add(cja);
                     }
                 }
@@ -497,13 +497,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             // Destinations are added before sources, so on paste each source is inserted before
             // the relinking of non-source addresses runs.
-            foreach (IFloatingJumpAddress jumpAddress in jumpAdressList)
+            foreach (IFloatingJumpAddress jumpAddress in jumpAddressList)
             {
                 jumpAddress.IsDragging = false;
                 cutCopyList.Add(jumpAddress);
             }
 
-            foreach (IFloatingJumpAddress source in jumpAdressSourceList)
+            foreach (IFloatingJumpAddress source in jumpAddressSourceList)
             {
                 source.IsDragging = false;
                 cutCopyList.Add(source);

@@ -102,7 +102,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             get
             {
                 var parameterFunctionElement = _fbDescription as IFunctionElementRiUiParameter;
-                if (parameterFunctionElement != null && parameterFunctionElement.CheckUiParameterValid(FunctionBlockInOutputs, _functionBlockParamter.FunctionElementRI as IFEBase, _functionBlockParamter.UIParamsReceiveMessage).Count > 0)
+                if (parameterFunctionElement != null && parameterFunctionElement.CheckUiParameterValid(FunctionBlockInOutputs, _functionBlockParameter.FunctionElementRI as IFEBase, _functionBlockParameter.UIParamsReceiveMessage).Count > 0)
                 {
                     return PlausibilityState.Invalid;
                 }
@@ -137,7 +137,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         #endregion
 
         private readonly IFunctionBlockDescription _fbDescription;
-        private IFunctionBlockParameter _functionBlockParamter;
+        private IFunctionBlockParameter _functionBlockParameter;
         private IFunctionBlock _lastCloned;
         private readonly LogicEditorWorkItem _workItem;
         private int _tempOrder;
@@ -182,7 +182,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             BoundingRectangle = new Rectangle(0, 0, EditorAreaSettings.FunctionBlockWidth, EditorAreaSettings.FunctionBlockHeight);
             SafetyZone = DefaultSafetyZone;
 
-            this._functionBlockParamter = new FunctionBlockParameter();
+            this._functionBlockParameter = new FunctionBlockParameter();
 
             this._functionBlockIdentifier = Guid.NewGuid().ToString();
             this._workItem = workItem;
@@ -194,7 +194,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             {
                 this.InitializeFunctionBlock();
             }
-            this._functionBlockParamter.UiParamterChanged += FunctionBlockParamterUiParamterChanged;
+            this._functionBlockParameter.UiParamterChanged += FunctionBlockParamterUiParamterChanged;
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             var parameterFunctionElement = _fbDescription as IFunctionElementRiUiParameter;
             if (parameterFunctionElement != null)
             {
-                parameterFunctionElement.PerformNewUiParameter(_functionBlockParamter.FunctionElementRI as IFEBase, _functionBlockParamter.UIParamsReceiveMessage);
+                parameterFunctionElement.PerformNewUiParameter(_functionBlockParameter.FunctionElementRI as IFEBase, _functionBlockParameter.UIParamsReceiveMessage);
             }
 
             // notify the user interface that unit parameters has changed.
@@ -389,10 +389,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             }
 
             // apply the default parameter given by the description.
-            var paramter = this._fbDescription.DefaultParameter;
-            if (paramter != null)
+            var parameter = this._fbDescription.DefaultParameter;
+            if (parameter != null)
             {
-                this._functionBlockParamter = paramter;
+                this._functionBlockParameter = parameter;
             }
 
             // Blocks with fewer than 5 inputs and fewer than 5 outputs start at three quarters of
@@ -432,7 +432,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         {
             get
             {
-                return this._functionBlockParamter;
+                return this._functionBlockParameter;
             }
         }
 
@@ -449,14 +449,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // passed back through InOutParameterChanged.
             get
             {
-                var functionBlockInOutParamter = new FunctionBlockInOutParamter();
+                var functionBlockInOutParameter = new FunctionBlockInOutParamter();
                 for (var i = 0; i < InputPoints.Count; i++)
                 {
                     var tempInputParam = new InOutParamter((IInOutParamter)InputPoints[i]);
                     var tempBuffInputParam = new InOutParamter((IInOutParamter)InputPoints[i]);
                     tempInputParam.InOutDescription = Description.DefaultInputOutput.Inputs[i].InOutDescription;
-                    functionBlockInOutParamter.Inputs.Add(tempInputParam);
-                    functionBlockInOutParamter.BufferedInputs.Add(tempBuffInputParam);
+                    functionBlockInOutParameter.Inputs.Add(tempInputParam);
+                    functionBlockInOutParameter.BufferedInputs.Add(tempBuffInputParam);
 
                 }
                 for (var i = 0; i < OutputPoints.Count; i++)
@@ -464,12 +464,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     var tempOutputParam = new InOutParamter((IInOutParamter)OutputPoints[i]);
                     var tempBuffOutputParam = new InOutParamter((IInOutParamter)OutputPoints[i]);
                     tempOutputParam.InOutDescription = Description.DefaultInputOutput.Outputs[i].InOutDescription;
-                    functionBlockInOutParamter.Outputs.Add(tempOutputParam);
-                    functionBlockInOutParamter.BufferedOutputs.Add(tempBuffOutputParam);
+                    functionBlockInOutParameter.Outputs.Add(tempOutputParam);
+                    functionBlockInOutParameter.BufferedOutputs.Add(tempBuffOutputParam);
 
                 }
 
-                return functionBlockInOutParamter;
+                return functionBlockInOutParameter;
             }
         }
 
@@ -480,20 +480,20 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         public void SaveTempConfiguration(IFunctionBlockInOutParamter functionBlockInOutParamter)
         {
             _userComment = _userCommentTemp;
-            if (_functionBlockParamter.TempFunctionElementRI != null)
+            if (_functionBlockParameter.TempFunctionElementRI != null)
             {
                 var description = Description as IFunctionElementRI;
                 if (description != null)
                 {
-                    description.CopyFunctionElementRi(_functionBlockParamter.TempFunctionElementRI, _functionBlockParamter.FunctionElementRI);
+                    description.CopyFunctionElementRi(_functionBlockParameter.TempFunctionElementRI, _functionBlockParameter.FunctionElementRI);
                 }
-                _functionBlockParamter.TempFunctionElementRI = null;
+                _functionBlockParameter.TempFunctionElementRI = null;
             }
 
-            if (_functionBlockParamter.TempFunctionBlockID != 0)
+            if (_functionBlockParameter.TempFunctionBlockID != 0)
             {
-                ConfiguredFunctionBlockID = _functionBlockParamter.TempFunctionBlockID;
-                ConfiguredFunctionBlockSubID = _functionBlockParamter.TempFunctionBlockSubID;
+                ConfiguredFunctionBlockID = _functionBlockParameter.TempFunctionBlockID;
+                ConfiguredFunctionBlockSubID = _functionBlockParameter.TempFunctionBlockSubID;
             }
 
             InOutParameterChanged(functionBlockInOutParamter);

@@ -27,7 +27,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         /// </summary>
         /// <param name="Location">The Location of the mouse</param>
         /// <returns>True, if the mouse is inside a Drawable element</returns>
-        private bool IsInMouseInDrawableItem(Point Location)
+        private bool IsMouseInDrawableItem(Point Location)
         {
             // The lists are searched in a fixed order (function blocks, process image bits,
             // floating jump addresses, rough papers, then the group's inputs and outputs), and the
@@ -130,7 +130,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         /// <returns>null if no element hitted, otherwise Hit Drawable element</returns>
         private IDrawable GetDrawableItem(Point Location)
         {
-            // Same search order as IsInMouseInDrawableItem, but here a hit on a connection point
+            // Same search order as IsMouseInDrawableItem, but here a hit on a connection point
             // also returns the element, so a point can fall on a connection point and still yield
             // an element.
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)

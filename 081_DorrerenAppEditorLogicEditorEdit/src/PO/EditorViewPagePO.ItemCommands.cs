@@ -185,7 +185,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                                                                                   // Connection point tooltips use their own tooltip
                                                                                   // control, which keeps their settings apart from the
                                                                                   // item tooltips.
-                                                                                  if (_ultraToolTipInfoClass.IsConnctionPointToolTip == false)
+                                                                                  if (_ultraToolTipInfoClass.IsConnectionPointToolTip == false)
                                                                                   {
                                                                                       _ultraToolTip.SetUltraToolTip(this, _ultraToolTipInfoClass.TooltipInfo);
                                                                                       _ultraToolTip.ShowToolTip(this, _ultraToolTipInfoClass.TooltipPoint);

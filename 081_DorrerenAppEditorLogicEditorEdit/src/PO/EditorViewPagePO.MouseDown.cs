@@ -461,12 +461,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 _ptLastRightMouseClick = ptWithOffset;
                 _toolStripMenuItemGoToPage.Visible = false;
-                _toolStripSeperatorItemGoToPage.Visible = false;
+                _toolStripSeparatorItemGoToPage.Visible = false;
                 _toolStripMenuItemEditFragment.Enabled = false;
                 _toolStripMenuItemEditFragment.Visible = false;
 
                 // right mouse button click
-                if (IsInMouseInDrawableItem(ptWithOffset) == false)
+                if (IsMouseInDrawableItem(ptWithOffset) == false)
                 {
                     var accessManager = _workItem.Services.Get<IAccessManagementProvider>();
 
@@ -752,7 +752,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
 
                 // check if mouse is in a drawable item => check if it is part of multiselector => then start move
-                if (IsInMouseInDrawableItem(ptWithOffset))
+                if (IsMouseInDrawableItem(ptWithOffset))
                 {
                     if (IsDrawableItemSelected(ptWithOffset) == false)
                     {
@@ -803,14 +803,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         /// Only jump addresses and input image bits fill the go-to-page submenu. For any other
         /// item, its visibility is left as the caller set it.
         /// </summary>
-        private void FillJumpToContextMenu(IDrawable drawable, bool showSeperator)
+        private void FillJumpToContextMenu(IDrawable drawable, bool showSeparator)
         {
             // JUMP ADRESSE
             if (drawable is IFloatingJumpAddress)
             {
                 _toolStripMenuItemRenameItem.Enabled = true;
                 _toolStripMenuItemGoToPage.Visible = true;
-                _toolStripSeperatorItemGoToPage.Visible = showSeperator;
+                _toolStripSeparatorItemGoToPage.Visible = showSeparator;
                 _toolStripMenuItemGoToPage.DropDownItems.Clear();
                 _toolStripMenuItemGoToPage.DropDownItems.AddRange(
                     _configuredFloatingJumpAddressProvider.GetMenuItemsOfUsedJumpAddresses(((IFloatingJumpAddress)drawable).TagName).ToArray());
@@ -820,7 +820,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             else if ((drawable is IConfiguredImageBit) && (((IConfiguredImageBit)drawable).ImageBit.Classification == EditorAreaSettings.CLASSIFICATION_INPUT))
             {
                 _toolStripMenuItemGoToPage.Visible = true;
-                _toolStripSeperatorItemGoToPage.Visible = showSeperator;
+                _toolStripSeparatorItemGoToPage.Visible = showSeparator;
                 _toolStripMenuItemGoToPage.DropDownItems.Clear();
                 _toolStripMenuItemGoToPage.DropDownItems.AddRange(
                     _configuredImageBitProvider.GetMenuItemsOfUsedProcessImageBits(((IConfiguredImageBit)drawable).ImageBit.Id).ToArray());

@@ -164,7 +164,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 _lastTooltipConnectionPoint = null;
                 // Only a pending connection-point tooltip is dropped; a pending item tooltip stays
                 // for the item branch below to handle.
-                if (_ultraToolTipInfoClass != null && _ultraToolTipInfoClass.IsConnctionPointToolTip)
+                if (_ultraToolTipInfoClass != null && _ultraToolTipInfoClass.IsConnectionPointToolTip)
                 {
                     _ultraToolTipInfoClass = null;
                 }
@@ -334,7 +334,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 _lastTooltipRoughPaper = null;
                 // Only an item tooltip is dropped here; a pending connection-point tooltip set
                 // above survives.
-                if (_ultraToolTipInfoClass != null && _ultraToolTipInfoClass.IsConnctionPointToolTip == false)
+                if (_ultraToolTipInfoClass != null && _ultraToolTipInfoClass.IsConnectionPointToolTip == false)
                 {
                     _ultraToolTipInfoClass = null;
                 }
@@ -612,13 +612,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             /// <summary>
             /// Object that stores if the tooltip belongs to an connavtion point.
             /// </summary>
-            private readonly bool _isConnctionPointToolTip;
+            private readonly bool _isConnectionPointToolTip;
 
-            public UltraToolTipInfoClass(UltraToolTipInfo tooltipInfo, Point tooltipPoint, bool isConnctionPointToolTip)
+            public UltraToolTipInfoClass(UltraToolTipInfo tooltipInfo, Point tooltipPoint, bool isConnectionPointToolTip)
             {
                 _tooltipInfo = tooltipInfo;
                 _tooltipPoint = tooltipPoint;
-                _isConnctionPointToolTip = isConnctionPointToolTip;
+                _isConnectionPointToolTip = isConnectionPointToolTip;
             }
 
             public UltraToolTipInfo TooltipInfo
@@ -631,9 +631,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 get { return _tooltipPoint; }
             }
 
-            public bool IsConnctionPointToolTip
+            public bool IsConnectionPointToolTip
             {
-                get { return _isConnctionPointToolTip; }
+                get { return _isConnectionPointToolTip; }
             }
         }
     }

@@ -75,7 +75,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         private readonly ToolStripMenuItem _toolStripMenuItemRenameItem;
         private readonly ToolStripMenuItem _toolStripMenuItemEditFragment;
         private readonly ToolStripMenuItem _toolStripMenuItemGoToPage;
-		private readonly ToolStripSeparator _toolStripSeperatorItemGoToPage;
+		private readonly ToolStripSeparator _toolStripSeparatorItemGoToPage;
         private IConnectionPoint _highlightConnectionPoint;
         private readonly IList<IConnectionPoint> _routableConnectionPoints;
 		private object _connectOnMouseOverClassObject;
@@ -139,13 +139,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             _toolStripMenuItemEditFragment = new ToolStripMenuItem(ResourceHelper.cl0AppGenLeEditorAreaContextMenuEditFragment);
 			_toolStripMenuItemEditFragment.Click += _toolStripMenuItemEditFragment_Click;
 			_contextMenuStripEditFunctions.Items.Add(_toolStripMenuItemEditFragment);
-			_toolStripSeperatorItemGoToPage = new ToolStripSeparator();
+			_toolStripSeparatorItemGoToPage = new ToolStripSeparator();
 			// The go-to-page separator and item start hidden and are shown together only when they
 			// apply.
-			_toolStripSeperatorItemGoToPage.Visible = false;
+			_toolStripSeparatorItemGoToPage.Visible = false;
             _toolStripMenuItemGoToPage = new ToolStripMenuItem(ResourceHelper.cl0AppGenLeEditorAreaContextMenuGoToPage);
 			_toolStripMenuItemGoToPage.Visible = false;
-			_contextMenuStripEditFunctions.Items.Add(_toolStripSeperatorItemGoToPage);
+			_contextMenuStripEditFunctions.Items.Add(_toolStripSeparatorItemGoToPage);
 			_contextMenuStripEditFunctions.Items.Add(_toolStripMenuItemGoToPage);
             toolStripMenuItemRemoveProtection.Click += RemoveProtectionFromPage;
 			// Paste starts disabled until there is something to paste.

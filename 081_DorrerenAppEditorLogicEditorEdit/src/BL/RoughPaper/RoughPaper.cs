@@ -135,20 +135,20 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper
 			using (Font textFont = new Font("Arial", 8.0f * this.ScaleFactor))
 			{
 				int currWidth = this.BoundingRectangle.Width;
-				int currHeigth = this.BoundingRectangle.Height;
+				int currHeight = this.BoundingRectangle.Height;
 
-                SizeF messuredTextSize = g.MeasureString(this._text, textFont);
+                SizeF measuredTextSize = g.MeasureString(this._text, textFont);
 
 				// The box grows only to fit new text, so a box the user made larger stays large.
 				if (this._newTextAvailable)
 				{
-                    if (messuredTextSize.Width > currWidth)
+                    if (measuredTextSize.Width > currWidth)
 					{
-                        currWidth = (int)messuredTextSize.Width;
+                        currWidth = (int)measuredTextSize.Width;
 					}
-                    if (messuredTextSize.Height > currHeigth)
+                    if (measuredTextSize.Height > currHeight)
 					{
-                        currHeigth = (int)messuredTextSize.Height;
+                        currHeight = (int)measuredTextSize.Height;
 					}
 
 					this._newTextAvailable = false;
@@ -160,12 +160,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.RoughPaper
 				{
 					currWidth = (int)(EditorAreaSettings.DefaultRoughPaperSize.Width * this.ScaleFactor);
 				}
-				if (EditorAreaSettings.DefaultRoughPaperSize.Height * this.ScaleFactor > currHeigth)
+				if (EditorAreaSettings.DefaultRoughPaperSize.Height * this.ScaleFactor > currHeight)
 				{
-					currHeigth = (int)(EditorAreaSettings.DefaultRoughPaperSize.Height * this.ScaleFactor);
+					currHeight = (int)(EditorAreaSettings.DefaultRoughPaperSize.Height * this.ScaleFactor);
 				}
 
-				this.BoundingRectangle = new Rectangle(this.Position, new Size(currWidth, currHeigth));
+				this.BoundingRectangle = new Rectangle(this.Position, new Size(currWidth, currHeight));
 
 				using (SolidBrush solidBrush = new SolidBrush(EditorAreaSettings.RoughPaperBackgroundColor))
 				{
