@@ -17,16 +17,16 @@ namespace NessyFE.CamShift.FooterData
     /// </summary>
     class OffsetFooter : BaseFooter
     {
-        readonly IFunctionBlockInOutParamter _inOutParamter;
+        readonly IFunctionBlockInOutParamter _inOutParameter;
         readonly NfcsFE _fe;
         readonly IFunctionBlock _functionBlock;
         readonly BL.CamShiftBL _bl;
         readonly ExtendedMotionUiParameterAdapter _feMotion;
 
-        public OffsetFooter(IFunctionBlock functionBlock, IFunctionBlockInOutParamter inOutParamter, NfcsFE fe, BL.CamShiftBL camShiftBL, ExtendedMotionUiParameterAdapter feMotion)
+        public OffsetFooter(IFunctionBlock functionBlock, IFunctionBlockInOutParamter inOutParameter, NfcsFE fe, BL.CamShiftBL camShiftBL, ExtendedMotionUiParameterAdapter feMotion)
         {
             _functionBlock = functionBlock;
-            _inOutParamter = inOutParamter;
+            _inOutParameter = inOutParameter;
             _fe = fe;
             _bl = camShiftBL;
             _feMotion = feMotion;

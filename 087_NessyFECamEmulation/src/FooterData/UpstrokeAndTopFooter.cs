@@ -19,7 +19,7 @@ namespace NessyFE.CamEmulation.FooterData
         private readonly IFunctionBlock _functionBlock;
         private readonly CamEmulationBL _bl;
 
-        public UpstrokeAndTopFooter(IFunctionBlock functionBlock, IFunctionBlockInOutParamter inOutParamter, NfceFE fe, CamEmulationBL camEmulationBL)
+        public UpstrokeAndTopFooter(IFunctionBlock functionBlock, IFunctionBlockInOutParamter inOutParameter, NfceFE fe, CamEmulationBL camEmulationBL)
         {
             _functionBlock = functionBlock;
             _fe = fe;

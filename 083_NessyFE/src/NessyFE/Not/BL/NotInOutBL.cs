@@ -15,12 +15,12 @@ namespace NessyFE.Not.BL
 
    internal sealed class NotInOutBL : INotInOutBL
    {
-      private readonly IFunctionBlockInOutParamter _inOutParamter;
+      private readonly IFunctionBlockInOutParamter _inOutParameter;
       private readonly NfnotFE _notFE;
 
-      public NotInOutBL(NfnotFE notFE, IFunctionBlockInOutParamter inOutParamter)
+      public NotInOutBL(NfnotFE notFE, IFunctionBlockInOutParamter inOutParameter)
       {
-         _inOutParamter = inOutParamter;
+         _inOutParameter = inOutParameter;
 
          if (notFE == null) throw new System.ArgumentNullException("notFE");
          _notFE = notFE;
@@ -29,7 +29,7 @@ namespace NessyFE.Not.BL
          var valueRange = new ChoiceUIData<int>()
          {
             // adapt range
-            PossibleValues = GetPossibleValueList(inOutParamter)
+            PossibleValues = GetPossibleValueList(inOutParameter)
          };
          valueRange.GetValueCallback = GetValueRange;
          valueRange.SetValueCallback = SetValueRange;
@@ -52,10 +52,10 @@ namespace NessyFE.Not.BL
       private void SetValueRange(SetValue data)
       {
          var inputCount = (int)data.NewValue;
-         for (int i = 0; i < _inOutParamter.Inputs.Count; i++)
+         for (int i = 0; i < _inOutParameter.Inputs.Count; i++)
          {
-            _inOutParamter.Inputs[i].Activated = i < inputCount;
-            _inOutParamter.Outputs[i].Activated = i < inputCount;
+            _inOutParameter.Inputs[i].Activated = i < inputCount;
+            _inOutParameter.Outputs[i].Activated = i < inputCount;
          }
          // The value is committed before the change event, so listeners read the new count.
          data.CommitValue();
@@ -68,9 +68,9 @@ namespace NessyFE.Not.BL
       /// </summary>
       private void GetValueRange(GetValue data)
       {
-         for (int i = 0; i < _inOutParamter.Inputs.Count; i++)
+         for (int i = 0; i < _inOutParameter.Inputs.Count; i++)
          {
-            if (_inOutParamter.Inputs[i].Activated)
+            if (_inOutParameter.Inputs[i].Activated)
             {
                data.OverrideReturnValue(i + 1);
             }
@@ -91,9 +91,9 @@ namespace NessyFE.Not.BL
          EventHelper.Fire(PropertyChanged, this, propertyName);
       }
 
-      private IEnumerable<int> GetPossibleValueList(IFunctionBlockInOutParamter inOutParamter)
+      private IEnumerable<int> GetPossibleValueList(IFunctionBlockInOutParamter inOutParameter)
       {
-         return inOutParamter.Inputs.Select((t, i) => i + 1);
+         return inOutParameter.Inputs.Select((t, i) => i + 1);
       }
 
       #endregion
