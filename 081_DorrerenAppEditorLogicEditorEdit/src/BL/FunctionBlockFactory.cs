@@ -22,9 +22,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// <returns></returns>
         public static IFunctionBlock CreateFunctionBlock(LogicEditorWorkItem workItem, IFunctionBlockDescription fbDesription)
         {
-            IFunctionBlock fb = new FunctionBlock(workItem, fbDesription, true);
-
-            return fb;
+            return new FunctionBlock(workItem, fbDesription, true);
         }
 
         /// <summary>
@@ -114,9 +112,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         {
             // Fully qualified because the namespace FunctionBlockGroup and the class of the same
             // name would otherwise clash.
-            IFunctionBlockGroup fbg = new Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup.FunctionBlockGroup(workItem, fbDesription, groupID, true);
-
-            return fbg;
+            return new Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup.FunctionBlockGroup(workItem, fbDesription, groupID, true);
         }
 
         /// <summary>
@@ -126,9 +122,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// <returns></returns>
         public static IConfiguredFunctionBlockGroupInOut CreateFunctionBlockGroupInOut(IFunctionBlockGroupInOut inOutDescription)
         {
-			ConfiguredFunctionBlockGroupInOut inOuts = new ConfiguredFunctionBlockGroupInOut(inOutDescription);
-
-			return inOuts;
+			return new ConfiguredFunctionBlockGroupInOut(inOutDescription);
         }
 	}
 }

@@ -23,15 +23,13 @@ namespace NessyFE.MotionValidToBool8Converter.Factory
 		public static IFunctionBlockConfigPage CreateParameterPage(MV2OFE fe)
 		{
 			// The flag passed here tells the shared parameter view model it serves the V1 block.
-			var result = new MotionValidToBool8ConverterParameterVM(false) { };
-			return result;
+			return new MotionValidToBool8ConverterParameterVM(false);
 		}
 
 		public static IFunctionBlockConfigPage CreateParameterPage(Nfmv2OV2FE fe)
 		{
 			// The V2 block gets the same view model with the flag set.
-			var result = new MotionValidToBool8ConverterParameterVM(true) { };
-			return result;
+			return new MotionValidToBool8ConverterParameterVM(true);
 		}
 
 		public IFunctionBlockConfigPage CreateReportPage()
