@@ -864,7 +864,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
         public object CreateFERegistry()
         {
             FERegistry registry = new FERegistry();
-            foreach (FEBase fe in RootWorkItem.Services.Get<NessyFBProvider>().FBs.Select(description => (object)description.DefaultParameter.FunctionElementRI).OfType<FEBase>())
+            foreach (FEBase fe in RootWorkItem.Services.Get<NessyFBProvider>().FBs.Select(description => description.DefaultParameter.FunctionElementRI).OfType<FEBase>())
             {
                 registry.Register(new FEHeaderData(fe), fe.GetType());
             }

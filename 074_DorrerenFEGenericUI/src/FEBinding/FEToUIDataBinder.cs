@@ -254,7 +254,7 @@ namespace Dorreren.FE.GenericUI.FEBinding
 
                     // idx is captured by the lambda and increments as elements are enumerated;
                     // ToList runs the enumeration once, so keys are 0..n-1 in element order.
-                    IStructuredUIDataMember uiMember = new StructuredUIDataMember((object)idx++, elementUIData);
+                    IStructuredUIDataMember uiMember = new StructuredUIDataMember(idx++, elementUIData);
                     return uiMember;
                 })
                 .ToList();

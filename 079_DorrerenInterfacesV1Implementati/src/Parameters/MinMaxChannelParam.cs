@@ -65,7 +65,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
     public override string ToString()
     {
       return StringHelper.Format("Current = {0}, Default = {1}, Min = {2}, Max = {3}",
-        (object) this.CurrentValue, (object) this.DefaultValue, (object) this.MinValue, (object) this.MaxValue);
+        this.CurrentValue, this.DefaultValue, this.MinValue, this.MaxValue);
     }
   }
 }

@@ -20,7 +20,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
     {
       // Two Param instances with the same Id are equal regardless of anything else. Only
       // TParamValue can distinguish them, and that is fixed by the static type.
-      return object.Equals((object) other.Id, (object) this.Id);
+      return object.Equals(other.Id, this.Id);
     }
 
     public override bool Equals(object obj)
@@ -51,7 +51,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
 
     public override string ToString()
     {
-      return string.Format("{0} of type {1}", (object) this.Id, (object) typeof (TParamValue).Name);
+      return string.Format("{0} of type {1}", this.Id, typeof (TParamValue).Name);
     }
   }
 }

@@ -57,7 +57,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
     public override string ToString()
     {
       return StringHelper.Format("Current = {0}, Default = {1}",
-        (object) this.CurrentValue, (object) this.DefaultValue);
+        this.CurrentValue, this.DefaultValue);
     }
   }
 }
