@@ -34,7 +34,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         private IGridProvider _gridProvider;
         private bool _drawMarkedItem;
         private Rectangle _iconRectangle;
-        private bool _higlight = false;
+        private bool _highlight = false;
         private Image _icon;
 
         #endregion
@@ -293,8 +293,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         public bool Highlight
         {
-            get { return _higlight; }
-            set { _higlight = value; }
+            get { return _highlight; }
+            set { _highlight = value; }
         }
 
         public int ZIndex

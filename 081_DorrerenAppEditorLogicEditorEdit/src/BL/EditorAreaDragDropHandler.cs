@@ -536,9 +536,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             {
                 // The transparent 50x50 bitmap is only the base for the move cursor. The cursor
                 // lives only for the duration of DoDragDrop and is disposed by the inner using.
-                using (Bitmap bitmapTransparant = new Bitmap(50, 50))
+                using (Bitmap bitmapTransparent = new Bitmap(50, 50))
                 {
-                    _dragMoveCursor = DragDropHelper.CreateDragMoveCursor(bitmapTransparant);
+                    _dragMoveCursor = DragDropHelper.CreateDragMoveCursor(bitmapTransparent);
 
                     using (this._dragMoveCursor)
                     {

@@ -452,44 +452,44 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // The hit area is twice the point's width and three times its height, one point-height
             // above and below. For an 8 px point at (100,50), a destination hits X 100..115 and Y
             // 42..65. A source's area starts one width further left, covering X 92..107.
-            Rectangle uppderRectangle;
+            Rectangle upperRectangle;
             if (!_isSource)
             {
-                uppderRectangle = new Rectangle(_connectPoint.BoundingRectangle.X,
+                upperRectangle = new Rectangle(_connectPoint.BoundingRectangle.X,
                                                 _connectPoint.BoundingRectangle.Y - _connectPoint.BoundingRectangle.Height,
                                                 _connectPoint.BoundingRectangle.Width * 2,
                                                 _connectPoint.BoundingRectangle.Height * 3);
             }
             else
             {
-                uppderRectangle = new Rectangle(_connectPoint.BoundingRectangle.X - _connectPoint.BoundingRectangle.Width,
+                upperRectangle = new Rectangle(_connectPoint.BoundingRectangle.X - _connectPoint.BoundingRectangle.Width,
                                                 _connectPoint.BoundingRectangle.Y - _connectPoint.BoundingRectangle.Height,
                                                 _connectPoint.BoundingRectangle.Width * 2,
                                                 _connectPoint.BoundingRectangle.Height * 3);
             }
-            return uppderRectangle.Contains(point);
+            return upperRectangle.Contains(point);
         }
 
         public Point? GetMiddleOfConnectionPoint(Point point)
         {
             // This uses the same hit area as IsHitOnConnectionPoint, so the two agree on what
             // counts as a hit.
-            Rectangle uppderRectangle;
+            Rectangle upperRectangle;
             if (!_isSource)
             {
-                uppderRectangle = new Rectangle(_connectPoint.BoundingRectangle.X,
+                upperRectangle = new Rectangle(_connectPoint.BoundingRectangle.X,
                                                 _connectPoint.BoundingRectangle.Y - _connectPoint.BoundingRectangle.Height,
                                                 _connectPoint.BoundingRectangle.Width * 2,
                                                 _connectPoint.BoundingRectangle.Height * 3);
             }
             else
             {
-                uppderRectangle = new Rectangle(_connectPoint.BoundingRectangle.X - _connectPoint.BoundingRectangle.Width,
+                upperRectangle = new Rectangle(_connectPoint.BoundingRectangle.X - _connectPoint.BoundingRectangle.Width,
                                                 _connectPoint.BoundingRectangle.Y - _connectPoint.BoundingRectangle.Height,
                                                 _connectPoint.BoundingRectangle.Width * 2,
                                                 _connectPoint.BoundingRectangle.Height * 3);
             }
-			if (uppderRectangle.Contains(point))
+			if (upperRectangle.Contains(point))
 				return new Point(_connectPoint.BoundingRectangle.X + (_connectPoint.BoundingRectangle.Width / 2),
 								 _connectPoint.BoundingRectangle.Y + (_connectPoint.BoundingRectangle.Height / 2));
 
@@ -500,22 +500,22 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         public IConnectionPoint GetConnectionPoint(Point point)
         {
             // Again the same hit area. Null means the point missed.
-            Rectangle uppderRectangle;
+            Rectangle upperRectangle;
             if (!_isSource)
             {
-                uppderRectangle = new Rectangle(_connectPoint.BoundingRectangle.X,
+                upperRectangle = new Rectangle(_connectPoint.BoundingRectangle.X,
                                                 _connectPoint.BoundingRectangle.Y - _connectPoint.BoundingRectangle.Height,
                                                 _connectPoint.BoundingRectangle.Width * 2,
                                                 _connectPoint.BoundingRectangle.Height * 3);
             }
             else
             {
-                uppderRectangle = new Rectangle(_connectPoint.BoundingRectangle.X - _connectPoint.BoundingRectangle.Width,
+                upperRectangle = new Rectangle(_connectPoint.BoundingRectangle.X - _connectPoint.BoundingRectangle.Width,
                                                 _connectPoint.BoundingRectangle.Y - _connectPoint.BoundingRectangle.Height,
                                                 _connectPoint.BoundingRectangle.Width * 2,
                                                 _connectPoint.BoundingRectangle.Height * 3);
             }
-            return uppderRectangle.Contains(point) ? _connectPoint : null;
+            return upperRectangle.Contains(point) ? _connectPoint : null;
         }
 
         public IList<IConnectionPoint> GetConnectionPointList()

@@ -383,8 +383,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			// draw Border of FunctionBlockGroup-Page
 			if (PageMode == LogicEditorPageType.GroupedFunctionBlock || PageMode == LogicEditorPageType.GroupedFunctionBlockEditingMode)
 			{
-				IFunctionBlockGroup functioBlockGroup = this._configuredFbList.GetGroupedFunctionBlock(this._workspaceName);
-				IFunctionBlock groupedFB = functioBlockGroup;
+				IFunctionBlockGroup functionBlockGroup = this._configuredFbList.GetGroupedFunctionBlock(this._workspaceName);
+				IFunctionBlock groupedFB = functionBlockGroup;
 
 				bool showInternalInOutTexts = false;
 				IEditorAreaParameterProvider param = WorkItem.Services.Get<IEditorAreaParameterProvider>();
@@ -393,15 +393,15 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 					showInternalInOutTexts = param.ShowInternalFunctionBlockGroupInOutTagNames;
 				}
 
-				if (functioBlockGroup != null)
+				if (functionBlockGroup != null)
 				{
 					// Before each group input is drawn, its description is refreshed from the port
 					// it stands for. If the port has exactly one target, the simulation support is
 					// copied from the connected image bit, or turned off when the target is not an
 					// image bit.
-					foreach (IConfiguredFunctionBlockGroupInOut actualFonctionBlockGroupInOutInputParameter in functioBlockGroup.InOutManager.InputList)
+					foreach (IConfiguredFunctionBlockGroupInOut actualFunctionBlockGroupInOutInputParameter in functionBlockGroup.InOutManager.InputList)
 					{
-						IConnectionPoint connPort = groupedFB.GetInputPoint(actualFonctionBlockGroupInOutInputParameter.InOutDescription.Offset);
+						IConnectionPoint connPort = groupedFB.GetInputPoint(actualFunctionBlockGroupInOutInputParameter.InOutDescription.Offset);
 						IInOutParamter configInOutDescription = connPort as IInOutParamter;
 						var connectTo = connPort.GetTargetConnectedPoint();
 						if (connectTo.Count == 1)
@@ -410,40 +410,40 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
 							if (configImageBit == null)
 							{
-								actualFonctionBlockGroupInOutInputParameter.InOutDescription.ForceMode = _onlineMonitorProvider.DeviceOperationState;
-								actualFonctionBlockGroupInOutInputParameter.InOutDescription.SupportSimulationStimulation = false;
+								actualFunctionBlockGroupInOutInputParameter.InOutDescription.ForceMode = _onlineMonitorProvider.DeviceOperationState;
+								actualFunctionBlockGroupInOutInputParameter.InOutDescription.SupportSimulationStimulation = false;
 							}
 							else
 							{
-								actualFonctionBlockGroupInOutInputParameter.InOutDescription.ForceMode = _onlineMonitorProvider.DeviceOperationState;
-								actualFonctionBlockGroupInOutInputParameter.InOutDescription.SupportSimulationStimulation = configImageBit.ImageBit.SupportSimulationStimulation;
+								actualFunctionBlockGroupInOutInputParameter.InOutDescription.ForceMode = _onlineMonitorProvider.DeviceOperationState;
+								actualFunctionBlockGroupInOutInputParameter.InOutDescription.SupportSimulationStimulation = configImageBit.ImageBit.SupportSimulationStimulation;
 							}
 						}
 
 						// Icon and text are reset first so values from an earlier paint do not
 						// linger when the port no longer supplies them.
-						actualFonctionBlockGroupInOutInputParameter.InOutDescription.TargetIcon = null;
-						actualFonctionBlockGroupInOutInputParameter.InOutDescription.TargetText = null;
-						actualFonctionBlockGroupInOutInputParameter.ShowInternalTagNames = showInternalInOutTexts;
+						actualFunctionBlockGroupInOutInputParameter.InOutDescription.TargetIcon = null;
+						actualFunctionBlockGroupInOutInputParameter.InOutDescription.TargetText = null;
+						actualFunctionBlockGroupInOutInputParameter.ShowInternalTagNames = showInternalInOutTexts;
 
 						if (configInOutDescription != null)
 						{
 							if (configInOutDescription.TargetIcon != null)
 							{
-								actualFonctionBlockGroupInOutInputParameter.InOutDescription.TargetIcon = configInOutDescription.TargetIcon;
+								actualFunctionBlockGroupInOutInputParameter.InOutDescription.TargetIcon = configInOutDescription.TargetIcon;
 							}
 
 							if (!String.IsNullOrEmpty(configInOutDescription.TargetText))
 							{
-								actualFonctionBlockGroupInOutInputParameter.InOutDescription.TargetText = configInOutDescription.TargetText;
+								actualFunctionBlockGroupInOutInputParameter.InOutDescription.TargetText = configInOutDescription.TargetText;
 							}
 							else
 							{
-								actualFonctionBlockGroupInOutInputParameter.ShowInternalTagNames = true;
+								actualFunctionBlockGroupInOutInputParameter.ShowInternalTagNames = true;
 							}
 						}
 
-						IDrawable drawableInOut = actualFonctionBlockGroupInOutInputParameter as IDrawable;
+						IDrawable drawableInOut = actualFunctionBlockGroupInOutInputParameter as IDrawable;
 
 						if (drawableInOut != null)
 						{
@@ -451,37 +451,37 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 							drawableInOut.Draw(g, drawForReport, showRestrictions);
 						}
 					}
-					foreach (IConfiguredFunctionBlockGroupInOut actualFonctionBlockGroupInOutOutputParameter in functioBlockGroup.InOutManager.OutputList)
+					foreach (IConfiguredFunctionBlockGroupInOut actualFunctionBlockGroupInOutOutputParameter in functionBlockGroup.InOutManager.OutputList)
 					{
-						IConnectionPoint connPort = groupedFB.GetOutputPoint(actualFonctionBlockGroupInOutOutputParameter.InOutDescription.Offset);
+						IConnectionPoint connPort = groupedFB.GetOutputPoint(actualFunctionBlockGroupInOutOutputParameter.InOutDescription.Offset);
 						IInOutParamter configInOutDescription = connPort as IInOutParamter;
 
 						// Outputs are refreshed in the same way, except that simulation
 						// stimulation is always off for them.
-						actualFonctionBlockGroupInOutOutputParameter.InOutDescription.TargetIcon = null;
-						actualFonctionBlockGroupInOutOutputParameter.InOutDescription.TargetText = null;
-						actualFonctionBlockGroupInOutOutputParameter.ShowInternalTagNames = showInternalInOutTexts;
-						actualFonctionBlockGroupInOutOutputParameter.InOutDescription.ForceMode = _onlineMonitorProvider.DeviceOperationState;
-						actualFonctionBlockGroupInOutOutputParameter.InOutDescription.SupportSimulationStimulation = false;
+						actualFunctionBlockGroupInOutOutputParameter.InOutDescription.TargetIcon = null;
+						actualFunctionBlockGroupInOutOutputParameter.InOutDescription.TargetText = null;
+						actualFunctionBlockGroupInOutOutputParameter.ShowInternalTagNames = showInternalInOutTexts;
+						actualFunctionBlockGroupInOutOutputParameter.InOutDescription.ForceMode = _onlineMonitorProvider.DeviceOperationState;
+						actualFunctionBlockGroupInOutOutputParameter.InOutDescription.SupportSimulationStimulation = false;
 
 						if (configInOutDescription != null)
 						{
 							if (configInOutDescription.TargetIcon != null)
 							{
-								actualFonctionBlockGroupInOutOutputParameter.InOutDescription.TargetIcon = configInOutDescription.TargetIcon;
+								actualFunctionBlockGroupInOutOutputParameter.InOutDescription.TargetIcon = configInOutDescription.TargetIcon;
 							}
 
 							if (!String.IsNullOrEmpty(configInOutDescription.TargetText))
 							{
-								actualFonctionBlockGroupInOutOutputParameter.InOutDescription.TargetText = configInOutDescription.TargetText;
+								actualFunctionBlockGroupInOutOutputParameter.InOutDescription.TargetText = configInOutDescription.TargetText;
 							}
 							else
 							{
-								actualFonctionBlockGroupInOutOutputParameter.ShowInternalTagNames = true;
+								actualFunctionBlockGroupInOutOutputParameter.ShowInternalTagNames = true;
 							}
 						}
 
-						IDrawable drawableInOut = actualFonctionBlockGroupInOutOutputParameter as IDrawable;
+						IDrawable drawableInOut = actualFunctionBlockGroupInOutOutputParameter as IDrawable;
 
 						if (drawableInOut != null)
 						{
@@ -591,9 +591,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			// redraw all lines only when we are not handling with some special actions
 			if ((_ptDrag == null && !_multiSelector.ShowMultiSelector && _moveLinePosition == null && !_gridProvider.ShowGridPreview && _ptStartRoutingList.Count == 0 && !_onlineMonitorProvider.IsMonitoringAvailable) || _shouldReloadLines)
 			{
-				/* If we should reload the lines we MUST reload the lines using orthagonal routing because we only call ReloadLines just after
+				/* If we should reload the lines we MUST reload the lines using orthogonal routing because we only call ReloadLines just after
 				 * a GreyInSyncSensor has been moved and it's position needs to be set using PositionGreyInSyncSensor(). PositionGreyInSyncSensor() 
-				 * positions the sensor only if lines are drawn using orthagonal routing (ReRouteLines  (byte)2).					
+				 * positions the sensor only if lines are drawn using orthogonal routing (ReRouteLines  (byte)2).					
 				 */
 				_connectionLineList.ReRouteLines(2, PageNumber);
 				_shouldReloadLines = false;

@@ -58,12 +58,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             // The connection point takes its classification from the description, so inputs and
             // outputs get matching point types.
             _connectPoint = new ConnectionPoint(true, this, inOutDescription.Classification);
-            IDrawCommon drawableconnectpoint = _connectPoint as IDrawCommon;
-            if (drawableconnectpoint != null)
+            IDrawCommon drawableConnectPoint = _connectPoint as IDrawCommon;
+            if (drawableConnectPoint != null)
             {
                 // The connection point starts as a square at the origin; Draw moves it next to the
                 // in/output on every paint.
-                drawableconnectpoint.BoundingRectangle = new Rectangle(0, 0, EditorAreaSettings.InOutConnectionPointSize, EditorAreaSettings.InOutConnectionPointSize);
+                drawableConnectPoint.BoundingRectangle = new Rectangle(0, 0, EditorAreaSettings.InOutConnectionPointSize, EditorAreaSettings.InOutConnectionPointSize);
             }
 
             // New in/outputs start in the configured view, which shows target icon and text where
