@@ -165,29 +165,29 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.BL
 
       // Reorders by PageOrderNumber; for example order numbers 3, -1, 1, 3 give 1, 3, then -1 and
       // the second 3 in their original order.
-      var sortedRepresenation = new SortedDictionary<int, PagePreviewPanelPO>();
-      var unsortedRepresenation = new List<PagePreviewPanelPO>();
+      var sortedRepresentation = new SortedDictionary<int, PagePreviewPanelPO>();
+      var unsortedRepresentation = new List<PagePreviewPanelPO>();
       foreach (PagePreviewPanelPO item in retValList)
       {
         // Panels with -1 or an order number already taken go after the sorted ones, because a
         // SortedDictionary key can hold only one panel.
-        if (sortedRepresenation.ContainsKey(item.PageOrderNumber) == false && item.PageOrderNumber != -1)
+        if (sortedRepresentation.ContainsKey(item.PageOrderNumber) == false && item.PageOrderNumber != -1)
         {
-          sortedRepresenation.Add(item.PageOrderNumber, item);
+          sortedRepresentation.Add(item.PageOrderNumber, item);
         }
         else
         {
-          unsortedRepresenation.Add(item);
+          unsortedRepresentation.Add(item);
         }
       }
 
       retValList.Clear();
 
-      foreach (var sortItem in sortedRepresenation)
+      foreach (var sortItem in sortedRepresentation)
       {
         retValList.Add(sortItem.Value);
       }
-      foreach (var unsortItem in unsortedRepresenation)
+      foreach (var unsortItem in unsortedRepresentation)
       {
         retValList.Add(unsortItem);
       }

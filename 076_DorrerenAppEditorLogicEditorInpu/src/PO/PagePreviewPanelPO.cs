@@ -220,7 +220,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             var outCounter = 0;
             // Button rectangle centred in the panel. The vertical centre subtracts half the image
             // width rather than half its height, then moves down 9 pixels.
-            var rectengle = new Rectangle(
+            var rectangle = new Rectangle(
                 Width / 2 - _imageWidth / 2,
                 Height / 2 - _imageWidth / 2 + 9,
                 _imageWidth,
@@ -274,8 +274,8 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
 
             // The button is repositioned on every paint, because its place depends on the current
             // Width and Height.
-            _buttonGoToSite.Left = rectengle.Left;
-            _buttonGoToSite.Top = rectengle.Top;
+            _buttonGoToSite.Left = rectangle.Left;
+            _buttonGoToSite.Top = rectangle.Top;
             _buttonGoToSite.Image = _imageResourceHelper.CachedInputOutputSummaryPageQuickPageLink;
 
             // inCounter and outCounter are shared by all three lists. Image bits are stacked
