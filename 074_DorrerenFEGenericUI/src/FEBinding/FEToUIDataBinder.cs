@@ -78,9 +78,9 @@ namespace Dorreren.FE.GenericUI.FEBinding
             if (feArrayType != null)
                 return feArrayType.ToUIData();
 
-            var feRerservedType = feType as FEReservedType;
-            if (feRerservedType != null)
-                return feRerservedType.ToUIData();
+            var feReservedType = feType as FEReservedType;
+            if (feReservedType != null)
+                return feReservedType.ToUIData();
 
             // Reached for any FE type not listed above; a new FE type must be added here or
             // binding it fails.

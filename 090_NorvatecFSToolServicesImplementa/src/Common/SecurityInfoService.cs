@@ -46,13 +46,13 @@ namespace Norvatec.FSTool.Services.Implementations.Common
                         {
                             // check UAC admin rights
                             var size = Marshal.SizeOf(typeof(int));
-                            var tokenELevationTypePtr = Marshal.AllocHGlobal(size);
+                            var tokenElevationTypePtr = Marshal.AllocHGlobal(size);
 
                             try
                             {
                                 rc = SecurityTokenInfo.GetTokenInformation(identity.Token,
                                                                       SecurityTokenInfo.TokenInformationClass.TokenElevationType,
-                                                                      tokenELevationTypePtr,
+                                                                      tokenElevationTypePtr,
                                                                       size,
                                                                       out size);
 
@@ -64,8 +64,8 @@ namespace Norvatec.FSTool.Services.Implementations.Common
                                     throw new InvalidOperationException("No token available", error);
                                 }
 
-                                var tokenELevationType = (SecurityTokenInfo.TokenElevationType)Marshal.ReadInt32(tokenELevationTypePtr);
-                                switch (tokenELevationType)
+                                var tokenElevationType = (SecurityTokenInfo.TokenElevationType)Marshal.ReadInt32(tokenElevationTypePtr);
+                                switch (tokenElevationType)
                                 {
                                     case SecurityTokenInfo.TokenElevationType.TokenElevationTypeDefault:
                                         return false;
@@ -82,9 +82,9 @@ namespace Norvatec.FSTool.Services.Implementations.Common
                             }
                             finally
                             {
-                                if (tokenELevationTypePtr != IntPtr.Zero)
+                                if (tokenElevationTypePtr != IntPtr.Zero)
                                 {
-                                    Marshal.FreeHGlobal(tokenELevationTypePtr);
+                                    Marshal.FreeHGlobal(tokenElevationTypePtr);
                                 }
                             }
                         }
