@@ -1692,9 +1692,9 @@ namespace Dorreren.AppEditor.LogicEditorHost
                 if (_mainFrameBl != null && _mainFramePo != null)
                     _mainFrameBl.SetOnlineInterface(null, false);
 
-                var workpaceController = _workItem != null ? _workItem.Services.Get<IOnlineMonitorProvider>() : null;
-                if (workpaceController != null)
-                   workpaceController.IsOnlineEditingModus = false; 
+                var onlineMonitorProvider = _workItem != null ? _workItem.Services.Get<IOnlineMonitorProvider>() : null;
+                if (onlineMonitorProvider != null)
+                   onlineMonitorProvider.IsOnlineEditingModus = false; 
             }
             else if (operation.OnlineOperation == OnlineOperationType.Verify)
             {
