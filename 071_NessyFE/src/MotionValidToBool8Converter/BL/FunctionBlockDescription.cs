@@ -44,7 +44,7 @@ namespace NessyFE.MotionValidToBool8Converter.BL
 			// Only major and minor are kept, so a version of 1.3.2 gives a revision of 1.3.
 			_fbInfo.Revision = new Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
 			_fbInfo.SFB_ID = FunctionElement.FunctionId;
-			_fbInfo.Icon = MV2OResorcePackage.Resources.Bin.MV2OFeIcon;
+			_fbInfo.Icon = MV2OResourcePackage.Resources.Bin.MV2OFeIcon;
 			_fbInfo.FaultPresent = false;
 			_fbInfo.OptionalTreeOrderNumber = 10;
 		}
@@ -63,8 +63,8 @@ namespace NessyFE.MotionValidToBool8Converter.BL
 			get
 			{
 				//If better performence is needed then create it only on demand.
-				_fbInfo.Name = MV2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
-				_fbInfo.SubName = MV2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
+				_fbInfo.Name = MV2OResourcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
+				_fbInfo.SubName = MV2OResourcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
 				_fbInfo.SetConverterCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
 				return _fbInfo;
 			}

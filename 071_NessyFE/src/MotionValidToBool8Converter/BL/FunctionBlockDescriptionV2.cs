@@ -40,7 +40,7 @@ namespace NessyFE.MotionValidToBool8Converter.BL
 			// Only major and minor are kept, so a version of 2.1.5 gives a revision of 2.1.
 			_fbInfo.Revision = new Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
 			_fbInfo.SFB_ID = FunctionElement.FunctionId;
-			_fbInfo.Icon = MV2OResorcePackage.Resources.Bin.MV2OFeIcon;
+			_fbInfo.Icon = MV2OResourcePackage.Resources.Bin.MV2OFeIcon;
 			_fbInfo.FaultPresent = false;
 			// Both descriptions use the same icon and tree order, so the blocks appear side by
 			// side.
@@ -61,8 +61,8 @@ namespace NessyFE.MotionValidToBool8Converter.BL
 			get
 			{
 				//If better performence is needed then create it only on demand.
-				_fbInfo.Name = MV2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockNameV2;
-				_fbInfo.SubName = MV2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockNameV2;
+				_fbInfo.Name = MV2OResourcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockNameV2;
+				_fbInfo.SubName = MV2OResourcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockNameV2;
 				_fbInfo.SetConverterCategory(Dorreren.FE.Common.FeResourcePackage.Resources.Strings);
 				return _fbInfo;
 			}
@@ -76,7 +76,7 @@ namespace NessyFE.MotionValidToBool8Converter.BL
 		{
 			get
 			{
-				var text = MV2OResorcePackage.Resources.Strings;
+				var text = MV2OResourcePackage.Resources.Strings;
 				var fbInOut = base.DefaultInputOutput;
 				// The cast throws if FunctionElement was ever set to something other than the V2
 				// element.

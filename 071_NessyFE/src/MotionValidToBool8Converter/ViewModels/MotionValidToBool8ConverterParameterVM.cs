@@ -13,7 +13,7 @@ namespace NessyFE.MotionValidToBool8Converter.ViewModels
         /// The flag is only stored here; nothing on this page reads it yet.
         /// </summary>
         public MotionValidToBool8ConverterParameterVM(bool isXmotionType)
-            : base(MV2OResorcePackage.Resources)
+            : base(MV2OResourcePackage.Resources)
         {
             _isXmotionType = isXmotionType;
         }
@@ -32,14 +32,14 @@ namespace NessyFE.MotionValidToBool8Converter.ViewModels
         public override string GetPageTitle()
         {
             // Title and headline share one resource string, so renaming it changes both.
-            return MV2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
+            return MV2OResourcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
         }
 
         public override string HeadLine
         {
             get
             {
-                return MV2OResorcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
+                return MV2OResourcePackage.Resources.Strings.cl0NessyFunctionElementsMotionToBool8ConverterFunctionBlockName;
             }
         }
 

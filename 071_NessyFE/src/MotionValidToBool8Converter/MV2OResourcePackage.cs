@@ -9,7 +9,7 @@ namespace NessyFE.MotionValidToBool8Converter
     /// Loads the resource package once on first use and caches it in a static field; the lazy check
     /// is not locked, so concurrent first calls may each load it.
     /// </summary>
-    internal static class MV2OResorcePackage
+    internal static class MV2OResourcePackage
     {
         private static FE_03010 _resources;
         private static IResourcePackage LoadResourcePackage()
