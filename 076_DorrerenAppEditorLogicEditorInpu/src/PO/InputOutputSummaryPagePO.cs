@@ -151,7 +151,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
 
         #region Events and Delegates
 
-        #region Handling a local deligate
+        #region Handling a local delegate
 
         /// <summary>
         /// Parameterless delegates used to marshal BuildUp onto the UI thread via BeginInvoke.
@@ -317,10 +317,10 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
                     // column until 300 is reached, and the rest go right.
                     if (pageViewHeight < previewPanelsHeight)
                     {
-                        //set left postion of current preview panel relative to the space variable
+                        //set left position of current preview panel relative to the space variable
                         previewPanels[currPreviewPanel].Left = space;
 
-                        //set top postion of current preview panel relative to the posY variable
+                        //set top position of current preview panel relative to the posY variable
                         previewPanels[currPreviewPanel].Top = posY;
 
                         //increase posY variable about the height of current panel plus a space defined height
@@ -334,7 +334,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
                         //set left position of current preview panel relative to the space and the width of the panel once before
                         previewPanels[currPreviewPanel].Left = 2 * space + previewPanels[currPreviewPanel].Width;
 
-                        //set top postion of current preview panel relative to the posX variable
+                        //set top position of current preview panel relative to the posX variable
                         previewPanels[currPreviewPanel].Top = posX;
 
                         //increase posX variable about the height of current panel plus a space defined height

@@ -221,7 +221,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Hardware
         /// </summary>
         private readonly int _value;
 
-        #region Construtors
+        #region Constructors
 
         /// <summary>
         ///     Initializes a new instance of the UnifiedSourceType class.
