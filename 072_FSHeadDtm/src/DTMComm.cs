@@ -96,18 +96,18 @@ namespace FSHeadDtm
                 return;
             }          
             ModDtmMain dtmMain = (ModDtmMain)this.DTMModule;
-            IOnlineOperations onlinpOps = dtmMain.Station.QueryFdtInterface<IOnlineOperations>();
-            if (onlinpOps.IsOperationPossible(OnlineOperationType.Connect))
+            IOnlineOperations onlineOps = dtmMain.Station.QueryFdtInterface<IOnlineOperations>();
+            if (onlineOps.IsOperationPossible(OnlineOperationType.Connect))
             {
                 // A scan needs a connect of its own kind; either way nothing happens if the
                 // station reports that connecting is not possible.
                 if (dtmMain.ConnectForScan)
                 {
-                    onlinpOps.ConnectAsPartOfScan();
+                    onlineOps.ConnectAsPartOfScan();
                 }
                 else
                 {
-                    onlinpOps.Connect();
+                    onlineOps.Connect();
                 }
             }
         }
@@ -214,11 +214,11 @@ namespace FSHeadDtm
 
         private void SetStationOffline()
         {
-            var onlinpOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
+            var onlineOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
 
-            if (onlinpOps.IsOperationPossible(OnlineOperationType.Disconnect))
+            if (onlineOps.IsOperationPossible(OnlineOperationType.Disconnect))
             {
-                onlinpOps.Disconnect();
+                onlineOps.Disconnect();
             }
         }
 
@@ -232,11 +232,11 @@ namespace FSHeadDtm
             // The id is stored before Identify starts, so the finished handler can report under it
             // even if the station finishes right away.
             m_CreateSubTopologyIvokeId = invokeid;
-            var onlinpOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
+            var onlineOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
 
-            if (onlinpOps != null)
+            if (onlineOps != null)
             {
-                onlinpOps.Identify();
+                onlineOps.Identify();
                 bRet = true;
             }
             return bRet;
@@ -370,11 +370,11 @@ namespace FSHeadDtm
         {
             Tracer.TraceIn();
 
-            var onlinpOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
+            var onlineOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
             // Only one pending download and one pending upload id are kept; a new request
             // overwrites the id of an earlier one that has not finished yet.
             m_DownloadInvokeId = invokeId;
-            onlinpOps.Download();
+            onlineOps.Download();
             bool ret = true;
 
             Tracer.TraceOut();
@@ -391,9 +391,9 @@ namespace FSHeadDtm
         {
             Tracer.TraceIn();
 
-            var onlinpOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
+            var onlineOps = ((ModDtmMain)this.DTMModule).Station.QueryFdtInterface<IOnlineOperations>();
             m_UploadInvokeId = invokeId;
-            onlinpOps.Upload();
+            onlineOps.Upload();
             bool ret = true;
 
             Tracer.TraceOut();
