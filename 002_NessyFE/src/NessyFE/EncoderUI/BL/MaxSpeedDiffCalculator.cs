@@ -125,7 +125,7 @@ namespace NessyFE.EncoderUI.BL
 			if (ConfigValue == Int16.MinValue) return;
 
 			ClearErrors();
-			ConfigValue = checked((short)((short)(ConfigValue - 1)));
+			ConfigValue = checked((short)(ConfigValue - 1));
 
 			CalculateUserValue();
 			ValidateConfigValue();
