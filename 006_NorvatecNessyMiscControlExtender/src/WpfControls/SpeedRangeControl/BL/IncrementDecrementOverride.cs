@@ -32,12 +32,12 @@ namespace Norvatec.Nessy.Misc.WpfControls.SpeedRangeControl.BL
 
         public bool CanIncrement(double? currentValue)
         {
-            return _normalizedValue.Value < (int)_normalizedValue.MaxValue;
+            return _normalizedValue.Value < _normalizedValue.MaxValue;
         }
 
         public bool CanDecrement(double? currentValue)
         {
-            return _normalizedValue.Value > (int)_normalizedValue.MinValue;
+            return _normalizedValue.Value > _normalizedValue.MinValue;
         }
 
         private void Step(int step)
