@@ -431,7 +431,7 @@ namespace Norvatec.Nessy.Misc.ProgressWindow
         {
           _simulateProgress = simulateProgress;
           if (_simulateProgress)
-            ThreadPool.QueueUserWorkItem(SimulateProgressThread, ((object) _simulateProgress));
+            ThreadPool.QueueUserWorkItem(SimulateProgressThread, _simulateProgress);
         }
       });
     }
