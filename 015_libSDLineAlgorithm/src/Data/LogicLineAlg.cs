@@ -1365,7 +1365,7 @@ namespace lib.SD.LineAlgorithm.Data
         Debug.Assert(lineDistance >= 0);
         Debug.Assert(relPosSum >= 0);
         if(relPosSum > 0)
-            return Math.Min((double)lineDistance / (double)relPosSum, MaxAndInitialDistanceBetweenLines / 2.0f);
+            return Math.Min((double)lineDistance / relPosSum, MaxAndInitialDistanceBetweenLines / 2.0f);
         return MaxAndInitialDistanceBetweenLines / 2.0f;
       }
 
