@@ -536,7 +536,7 @@ namespace Dorreren.Reporting
 
 			// A change raised by this control itself does not trigger a second rebuild; hidden
 			// views wait for the next refresh.
-			if (sender != (object)this && Visible)
+			if (sender != this && Visible)
 				UpdateView();
 		}
 
