@@ -167,56 +167,56 @@ namespace lib.SD.LineAlgorithm.Data
         public void MakeEqual()
         {
             Debug.Assert(Count >1 );
-            var isHorizintal = ! _itsSearchVertex.Get(0).IsHorizontal;
-            var rascPos = _itsSearchVertex.Get(0).ItsSearchVertexPair.GetRelPos(isHorizintal);
+            var isHorizontal = ! _itsSearchVertex.Get(0).IsHorizontal;
+            var relPos = _itsSearchVertex.Get(0).ItsSearchVertexPair.GetRelPos(isHorizontal);
             var isChanged = false;
-            if (_itsSearchVertex.Get(0).ItsSearchVertexPair.IsLow(!isHorizintal))
+            if (_itsSearchVertex.Get(0).ItsSearchVertexPair.IsLow(!isHorizontal))
             {
                 for (int i = 1; i < _itsSearchVertex.Count; i++)
                 {
-                    Debug.Assert(_itsSearchVertex.Get(i).IsHorizontal == !isHorizintal);
+                    Debug.Assert(_itsSearchVertex.Get(i).IsHorizontal == !isHorizontal);
                     Debug.Assert(ReferenceEquals(_itsSearchVertex.Get(i).GetHelpLine(), _itsSearchVertex.Get(0).GetHelpLine()));
-                    if (!(_itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizintal) == rascPos))
+                    if (!(_itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizontal) == relPos))
                     {
                         isChanged = true;
-                        rascPos = Math.Min(rascPos, _itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizintal));
+                        relPos = Math.Min(relPos, _itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizontal));
                     }
                 }
-                Debug.Assert(rascPos<=0);
+                Debug.Assert(relPos<=0);
             }
             else
             {
                 for (int i = 1; i < _itsSearchVertex.Count; i++)
                 {
-                    Debug.Assert(_itsSearchVertex.Get(i).IsHorizontal == !isHorizintal);
+                    Debug.Assert(_itsSearchVertex.Get(i).IsHorizontal == !isHorizontal);
                     Debug.Assert(ReferenceEquals(_itsSearchVertex.Get(i).GetHelpLine(), _itsSearchVertex.Get(0).GetHelpLine()));
-                    if (!(_itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizintal) == rascPos))
+                    if (!(_itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizontal) == relPos))
                     {
                         isChanged = true;
-                        rascPos = Math.Max(rascPos, _itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizintal));
+                        relPos = Math.Max(relPos, _itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizontal));
                     }
                 }
-                Debug.Assert(rascPos >= 0);
+                Debug.Assert(relPos >= 0);
             }
             if (isChanged)
             {
                 foreach (var vertex in _itsSearchVertex)
                 {
-                    vertex.ItsSearchVertexPair.MoveRelPosTo(isHorizintal, rascPos);
+                    vertex.ItsSearchVertexPair.MoveRelPosTo(isHorizontal, relPos);
                 }
             }
-            ForDebugCeckEquality();
+            ForDebugCheckEquality();
         }
 
 
         [Conditional("DEBUG")]
-        public void ForDebugCeckEquality()
+        public void ForDebugCheckEquality()
         {
-             var isHorizintal = !_itsSearchVertex.Get(0).IsHorizontal;
-            var rascPos = _itsSearchVertex.Get(0).ItsSearchVertexPair.GetRelPos(isHorizintal);
+             var isHorizontal = !_itsSearchVertex.Get(0).IsHorizontal;
+            var relPos = _itsSearchVertex.Get(0).ItsSearchVertexPair.GetRelPos(isHorizontal);
             for (int i = 1; i < _itsSearchVertex.Count; i++)
             {
-               Debug.Assert(_itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizintal) == rascPos);
+               Debug.Assert(_itsSearchVertex.Get(i).ItsSearchVertexPair.GetRelPos(isHorizontal) == relPos);
             }
         }
 
@@ -243,9 +243,9 @@ namespace lib.SD.LineAlgorithm.Data
                 return this;
             }
             SameRelPosSet result;
-            foreach (var samRelPosSet in _sameRelPosSetThatMustBeAdaptedAfterwards)
+            foreach (var sameRelPosSet in _sameRelPosSetThatMustBeAdaptedAfterwards)
             {
-                result = samRelPosSet.GetSetBorderContaining(borderVertex);
+                result = sameRelPosSet.GetSetBorderContaining(borderVertex);
                 if (result != null)
                 {
                     return result;
@@ -257,17 +257,17 @@ namespace lib.SD.LineAlgorithm.Data
 
 
         /// <summary>
-        /// Collects this set and all its descendants into containgSameRelSet, resets their parent
+        /// Collects this set and all its descendants into containingSameRelSet, resets their parent
         /// counts and drops every child link. It expects no parent count walk to be in progress.
         /// </summary>
-        public void RemoveAllOrderInformation(HashSet<SameRelPosSet> containgSameRelSet)
+        public void RemoveAllOrderInformation(HashSet<SameRelPosSet> containingSameRelSet)
         {
-            containgSameRelSet.Add(this);
+            containingSameRelSet.Add(this);
             numberOfParents = 0;
             Debug.Assert(notConsideredParent == 0);
             foreach (var sameRelPosSet in _sameRelPosSetThatMustBeAdaptedAfterwards)
             {
-                sameRelPosSet.RemoveAllOrderInformation(containgSameRelSet);
+                sameRelPosSet.RemoveAllOrderInformation(containingSameRelSet);
             }
             _sameRelPosSetThatMustBeAdaptedAfterwards.Clear();
         }

@@ -101,11 +101,11 @@ namespace lib.SD.LineAlgorithm.Data {
         // move monoton
         internal void MoveByIncreasingRelPosTo(bool inXdirection, int value) {
             if (IncreaseRelPosAtMoves(inXdirection, value)) {
-                var relordpoinfo = GetRelOrderPointerForward(inXdirection);
-                if (relordpoinfo != null) {
+                var relOrderPointers = GetRelOrderPointerForward(inXdirection);
+                if (relOrderPointers != null) {
                     // Recursion ends because a neighbour that is already far enough returns false;
                     // a cycle in the forward links would not end.
-                    foreach (var searchVertexPair in relordpoinfo) {
+                    foreach (var searchVertexPair in relOrderPointers) {
                         searchVertexPair.MoveByIncreasingRelPosTo(inXdirection, GetRelPos(inXdirection));
                     }
                 }

@@ -267,13 +267,13 @@ namespace lib.SD.LineAlgorithm.DataAssembly
                         var inPortHeight = connection.GetItsInPort().GetsItsCoordinate(false);
                         //heightEntry.Value is one such element, where .GetItsConnection() determine the OutPort of some In-Ports, which are represented by then In-Port
                         //Since connection also represent an OutPort that may occupide part of the space of other OutPort's listed in .GetItsConnection() (i.e. evaluated in the two outer loops)
-                        int horziontalStartPosition = (int)Math.Ceiling(inPortHeight - MinimalHorizontalLineDistance);
+                        int horizontalStartPosition = (int)Math.Ceiling(inPortHeight - MinimalHorizontalLineDistance);
                         //Start measuring in-Port subsequent from the highest one (which is above and beyond MinimalHorzontalDistance with respect to the currently assigned position written on inPortHeight)
-                        if (horziontalStartPosition == inPortHeight - MinimalHorizontalLineDistance)
+                        if (horizontalStartPosition == inPortHeight - MinimalHorizontalLineDistance)
                         {
-                            horziontalStartPosition++;
+                            horizontalStartPosition++;
                         }
-                        for (int i = horziontalStartPosition; i < inPortHeight + MinimalHorizontalLineDistance; i++)
+                        for (int i = horizontalStartPosition; i < inPortHeight + MinimalHorizontalLineDistance; i++)
                         {
                             //Iterate through all potentionally conflicting InPorts not too near, but up to elements between inPortHeight - MinimalHorizontalDistance and inPortHeight + MinimalHorzontialDistance
                             if (outKeyXPositionEntry.Value.TryGetValue(i, out assemblyOutPort))

@@ -92,7 +92,7 @@ namespace lib.SD.LineAlgorithm.Helper
         // number of sets.
         for (int i = 0; i <= index; i++)
         {
-          queueOfSets[i].ForDebugCeckEquality();
+          queueOfSets[i].ForDebugCheckEquality();
         }
         foreach (SameRelPosSet childOfCurrentSet in queueOfSets[index].GetChildreen())
         { // Children of current relPosSet which may call MakeEqual() now.
@@ -110,7 +110,7 @@ namespace lib.SD.LineAlgorithm.Helper
       Debug.Assert(independentSets.Count == queueOfSets.Count);
       foreach (SameRelPosSet independentSet in independentSets)
       {
-        independentSet.ForDebugCeckEquality();
+        independentSet.ForDebugCheckEquality();
       }
     }
 
