@@ -72,7 +72,7 @@ namespace lib.SD.LineAlgorithm.Contracts
     ELogicLineOverlappingType LogicLineOverlappingType { get; set; }
   }
 
-  internal interface IRectancleKoordinates
+  internal interface IRectangleKoordinates
   {
     int LeftXPos { get; }
     int RightXPos { get; }
@@ -151,7 +151,7 @@ namespace lib.SD.LineAlgorithm.Contracts
     /// Assembly lines form a tree: one predecessor towards the out port and at most two successors
     /// towards the in ports.
     /// </summary>
-    IAssemblyLine<TConnection> GetPrecessorLineToOutPort();
+    IAssemblyLine<TConnection> GetPredecessorLineToOutPort();
     IAssemblyLine<TConnection> GetFirstSuccessorLineToInPort();
     IAssemblyLine<TConnection> GetSecondSuccessorLineToInPort();
     ICollection<TConnection> GetBelongingConnections();

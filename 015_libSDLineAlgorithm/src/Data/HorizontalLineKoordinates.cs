@@ -2,7 +2,7 @@ using lib.SD.LineAlgorithm.Contracts;
 
 namespace lib.SD.LineAlgorithm.Data
 {
-    class HorizontalLineKoordinates : IRectancleKoordinates
+    class HorizontalLineKoordinates : IRectangleKoordinates
     {
         private readonly int _leftXPos;
         private readonly int _rightXPos;

@@ -7,9 +7,9 @@ namespace lib.SD.LineAlgorithm.Data
   {
     /// <summary>
     /// lineSet lets equal help lines resolve to one shared instance through
-    /// HashSetWhereAddReturnsContaing.Add.
+    /// HashSetWhereAddReturnsContaining.Add.
     /// </summary>
-    IHelpLine GenerateNewHelpLine(HelperCommon.HashSetWhereAddReturnsContaing<IHelpLine> lineSet,
+    IHelpLine GenerateNewHelpLine(HelperCommon.HashSetWhereAddReturnsContaining<IHelpLine> lineSet,
       EHelpLineDirectionType directionType, int linePos);
   }
 }

@@ -244,7 +244,7 @@ namespace lib.SD.LineAlgorithm.Data
 
           // Returns instead of throwing. The connections are then left untouched, because
           // WriteBackTheGeneratedLines is skipped on this path.
-          CouldNotCalculateLinesException exceptionByCorrection = MakeConcistencyCheck();
+          CouldNotCalculateLinesException exceptionByCorrection = MakeConsistencyCheck();
             if (exceptionByCorrection != null) return exceptionByCorrection;
 
           UpdateBlockCoordinates(); 
@@ -271,12 +271,12 @@ namespace lib.SD.LineAlgorithm.Data
 
             ForDebugGraphVisualisation("Before starting search of connection (at loop start 2): " + linetoCalculate.ToString());
             //add Edges to PreviousPathes of outPort
-            outPort.AddEdgesToPreviousPathes(_searchGraph);
+            outPort.AddEdgesToPreviousPaths(_searchGraph);
             ForDebugGraphVisualisation("Before starting search of connection (at loop start 3): " + linetoCalculate.ToString());
             //Bend manipulation of portLines of outPort and the previous inports
             previousInPorts.Clear();
             previousInPorts.Add(inPort);
-            if (outPort.HasPreviousPathes())
+            if (outPort.HasPreviousPaths())
             {
               previousInPorts.AddRange(outPort.GetPreviousPathInPorts());
             }
@@ -291,12 +291,12 @@ namespace lib.SD.LineAlgorithm.Data
 
             ForDebugWriteDeterminedAstarPath(linetoCalculate);
             // Edges added only for this search are removed again before the path is stored.
-            outPort.RemoveTemprarilyNonCrossEdges(_searchGraph);
+            outPort.RemoveTemporarilyNonCrossEdges(_searchGraph);
             //return bend manipulations of portLines
             BendManipulationOfPortLines(outPort, previousInPorts, false);
             ForDebugGraphVisualisation("After determination connection (none): " + linetoCalculate.ToString());            
             //check if a line is possible to draw and if this line has the right connection points
-            if (!startSearchVertex.HasAstarPreceedingVertex())
+            if (!startSearchVertex.HasAstarPrecedingVertex())
             { // no connection found
               if (LogicLineOverlappingType == ELogicLineOverlappingType.OverlappingBlocksAreForbidden)
                  throw new CouldNotCalculateLinesException ("The outPort could not be reached from the inPort for connection: " + linetoCalculate);
@@ -306,7 +306,7 @@ namespace lib.SD.LineAlgorithm.Data
             {
               // The search starts at the out-port vertex, so that end must never have a
               // predecessor.
-              Debug.Assert(!endSearchVertex.HasAstarPreceedingVertex());
+              Debug.Assert(!endSearchVertex.HasAstarPrecedingVertex());
 
               //Stores paths of stored pathes internally
               DuplicateSearchVerticesThatBelongToThePathAndRemoveOutPortEdges(outPort, startSearchVertex);
@@ -355,7 +355,7 @@ namespace lib.SD.LineAlgorithm.Data
     /// touches 0 or the area's width or height is rejected. For example, with a width of 1000, Left
     /// = 0 or Right = 1000 fails.
     /// </summary>
-    private CouldNotCalculateLinesException MakeConcistencyCheck()
+    private CouldNotCalculateLinesException MakeConsistencyCheck()
     {
       IBlockForLineAlg faultyWidthBlock = _itsBlocks.Keys.FirstOrDefault(current => (current.GetBounds().Width <= 0 || current.GetBounds().Height <= 0));
       if (faultyWidthBlock != null)  
@@ -375,18 +375,18 @@ namespace lib.SD.LineAlgorithm.Data
             IBlockForLineAlg blockToCheckForBlockOverlay = blockPair.Key;
             foreach (var blockPair2 in _itsBlocks)
             {
-              IBlockForLineAlg potentionalBlockOverlayingBlock = blockPair2.Key;
-              if (blockToCheckForBlockOverlay==potentionalBlockOverlayingBlock) continue;
+              IBlockForLineAlg potentialBlockOverlayingBlock = blockPair2.Key;
+              if (blockToCheckForBlockOverlay==potentialBlockOverlayingBlock) continue;
               Rectangle blockToCheckForOverlay            = blockToCheckForBlockOverlay.GetBounds();
-              Rectangle potentionalOverlayingBlock        = potentionalBlockOverlayingBlock.GetBounds();
+              Rectangle potentialOverlayingBlock        = potentialBlockOverlayingBlock.GetBounds();
               // Comparisons use <=, so blocks that merely touch also count as overlapping. Each
               // pair is tested twice, once in each order, which is O(n²) in the number of blocks.
-              if (blockToCheckForOverlay.Left <= potentionalOverlayingBlock.Right &&
-                  potentionalOverlayingBlock.Left <= blockToCheckForOverlay.Right &&
-                  blockToCheckForOverlay.Top <= potentionalOverlayingBlock.Bottom &&
-                  potentionalOverlayingBlock.Top <= blockToCheckForOverlay.Bottom)
+              if (blockToCheckForOverlay.Left <= potentialOverlayingBlock.Right &&
+                  potentialOverlayingBlock.Left <= blockToCheckForOverlay.Right &&
+                  blockToCheckForOverlay.Top <= potentialOverlayingBlock.Bottom &&
+                  potentialOverlayingBlock.Top <= blockToCheckForOverlay.Bottom)
               {
-                return new CouldNotCalculateLinesException("Blocks have an overlay or a touch. BlockOne: " + blockToCheckForBlockOverlay + "  BlockTwo: " + potentionalBlockOverlayingBlock);
+                return new CouldNotCalculateLinesException("Blocks have an overlay or a touch. BlockOne: " + blockToCheckForBlockOverlay + "  BlockTwo: " + potentialBlockOverlayingBlock);
               }
             }
           }
@@ -433,8 +433,8 @@ namespace lib.SD.LineAlgorithm.Data
       private void DetermineStretchFactors()
       {
         DetermineDrawingParametersAtVerticeCollectByConsideringOnlyHelpLineDirection();
-        DetermineFactorForLineConnectedVerticeCollectctions();
-        UpdateDrawingParametersByTakingNeigboursIntoAccount();
+        DetermineFactorForLineConnectedVerticeCollections();
+        UpdateDrawingParametersByTakingNeighboursIntoAccount();
       }
 
       /// <summary>
@@ -496,7 +496,7 @@ namespace lib.SD.LineAlgorithm.Data
         }
       }
 
-      private void UpdateDrawingParametersByTakingNeigboursIntoAccount()
+      private void UpdateDrawingParametersByTakingNeighboursIntoAccount()
       {
         int itsXIndex, itsYIndex;
 
@@ -506,8 +506,8 @@ namespace lib.SD.LineAlgorithm.Data
           {
             VerticeCollect vertexCollect = _itsVerticeCollect[itsXIndex, itsYIndex];
             if (vertexCollect == null) continue;
-            UpdateDrawParametersByNeigbourConsideration(true, vertexCollect, itsXIndex, itsYIndex);
-            UpdateDrawParametersByNeigbourConsideration(false, vertexCollect, itsXIndex, itsYIndex);
+            UpdateDrawParametersByNeighbourConsideration(true, vertexCollect, itsXIndex, itsYIndex);
+            UpdateDrawParametersByNeighbourConsideration(false, vertexCollect, itsXIndex, itsYIndex);
           }
         }
       }
@@ -518,7 +518,7 @@ namespace lib.SD.LineAlgorithm.Data
       /// so the lines of one run keep equal spacing. The per-line maximum is kept for the later
       /// neighbour pass.
       /// </summary>
-      private void DetermineFactorForLineConnectedVerticeCollectctions()
+      private void DetermineFactorForLineConnectedVerticeCollections()
       {
         DrawParameterContainer dParam     = new DrawParameterContainer();
         VerticeCollect hVertColl;
@@ -561,7 +561,7 @@ namespace lib.SD.LineAlgorithm.Data
             // ended a run.
             AssignDrawParametersToVerticeCollects(true, i, lowerArrayRange, upperArrayRange, dParam, maxDParam);
           }
-          _verticalHelpLines[i].SetMaximalDistanceBeforNeigbourOptimisation(maxTmp, maxDParam);
+          _verticalHelpLines[i].SetMaximalDistanceBeforeNeighbourOptimisation(maxTmp, maxDParam);
         }
 
         for (int k = 0; k < _horizontalHelpLines.Count; k++)
@@ -597,7 +597,7 @@ namespace lib.SD.LineAlgorithm.Data
             }
             AssignDrawParametersToVerticeCollects(false, k, lowerArrayRange, upperArrayRange, dParam, maxDParam);
           }
-          _horizontalHelpLines[k].SetMaximalDistanceBeforNeigbourOptimisation(maxTmp, maxDParam);
+          _horizontalHelpLines[k].SetMaximalDistanceBeforeNeighbourOptimisation(maxTmp, maxDParam);
         }
       }
 
@@ -683,7 +683,7 @@ namespace lib.SD.LineAlgorithm.Data
       /// span and could overlap it. Only sides without a maximal relative path are checked. Cells
       /// with a maxRelPos of 0 hold no lines and are skipped.
       /// </summary>
-      private void UpdateDrawParametersByNeigbourConsideration(bool isXPos, VerticeCollect vertexCollect, int itsXIndex, int itsYIndex)
+      private void UpdateDrawParametersByNeighbourConsideration(bool isXPos, VerticeCollect vertexCollect, int itsXIndex, int itsYIndex)
       {
         int tmpStartIndex;
         VerticeCollect vertexCollectPartner;
@@ -809,16 +809,16 @@ namespace lib.SD.LineAlgorithm.Data
           {
             if (lowerHelpLine.Direction != EHelpLineDirectionType.low)
             {
-                bool doneAdaptating = lowerVertexCollect.UpdateDrawParameters(isXPos, higherVertexCollectDrawPos);
+                bool doneAdapting = lowerVertexCollect.UpdateDrawParameters(isXPos, higherVertexCollectDrawPos);
                 //can only be done, if the port to be moved is fixed
-                Debug.Assert(doneAdaptating || lowerHelpLine.Direction == EHelpLineDirectionType.both);
+                Debug.Assert(doneAdapting || lowerHelpLine.Direction == EHelpLineDirectionType.both);
                 MakeFactorUniqueAtSubHelpLine(!isXPos, lowerVertexCollect);
             }
             else
             {
-                bool doneAdaptating = higherVertexCollect.UpdateDrawParameters(isXPos, lowerVertexCollectDrawPos);
+                bool doneAdapting = higherVertexCollect.UpdateDrawParameters(isXPos, lowerVertexCollectDrawPos);
                 //can only be done, if the port to be moved is fixed
-                Debug.Assert(doneAdaptating);
+                Debug.Assert(doneAdapting);
                 MakeFactorUniqueAtSubHelpLine(!isXPos, higherVertexCollect);
             }
           }
@@ -1379,22 +1379,22 @@ namespace lib.SD.LineAlgorithm.Data
       /// </summary>
       private void DetermineThePathDirectionInformationOfTheVerticeCollection(PortVertex inPort)
       {
-        SearchVertex currentSearchVertex      = inPort.ItsSearchVertex.GetPreceedingVertex();
+        SearchVertex currentSearchVertex      = inPort.ItsSearchVertex.GetPrecedingVertex();
         bool isHorizontalDirection            = true;
         SearchVertexPair previousSearchVertexPair,currentSearchVertexPair;
         currentSearchVertexPair               = currentSearchVertex.ItsSearchVertexPair;
         previousSearchVertexPair              = currentSearchVertexPair;
 
-        Debug.Assert(currentSearchVertex.HasPreceedingVertex());
-        while (currentSearchVertex.HasPreceedingVertex())
+        Debug.Assert(currentSearchVertex.HasPrecedingVertex());
+        while (currentSearchVertex.HasPrecedingVertex())
         {
-          while (currentSearchVertex.HasPreceedingVertex() && currentSearchVertex.IsHorizontal == isHorizontalDirection)
+          while (currentSearchVertex.HasPrecedingVertex() && currentSearchVertex.IsHorizontal == isHorizontalDirection)
           {
             currentSearchVertexPair = currentSearchVertex.ItsSearchVertexPair;
             //skip direction for the same vertexCollection
             if (currentSearchVertexPair.ItsVerticeCollect == previousSearchVertexPair.ItsVerticeCollect)
             {
-              currentSearchVertex = currentSearchVertex.GetPreceedingVertex();
+              currentSearchVertex = currentSearchVertex.GetPrecedingVertex();
               continue;
             }
 
@@ -1404,9 +1404,9 @@ namespace lib.SD.LineAlgorithm.Data
             previousSearchVertexPair.SetPathDirection(isHorizontalDirection, currentSearchVertexPair.ItsVerticeCollect);
 
             previousSearchVertexPair  = currentSearchVertexPair;
-            currentSearchVertex       = currentSearchVertex.GetPreceedingVertex();
+            currentSearchVertex       = currentSearchVertex.GetPrecedingVertex();
           }
-          Debug.Assert(previousSearchVertexPair.ItsVerticeCollect == currentSearchVertexPair.ItsVerticeCollect || !currentSearchVertex.HasPreceedingVertex());
+          Debug.Assert(previousSearchVertexPair.ItsVerticeCollect == currentSearchVertexPair.ItsVerticeCollect || !currentSearchVertex.HasPrecedingVertex());
           isHorizontalDirection = !isHorizontalDirection;
         }
       }
@@ -1430,7 +1430,7 @@ namespace lib.SD.LineAlgorithm.Data
       {
         SearchVertex outVertex                          = outPort.ItsSearchVertex;
         SearchVertex nextVertex                         = inVertex;
-        SearchVertex remainingDeterminedVertex          = nextVertex.GetUnstoredPreceedingVertex();
+        SearchVertex remainingDeterminedVertex          = nextVertex.GetUnstoredPrecedingVertex();
         SearchVertex newVertex                          = null;
         SearchVertex tmpNextVertex;
         SearchVertex duplicatedVertex                   = null;
@@ -1444,7 +1444,7 @@ namespace lib.SD.LineAlgorithm.Data
         bool lastWasPathVertex                          = false;
         bool isBend                                     = false;
 
-        while (remainingDeterminedVertex.HasAstarPreceedingVertex())
+        while (remainingDeterminedVertex.HasAstarPrecedingVertex())
         {
           // Once the walk reaches a vertex of a previous path, every remaining vertex must also be
           // a previous-path vertex; the assert at the else branch relies on this.
@@ -1454,7 +1454,7 @@ namespace lib.SD.LineAlgorithm.Data
             Debug.Assert(newVertex != null);
             // Restricts the shared vertex to edges coming from the same side as the new branch, so
             // the joined lines do not cross each other at the junction.
-            remainingDeterminedVertex.RemoveEdgesToEsureThatOnlyPointsAboveRespBelowFromDirectionOfPrevious(newVertex, _searchGraph);
+            remainingDeterminedVertex.RemoveEdgesToEnsureThatOnlyPointsAboveRespBelowFromDirectionOfPrevious(newVertex, _searchGraph);
             newVertex.StorePredecessorForPathReaching(remainingDeterminedVertex, isBend);
             mustHaveSameRelPos.Add(remainingDeterminedVertex);
 
@@ -1464,7 +1464,7 @@ namespace lib.SD.LineAlgorithm.Data
           else
           {
             Debug.Assert(!lastWasPathVertex);
-            if (outPort.VertexDoNotNeedToBeSplitt(remainingDeterminedVertex))
+            if (outPort.VertexDoNotNeedToBeSplit(remainingDeterminedVertex))
             {
               if(newVertex != null)
                 newVertex.StorePredecessorForPathReaching(remainingDeterminedVertex, isBend);
@@ -1474,8 +1474,8 @@ namespace lib.SD.LineAlgorithm.Data
             }
             else
             {
-              tmpNextVertex = remainingDeterminedVertex.GetUnstoredPreceedingVertex();
-              bool isNextOutPort = !outPort.VertexDoNotNeedToBeSplitt(tmpNextVertex);
+              tmpNextVertex = remainingDeterminedVertex.GetUnstoredPrecedingVertex();
+              bool isNextOutPort = !outPort.VertexDoNotNeedToBeSplit(tmpNextVertex);
 
               // A pair partner followed by a vertex that must be split is a bend inside one
               // VerticeCollect. Both halves are consumed together, and the same-position group is
@@ -1508,7 +1508,7 @@ namespace lib.SD.LineAlgorithm.Data
               // newVertex is still null only for the first split vertex, which is the one next to
               // the in-port.
               if (newVertex == null)
-                nextVertex.StorePredessorForInPorts(duplicatedVertex.ItsSearchVertexPair);
+                nextVertex.StorePredecessorForInPorts(duplicatedVertex.ItsSearchVertexPair);
               else
                 newVertex.StorePredecessor(nextVertex, duplicatedVertex.ItsSearchVertexPair, isBend);
               // isBend is carried to the next stored predecessor, so the bend weight is attached
@@ -1518,7 +1518,7 @@ namespace lib.SD.LineAlgorithm.Data
               nextVertex = remainingDeterminedVertex;
             }
           }
-          remainingDeterminedVertex = remainingDeterminedVertex.GetUnstoredPreceedingVertex();
+          remainingDeterminedVertex = remainingDeterminedVertex.GetUnstoredPrecedingVertex();
         }
 
         Debug.Assert(newVertex != null);
@@ -1532,7 +1532,7 @@ namespace lib.SD.LineAlgorithm.Data
         }
         else
         {
-          newVertex.StorePredessorForOutPortsPrevious(outVertex);
+          newVertex.StorePredecessorForOutPortsPrevious(outVertex);
           SaveMustHaveSameRelPos(mustHaveSameRelPos);
         }
 
@@ -1576,7 +1576,7 @@ namespace lib.SD.LineAlgorithm.Data
               continue;
             }
 
-          if (!inPort.ItsSearchVertex.HasPreceedingVertex())
+          if (!inPort.ItsSearchVertex.HasPrecedingVertex())
           {
             Debug.Assert(LogicLineOverlappingType != ELogicLineOverlappingType.OverlappingBlocksAreForbidden);
             connection.CreateNewBendPoint((PointCollection)null);
@@ -1593,17 +1593,17 @@ namespace lib.SD.LineAlgorithm.Data
 
               bool isHorDirection = true;
               //write on port back
-              SearchVertex cVertex = inPort.ItsSearchVertex.GetPreceedingVertex();
+              SearchVertex cVertex = inPort.ItsSearchVertex.GetPrecedingVertex();
               SearchVertex tmpVertex = null;
-              Debug.Assert(cVertex.HasPreceedingVertex());
+              Debug.Assert(cVertex.HasPrecedingVertex());
               // A port with a down move adds a diagonal point before the first straight segment.
               if (inPort.HasDownMove())
               {
                 xPos = cVertex.GetXdrawingCoordinateForDiagonal();
                 yPos = cVertex.GetDrawingYPos();
-                Debug.Assert(cVertex.HasPreceedingVertex());
+                Debug.Assert(cVertex.HasPrecedingVertex());
                 tmpVertex = cVertex;
-                cVertex = cVertex.GetPreceedingVertex();
+                cVertex = cVertex.GetPrecedingVertex();
                 Debug.Assert(tmpVertex.IsPortVertex || cVertex.ItsSearchVertexPair.GetRelPos(!isHorDirection) == tmpVertex.ItsSearchVertexPair.GetRelPos(!isHorDirection));
                 if (cVertex.IsHorizontal)
                 {
@@ -1611,14 +1611,14 @@ namespace lib.SD.LineAlgorithm.Data
                 }
               }
               // Skips the vertices of the first horizontal run, since no bend lies between them.
-              while (cVertex.HasPreceedingVertex() && cVertex.IsHorizontal == isHorDirection)
+              while (cVertex.HasPrecedingVertex() && cVertex.IsHorizontal == isHorDirection)
               {
                 tmpVertex = cVertex;
-                cVertex = cVertex.GetPreceedingVertex();
+                cVertex = cVertex.GetPrecedingVertex();
                 Debug.Assert(tmpVertex.IsPortVertex || cVertex.IsPortVertex ||
                               cVertex.ItsSearchVertexPair.GetRelPos(!isHorDirection) == tmpVertex.ItsSearchVertexPair.GetRelPos(!isHorDirection));
               }
-              while (cVertex.HasPreceedingVertex())
+              while (cVertex.HasPrecedingVertex())
               {
                 if (isHorDirection)
                 {
@@ -1631,10 +1631,10 @@ namespace lib.SD.LineAlgorithm.Data
                 xPos = cVertex.GetDrawingXPos();
                 yPos = cVertex.GetDrawingYPos();
                 isHorDirection = !isHorDirection;
-                while (cVertex.HasPreceedingVertex() && cVertex.IsHorizontal == isHorDirection)
+                while (cVertex.HasPrecedingVertex() && cVertex.IsHorizontal == isHorDirection)
                 {
                   tmpVertex = cVertex;
-                  cVertex = cVertex.GetPreceedingVertex();
+                  cVertex = cVertex.GetPrecedingVertex();
                   // Vertices inside one straight run must share the relative position across the
                   // run; a mismatch is logged before the assert.
                   if(!tmpVertex.IsPortVertex && !cVertex.IsPortVertex && cVertex.ItsSearchVertexPair.GetRelPos(!isHorDirection) != tmpVertex.ItsSearchVertexPair.GetRelPos(!isHorDirection))
@@ -1712,8 +1712,8 @@ namespace lib.SD.LineAlgorithm.Data
 
         //create helpLines and assign parameters        
         IHelpLine leftblockBorder, rightblockBorder, upperblockBorder, lowerblockBorder, portLine;
-        HashSetWhereAddReturnsContaing<IHelpLine> horizonalLines = new HashSetWhereAddReturnsContaing<IHelpLine>();
-        HashSetWhereAddReturnsContaing<IHelpLine> verticalLines = new HashSetWhereAddReturnsContaing<IHelpLine>();
+        HashSetWhereAddReturnsContaining<IHelpLine> horizontalLines = new HashSetWhereAddReturnsContaining<IHelpLine>();
+        HashSetWhereAddReturnsContaining<IHelpLine> verticalLines = new HashSetWhereAddReturnsContaining<IHelpLine>();
 
         IHelpLineGenerator helpLineGenerator = HelpLineFactory.GetHelpLineGenerator(_overlappingType);
 
@@ -1731,10 +1731,10 @@ namespace lib.SD.LineAlgorithm.Data
           rightblockBorder = helpLineGenerator.GenerateNewHelpLine(verticalLines, EHelpLineDirectionType.high, currentBlockElement.GetXcoordinateOfLowerRightCorner());
           currentBlockElement.SetRightHelpLine(rightblockBorder);
 
-          upperblockBorder = helpLineGenerator.GenerateNewHelpLine(horizonalLines, EHelpLineDirectionType.low, currentBlockElement.GetYcoordinateOfUpperLeftCorner());
+          upperblockBorder = helpLineGenerator.GenerateNewHelpLine(horizontalLines, EHelpLineDirectionType.low, currentBlockElement.GetYcoordinateOfUpperLeftCorner());
           currentBlockElement.SetUpperHelpLine(upperblockBorder);
 
-          lowerblockBorder = helpLineGenerator.GenerateNewHelpLine(horizonalLines, EHelpLineDirectionType.high, currentBlockElement.GetYcoordinateOfLowerRightCorner());
+          lowerblockBorder = helpLineGenerator.GenerateNewHelpLine(horizontalLines, EHelpLineDirectionType.high, currentBlockElement.GetYcoordinateOfLowerRightCorner());
           currentBlockElement.SetLowerHelpLine(lowerblockBorder);
 
           // Each border line records the two perpendicular borders it spans between.
@@ -1746,7 +1746,7 @@ namespace lib.SD.LineAlgorithm.Data
         }
 
         #region create Port vertices
-        HashSetWhereAddReturnsContaing<PortVertex> outPorts = new HashSetWhereAddReturnsContaing<PortVertex>();
+        HashSetWhereAddReturnsContaining<PortVertex> outPorts = new HashSetWhereAddReturnsContaining<PortVertex>();
 
         foreach (IConnectionForLineAlg connection in _itsConnection)
         {
@@ -1758,7 +1758,7 @@ namespace lib.SD.LineAlgorithm.Data
           // A port line is a horizontal help line of direction both at the port's absolute Y,
           // which is the block top plus the relative Y. Its source is the block's vertical border
           // on the port side, given twice because the line starts and ends there.
-          portLine = helpLineGenerator.GenerateNewHelpLine(horizonalLines,EHelpLineDirectionType.both, blockInternal.GetYcoordinateOfUpperLeftCorner() + port.GetYcoordinateRelativeToBlock());
+          portLine = helpLineGenerator.GenerateNewHelpLine(horizontalLines,EHelpLineDirectionType.both, blockInternal.GetYcoordinateOfUpperLeftCorner() + port.GetYcoordinateRelativeToBlock());
           leftblockBorder = blockInternal.GetVerticalHelpLine(port.IsInPort());
           portLine.AddSource(leftblockBorder, leftblockBorder);
           PortVertex inPort = new PortVertex(portLine, leftblockBorder, _searchGraph);
@@ -1768,7 +1768,7 @@ namespace lib.SD.LineAlgorithm.Data
           if (!_itsBlocks.TryGetValue(port.GetItsBlock(), out blockInternal))
             throw new CouldNotCalculateLinesException("Connection has outPort for which its block was not added to the lineAlg. Block: " + port.GetItsBlock());
           
-          portLine = helpLineGenerator.GenerateNewHelpLine(horizonalLines, EHelpLineDirectionType.both, blockInternal.GetYcoordinateOfUpperLeftCorner() + port.GetYcoordinateRelativeToBlock());
+          portLine = helpLineGenerator.GenerateNewHelpLine(horizontalLines, EHelpLineDirectionType.both, blockInternal.GetYcoordinateOfUpperLeftCorner() + port.GetYcoordinateRelativeToBlock());
           // Repeats the lookup above; blockInternal already holds the out-port's block at this
           // point.
           _itsBlocks.TryGetValue(port.GetItsBlock(), out blockInternal);
@@ -1782,7 +1782,7 @@ namespace lib.SD.LineAlgorithm.Data
         #endregion
 
         //set indices and save horizon tal and vertical help line 
-        _horizontalHelpLines = horizonalLines.ToList();
+        _horizontalHelpLines = horizontalLines.ToList();
         _verticalHelpLines = verticalLines.ToList();
         _horizontalHelpLines.Sort(OrderHelpLines.GetInstance());
         _verticalHelpLines.Sort(OrderHelpLines.GetInstance());
@@ -1974,7 +1974,7 @@ namespace lib.SD.LineAlgorithm.Data
           CalculationArea.Width + "," + CalculationArea.Height + "), BlockBorderSize = " + 
           BlockBorderSize + "};");
 
-        Dictionary<IBlockForLineAlg, int> blockIndecesByBlock = new Dictionary<IBlockForLineAlg, int>();
+        Dictionary<IBlockForLineAlg, int> blockIndicesByBlock = new Dictionary<IBlockForLineAlg, int>();
         int currentIndex = 0;
         foreach (var blockPair in _itsBlocks)
         {
@@ -1991,7 +1991,7 @@ namespace lib.SD.LineAlgorithm.Data
               currentAvoidDistance.Right + ", " +
               currentAvoidDistance.Bottom + ", " +
               currentAvoidDistance.Left + ");");
-          blockIndecesByBlock.Add(keyBlock, currentIndex);
+          blockIndicesByBlock.Add(keyBlock, currentIndex);
         }
 
         int connectionCount= 0;
@@ -2003,10 +2003,10 @@ namespace lib.SD.LineAlgorithm.Data
           connectionCount++;
 
           IBlockPortForLineAlg outPort = keyConnection.GetItsOutPort();
-          blockIndecesByBlock.TryGetValue(outPort.GetItsBlock(),out lineIndexOutputter);
+          blockIndicesByBlock.TryGetValue(outPort.GetItsBlock(),out lineIndexOutputter);
 
           IBlockPortForLineAlg inPort = keyConnection.GetItsInPort();
-          blockIndecesByBlock.TryGetValue(inPort.GetItsBlock(), out lineIndexIncomputer);
+          blockIndicesByBlock.TryGetValue(inPort.GetItsBlock(), out lineIndexIncomputer);
 
           result.AppendLine("            var connection" + connectionCount
             + " = " + connectionCreationType + "(lineAlg, block" + lineIndexOutputter + ", " + outPort.GetYcoordinateRelativeToBlock()
@@ -2082,7 +2082,7 @@ namespace lib.SD.LineAlgorithm.Data
         ForDebugWriteOnFile(result.ToString());
       }
       [Conditional("DEBUG")]
-      void ForDebugVertexSetIluustration(SameRelPosSet vertexSet, string prefixText)
+      void ForDebugVertexSetIllustration(SameRelPosSet vertexSet, string prefixText)
       {
         StringBuilder result = new StringBuilder("Vertex set illustration. "+prefixText).AppendLine();
         foreach (SearchVertex currentVertex in vertexSet)
@@ -2093,7 +2093,7 @@ namespace lib.SD.LineAlgorithm.Data
         ForDebugWriteOnFile(result.ToString());
       }
       [Conditional("DEBUG")]
-      void ForDebugWriteDeterminedPathes(string prefixText)
+      void ForDebugWriteDeterminedPaths(string prefixText)
       {
         StringBuilder result = new StringBuilder("Determined Connection. "+prefixText).AppendLine();
         
@@ -2106,9 +2106,9 @@ namespace lib.SD.LineAlgorithm.Data
         
           SearchVertex vertex = inPort.ItsSearchVertex;
           result.Append(vertex).AppendLine();
-          while (vertex.HasPreceedingVertex())
+          while (vertex.HasPrecedingVertex())
           {
-            vertex = vertex.GetPreceedingVertex();
+            vertex = vertex.GetPrecedingVertex();
             result.Append(vertex).AppendLine();
           }
         }
@@ -2126,9 +2126,9 @@ namespace lib.SD.LineAlgorithm.Data
         
         SearchVertex vertex = inPort.ItsSearchVertex;
         result.Append(vertex).AppendLine();
-        while (vertex.HasAstarPreceedingVertex())
+        while (vertex.HasAstarPrecedingVertex())
         {
-          vertex = vertex.GetUnstoredPreceedingVertex();
+          vertex = vertex.GetUnstoredPrecedingVertex();
           result.Append(vertex).AppendLine();
         }
         result.AppendLine();

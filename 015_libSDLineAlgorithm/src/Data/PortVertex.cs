@@ -19,12 +19,12 @@ namespace lib.SD.LineAlgorithm.Data
         private readonly IHelpLine _itsHoriHelpLine;
         private readonly IHelpLine _itsVertHelpLine;
         private readonly SearchVertex _itsSearchVertex;
-        private List<SearchVertex> _itsPathesVertices;
+        private List<SearchVertex> _itsPathsVertices;
         private List<SearchVertex> _itsVerticesThatReachPathWithoutSplit;
         private List<EdgeTarget> _temporarilyEdgesForNonCrossing;
         private SearchVertex _itsFirstReachedPathVertice;
       
-        private List<PortVertex> _existingPathesfromInPorts;
+        private List<PortVertex> _existingPathsFromInPorts;
 
 
         /// <summary>
@@ -44,16 +44,16 @@ namespace lib.SD.LineAlgorithm.Data
 
         private void AddPathVertices(List<SearchVertex> pathVerticesInklInterlevel, List<SearchVertex> pathVerticesThatNeedNotBeDuplicatedInFuture)
         {
-             if (_itsPathesVertices == null)
+             if (_itsPathsVertices == null)
              {
                  Debug.Assert(_itsVerticesThatReachPathWithoutSplit == null);
-                 _itsPathesVertices = new List<SearchVertex>();
+                 _itsPathsVertices = new List<SearchVertex>();
                  _itsVerticesThatReachPathWithoutSplit = new List<SearchVertex>();
                  // Set only on the first call: the last vertex of the first route added.
                  // HasDownMove falls back to it when the search vertex has no predecessor.
                  _itsFirstReachedPathVertice = pathVerticesInklInterlevel.Last();
              }
-            _itsPathesVertices.AddRange(pathVerticesInklInterlevel);
+            _itsPathsVertices.AddRange(pathVerticesInklInterlevel);
             _itsVerticesThatReachPathWithoutSplit.AddRange(pathVerticesThatNeedNotBeDuplicatedInFuture);
         }
 
@@ -103,10 +103,10 @@ namespace lib.SD.LineAlgorithm.Data
             {
                 result.Append("[").Append(edgeTarget.GetWeight()).Append("_").Append(edgeTarget.GetTargetVertex().DebugId).Append("]");
             }
-            if (_itsPathesVertices != null)
+            if (_itsPathsVertices != null)
             {
                 result.Append(" DeterminedPath: ");
-                foreach (var vertex in _itsPathesVertices)
+                foreach (var vertex in _itsPathsVertices)
                 {
                     result.Append(vertex.DebugId)
                         .Append("(").Append(vertex.GetDrawingXPos()).Append("/").Append(vertex.GetDrawingYPos()).Append(")")
@@ -121,16 +121,16 @@ namespace lib.SD.LineAlgorithm.Data
         /// may join them at no cost. Then it adds the edges that keep the new route from crossing
         /// earlier routes from in ports. Does nothing before a first route is stored.
         /// </summary>
-        public void AddEdgesToPreviousPathes(GraphForAstar<SearchVertex> graph )
+        public void AddEdgesToPreviousPaths(GraphForAstar<SearchVertex> graph )
         {
-            if (_itsPathesVertices == null) return;
-            Debug.Assert(_itsPathesVertices.Count > 0);
+            if (_itsPathsVertices == null) return;
+            Debug.Assert(_itsPathsVertices.Count > 0);
 
-            foreach (var toVertex in _itsPathesVertices)
+            foreach (var toVertex in _itsPathsVertices)
             {
                 graph.AddWeightedEdgeFromTo(_itsSearchVertex, 0, toVertex, false);
             }
-            GenerateTemprarilyNonCrossEdges(graph);
+            GenerateTemporarilyNonCrossEdges(graph);
         }
 
 
@@ -141,10 +141,10 @@ namespace lib.SD.LineAlgorithm.Data
     
 
         /// <summary>
-        /// Undoes GenerateTemprarilyNonCrossEdges. It must run before the next search so that edges
+        /// Undoes GenerateTemporarilyNonCrossEdges. It must run before the next search so that edges
         /// for one route do not carry over into another.
         /// </summary>
-        public void RemoveTemprarilyNonCrossEdges(GraphForAstar<SearchVertex> graph)
+        public void RemoveTemporarilyNonCrossEdges(GraphForAstar<SearchVertex> graph)
         {
             if (_temporarilyEdgesForNonCrossing != null)
             {
@@ -161,27 +161,27 @@ namespace lib.SD.LineAlgorithm.Data
         /// vertex links. It stops at the vertex that has no predecessor, and every step adds zero
         /// edges for the segment between a vertex and its neighbours.
         /// </summary>
-        private void GenerateTemprarilyNonCrossEdges(GraphForAstar<SearchVertex> graph)
+        private void GenerateTemporarilyNonCrossEdges(GraphForAstar<SearchVertex> graph)
         {
-            if (_existingPathesfromInPorts != null)
+            if (_existingPathsFromInPorts != null)
             {   
-              foreach (var portVertexformerPath in _existingPathesfromInPorts)
+              foreach (var portVertexformerPath in _existingPathsFromInPorts)
               {   
                   var formerSearchVertex = portVertexformerPath.ItsSearchVertex;    //is first vertex in formerpath
-                  for (var nextVertexFormerPath = formerSearchVertex.GetPreceedingVertex();
-                      nextVertexFormerPath.HasPreceedingVertex();
-                      nextVertexFormerPath = formerSearchVertex.GetPreceedingVertex())
+                  for (var nextVertexFormerPath = formerSearchVertex.GetPrecedingVertex();
+                      nextVertexFormerPath.HasPrecedingVertex();
+                      nextVertexFormerPath = formerSearchVertex.GetPrecedingVertex())
                   {
-                      // Each returned edge is stored so RemoveTemprarilyNonCrossEdges can take it
+                      // Each returned edge is stored so RemoveTemporarilyNonCrossEdges can take it
                       // out again.
-                      AddTemprarilyNonCrossEdges(nextVertexFormerPath.AddZeroEdgesToPathVerticesForAvoidingCrosses(graph, formerSearchVertex, nextVertexFormerPath.GetPreceedingVertex()));
+                      AddTemporarilyNonCrossEdges(nextVertexFormerPath.AddZeroEdgesToPathVerticesForAvoidingCrosses(graph, formerSearchVertex, nextVertexFormerPath.GetPrecedingVertex()));
                       formerSearchVertex = nextVertexFormerPath;
                   }
             }
         }
         }
 
-        private void AddTemprarilyNonCrossEdges(List<EdgeTarget> addZeroEdgesToPathVerticesForAvoidingCrosses)
+        private void AddTemporarilyNonCrossEdges(List<EdgeTarget> addZeroEdgesToPathVerticesForAvoidingCrosses)
         {
             if (_temporarilyEdgesForNonCrossing == null)
             {
@@ -192,11 +192,11 @@ namespace lib.SD.LineAlgorithm.Data
 
         public void SetThatPathToWasDetermined(PortVertex inPort)
         {
-            if (_existingPathesfromInPorts == null)
+            if (_existingPathsFromInPorts == null)
             {
-                _existingPathesfromInPorts = new List<PortVertex>();
+                _existingPathsFromInPorts = new List<PortVertex>();
             }
-            _existingPathesfromInPorts.Add(inPort);
+            _existingPathsFromInPorts.Add(inPort);
         }
 
         /// <summary>
@@ -204,26 +204,26 @@ namespace lib.SD.LineAlgorithm.Data
         /// </summary>
         public IEnumerable<PortVertex> GetPreviousPathInPorts()
         {
-            return _existingPathesfromInPorts;
+            return _existingPathsFromInPorts;
         }
 
         public bool VertexBelongsToPreviousPath(SearchVertex currentVertex)
         {
-           return _itsPathesVertices != null && _itsPathesVertices.Contains(currentVertex);
+           return _itsPathsVertices != null && _itsPathsVertices.Contains(currentVertex);
         }
 
         /// <summary>
         /// True for vertices on a stored route, and also for vertices recorded as reaching a route
         /// without needing a split.
         /// </summary>
-        public bool VertexDoNotNeedToBeSplitt(SearchVertex currentVertex)
+        public bool VertexDoNotNeedToBeSplit(SearchVertex currentVertex)
         {
-            return _itsPathesVertices!=null && (_itsPathesVertices.Contains(currentVertex) || _itsVerticesThatReachPathWithoutSplit.Contains(currentVertex));
+            return _itsPathsVertices!=null && (_itsPathsVertices.Contains(currentVertex) || _itsVerticesThatReachPathWithoutSplit.Contains(currentVertex));
         }
 
-        public bool HasPreviousPathes()
+        public bool HasPreviousPaths()
         {
-            return _existingPathesfromInPorts != null; 
+            return _existingPathsFromInPorts != null; 
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace lib.SD.LineAlgorithm.Data
         /// </summary>
         public bool HasDownMove()
         {
-            return _itsSearchVertex.HasPreceedingVertex() ? _itsSearchVertex.GetPreceedingVertex().HasDownMove() : _itsFirstReachedPathVertice.HasDownMove();
+            return _itsSearchVertex.HasPrecedingVertex() ? _itsSearchVertex.GetPrecedingVertex().HasDownMove() : _itsFirstReachedPathVertice.HasDownMove();
         }
 
         public override string ToString()

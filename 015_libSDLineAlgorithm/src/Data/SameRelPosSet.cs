@@ -37,7 +37,7 @@ namespace lib.SD.LineAlgorithm.Data
             return notConsideredParent == 0;
         }
 
-        public IEnumerable<SameRelPosSet> GetChildreen()
+        public IEnumerable<SameRelPosSet> GetChildren()
         {
             return _sameRelPosSetThatMustBeAdaptedAfterwards;
         }
@@ -66,15 +66,15 @@ namespace lib.SD.LineAlgorithm.Data
         }
         
         /// <returns> -1 other smaller than this, +1 other larger this, 0 not ralated </returns>
-        private int IsCloserToHelpLineAs(SameRelPosSet campareSameRelPosSet)
+        private int IsCloserToHelpLineAs(SameRelPosSet compareSameRelPosSet)
         {
-            Debug.Assert(_itsSearchVertex.Count >0 && campareSameRelPosSet._itsSearchVertex.Count>0);
+            Debug.Assert(_itsSearchVertex.Count >0 && compareSameRelPosSet._itsSearchVertex.Count>0);
 
 
             var isHorizontal = _itsSearchVertex.First().IsHorizontal;
             foreach (var vertexA in _itsSearchVertex)
             {
-                foreach (var vertexB in campareSameRelPosSet)
+                foreach (var vertexB in compareSameRelPosSet)
                 {
                     var result = vertexA.ItsSearchVertexPair.IsRelated(!isHorizontal, vertexB.ItsSearchVertexPair);
                     if (result!=0)
@@ -100,12 +100,12 @@ namespace lib.SD.LineAlgorithm.Data
         /// children. When reached as above a parent and not placed deeper, it joins the successors
         /// itself. Returns true if it was placed somewhere.
         /// </summary>
-        public bool PutItIntoItsOrderPosition(HashSet<SameRelPosSet> succesorsOfLowerParent, bool isAboveParent)
+        public bool PutItIntoItsOrderPosition(HashSet<SameRelPosSet> successorsOfLowerParent, bool isAboveParent)
         {
-            Debug.Assert(succesorsOfLowerParent!=null);
+            Debug.Assert(successorsOfLowerParent!=null);
             List<SameRelPosSet> overtakenSameRelPos = null;
             var isAboveSameRelPosSet = false ;
-            foreach (var behindOfLowerParent in succesorsOfLowerParent)
+            foreach (var behindOfLowerParent in successorsOfLowerParent)
             {
                 if (IsCloserToHelpLineAs(behindOfLowerParent)<0)
                 {
@@ -134,7 +134,7 @@ namespace lib.SD.LineAlgorithm.Data
             {
                 foreach (var behindOfLowerParent in overtakenSameRelPos)
                 {
-                    if(succesorsOfLowerParent.Remove(behindOfLowerParent))
+                    if(successorsOfLowerParent.Remove(behindOfLowerParent))
                     {
                         Debug.Assert(behindOfLowerParent.numberOfParents>0);
                         behindOfLowerParent.numberOfParents--;
@@ -143,7 +143,7 @@ namespace lib.SD.LineAlgorithm.Data
             }
             if (isAboveParent && ! isAboveSameRelPosSet)
             {
-                if (succesorsOfLowerParent.Add(this))
+                if (successorsOfLowerParent.Add(this))
                 {
                     numberOfParents++;
                 }

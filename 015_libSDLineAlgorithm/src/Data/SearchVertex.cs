@@ -143,15 +143,15 @@ namespace lib.SD.LineAlgorithm.Data{
 			IsHorizontal = true;
 		}
 
-		public bool HasPreceedingVertex(){
+		public bool HasPrecedingVertex(){
 			return ! (_itsStoredPathProceedingSearchVertex == null);
 		}
 
-		public SearchVertex GetPreceedingVertex(){
+		public SearchVertex GetPrecedingVertex(){
 			return _itsStoredPathProceedingSearchVertex;
 		}
 
-		public bool HasAstarPreceedingVertex(){
+		public bool HasAstarPrecedingVertex(){
 			return ! (GetPathPredecessor() == null);
 		}
 
@@ -159,7 +159,7 @@ namespace lib.SD.LineAlgorithm.Data{
 		/// Returns the live A* predecessor, not the stored one, so its value depends on the last
 		/// search that ran.
 		/// </summary>
-		public SearchVertex GetUnstoredPreceedingVertex(){
+		public SearchVertex GetUnstoredPrecedingVertex(){
 			return (SearchVertex) GetPathPredecessor();
 		}
 
@@ -1046,12 +1046,12 @@ namespace lib.SD.LineAlgorithm.Data{
 		/// of the A* predecessor of previousVertex. Nothing is stored when that predecessor is
 		/// null.
 		/// </summary>
-		public void StorePredecessor(SearchVertex previousVertex, SearchVertexPair realSuccessorPair, bool comesFromBendAndDoesNotNeedToBeSplitt){
+		public void StorePredecessor(SearchVertex previousVertex, SearchVertexPair realSuccessorPair, bool comesFromBendAndDoesNotNeedToBeSplit){
 			Debug.Assert(_itsStoredPathProceedingSearchVertex == null);
 			// der aufgerufenhe muss entscheiden ob er =/= null oder nur noch gesplittet auszufüheren ist
-			SearchVertex preSuccessor = previousVertex.GetUnstoredPreceedingVertex();
+			SearchVertex preSuccessor = previousVertex.GetUnstoredPrecedingVertex();
 			if (preSuccessor != null){
-				if (comesFromBendAndDoesNotNeedToBeSplitt){
+				if (comesFromBendAndDoesNotNeedToBeSplit){
 					//ok, actually the vertex is no longer split since the successor is still in the same relative position
 					// we may  duplicate the pair anyway since the vertex will may get a direction shift but this still will not affect the
 					// bend: so no one of the two vertexes won't be changed
@@ -1066,11 +1066,11 @@ namespace lib.SD.LineAlgorithm.Data{
 
 		}
 
-		public void StorePredecessorForPathReaching(SearchVertex nextVertex, bool comesFromBendAndDoesNotNeedToBeSplitt){
+		public void StorePredecessorForPathReaching(SearchVertex nextVertex, bool comesFromBendAndDoesNotNeedToBeSplit){
 			Debug.Assert(_itsStoredPathProceedingSearchVertex == null || _itsStoredPathProceedingSearchVertex == nextVertex);
 			// At a bend the chain goes this vertex → its pair partner → nextVertex, so walking
 			// back passes through both orientations of the cell.
-			if (comesFromBendAndDoesNotNeedToBeSplitt){
+			if (comesFromBendAndDoesNotNeedToBeSplit){
 				//ok, actually the vertex is no longer split since the successor is still in the same relative position
 				// we may  duplicate the pair anyway since the vertex will may get a direction shift but this still will not affect the
 				// bend: so no one of the two vertexes won't be changed
@@ -1083,7 +1083,7 @@ namespace lib.SD.LineAlgorithm.Data{
 
 		}
 		
-		public void StorePredessorForInPorts(SearchVertexPair realSuccessorPair){
+		public void StorePredecessorForInPorts(SearchVertexPair realSuccessorPair){
 			Debug.Assert(IsPortVertex);
 			Debug.Assert(! (realSuccessorPair == null));
 			Debug.Assert(_itsStoredPathProceedingSearchVertex == null);
@@ -1091,7 +1091,7 @@ namespace lib.SD.LineAlgorithm.Data{
 			_itsStoredPathProceedingSearchVertex = realSuccessorPair.GetVertex(true);
 		}
 
-		public void StorePredessorForOutPortsPrevious(SearchVertex outVertex){
+		public void StorePredecessorForOutPortsPrevious(SearchVertex outVertex){
 			Debug.Assert(outVertex.IsPortVertex);
 			Debug.Assert(_itsStoredPathProceedingSearchVertex == null);
 			_itsStoredPathProceedingSearchVertex = outVertex;
@@ -1243,7 +1243,7 @@ namespace lib.SD.LineAlgorithm.Data{
 		/// neighbours on that side, it removes their onward edges when the two ends disagree about
 		/// being at or beyond the route's level. Edges whose ends agree are kept.
 		/// </summary>
-		public void RemoveEdgesToEsureThatOnlyPointsAboveRespBelowFromDirectionOfPrevious(SearchVertex previousDuplicate, GraphForAstar<SearchVertex> graph){
+		public void RemoveEdgesToEnsureThatOnlyPointsAboveRespBelowFromDirectionOfPrevious(SearchVertex previousDuplicate, GraphForAstar<SearchVertex> graph){
 			SearchVertex previousVertexOfPath = previousDuplicate.ItsSearchVertexPair.GetVertex(IsHorizontal);
 			int absolutPosOfActualVertex = AbsolutRelPos();
 			int absolutPositionOfPreviousVertex = previousVertexOfPath.AbsolutRelPos();

@@ -136,7 +136,7 @@ namespace lib.SD.LineAlgorithm.Data {
             int min;
             int shift;
             SearchVertex vertex = GetVertex(!inXDirection);
-            if (vertex.HasPreceedingVertex()) {
+            if (vertex.HasPrecedingVertex()) {
                 // Keeps parallel lines RelPosShiftValue apart when this vertex follows another.
                 shift = RelPosShiftValue ;
             } else {

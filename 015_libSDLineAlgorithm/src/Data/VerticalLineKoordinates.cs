@@ -2,7 +2,7 @@ using lib.SD.LineAlgorithm.Contracts;
 
 namespace lib.SD.LineAlgorithm.Data
 {
-  class VerticalLineKoordinates : IRectancleKoordinates
+  class VerticalLineKoordinates : IRectangleKoordinates
   {
     private readonly int _xPos;
     private readonly int _upperYPos;

@@ -73,7 +73,7 @@ namespace lib.SD.LineAlgorithm.Data
 
         #endregion
 
-        #region SearchpathCalulation
+        #region SearchpathCalculation
 
         /// <summary>
         /// Partnerlinien  in X-Richtung (Von links nach rechts)

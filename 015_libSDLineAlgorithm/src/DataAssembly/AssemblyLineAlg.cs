@@ -67,7 +67,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
         /// This is a travelsable hierarchiacal point lists, whereby 
         /// the diffent <see cref="AssemblyOutPort"/>s are at leaf nodes, but the columns
         /// are determined through those.
-        /// <see cref="DevideConnectionWrtTheHorizontalPositionOfItsOutVertex"/>
+        /// <see cref="DivideConnectionWrtTheHorizontalPositionOfItsOutVertex"/>
         /// </summary>
         SortedDictionary<double /*outKeyXPosition*/, SortedDictionary<double/*outKeyHeight*/, AssemblyOutPort>> _portDivisions
             = new SortedDictionary<double, SortedDictionary<double, AssemblyOutPort>>();
@@ -77,7 +77,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
         /// one OutPort is not conatined in another column,
         /// <see cref="AddConnection"/>
         /// </summary>
-        SortedDictionary<double /*outKeyXPosition*/, double/*inKeyXPosition*/> _forColumnConcistencyCheck
+        SortedDictionary<double /*outKeyXPosition*/, double/*inKeyXPosition*/> _forColumnConsistencyCheck
             = new SortedDictionary<double, double>();
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
         /// </summary>
         int[] _numberOfAboveOrEqualOutPorts;
         int[] _numberOfBelowOutPorts;
-        double[] _lineDistancePerCollumn;
+        double[] _lineDistancePerColumn;
 
         private ColumnTypeEnum _columnType = ColumnTypeEnum.ShowAllColumns;
 
@@ -118,10 +118,10 @@ namespace lib.SD.LineAlgorithm.DataAssembly
 
         /// <summary>
         /// This returns the exception instead of throwing it, and null means the connection passed.
-        /// It also registers the connection's column in _forColumnConcistencyCheck, so the result
+        /// It also registers the connection's column in _forColumnConsistencyCheck, so the result
         /// depends on the connections checked before it.
         /// </summary>
-        private CouldNotCalculateLinesException MakeConcistencyChecksForAddConnection(IConnectionForAssemblyLineAlg connection)
+        private CouldNotCalculateLinesException MakeConsistencyChecksForAddConnection(IConnectionForAssemblyLineAlg connection)
         {
             var outPortXPos = connection.GetItsOutPort().GetsItsCoordinate(true);
             var inPortXPos = connection.GetItsInPort().GetsItsCoordinate(true);
@@ -134,7 +134,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
             double columnRightPortXPosition;
             // A column is keyed by its out x. Every connection from the same out x must end at the
             // same in x.
-            if (_forColumnConcistencyCheck.TryGetValue(outPortXPos, out columnRightPortXPosition))
+            if (_forColumnConsistencyCheck.TryGetValue(outPortXPos, out columnRightPortXPosition))
             {
                 if (columnRightPortXPosition != inPortXPos)
                 {
@@ -144,7 +144,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
             else
             {
                 //check if there are any overlapping columns
-                foreach (var columnEntry in _forColumnConcistencyCheck)
+                foreach (var columnEntry in _forColumnConsistencyCheck)
                 {
                     // Columns are compared as closed intervals, so touching edges count as
                     // overlap. For example, [0,10] and [10,20] overlap, and [0,10] and [11,20] do
@@ -155,7 +155,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
                     }
                 }
                 // A column is registered only after it passes the overlap test.
-                _forColumnConcistencyCheck.Add(outPortXPos, inPortXPos);
+                _forColumnConsistencyCheck.Add(outPortXPos, inPortXPos);
             }
 
             foreach (var iConnectionForAssemblyLineAlg in _itsConnection)
@@ -206,7 +206,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
             CouldNotCalculateLinesException ex7 = null;
             foreach (var connection in _itsConnection)
             {
-                ex7 = MakeConcistencyChecksForAddConnection(connection);
+                ex7 = MakeConsistencyChecksForAddConnection(connection);
                 // The first failing connection stops the run, and no lines are written back for
                 // any connection.
                 if (ex7!=null)
@@ -216,7 +216,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
             }
             // The order of these steps matters. The counts need the divisions, the distances need
             // the counts, and the shifts and the write-back need the distances.
-            DevideConnectionWrtTheHorizontalPositionOfItsOutVertex();
+            DivideConnectionWrtTheHorizontalPositionOfItsOutVertex();
             DeterminePerOutPortTheirPositionBeingAboveRespBelowItsHighestInPort();
             DetermineTheVerticalLineDistance();
             LocateHorizontalConflicts();
@@ -226,7 +226,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
 
         private void ClearVariables()
         {
-            _forColumnConcistencyCheck.Clear();
+            _forColumnConsistencyCheck.Clear();
         }
 
         private void LocateHorizontalConflicts()
@@ -234,10 +234,10 @@ namespace lib.SD.LineAlgorithm.DataAssembly
             switch(AssemblyLineCalculationType)
             {
                 case AssemblyLineCalculationTypeEnum.UpRespDownLinesHaveSameHorizontalDistance:
-                    LocateHorizontalConflictsCalulationTypeDependent(MovePortAtOutPortAllUpRespDownHaveSameDistance, MovePortAtInPortAllUpRespDownHaveSameDistance);
+                    LocateHorizontalConflictsCalculationTypeDependent(MovePortAtOutPortAllUpRespDownHaveSameDistance, MovePortAtInPortAllUpRespDownHaveSameDistance);
                     break;
                 case AssemblyLineCalculationTypeEnum.AllVerticalLinesHaveSameHorizontalDistance:
-                    LocateHorizontalConflictsCalulationTypeDependent(MovePortAtOutPortRightBook, MovePortAtInPortRightBook);
+                    LocateHorizontalConflictsCalculationTypeDependent(MovePortAtOutPortRightBook, MovePortAtInPortRightBook);
                     break;
                 default:
                     Debug.Assert(false, "Tis calculation type of " + AssemblyLineCalculationType + " is not yet implemented.");
@@ -249,7 +249,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
         /// Columns are visited left to right. Even-indexed columns, starting with the first, use
         /// the out-port mover, and odd-indexed columns use the in-port mover.
         /// </summary>
-        private void LocateHorizontalConflictsCalulationTypeDependent(Action<AssemblyOutPort /*assemblyOutPort*/, AssemblyOutPort /*assemblyOutPortInner*/, double /*yPosInPort*/, int /*index*/> moveAtOutPortMethod, Action<AssemblyOutPort /*assemblyOutPort*/, AssemblyOutPort /*assemblyOutPortInner*/, IConnectionForAssemblyLineAlg /*connection*/, int /*index*/> moveAtInPortMethod)
+        private void LocateHorizontalConflictsCalculationTypeDependent(Action<AssemblyOutPort /*assemblyOutPort*/, AssemblyOutPort /*assemblyOutPortInner*/, double /*yPosInPort*/, int /*index*/> moveAtOutPortMethod, Action<AssemblyOutPort /*assemblyOutPort*/, AssemblyOutPort /*assemblyOutPortInner*/, IConnectionForAssemblyLineAlg /*connection*/, int /*index*/> moveAtInPortMethod)
         {
             AssemblyOutPort assemblyOutPort;
             bool isUpward = true;
@@ -330,7 +330,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
         {
             int i = 0;
             // One entry is made per column, in the same column order as the count arrays.
-            _lineDistancePerCollumn = new double[_portDivisions.Count];
+            _lineDistancePerColumn = new double[_portDivisions.Count];
             foreach (var entry in _portDivisions)
             {
                 // The column's port distance is taken from its out port with the lowest height
@@ -343,12 +343,12 @@ namespace lib.SD.LineAlgorithm.DataAssembly
                     case AssemblyLineCalculationTypeEnum.UpRespDownLinesHaveSameHorizontalDistance:
                         // With 2 above and -1 below, Max(3, 2) is 3, so a port distance of 12
                         // gives 12/4 = 3.
-                        _lineDistancePerCollumn[i] = portDistance / (1 + Math.Max(2 * _numberOfAboveOrEqualOutPorts[i] - 1, -2 * _numberOfBelowOutPorts[i]));
+                        _lineDistancePerColumn[i] = portDistance / (1 + Math.Max(2 * _numberOfAboveOrEqualOutPorts[i] - 1, -2 * _numberOfBelowOutPorts[i]));
                         break;
                     case AssemblyLineCalculationTypeEnum.AllVerticalLinesHaveSameHorizontalDistance:
                         // With 2 above and -1 below, the divisor is 1+2+1 = 4, so a port distance
                         // of 12 gives 3.
-                        _lineDistancePerCollumn[i] = portDistance / (1 + _numberOfAboveOrEqualOutPorts[i] - _numberOfBelowOutPorts[i]);
+                        _lineDistancePerColumn[i] = portDistance / (1 + _numberOfAboveOrEqualOutPorts[i] - _numberOfBelowOutPorts[i]);
                         break;
                     default:
                         Debug.Assert(false, "Tis calculation type of " + AssemblyLineCalculationType + " is not yet implemented.");
@@ -421,7 +421,7 @@ namespace lib.SD.LineAlgorithm.DataAssembly
         /// <summary>
         /// <see cref="_portDivisions"/>.
         /// </summary>
-        private void DevideConnectionWrtTheHorizontalPositionOfItsOutVertex()
+        private void DivideConnectionWrtTheHorizontalPositionOfItsOutVertex()
         {
             // The divisions are rebuilt from scratch on every call.
             _portDivisions.Clear();
@@ -470,13 +470,13 @@ namespace lib.SD.LineAlgorithm.DataAssembly
                     case AssemblyLineCalculationTypeEnum.UpRespDownLinesHaveSameHorizontalDistance:
                         foreach (var assemblyOutPort in entry.Value)
                         {
-                            assemblyOutPort.Value.WriteBackTheLinesAllUpRespDownHaveSameDistance(_lineDistancePerCollumn[index]);
+                            assemblyOutPort.Value.WriteBackTheLinesAllUpRespDownHaveSameDistance(_lineDistancePerColumn[index]);
                         }
                         break;
                     case AssemblyLineCalculationTypeEnum.AllVerticalLinesHaveSameHorizontalDistance:
                         foreach (var assemblyOutPort in entry.Value)
                         {
-                            assemblyOutPort.Value.WriteBackTheLinesRightBook(_lineDistancePerCollumn[index], _numberOfAboveOrEqualOutPorts[index], _numberOfBelowOutPorts[index], BookBackIsRight(index));
+                            assemblyOutPort.Value.WriteBackTheLinesRightBook(_lineDistancePerColumn[index], _numberOfAboveOrEqualOutPorts[index], _numberOfBelowOutPorts[index], BookBackIsRight(index));
                         }
                         break;
                     default:

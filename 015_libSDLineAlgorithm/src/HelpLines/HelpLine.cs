@@ -40,7 +40,7 @@ namespace lib.SD.LineAlgorithm.HelpLines
     double GetPosInklDirektionShift();
     ISubHelpLine GetSubHelpLine(IHelpLine uniquePortLineSource);
     IEnumerable<ISubHelpLine> GetSubHelpLines();
-    void SetMaximalDistanceBeforNeigbourOptimisation(int maxRelPos, DrawParameterContainer drawParameters);
+    void SetMaximalDistanceBeforeNeighbourOptimisation(int maxRelPos, DrawParameterContainer drawParameters);
     /// <summary>
     /// Returns the lower reachable coordinate.
     /// </summary>

@@ -22,8 +22,8 @@ namespace lib.SD.LineAlgorithm.HelpLines
         #region fields
         private int _itsArrayCoordinate;
         private List<ISubHelpLine> _itsSubHelpLines;
-        private double _maxHigherCoordinateBeforNeigbourOptimisation;
-        private double _minLowerCoordinateBeforNeigbourOptimisation;
+        private double _maxHigherCoordinateBeforeNeighbourOptimisation;
+        private double _minLowerCoordinateBeforeNeighbourOptimisation;
         #endregion fields
 
         public int Coordinate { get; private set; }
@@ -190,32 +190,32 @@ namespace lib.SD.LineAlgorithm.HelpLines
             _itsSubHelpLines.AddRange(newSubHelpLines);
         }
 
-        public void SetMaximalDistanceBeforNeigbourOptimisation(int maxRelPos, DrawParameterContainer drawParameters)
+        public void SetMaximalDistanceBeforeNeighbourOptimisation(int maxRelPos, DrawParameterContainer drawParameters)
         {
             // Works out how far the line can reach before neighbour optimisation; low lines reach
             // only downward, high lines only upward.
             switch (this.Direction)
             {
                 case EHelpLineDirectionType.low: // portshift by dir
-                    _maxHigherCoordinateBeforNeigbourOptimisation = this.Coordinate;
-                    _minLowerCoordinateBeforNeigbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * (maxRelPos - 1);
+                    _maxHigherCoordinateBeforeNeighbourOptimisation = this.Coordinate;
+                    _minLowerCoordinateBeforeNeighbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * (maxRelPos - 1);
                     break;
                 case EHelpLineDirectionType.high:
-                    _maxHigherCoordinateBeforNeigbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * (maxRelPos + 1);
-                    _minLowerCoordinateBeforNeigbourOptimisation = this.Coordinate;
+                    _maxHigherCoordinateBeforeNeighbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * (maxRelPos + 1);
+                    _minLowerCoordinateBeforeNeighbourOptimisation = this.Coordinate;
                     break;
                 case EHelpLineDirectionType.both:
                     // A both line without relative positions cannot move in either direction.
                     if (maxRelPos == 0)
                     {
-                        _maxHigherCoordinateBeforNeigbourOptimisation = this.Coordinate;
-                        _minLowerCoordinateBeforNeigbourOptimisation = this.Coordinate;
+                        _maxHigherCoordinateBeforeNeighbourOptimisation = this.Coordinate;
+                        _minLowerCoordinateBeforeNeighbourOptimisation = this.Coordinate;
                     }
                     else
                     {
                         Debug.Assert(maxRelPos == 4 || maxRelPos == 2);
-                        _maxHigherCoordinateBeforNeigbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * (maxRelPos + 1);
-                        _minLowerCoordinateBeforNeigbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * 1;
+                        _maxHigherCoordinateBeforeNeighbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * (maxRelPos + 1);
+                        _minLowerCoordinateBeforeNeighbourOptimisation = this.Coordinate + drawParameters.MoveDistance + drawParameters.Factor * 1;
                     }
                     break;
                 default:
@@ -226,12 +226,12 @@ namespace lib.SD.LineAlgorithm.HelpLines
 
         public double GetLowerReachableCoordinate()
         {
-            return _minLowerCoordinateBeforNeigbourOptimisation;
+            return _minLowerCoordinateBeforeNeighbourOptimisation;
         }
 
         public double GetHigherReachableCoordinate()
         {
-            return _maxHigherCoordinateBeforNeigbourOptimisation;
+            return _maxHigherCoordinateBeforeNeighbourOptimisation;
         }
 
         public override string ToString()

@@ -8,7 +8,7 @@ namespace lib.SD.LineAlgorithm.HelpLines
         /// The set returns the instance it already holds when an equal line exists, so callers must
         /// use the returned line and not the new one.
         /// </summary>
-        public static IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaing<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
+        public static IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaining<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
         {
             IHelpLine helpLine = new HelpLineForNonOverlapping(directionType, linePos);
             helpLine = lineSet.Add(helpLine);

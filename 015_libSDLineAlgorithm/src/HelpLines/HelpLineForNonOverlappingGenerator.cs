@@ -9,7 +9,7 @@ namespace lib.SD.LineAlgorithm.HelpLines
     /// </summary>
     class HelpLineForNonOverlappingGenerator : IHelpLineGenerator
     {
-        public IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaing<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
+        public IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaining<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
         {
             return HelpLines.HelpLineForNonOverlapping.GenerateNewHelpLine(lineSet, directionType, linePos);
         }

@@ -8,7 +8,7 @@ namespace lib.SD.LineAlgorithm.HelpLines
         /// The set returns the line it already holds when an equal one exists, so callers must use
         /// the return value.
         /// </summary>
-        public static IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaing<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
+        public static IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaining<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
         {
             IHelpLine helpLine = new HelpLineForOverlapping(directionType, linePos);
             helpLine = lineSet.Add(helpLine);

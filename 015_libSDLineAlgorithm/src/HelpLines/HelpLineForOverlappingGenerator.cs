@@ -10,7 +10,7 @@ namespace lib.SD.LineAlgorithm.HelpLines
     /// </summary>
     class HelpLineForOverlappingGenerator : IHelpLineGenerator
     {
-        public IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaing<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
+        public IHelpLine GenerateNewHelpLine(HashSetWhereAddReturnsContaining<IHelpLine> lineSet, EHelpLineDirectionType directionType, int linePos)
         {
            return HelpLineForOverlapping.GenerateNewHelpLine(lineSet, directionType, linePos);
         }

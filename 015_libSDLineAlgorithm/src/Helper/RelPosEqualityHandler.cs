@@ -94,7 +94,7 @@ namespace lib.SD.LineAlgorithm.Helper
         {
           queueOfSets[i].ForDebugCheckEquality();
         }
-        foreach (SameRelPosSet childOfCurrentSet in queueOfSets[index].GetChildreen())
+        foreach (SameRelPosSet childOfCurrentSet in queueOfSets[index].GetChildren())
         { // Children of current relPosSet which may call MakeEqual() now.
           independentSets.Add(childOfCurrentSet);
           // A child is queued only once its last parent has been processed, so it is handled after

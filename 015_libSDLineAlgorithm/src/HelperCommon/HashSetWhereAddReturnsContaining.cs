@@ -7,7 +7,7 @@ namespace lib.SD.LineAlgorithm.HelperCommon
   /// Add returns the instance already stored when an equal item exists, so equal items are shared
   /// as one instance.
   /// </summary>
-  class HashSetWhereAddReturnsContaing<T>
+  class HashSetWhereAddReturnsContaining<T>
   {
     private Dictionary<T, T> _itsHashTable = new Dictionary<T, T>();
     public T Add(T item)
