@@ -232,14 +232,14 @@ namespace NessyFE.EncoderUI.BL
                 value = Resources.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_Revolutions;
             }
 
-            ulong greatestCommonDemoninator = Euclid.GreatestCommonDemoninator(ppnError, ptnError);
+            ulong greatestCommonDivisor = Euclid.GreatestCommonDemoninator(ppnError, ptnError);
 
             // The GCD is zero only when both values are zero. Skipping the division then avoids a
             // divide-by-zero, and the row shows 0 : 0.
-            if (greatestCommonDemoninator != 0)
+            if (greatestCommonDivisor != 0)
             {
-                ppnError /= greatestCommonDemoninator;
-                ptnError /= greatestCommonDemoninator;
+                ppnError /= greatestCommonDivisor;
+                ptnError /= greatestCommonDivisor;
             }
 
             string format = Resources.cl3DorrerenFunctionElementsEncoderUIReportConfigPage_Scaling;

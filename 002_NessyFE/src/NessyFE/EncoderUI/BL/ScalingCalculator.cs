@@ -101,11 +101,11 @@ namespace NessyFE.EncoderUI.BL
             // Anything larger throws OverflowException instead of wrapping.
             ulong numeratorTimesMultiplier = checked(numeratorMultiplier * userPosNumerator); // 'checked' cares about OverflowExceptions.
 
-            ulong greatestCommonDemoninator = Dorreren.FE.Common.BL.Euclid.GreatestCommonDemoninator(numeratorTimesMultiplier, userPosDenominator);
+            ulong greatestCommonDivisor = Dorreren.FE.Common.BL.Euclid.GreatestCommonDemoninator(numeratorTimesMultiplier, userPosDenominator);
             // The GCD is zero only when both inputs are zero. Both results are then 0, which
             // passes the 16-bit checks.
-            ulong shortenedPosNumerator = greatestCommonDemoninator != 0 ? numeratorTimesMultiplier / greatestCommonDemoninator : 0;
-            ulong shortenedPosDenominator = greatestCommonDemoninator != 0 ? userPosDenominator / greatestCommonDemoninator : 0;
+            ulong shortenedPosNumerator = greatestCommonDivisor != 0 ? numeratorTimesMultiplier / greatestCommonDivisor : 0;
+            ulong shortenedPosDenominator = greatestCommonDivisor != 0 ? userPosDenominator / greatestCommonDivisor : 0;
 
             // Reduction shrinks the fraction as far as possible. Example: rotation with 1:3 gives
             // 30000:3, which reduces to 10000:1 and fits.

@@ -185,9 +185,9 @@ namespace NessyFE.EncoderUI.BL
             var oldValue = ((double)data.OldValue);
             var newValue = ((double)data.NewValue);
 
-            var newschortet = _motion.ToNormalizedRoundedPositionValue(newValue);
+            var normalizedNewValue = _motion.ToNormalizedRoundedPositionValue(newValue);
 
-            var refPosEncodeRaw = RoundIncrementValue(CalculateRefPosEncodeRaw(newschortet));
+            var refPosEncodeRaw = RoundIncrementValue(CalculateRefPosEncodeRaw(normalizedNewValue));
 
             // Increment the increment if teachspeedpositionvalue and refpospencoderaw are the same,
             // so that a change to teachspeedpositionvalue is detected.
