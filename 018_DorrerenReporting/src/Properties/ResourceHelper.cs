@@ -344,9 +344,9 @@ namespace Dorreren.Reporting.Properties
         [Conditional("DEBUG")]
         public static void AssertValidResourceId(string resourceId)
         {
-            foreach (var availlableResourceId in ResourceIds.AvailableResourceIds)
+            foreach (var availableResourceId in ResourceIds.AvailableResourceIds)
             {
-                if (resourceId == availlableResourceId)
+                if (resourceId == availableResourceId)
                 {
                     return;
                 }
