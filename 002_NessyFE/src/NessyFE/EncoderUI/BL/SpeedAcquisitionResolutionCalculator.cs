@@ -142,8 +142,7 @@ namespace NessyFE.EncoderUI.BL
         {
             Debug.Assert(denominator != 0, "Division by zero.");
 
-            double result = numerator / denominator;
-            return result;
+            return numerator / denominator;
         }
 
         #endregion Floating Point methods

@@ -58,8 +58,7 @@ namespace NessyFE.EncoderUI.BL
             // how to convert from a userUnit to an internal multiplication factor into the unit UsrUnitsPerSec.
             var multi = GetSpeedMultiplicator(userUnit, true);
             // convert userValue into UsrUnitsPerSec
-            var result = (decimal) userValue*multi.Numerator/multi.Denominator;
-            return result;
+            return (decimal) userValue*multi.Numerator/multi.Denominator;
         }
 
         /// <summary>
@@ -71,8 +70,7 @@ namespace NessyFE.EncoderUI.BL
             // how to convert from a userUnit to an internal multiplication factor into the unit UsrUnitsPerSec.
             var multi = GetSpeedMultiplicator(userUnit, false);
             // convert userValue into INTUnitsPerSec
-            var result = (decimal) configValue*multi.Numerator/multi.Denominator;
-            return result;
+            return (decimal) configValue*multi.Numerator/multi.Denominator;
         }
 
         /// <summary>
