@@ -13,8 +13,7 @@ namespace lib.ResourceManagement
         {
             // Reads "{name}.Binaries[.{culture}].resources". Unlike the strings container, ids
             // here are case-sensitive.
-            var resourceManager = new FileBasedResourceManager(resourcePackageName + ".Binaries", baseDirectory);
-            return resourceManager;
+            return new FileBasedResourceManager(resourcePackageName + ".Binaries", baseDirectory);
         }
     }
 }

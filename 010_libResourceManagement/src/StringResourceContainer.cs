@@ -13,8 +13,7 @@ namespace lib.ResourceManagement
         {
             // Reads "{name}.Strings.resources" and "{name}.Strings.{culture}.resources", and looks
             // ids up case-insensitively.
-            var resourceManager = new FileBasedResourceManager(resourcePackageName + ".Strings", baseDirectory) {IgnoreCase = true};
-            return resourceManager;
+            return new FileBasedResourceManager(resourcePackageName + ".Strings", baseDirectory) {IgnoreCase = true};
         }
     }
 }
