@@ -65,8 +65,7 @@ namespace lib.SD.LineAlgorithm.DataCommon
             // The directory is never created here, so logging happens only if
             // C:\Temp\LogicLineAlgLogs already exists.
             if (Directory.Exists(logicLineAlgorithmLogDirectoryPath)==false) return null;
-            var path = Path.Combine(logicLineAlgorithmLogDirectoryPath, "DebugLog_ForLineAlg.txt");
-            return path;
+            return Path.Combine(logicLineAlgorithmLogDirectoryPath, "DebugLog_ForLineAlg.txt");
         }
         #endregion protected-ForDebug functions
     }
