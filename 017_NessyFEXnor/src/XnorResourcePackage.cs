@@ -12,8 +12,7 @@ namespace NessyFE.Xnor
         {
             var assemblyLocation = Assembly.GetExecutingAssembly().Location;
             var asmPath = Path.GetDirectoryName(assemblyLocation);
-            var lrp = ResourcePackageRepository.GetResourcePackage(Path.Combine(asmPath, "Resources"), "FE_00005");
-            return lrp;
+            return ResourcePackageRepository.GetResourcePackage(Path.Combine(asmPath, "Resources"), "FE_00005");
         }
 
         /// <summary>
