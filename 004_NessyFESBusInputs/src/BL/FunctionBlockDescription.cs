@@ -17,7 +17,7 @@ namespace NessyFE.SBusInputs.BL
             _fbInfo = new FunctionBlockInfo();
             // Only the major and minor parts of the element's version go into the revision, cast
             // to int because System.Version takes int components.
-            _fbInfo.Revision = new System.Version((int)FunctionElement.Version.Major, (int)FunctionElement.Version.Minor);
+            _fbInfo.Revision = new System.Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
             _fbInfo.SFB_ID = FunctionElement.FunctionId;
             // The icon is loaded once, at construction.
             _fbInfo.Icon = LoadIcon("SBusInputs.png");
