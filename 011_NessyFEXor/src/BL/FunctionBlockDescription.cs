@@ -55,15 +55,15 @@ namespace NessyFE.Xor.BL
         {
             get
             {
-                var tmp = XorResourcePackage.Resources.Strings;
+                var stringsRP = XorResourcePackage.Resources.Strings;
 
                 var fbInOut = base.DefaultInputOutput;
                 // The indices assume the base lists inputs in the order of NfxorFE.GetInputs, that
                 // is Input1 then Input2, and the single output at index 0. Reordering those yields
                 // swaps these descriptions.
-                fbInOut.Inputs[0].InOutDescription = tmp.cl0NessyFunctionElementsXorIn1;
-                fbInOut.Inputs[1].InOutDescription = tmp.cl0NessyFunctionElementsXorIn2;
-                fbInOut.Outputs[0].InOutDescription = tmp.cl0NessyFunctionElementsXorOut1;
+                fbInOut.Inputs[0].InOutDescription = stringsRP.cl0NessyFunctionElementsXorIn1;
+                fbInOut.Inputs[1].InOutDescription = stringsRP.cl0NessyFunctionElementsXorIn2;
+                fbInOut.Outputs[0].InOutDescription = stringsRP.cl0NessyFunctionElementsXorOut1;
                 return fbInOut;
             }
         }
