@@ -32,62 +32,62 @@ namespace NessyFE.EncoderUI.BL
         private void CheckPositionRange(List<EncoderUIDataError> errors)
         {
             if (!FirstBitPosIsValid(_encoderFE)) {
-                var tpie = new InvalidParameterException("First bit position invalid! Tool_NF13005_V2_00046.", InvalidParameter.FirstBitPosIsInvalid);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("First bit position invalid! Tool_NF13005_V2_00046.", InvalidParameter.FirstBitPosIsInvalid);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
 
             if (!FirstRepeatedBitPosIsValid(_encoderFE)) {
-                var tpie = new InvalidParameterException("First repeated bit position invalid! Tool_NF13005_V2_00047.", InvalidParameter.FirstRepeatedBitPosIsInvalid);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("First repeated bit position invalid! Tool_NF13005_V2_00047.", InvalidParameter.FirstRepeatedBitPosIsInvalid);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
 
             if (!MaxIncSmallerPosDataIsValid(_encoderFE)) {
-                var tpie = new InvalidParameterException("Max Encoder Increments has to be smaller than Position Data!", InvalidParameter.MaxEncoderIncrementsNotSmallerPosData);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("Max Encoder Increments has to be smaller than Position Data!", InvalidParameter.MaxEncoderIncrementsNotSmallerPosData);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
 
             if (!RefPosEncodeRawIsValid(_encoderFE)) {
-                var tpie = new InvalidParameterException("RefPosEncodeRawIsValid invalid!", InvalidParameter.RefPosEncodeRawIsInvalid);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("RefPosEncodeRawIsValid invalid!", InvalidParameter.RefPosEncodeRawIsInvalid);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
 
             if (RefPosEncodeRawIsSmallerThanOffset(_encoderFE)) {
-                var tpie = new InvalidParameterException("RefPosEncodeRawIsValid is smaller than position offset!", InvalidParameter.RefPosEncodeRawIsSmallerPosOffset);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("RefPosEncodeRawIsValid is smaller than position offset!", InvalidParameter.RefPosEncodeRawIsSmallerPosOffset);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
 
             if (!IsMaxSpeedJumpValid(_encoderFE)) {
-                var tpie = new InvalidParameterException("MaxSpeedJump invalid!", InvalidParameter.MaxSpeedJumpIsInvalid);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("MaxSpeedJump invalid!", InvalidParameter.MaxSpeedJumpIsInvalid);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
 
             // The remaining wrap-around checks run only when the offset is consistent with the
             // period, so one bad offset does not cause several follow-on errors.
             if (!WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod(_encoderFE)) {
-                var tpie = new InvalidParameterException("WrapAround offset and period are invalid!", InvalidParameter.WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod);
-                errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                var exception = new InvalidParameterException("WrapAround offset and period are invalid!", InvalidParameter.WrapAroundOffsetIsSmallerOrEqualToWrapAroundPeriod);
+                errors.Add(EncoderUIDataError.ForConfigParam(exception));
             }
             else {
                 if (!WrapAroundPeriodIncrementIsInteger(_encoderFE)) {
-                    var tpie = new InvalidParameterException("Increment value of Wrap Around Period is not an integer value!", InvalidParameter.WrapAroundPeriodIsNoIntValue);
-                    errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                    var exception = new InvalidParameterException("Increment value of Wrap Around Period is not an integer value!", InvalidParameter.WrapAroundPeriodIsNoIntValue);
+                    errors.Add(EncoderUIDataError.ForConfigParam(exception));
                 }
 
                 if (!OffsetPlusWrapAroundPeriodIsValid(_encoderFE)) {
-                    var tpie = new InvalidParameterException("Wrap Around Period + Offset is to high! Please decrease one value.", InvalidParameter.WrapAroundPeriodPlusOffsetTooHigh);
-                    errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                    var exception = new InvalidParameterException("Wrap Around Period + Offset is to high! Please decrease one value.", InvalidParameter.WrapAroundPeriodPlusOffsetTooHigh);
+                    errors.Add(EncoderUIDataError.ForConfigParam(exception));
                 }
 
                 if (!MachineOffsetIsValid(_encoderFE)) {
-                    var tpie = new InvalidParameterException("Machine Offset value is invalid!", InvalidParameter.MachineOffset);
-                    errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                    var exception = new InvalidParameterException("Machine Offset value is invalid!", InvalidParameter.MachineOffset);
+                    errors.Add(EncoderUIDataError.ForConfigParam(exception));
                 }
 
                 // Two conditions share one error: the scaled range must be a whole multiple of the
                 // period, and the period in increments must fit into the counter range.
                 if (!MaxIncMultipleOfWrapAroundPeriodIsValid(_encoderFE) || !WrapAroundPeriodIsValid(_encoderFE)) {
-                    var tpie = new InvalidParameterException("Max Encoder Increments has to be a multiple of Wrap Around Period!", InvalidParameter.MaxEncoderIncrements);
-                    errors.Add(EncoderUIDataError.ForConfigParam(tpie));
+                    var exception = new InvalidParameterException("Max Encoder Increments has to be a multiple of Wrap Around Period!", InvalidParameter.MaxEncoderIncrements);
+                    errors.Add(EncoderUIDataError.ForConfigParam(exception));
                 }
             }
         }
