@@ -7,7 +7,6 @@ using lib.WpfExtensions.Core.Data;
 using Dorreren.FE.Common.BL;
 using Dorreren.FE.Interfaces;
 using NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks;
-using NessyFE.EasyApps.EasyApplications.StationaryMachine.TODO;
 using NessyFE.EasyApps.Annotations;
 using NessyFE.EasyAppStationaryMachine;
 using Norvatec.Nessy.Misc.Utils;

@@ -1,4 +1,4 @@
-namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.TODO
+namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
 {
     /// <summary>
     /// The messages the speed monitoring page sets on its fields: the texts of the speed monitoring footer for the
