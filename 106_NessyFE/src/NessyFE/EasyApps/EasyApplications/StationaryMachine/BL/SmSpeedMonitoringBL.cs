@@ -356,7 +356,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
                 if (ReducedSpeed2.Errors.IsValid)
                 {
                     ReducedSpeed2.Warnings.Set(new UIDataError(
-                        new Exception(PlausiErrorTexts.TextReducedSpeed2IsValid)));
+                        new Exception(PlausiErrorTexts.TextReducedSpeed2IsNotValid)));
                 }
             }
 

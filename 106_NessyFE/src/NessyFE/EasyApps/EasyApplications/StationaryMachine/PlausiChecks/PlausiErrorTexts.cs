@@ -24,7 +24,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
         public static string TextReducedSpeed2IsCloseToMaxSpeed => Strings.cl0EasyApp_StationaryMachine_SpeedMonitoringFooterReducedSpeedToCloseToMaxSpeed;
 
         /// <summary>Reduced speed not valid for the speed acquisition resolution.</summary>
-        public static string TextReducedSpeed2IsValid => Strings.cl0EasyApp_StationaryMachine_SpeedMonitoringFooterReducedSpeedInvalid;
+        public static string TextReducedSpeed2IsNotValid => Strings.cl0EasyApp_StationaryMachine_SpeedMonitoringFooterReducedSpeedInvalid;
 
         /// <summary>Reduced speed below the speed acquisition resolution.</summary>
         public static string TextReducedSpeed2OverlappingWithSAcq => Strings.cl0EasyApp_StationaryMachine_SpeedMonitoringFooterReducedSpeedIsSmallerSpeedAcquistionResolution;
