@@ -44,7 +44,6 @@ namespace NessyFE.EasyApps.EasyApplications.BaseApp
             // the dialog does not change the original directly.
             if (functionBlockGroup != null)
             {
-                // Fix Bug #92798
                 functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI =
                     ((ICloneable)functionBlockGroup.FunctionBlockConfiguration.FunctionElementRI).Clone();
                 configDialog.MetaFe =
