@@ -50,43 +50,43 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
         /// </summary>
         public static bool MotionTypeMatchesEncoder(EasyAppStationaryMachineFE fe)
         {
-            bool flag = true;
+            bool motionTypeMatches = true;
             // An input whose connected encoder is None is not checked, so its speed unit may be
             // anything.
             if (fe.Parameters.ConnectedEncoder1.Value != EasyAppStationaryMachineType.GlbUI_ParametersConnectedEncoder1Values.None)
             {
-                // A speed unit not listed below leaves flag unchanged, so it counts as matching.
+                // A speed unit not listed below leaves motionTypeMatches unchanged, so it counts as matching.
                 switch (fe.MotionIn1.SpeedUnit.Value)
                 {
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MmPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.ft_per_s:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.dam_per_s:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.CmPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.DegPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.radiansPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.RotPerMinute:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                 }
             }
 
             // Return early so that a mismatch on input 1 is not overwritten by a match on input 2.
-            if (!flag)
+            if (!motionTypeMatches)
             {
                 return false;
             }
@@ -98,32 +98,32 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
                 switch (fe.MotionIn2.SpeedUnit.Value)
                 {
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MmPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.MPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.ft_per_s:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.dam_per_s:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.CmPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Linear;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.DegPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.radiansPerSecond:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                     case DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues.RotPerMinute:
-                        flag = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
+                        motionTypeMatches = fe.Parameters.MotionType.Value == EasyAppStationaryMachineType.GlbUI_ParametersMotionTypeValues.Rotatory;
                         break;
                 }
             }
-            return flag;
+            return motionTypeMatches;
         }
 
         /// <summary>
