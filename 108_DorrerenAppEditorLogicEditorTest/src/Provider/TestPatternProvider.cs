@@ -429,8 +429,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
 
         public int GetTestPatternCycleCount()
         {
-            var res = _stimuliPattern.TestPatternData.GetTestPatternCycleCount(EditorAreaSettings.ProcessorCyclusInMs);
-            return res;
+            return _stimuliPattern.TestPatternData.GetTestPatternCycleCount(EditorAreaSettings.ProcessorCyclusInMs);
         }
 
         public IDictionary<int, string> GetPatternValueNameList(int valueTypeId, bool createLinkIdIfNotExisting)
