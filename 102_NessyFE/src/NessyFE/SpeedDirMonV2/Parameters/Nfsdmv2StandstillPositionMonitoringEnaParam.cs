@@ -18,8 +18,8 @@ namespace NessyFE.SpeedDirMonV2.Parameters
             Name = @"StandstillPositionMonitoringEna";
             Description = @"Activates the Monitoring of the 'standstill' by position";
             TypeId = TypeIdValue;
-            DefaultValue = (bool)true;
-            Value = (bool)true;
+            DefaultValue = true;
+            Value = true;
             _impl = new FEParameterImpl(this);
         }
 
