@@ -107,7 +107,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
 
         public void Save(String path)
         {
-            CsvWriter.WriteToCsv(TestPatternData, path, ";");
+            CsvWriter.WriteToCsv(TestPatternData, path, TestPatternConstants.ConstCsvDelimiter);
         }
 
         public void Load(String path)
@@ -115,7 +115,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
             // The current row is reset before reading, so that stepping resumes after the header
             // rows of the loaded data.
             TestPatternData.CurrentRow = TestPatternExtensions.RowHeaderCount;
-            CsvReader.ReadFromCsv(TestPatternData, path, ";");
+            CsvReader.ReadFromCsv(TestPatternData, path, TestPatternConstants.ConstCsvDelimiter);
         }
 
         public void ResetDataTable()

@@ -35,7 +35,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
             if (dataTable == null)
                 return;
 
-            dataTable.Rows.Add(new object[] { "Link ID" });
+            dataTable.Rows.Add(new object[] { TestPatternConstants.ConstLinkId });
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
                 return;
 
             // The two leading cells reserve the Cycles and Time columns.
-            var feNameRow = new List<object> { "FE Name", "" };
-            var feIdRow = new List<object> { "FE ID", "" };
+            var feNameRow = new List<object> { TestPatternConstants.ConstFeName, "" };
+            var feIdRow = new List<object> { TestPatternConstants.ConstFeId, "" };
 
             if (blockListProvider != null)
             {
@@ -145,8 +145,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
             if (dataTable == null)
                 return;
 
-            var diagNameRow = new List<object> { "Diag Name", "" };
-            var checkTimeRow = new List<object> { "Check Time", "" };
+            var diagNameRow = new List<object> { TestPatternConstants.ConstDiagnosisName, "" };
+            var checkTimeRow = new List<object> { TestPatternConstants.ConstCheckTime, "" };
 
             if (blockListProvider != null)
             {
@@ -182,8 +182,8 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern
             if (dataTable == null)
                 return;
 
-            var outputNameRow = new List<object> { "Out Name", "" };
-            var typeRow = new List<object> { "Cycles", "Time" };
+            var outputNameRow = new List<object> { TestPatternConstants.ConstOutName, "" };
+            var typeRow = new List<object> { TestPatternConstants.ConstCycles, TestPatternConstants.ConstTime };
 
             if (blockListProvider != null)
             {
