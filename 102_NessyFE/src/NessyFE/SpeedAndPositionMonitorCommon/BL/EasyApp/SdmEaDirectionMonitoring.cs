@@ -61,9 +61,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 
         private void CommitInputForwardEnable()
         {
-            // The buffered value is read at fixed index 2 while the getters use ForwardEna.Offset;
-            // the two agree only when that offset is 2.
-            _tempInOuts.Inputs[_fe.ForwardEna.Offset].Activated = _tempInOuts.BufferedInputs[2].Activated;
+            // The buffered value is read at the fixed ForwardDirection pin (2) while the getters use
+            // ForwardEna.Offset; the two agree only when that offset is 2.
+            _tempInOuts.Inputs[_fe.ForwardEna.Offset].Activated = _tempInOuts.BufferedInputs[(int)InModuleInputs.ForwardDirection].Activated;
             // Raises the change event, which in turn refreshes both fields through the handler
             // above.
             _tempInOuts.SetInOutParamterChanged();
@@ -81,8 +81,8 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
 
         private void CommitInputBackwardEnable()
         {
-            // Fixed index 3 here likewise matches BackwardEna.Offset only when that offset is 3.
-            _tempInOuts.Inputs[_fe.BackwardEna.Offset].Activated = _tempInOuts.BufferedInputs[3].Activated;
+            // The fixed BackwardDirection pin (3) here likewise matches BackwardEna.Offset only when that offset is 3.
+            _tempInOuts.Inputs[_fe.BackwardEna.Offset].Activated = _tempInOuts.BufferedInputs[(int)InModuleInputs.BackwardDirection].Activated;
             _tempInOuts.SetInOutParamterChanged();
         }
 

@@ -208,9 +208,9 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.EasyApp
         private void CommitSpeedEnableInput()
         {
             
-            // The target is picked with SpeedEnableID.Offset, but the value is read from buffered
-            // input 4.
-            _tempInOuts.Inputs[_fe.SpeedEnableID.Offset].Activated = _tempInOuts.BufferedInputs[4].Activated;
+            // The target is picked with SpeedEnableID.Offset, but the value is read from the fixed
+            // buffered InputSpeedEnable pin (4).
+            _tempInOuts.Inputs[_fe.SpeedEnableID.Offset].Activated = _tempInOuts.BufferedInputs[(int)InModuleInputs.InputSpeedEnable].Activated;
             // Raising the changed event makes listeners, including this class, refresh the
             // speed-enable row.
             _tempInOuts.SetInOutParamterChanged();
