@@ -77,7 +77,7 @@ namespace NessyFE.EasyApps.Tests
         public void AutomaticErrorResetPage_SwitchedOff_TheResetTypeIsWithout()
         {
             var fe = Machine(EasyAppHost.Load());
-            var page = new SmMachineParSmAutomaticErrorResetBL(fe);
+            var page = new SmAutomaticErrorResetBL(fe);
 
             page.ErrorResetModeEnabled.Value = true;
             page.ErrorResetModeIndependentFromAbsoluteSpeed.Value = true;

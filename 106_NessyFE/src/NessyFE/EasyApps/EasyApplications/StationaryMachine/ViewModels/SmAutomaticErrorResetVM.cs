@@ -25,7 +25,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
 		/// <summary>
 		/// Holds every setting on this page; only ErrorResetModeWithout gets a handler here.
 		/// </summary>
-		private readonly SmMachineParSmAutomaticErrorResetBL _autoResetBL;
+		private readonly SmAutomaticErrorResetBL _autoResetBL;
 
 		private string _toolTipHeadImage;
 		#endregion
@@ -38,7 +38,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
 		public SmAutomaticErrorResetVM(EasyAppStationaryMachineFE appStationaryMachineFE)
 					: base(EasyAppsResourcePackage.Resources)
 		{
-			_autoResetBL = new SmMachineParSmAutomaticErrorResetBL(appStationaryMachineFE);
+			_autoResetBL = new SmAutomaticErrorResetBL(appStationaryMachineFE);
 			// WarningVisibility depends on ErrorResetModeWithout, so a change there must be raised
 			// as a change of WarningVisibility; the handler is removed in Dispose.
 			_autoResetBL.ErrorResetModeWithout.PropertyChanged += OnErrorResetModeWithoutOnPropertyChanged;

@@ -7,14 +7,14 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
     /// <summary>
     ///  Business logic for applications that are used with a stationary machine.
     /// </summary>
-    internal sealed class SmMachineParSmAutomaticErrorResetBL
+    internal sealed class SmAutomaticErrorResetBL
     {
         private readonly EasyAppStationaryMachineFE _appStationaryMachineFE;
 
         /// <summary>
         /// ctor
         /// </summary>
-        public SmMachineParSmAutomaticErrorResetBL(EasyAppStationaryMachineFE appStationaryMachineFE)
+        public SmAutomaticErrorResetBL(EasyAppStationaryMachineFE appStationaryMachineFE)
         {
             _appStationaryMachineFE = appStationaryMachineFE;
 
