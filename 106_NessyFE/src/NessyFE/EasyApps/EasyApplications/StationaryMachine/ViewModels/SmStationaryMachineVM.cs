@@ -29,7 +29,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
 
         #region ctor
 
-        public SmStationaryMachineVM(EasyAppStationaryMachineFE stationaryMachineFE, SccFE sccFE, IFunctionBlockInOutParamter sccSccInOutParamter,
+        public SmStationaryMachineVM(EasyAppStationaryMachineFE stationaryMachineFE, SccFE sccFE, IFunctionBlockInOutParamter sccInOutParamter,
             SdmFE sdmeFE, IFunctionBlockInOutParamter sdmInOutParamter, SSFE ssFE, IFunctionBlockInOutParamter ssInOutParamter,
             IFunctionBlockInOutParamter boolToUnitInOutParameter, IFunctionBlockInOutParamter tempInOutUintToBool) : base(EasyAppsResourcePackage.Resources)
         {
@@ -37,7 +37,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
             // whenever the business logic reports a different encoder configuration.
             _showEncoderChangedDialog = true;
 
-            _smBl = new SmStationaryMachineBL(stationaryMachineFE, sccFE, sccSccInOutParamter,
+            _smBl = new SmStationaryMachineBL(stationaryMachineFE, sccFE, sccInOutParamter,
                 sdmeFE, sdmInOutParamter, ssFE, ssInOutParamter, boolToUnitInOutParameter, tempInOutUintToBool);
         }
 
