@@ -67,18 +67,18 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Factory
             _motion.Dispose();
         }
 
-        public IFunctionBlockConfigPage CreateStationaryMachinePage(SccFE sccFE, IFunctionBlockInOutParamter sccInOutParamter, SdmFE sdmeFE, IFunctionBlockInOutParamter sdmInOutParamter, SSFE ssFE, IFunctionBlockInOutParamter ssInOutParamter, IFunctionBlockInOutParamter boolToUnitInOutParameter, IFunctionBlockInOutParamter tempInOutUintToBool)
+        public IFunctionBlockConfigPage CreateStationaryMachinePage(SccFE sccFE, IFunctionBlockInOutParamter sccInOutParamter, SdmFE sdmFE, IFunctionBlockInOutParamter sdmInOutParamter, SSFE ssFE, IFunctionBlockInOutParamter ssInOutParamter, IFunctionBlockInOutParamter boolToUnitInOutParameter, IFunctionBlockInOutParamter tempInOutUintToBool)
         {
             // The stored names feed the ToolTipHeadImage of later pages. This method or
             // CreateAppParameterOverviewPage must run before those pages are created, or their
             // tooltip heads are null.
             _ssFEName = ssFE.Name;
             _sccFEName = sccFE.Name;
-            _sdmFEName = sdmeFE.Name;
+            _sdmFEName = sdmFE.Name;
 
             // Each call builds fresh footers with new BL instances, so footers are never shared
             // between pages.
-            return new SmStationaryMachineVM(_fe, sccFE, sccInOutParamter, sdmeFE, sdmInOutParamter, ssFE, ssInOutParamter, boolToUnitInOutParameter, tempInOutUintToBool)
+            return new SmStationaryMachineVM(_fe, sccFE, sccInOutParamter, sdmFE, sdmInOutParamter, ssFE, ssInOutParamter, boolToUnitInOutParameter, tempInOutUintToBool)
             {
                 MachineParameterFooter = new MachineParameterFooter(_fe),
                 EncoderFooter = new EncoderFooter(_fe),

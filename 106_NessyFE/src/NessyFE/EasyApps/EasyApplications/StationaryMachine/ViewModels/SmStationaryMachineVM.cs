@@ -30,7 +30,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         #region ctor
 
         public SmStationaryMachineVM(EasyAppStationaryMachineFE stationaryMachineFE, SccFE sccFE, IFunctionBlockInOutParamter sccInOutParamter,
-            SdmFE sdmeFE, IFunctionBlockInOutParamter sdmInOutParamter, SSFE ssFE, IFunctionBlockInOutParamter ssInOutParamter,
+            SdmFE sdmFE, IFunctionBlockInOutParamter sdmInOutParamter, SSFE ssFE, IFunctionBlockInOutParamter ssInOutParamter,
             IFunctionBlockInOutParamter boolToUnitInOutParameter, IFunctionBlockInOutParamter tempInOutUintToBool) : base(EasyAppsResourcePackage.Resources)
         {
             // The encoder-changed message starts enabled, so it appears on the first visit
@@ -38,7 +38,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
             _showEncoderChangedDialog = true;
 
             _smBl = new SmStationaryMachineBL(stationaryMachineFE, sccFE, sccInOutParamter,
-                sdmeFE, sdmInOutParamter, ssFE, ssInOutParamter, boolToUnitInOutParameter, tempInOutUintToBool);
+                sdmFE, sdmInOutParamter, ssFE, ssInOutParamter, boolToUnitInOutParameter, tempInOutUintToBool);
         }
 
         #endregion ctor
