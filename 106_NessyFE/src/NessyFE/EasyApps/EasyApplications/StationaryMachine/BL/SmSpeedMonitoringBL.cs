@@ -336,7 +336,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             }
 
             // Being too close to max speed gives only warnings, whatever the mode.
-            if (!PlausiCheckSpeedMonitoring.ReducedSpeed2ToCloseToMaxSpeed(_appStationaryMachineFE))
+            if (!PlausiCheckSpeedMonitoring.ReducedSpeed2NotTooCloseToMaxSpeed(_appStationaryMachineFE))
             {
                 if (ReducedSpeed2.Errors.IsValid)
                 {
@@ -363,7 +363,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // Unlike the other checks, a true result here means a conflict. In expert mode, if
             // there is no error yet, a warning is set and the method returns; otherwise an error
             // is set.
-            if (PlausiCheckSpeedMonitoring.ReducedSpeedSmallerSpAqcuisition(_appStationaryMachineFE))
+            if (PlausiCheckSpeedMonitoring.ReducedSpeedSmallerSpAcquisition(_appStationaryMachineFE))
             {
                 if (expertModeIsActive && ReducedSpeed2.Errors.IsValid)
                 {

@@ -95,7 +95,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
       }
 
       // Reduced speed > = speed acquisition resolution
-      if (PlausiCheckSpeedMonitoring.ReducedSpeedSmallerSpAqcuisition(_stationaryMachineFE))
+      if (PlausiCheckSpeedMonitoring.ReducedSpeedSmallerSpAcquisition(_stationaryMachineFE))
       {
         footerContentType = isExpertMode && footerContentType != Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error ? Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Warning : Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error;
         var str = stringRes.cl0EasyApp_StationaryMachine_SpeedMonitoringFooterReducedSpeedIsSmallerSpeedAcquistionResolution;
@@ -129,7 +129,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
       }
 
       // This check raises at least Warning even outside expert mode, but never Error on its own.
-      if (!PlausiCheckSpeedMonitoring.ReducedSpeed2ToCloseToMaxSpeed(_stationaryMachineFE))
+      if (!PlausiCheckSpeedMonitoring.ReducedSpeed2NotTooCloseToMaxSpeed(_stationaryMachineFE))
       {
         footerContentType = footerContentType != Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error ? Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Warning : Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.ContentFooterType.Error;
         var str = stringRes.cl0EasyApp_StationaryMachine_SpeedMonitoringFooterReducedSpeedToCloseToMaxSpeed;

@@ -43,7 +43,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
 
       // This helper returns true on the failing case, so unlike the other three checks it is not
       // negated.
-      if (!appStationaryMachineFE.Parameters.ExpertMode.Value && ReducedSpeedSmallerSpAqcuisition(appStationaryMachineFE))
+      if (!appStationaryMachineFE.Parameters.ExpertMode.Value && ReducedSpeedSmallerSpAcquisition(appStationaryMachineFE))
       {
         var error = new Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.FunctionBlockPlausibilityResultObject
         {
@@ -99,7 +99,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
     /// <summary>Check reduced speed > = speed acquisition resolution.</summary>
     /// <param name="appStationaryMachineFE">The app stationary machine FE.</param>
     /// <returns><c>true</c>, if the parameters are valid; otherwise, <c>false</c>.</returns>
-    public static bool ReducedSpeedSmallerSpAqcuisition(EasyAppStationaryMachineFE appStationaryMachineFE)
+    public static bool ReducedSpeedSmallerSpAcquisition(EasyAppStationaryMachineFE appStationaryMachineFE)
     {
       // True means invalid: e.g. resolution 10, reduced speed 4 returns true, while reduced speed
       // 0 returns false.
@@ -138,7 +138,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
     /// <summary>Check reduced speed 2 not too close to max speed</summary>
     /// <param name="appStationaryMachineFE">The app stationary machine FE.</param>
     /// <returns><c>true</c>, if the parameters are valid; otherwise, <c>false</c>.</returns>
-    public static bool ReducedSpeed2ToCloseToMaxSpeed(EasyAppStationaryMachineFE appStationaryMachineFE)
+    public static bool ReducedSpeed2NotTooCloseToMaxSpeed(EasyAppStationaryMachineFE appStationaryMachineFE)
     {
       var reducedSpeed = appStationaryMachineFE.Parameters.ReducedSpeed2.Value;
       var maxSpeed = appStationaryMachineFE.Parameters.MaxSpeed.Value;
