@@ -115,12 +115,10 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.PlausiChecks
       if ((appStationaryMachineFE.Parameters.ConnectedEncoder1.Value != GlbUI_ParametersConnectedEncoder1Values.None) || (appStationaryMachineFE.Parameters.ConnectedEncoder2.Value != GlbUI_ParametersConnectedEncoder2Values.None))
       {
         var reducedSpeed = appStationaryMachineFE.Parameters.ReducedSpeed2.Value;
-        // The variable named standstillSpeed holds the acquisition resolution, not the standstill
-        // speed.
-        var standstillSpeed = appStationaryMachineFE.Parameters.ConnectedSpeedAquesitionResolution.Value;
+        var speedAcquisitionResolution = appStationaryMachineFE.Parameters.ConnectedSpeedAquesitionResolution.Value;
         // Accepts 0 or values outside [resolution, 3*resolution): with resolution 10, 5 and 30
         // pass, 10 and 29 fail.
-        return (reducedSpeed == 0) || !(reducedSpeed >= standstillSpeed) || !(reducedSpeed < (3 * standstillSpeed));
+        return (reducedSpeed == 0) || !(reducedSpeed >= speedAcquisitionResolution) || !(reducedSpeed < (3 * speedAcquisitionResolution));
       }
 
       return true;
