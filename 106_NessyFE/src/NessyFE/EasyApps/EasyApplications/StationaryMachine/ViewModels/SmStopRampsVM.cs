@@ -23,10 +23,9 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
     {
         #region Fields
         /// <summary>
-        /// Although named for speed-limit transitions, this field holds the stop-ramp logic, and
-        /// every ramp property below reads from it.
+        /// The stop-ramp logic; every ramp property below reads from it.
         /// </summary>
-        private readonly SmStopRampsBL _speedLimitTransitionsBL;
+        private readonly SmStopRampsBL _stopRampsBL;
         private readonly SmReactionTimeBL _reactionTimeBL;
 
         private string _toolTipHeadImage;
@@ -37,17 +36,17 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         public SmStopRampsVM(EasyAppStationaryMachineFE appStationaryMachineFE)
             : base(EasyAppsResourcePackage.Resources)
         {
-            _speedLimitTransitionsBL = new SmStopRampsBL(appStationaryMachineFE);
+            _stopRampsBL = new SmStopRampsBL(appStationaryMachineFE);
 
             // Forwards business-logic changes so that derived ramp flags refresh; this handler is
             // removed again in Dispose.
-            _speedLimitTransitionsBL.PropertyChanged += NotifyPropertyChanged;
+            _stopRampsBL.PropertyChanged += NotifyPropertyChanged;
             _appStationaryMachineFE = appStationaryMachineFE;
             _reactionTimeBL = new SmReactionTimeBL(appStationaryMachineFE);
 
             // The footer reads from the same logic instance as the page, so both show the same
             // values.
-            FooterProvider = new StopRampsFooter(_speedLimitTransitionsBL, appStationaryMachineFE);
+            FooterProvider = new StopRampsFooter(_stopRampsBL, appStationaryMachineFE);
 
             // Images are built once here, so a later change of language or resources does not
             // redraw them.
@@ -83,8 +82,8 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         public override void Dispose()
         {
             base.Dispose();
-            _speedLimitTransitionsBL.PropertyChanged -= NotifyPropertyChanged;
-            _speedLimitTransitionsBL.Dispose();
+            _stopRampsBL.PropertyChanged -= NotifyPropertyChanged;
+            _stopRampsBL.Dispose();
         }
         #endregion Dispose
 
@@ -117,22 +116,22 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         /// The ramp properties expose the logic objects directly, so bindings edit the logic values
         /// without a copy in this class.
         /// </summary>
-        public IUIData RampCount => _speedLimitTransitionsBL.SlopeCount;
+        public IUIData RampCount => _stopRampsBL.SlopeCount;
 
-        public IUIData RampSpeed1 => _speedLimitTransitionsBL.SlopeSpeed1;
-        public IUIData RampSpeed2 => _speedLimitTransitionsBL.SlopeSpeed2;
-        public IUIData RampSpeed3 => _speedLimitTransitionsBL.SlopeSpeed3;
-        public IUIData RampSpeed4 => _speedLimitTransitionsBL.SlopeSpeed4;
+        public IUIData RampSpeed1 => _stopRampsBL.SlopeSpeed1;
+        public IUIData RampSpeed2 => _stopRampsBL.SlopeSpeed2;
+        public IUIData RampSpeed3 => _stopRampsBL.SlopeSpeed3;
+        public IUIData RampSpeed4 => _stopRampsBL.SlopeSpeed4;
 
-        public IUIData RampTime1 => _speedLimitTransitionsBL.SlopeTime1;
-        public IUIData RampTime2 => _speedLimitTransitionsBL.SlopeTime2;
-        public IUIData RampTime3 => _speedLimitTransitionsBL.SlopeTime3;
-        public IUIData RampTime4 => _speedLimitTransitionsBL.SlopeTime4;
+        public IUIData RampTime1 => _stopRampsBL.SlopeTime1;
+        public IUIData RampTime2 => _stopRampsBL.SlopeTime2;
+        public IUIData RampTime3 => _stopRampsBL.SlopeTime3;
+        public IUIData RampTime4 => _stopRampsBL.SlopeTime4;
 
-        public IUIData DecRampValue1 => _speedLimitTransitionsBL.BaseSlopeValue1;
-        public IUIData DecRampValue2 => _speedLimitTransitionsBL.BaseSlopeValue2;
-        public IUIData DecRampValue3 => _speedLimitTransitionsBL.BaseSlopeValue3;
-        public IUIData DecRampValue4 => _speedLimitTransitionsBL.BaseSlopeValue4;
+        public IUIData DecRampValue1 => _stopRampsBL.BaseSlopeValue1;
+        public IUIData DecRampValue2 => _stopRampsBL.BaseSlopeValue2;
+        public IUIData DecRampValue3 => _stopRampsBL.BaseSlopeValue3;
+        public IUIData DecRampValue4 => _stopRampsBL.BaseSlopeValue4;
 
         /// <summary>
         /// Each check box sets the ramp count rather than a flag of its own: ticking ramp N sets
@@ -142,32 +141,32 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         public bool EnableRamp1
         {
             get => IsRamp1Enabled;
-            set => _speedLimitTransitionsBL.SlopeCount.Value = (byte)(value ? 1 : 0);
+            set => _stopRampsBL.SlopeCount.Value = (byte)(value ? 1 : 0);
         }
         public bool EnableRamp2
         {
             get => IsRamp2Enabled;
-            set => _speedLimitTransitionsBL.SlopeCount.Value = (byte)(value ? 2 : 1);
+            set => _stopRampsBL.SlopeCount.Value = (byte)(value ? 2 : 1);
         }
         public bool EnableRamp3
         {
             get => IsRamp3Enabled;
-            set => _speedLimitTransitionsBL.SlopeCount.Value = (byte)(value ? 3 : 2);
+            set => _stopRampsBL.SlopeCount.Value = (byte)(value ? 3 : 2);
         }
         public bool EnableRamp4
         {
             get => IsRamp4Enabled;
-            set => _speedLimitTransitionsBL.SlopeCount.Value = (byte)(value ? 4 : 3);
+            set => _stopRampsBL.SlopeCount.Value = (byte)(value ? 4 : 3);
         }
 
         /// <summary>
         /// Ramp N counts as enabled when the count is at least N; with a count of 3, ramps 1 to 3
         /// are on and ramp 4 is off.
         /// </summary>
-        public bool IsRamp1Enabled => (byte)_speedLimitTransitionsBL.SlopeCount.Value > 0;
-        public bool IsRamp2Enabled => (byte)_speedLimitTransitionsBL.SlopeCount.Value > 1;
-        public bool IsRamp3Enabled => (byte)_speedLimitTransitionsBL.SlopeCount.Value > 2;
-        public bool IsRamp4Enabled => (byte)_speedLimitTransitionsBL.SlopeCount.Value > 3;
+        public bool IsRamp1Enabled => (byte)_stopRampsBL.SlopeCount.Value > 0;
+        public bool IsRamp2Enabled => (byte)_stopRampsBL.SlopeCount.Value > 1;
+        public bool IsRamp3Enabled => (byte)_stopRampsBL.SlopeCount.Value > 2;
+        public bool IsRamp4Enabled => (byte)_stopRampsBL.SlopeCount.Value > 3;
 
         public IUIData ReactionTime => _reactionTimeBL.ReactionTime;
 
@@ -186,7 +185,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
             {
                 // The cast assumes the logic stores the count boxed as a byte; any other boxed
                 // type throws here.
-                var count = (byte)_speedLimitTransitionsBL.SlopeCount.Value;
+                var count = (byte)_stopRampsBL.SlopeCount.Value;
 
                 switch (count)
                 {
