@@ -432,11 +432,10 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
                 return;
             }
 
-            // The variable holds the new deceleration, not a duration. If that deceleration would
-            // fall outside its parameter range, the whole edit is rejected. This keeps speed, time
-            // and deceleration consistent with each other.
-            UInt64? newDuration = CalculateBaseSlopeValue(convertedNewValue.Value, durationParameter.Value);
-            if (newDuration == null || newDuration > decelerationParameter.MaxValue || newDuration < decelerationParameter.MinValue)
+            // If the new deceleration would fall outside its parameter range, the whole edit is
+            // rejected. This keeps speed, time and deceleration consistent with each other.
+            UInt64? newDeceleration = CalculateBaseSlopeValue(convertedNewValue.Value, durationParameter.Value);
+            if (newDeceleration == null || newDeceleration > decelerationParameter.MaxValue || newDeceleration < decelerationParameter.MinValue)
             {
                 return;
             }
@@ -444,7 +443,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // The speed is written before the deceleration. The deceleration's ValueChanged
             // handler re-runs the plausibility checks, so they see the new speed.
             speedReductionParameter.Value = convertedNewValue.Value;
-            decelerationParameter.Value = Convert.ToUInt32(newDuration.Value);
+            decelerationParameter.Value = Convert.ToUInt32(newDeceleration.Value);
             data.CommitValue(value);
 
             // Every ramp's deceleration display is refreshed, not just this one, because the
