@@ -1,116 +1,45 @@
-using System;
-using FSInterfaces.V1.PI;
+using FSInterfaces.V1.Misc;
 
 namespace FSInterfaces.V1_6_3.DataRecorder
 {
-  /// <summary>
-  /// Equality and hashing use only the wrapped id; a default instance holds id 0.
-  /// </summary>
-  public struct RecorderValueID
-  {
-    private readonly long _id;
-
-    public RecorderValueID(long id)
-    {
-      _id = id;
-    }
-
     /// <summary>
-    /// Explicit, so a long is never taken for an id or back without a cast.
+    /// One value that can be recorded.
     /// </summary>
-    public static explicit operator long(RecorderValueID id)
+    public interface IRecorderValue
     {
-      return id._id;
-    }
+        RecorderValueID ID { get; }
+        IImageAccess Image { get; }
+        Localizable<string> Title { get; }
+        Localizable<string> SubTitle { get; }
+        Localizable<string> TagName { get; }
 
-    public bool Equals(RecorderValueID other)
-    {
-      return _id == other._id;
-    }
+        /// <summary>
+        /// Storage width of the raw value.
+        /// </summary>
+        DataType DataType { get; }
+        /// <summary>
+        /// Input, output or diagnose value.
+        /// </summary>
+        RecorderValueType Type { get; }
 
-    public override bool Equals(object obj)
-    {
-      if (obj == null)
-      {
-        return false;
-      }
+        /// <summary>
+        /// Converts a value from base unit to recorder unit
+        /// </summary>
+        System.Collections.Generic.IEnumerable<double> ConvertBaseValuesToUnitValues(System.Collections.Generic.IEnumerable<double> baseValues);
 
-      return obj is RecorderValueID && Equals((RecorderValueID)obj);
-    }
+        /// <summary>
+        /// Converts a value from recorder unit to base value
+        /// </summary>
+        System.Collections.Generic.IEnumerable<double> ConvertUnitValuesToBaseValues(System.Collections.Generic.IEnumerable<double> baseValues);
 
-    public override int GetHashCode()
-    {
-      return _id.GetHashCode();
-    }
+        /// <summary>
+        /// Determine whether a value needs a unit conversion. e.g. %
+        /// </summary>
+        bool UnitConversionNeeded { get; }
 
-    public static bool operator ==(RecorderValueID left, RecorderValueID right)
-    {
-      return left.Equals(right);
+        /// <summary>
+        /// Gets the unit name of the base value
+        /// </summary>
+        string Unit { get; }
     }
-
-    public static bool operator !=(RecorderValueID left, RecorderValueID right)
-    {
-      return !left.Equals(right);
-    }
-
-    public override string ToString()
-    {
-      // An id of 42 prints as "#42".
-      return "#" + _id;
-    }
-  }
-
-  /// <summary>
-  /// Identifies a recorded value by its source and bit offset; both must match for equality.
-  /// </summary>
-  public struct RecorderValueLocation
-  {
-    public RecorderValueLocation(SourceType sourceType, int bitOffset)
-      : this()
-    {
-      SourceType = sourceType;
-      BitOffset = bitOffset;
-    }
-
-    public int BitOffset { get; private set; }
-
-    public SourceType SourceType { get; private set; }
-
-    public bool Equals(RecorderValueLocation other)
-    {
-      return BitOffset == other.BitOffset && SourceType == other.SourceType;
-    }
-    
-    public override bool Equals(object obj)
-    {
-      if (obj == null)
-      {
-        return false;
-      }
-
-      return obj is RecorderValueLocation && Equals((RecorderValueLocation)obj);
-    }
-    
-    public override int GetHashCode()
-    {
-      // Multiplication binds tighter than XOR, so offset 2 with an enum value of 1 gives 2 * 397 =
-      // 794, then 794 ^ 1 = 795.
-      return BitOffset * 397 ^ (int)SourceType;
-    }
-    
-    public static bool operator ==(RecorderValueLocation left, RecorderValueLocation right)
-    {
-      return left.Equals(right);
-    }
-
-    public static bool operator !=(RecorderValueLocation left, RecorderValueLocation right)
-    {
-      return !left.Equals(right);
-    }
-
-    public override string ToString()
-    {
-      return string.Format("{0} (SourceType: {1})", BitOffset, SourceType);
-    }
-  }
-} // namespace 
+}
