@@ -113,7 +113,7 @@ namespace NessyFE.SsiEncoder
         public static readonly FEInfo Info = new FEInfo(
             "SsiEncoder", 13005, new FEVersion(1, 3, 3), true, false);
 
-        // Bug 66700: Revision 1.3.3 but other revision in feinformation.xmls OF Password creation
+        // Revision 1.3.3 but other revision in feinformation.xmls OF Password creation
         private byte _minorVersionForConfigStream = 3;
 
         public SsiFE()
@@ -539,7 +539,7 @@ namespace NessyFE.SsiEncoder
         {
             var uiSettings = new EncoderUISettings
             {
-                // Set always -> compare to PLCBSUW3-3382 SSI TC6 issues; and Ticket 82414
+                // Set always, for the SSI TC6 issues
                 // -> fixed that fieldbus length is calculated even when ui is not opened;
                 // -> if this regresses: Put 'if' around this call: "if (Plugins.All.OfType<IUIExtensionPackage>().Any())"
                 LogicCycleTime = LogicCycleTime,
@@ -549,7 +549,7 @@ namespace NessyFE.SsiEncoder
             return uiFactory.CheckPlausibility(options);
         }
 
-        // PLCBSUW3-3178: SSI doesn't have any serializable UI params any more
+        // SSI doesn't have any serializable UI params any more
         protected override void WriteUIConfigToCore(NessyStreamWriter writer)
         {
             var uiParametersForSerialization = GetSerializableUIParams();
@@ -589,7 +589,7 @@ namespace NessyFE.SsiEncoder
             return EncoderUIFactory.CreateReportChapterXml(this, uiSettings, chapterTitle);
         }
 
-        // BUG 66700: Because of hardware problems, some versions have to be supported in the code
+        // Because of hardware problems, some versions have to be supported in the code
         // to be able to deploy the right version
         public override byte MinorVersionForConfigStream { get { return _minorVersionForConfigStream; } }
 
