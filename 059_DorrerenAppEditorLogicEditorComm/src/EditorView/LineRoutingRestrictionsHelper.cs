@@ -430,7 +430,6 @@ namespace Dorreren.AppEditor.LogicEditor.Common.EditorView
     /// <param name="pStartPoint">The start point.</param>
     /// <param name="pEndPoint">The end point.</param>
     /// <returns>True if there would be created no loop.</returns>
-    /// <remarks>See #87914</remarks>
     private static bool CheckLoopConnection(IConnectionPoint pStartPoint, IConnectionPoint pEndPoint)
     {
       //if both Points are from the same FB a loop could be created and so the routing is not allowed      
