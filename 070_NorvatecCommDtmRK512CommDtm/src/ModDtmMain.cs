@@ -1596,7 +1596,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
 		{
 			// special case at startup
 			// no other childds for FlexiLink than RK512 and vice versa
-			// because here we do not handle the multiple FlexiLinks/RK512 yet (Issue 134817)
+			// because here we do not handle the multiple FlexiLinks/RK512 yet
 
 			CWBase.CWChannel testChannel;
 
