@@ -91,10 +91,10 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
         using (FunctionBlockViewContainer container = new FunctionBlockViewContainer(false))
         {
           this._container = container;
-          Image icon1 = this._functionBlock.Description.FunctionBlockInfo.Icon;
-          if (icon1 != null)
+          Image blockImage = this._functionBlock.Description.FunctionBlockInfo.Icon;
+          if (blockImage != null)
           {
-            icon = ImageUtils.ToIcon((Bitmap) icon1);
+            icon = ImageUtils.ToIcon((Bitmap) blockImage);
             this._container.Icon = icon;
           }
           // Runs after _container is set. SetEnableStateOfOkButton returns early while _container
@@ -122,9 +122,9 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             ISimulationProvider service = this._workItem.Services.Get<ISimulationProvider>();
             if (service != null)
               service.UpdateProcessData();
-            IFeMessageDispatcherProvider service1 = this._parentWorkItem.Services.Get<IFeMessageDispatcherProvider>();
-            if (service1 != null)
-              service1.UpdateAllFeUiParameter();
+            IFeMessageDispatcherProvider feMessageDispatcher = this._parentWorkItem.Services.Get<IFeMessageDispatcherProvider>();
+            if (feMessageDispatcher != null)
+              feMessageDispatcher.UpdateAllFeUiParameter();
           }
           this._configDialog.OnFunctionBlockConfigDialogParameterChanged -= new OnFunctionBlockConfigDialogParameterChangedHandler(this.OnFunctionBlockConfigDialogParameterChanged);
           // The temporary configuration must be cleared on every exit from the dialog, including
@@ -168,8 +168,8 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       // The name is inserted into the pattern unescaped, so regex characters in a block name
       // change what matches. A comment that is only the default "Name [n]", for example "AND [3]",
       // gives a plain title; any other comment is shown as "Name <comment>".
-      bool flag = new Regex(string.Format("{0} \\[[0-9]+\\]", (object) fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name)).IsMatch(fbInvolvedEvent.Data.UserComment);
-      fbView.Text = flag ? fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name : string.Format("{0} <{1}>", (object) fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name, (object) fbInvolvedEvent.Data.UserComment);
+      bool isDefaultComment = new Regex(string.Format("{0} \\[[0-9]+\\]", (object) fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name)).IsMatch(fbInvolvedEvent.Data.UserComment);
+      fbView.Text = isDefaultComment ? fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name : string.Format("{0} <{1}>", (object) fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name, (object) fbInvolvedEvent.Data.UserComment);
     }
 
     #region EasyApp Event Subscription
@@ -190,20 +190,20 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
           this._fbView.AdoptAllValues += new AdoptAllValuesEventHandler(this.AdoptAllValues);
           this._fbView.HideSuggestionsChanged += new HideSuggestionsEventHandler(this.HideSuggestions);
           this._fbView.FbFormClosing += new OnFormClosingEventHandler(this.OnFbIsClosing);
-          IFeMessageDispatcherProvider service1 = this._parentWorkItem.Services.Get<IFeMessageDispatcherProvider>();
-          if (service1 != null)
-            service1.UpdateAllFeUiParameter();
-          EasyAppResultObject easyAppResultObject1 = easyAppEventArgs.Data.EasyApp.CreateEasyAppDialog(easyAppEventArgs.Data.FunctionBlockGroup, easyAppEventArgs.Data.FunctionBlocks, this._workItem.Services.Get<IOnlineMonitorProvider>().IsMonitoringAvailable, true);
+          IFeMessageDispatcherProvider feMessageDispatcher = this._parentWorkItem.Services.Get<IFeMessageDispatcherProvider>();
+          if (feMessageDispatcher != null)
+            feMessageDispatcher.UpdateAllFeUiParameter();
+          EasyAppResultObject easyAppResult = easyAppEventArgs.Data.EasyApp.CreateEasyAppDialog(easyAppEventArgs.Data.FunctionBlockGroup, easyAppEventArgs.Data.FunctionBlocks, this._workItem.Services.Get<IOnlineMonitorProvider>().IsMonitoringAvailable, true);
           IFunctionBlock functionBlockGroup = easyAppEventArgs.Data.FunctionBlockGroup;
           // A null result means the group's element ids did not match, and the dialog is not
           // shown.
-          if (easyAppResultObject1 == null)
+          if (easyAppResult == null)
           {
             int num = (int) MessageBox.Show("Easy app fe ids not match the current cfb ids! Please check it...");
             return;
           }
-          this._configDialog = easyAppResultObject1.ConfigDialog;
-          Control control1 = this._configDialog.GetControl();
+          this._configDialog = easyAppResult.ConfigDialog;
+          Control configControl = this._configDialog.GetControl();
           this._container = container;
           this._container.ExpertMode = this._configDialog.IsExpertMode;
           Image icon = functionBlockGroup.Description.FunctionBlockInfo.Icon;
@@ -211,28 +211,28 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             this._container.Icon = ImageUtils.ToIcon((Bitmap) icon);
           this.SetEnableStateOfOkButton();
           container.Text = functionBlockGroup.Description.FunctionBlockInfo.Name;
-          int num1 = control1.MinimumSize.Width - container.FunctionBlockConfigurationPanel.Size.Width;
-          Size size = control1.MinimumSize;
+          int extraWidth = configControl.MinimumSize.Width - container.FunctionBlockConfigurationPanel.Size.Width;
+          Size size = configControl.MinimumSize;
           int height1 = size.Height;
           size = container.FunctionBlockConfigurationPanel.Size;
           int height2 = size.Height;
-          int num2 = height1 - height2;
+          int extraHeight = height1 - height2;
           size = container.Size;
-          int width = size.Width + num1;
-          int num3 = container.Height + num2;
-          container.MinimumSize = new Size(width, num3);
+          int width = size.Width + extraWidth;
+          int minimumHeight = container.Height + extraHeight;
+          container.MinimumSize = new Size(width, minimumHeight);
           // The group dialog gets 200 extra pixels of height above its minimum, while the minimum
           // itself stays at the computed fit.
-          container.Size = new Size(width, num3 + 200);
-          control1.Parent = (Control) container.FunctionBlockConfigurationPanel;
-          container.FunctionBlockConfigurationPanel.Controls.Add(control1);
+          container.Size = new Size(width, minimumHeight + 200);
+          configControl.Parent = (Control) container.FunctionBlockConfigurationPanel;
+          container.FunctionBlockConfigurationPanel.Controls.Add(configControl);
           DialogResult dialogResult = container.ShowDialog();
           this._configDialog.ControlIsClosing(dialogResult);
           if (dialogResult == DialogResult.OK && this._configDialog.CanClose())
           {
             // Each contained block is checked and saved on its own, with its own in/out
             // parameters, before the group itself is checked.
-            foreach (KeyValuePair<IFunctionBlock, IFunctionBlockInOutParamter> fe in easyAppResultObject1.FEList)
+            foreach (KeyValuePair<IFunctionBlock, IFunctionBlockInOutParamter> fe in easyAppResult.FEList)
             {
               if (!this.IsStreamCrcValid(fe.Key))
               {
@@ -248,13 +248,13 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             ISimulationProvider service = this._workItem.Services.Get<ISimulationProvider>();
             if (service != null)
               service.UpdateProcessData();
-            if (service1 != null)
-              service1.UpdateAllFeUiParameter();
+            if (feMessageDispatcher != null)
+              feMessageDispatcher.UpdateAllFeUiParameter();
           }
           // The temporary configurations of the group and of every member are cleared whether or
           // not OK was pressed.
           functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI = (object) null;
-          foreach (KeyValuePair<IFunctionBlock, IFunctionBlockInOutParamter> fe in easyAppResultObject1.FEList)
+          foreach (KeyValuePair<IFunctionBlock, IFunctionBlockInOutParamter> fe in easyAppResult.FEList)
             fe.Key.FunctionBlockConfiguration.TempFunctionElementRI = (object) null;
           // Detaches the view events before the using block disposes the view.
           this._fbView.ExpertModeChanged -= new ExpertModeChangedEventHandler(this.FBViewOnExpertModeChanged);
