@@ -52,14 +52,14 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
     {
       // Removes the publications registered on the topic before the child work item is dropped, so
       // no topic keeps references to this module.
-      this._workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].RemovePublication((object) this, "OpenFunctionBlockConfiguratorHandler");
-      this._workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].RemovePublication((object) this, "OpenFragmentFunctionBlockConfiguratorHandler");
+      this._workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].RemovePublication(this, "OpenFunctionBlockConfiguratorHandler");
+      this._workItem.EventTopics[GlobalEvents.OpenFunctionBlockConfigurator].RemovePublication(this, "OpenFragmentFunctionBlockConfiguratorHandler");
       this._parentWorkItem.Disposed -= new EventHandler(this.ParentWorkItemDisposed);
-      this._parentWorkItem.WorkItems.Remove((WorkItem) this._workItem);
-      this._workItem = (LogicEditorWorkItem) null;
-      this._parentWorkItem = (LogicEditorWorkItem) null;
-      this._configDialog = (IFunctionBlockConfigDialog) null;
-      this._functionBlock = (IFunctionBlock) null;
+      this._parentWorkItem.WorkItems.Remove(this._workItem);
+      this._workItem = null;
+      this._parentWorkItem = null;
+      this._configDialog = null;
+      this._functionBlock = null;
     }
 
     #endregion Destructor
@@ -69,7 +69,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
     [EventSubscription(GlobalEvents.OpenFunctionBlockConfigurator)]
     public void OpenFunctionBlockConfiguratorHandler(object sender, DataEventArgs<IFunctionBlock> e)
     {
-      Icon icon = (Icon) null;
+      Icon icon = null;
       try
       {
         FeConfigSettings.FeConfigMode = FeConfigMode.Standard;
@@ -102,7 +102,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
           this.SetEnableStateOfOkButton();
           FunctionBlockConfiguratorModule.SetDialogTitle(e, container);
           FunctionBlockConfiguratorModule.SetDialogSize(control, container);
-          control.Parent = (Control) container.FunctionBlockConfigurationPanel;
+          control.Parent = container.FunctionBlockConfigurationPanel;
           container.FunctionBlockConfigurationPanel.Controls.Add(control);
           DialogResult dialogResult = container.ShowDialog();
           this._configDialog.ControlIsClosing(dialogResult);
@@ -114,7 +114,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             // answer.
             if (!this.IsStreamCrcValid(this._functionBlock))
             {
-              int num = (int) MessageBox.Show((IWin32Window) container, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              int num = (int) MessageBox.Show(container, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             // Saving fires change events only when the temporary configuration differs, but the
             // preview is refreshed in every case.
@@ -129,16 +129,16 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
           this._configDialog.OnFunctionBlockConfigDialogParameterChanged -= new OnFunctionBlockConfigDialogParameterChangedHandler(this.OnFunctionBlockConfigDialogParameterChanged);
           // The temporary configuration must be cleared on every exit from the dialog, including
           // Cancel, so that a later open starts from the saved state.
-          this._functionBlock.FunctionBlockConfiguration.TempFunctionElementRI = (object) null;
-          this._container = (FunctionBlockViewContainer) null;
-          this._configDialog = (IFunctionBlockConfigDialog) null;
-          this._functionBlock = (IFunctionBlock) null;
+          this._functionBlock.FunctionBlockConfiguration.TempFunctionElementRI = null;
+          this._container = null;
+          this._configDialog = null;
+          this._functionBlock = null;
         }
       }
       catch (Exception ex)
       {
-        FunctionBlockConfiguratorModule._log.Error((object) ex.Message, ex);
-        MBox.Error((IWin32Window) UIContext.MainWindow, ex.Message);
+        FunctionBlockConfiguratorModule._log.Error(ex.Message, ex);
+        MBox.Error(UIContext.MainWindow, ex.Message);
         // The error is logged and shown, then rethrown so the publisher still sees the failure.
         throw;
       }
@@ -168,8 +168,8 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       // The name is inserted into the pattern unescaped, so regex characters in a block name
       // change what matches. A comment that is only the default "Name [n]", for example "AND [3]",
       // gives a plain title; any other comment is shown as "Name <comment>".
-      bool isDefaultComment = new Regex(string.Format("{0} \\[[0-9]+\\]", (object) fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name)).IsMatch(fbInvolvedEvent.Data.UserComment);
-      fbView.Text = isDefaultComment ? fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name : string.Format("{0} <{1}>", (object) fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name, (object) fbInvolvedEvent.Data.UserComment);
+      bool isDefaultComment = new Regex(string.Format("{0} \\[[0-9]+\\]", fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name)).IsMatch(fbInvolvedEvent.Data.UserComment);
+      fbView.Text = isDefaultComment ? fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name : string.Format("{0} <{1}>", fbInvolvedEvent.Data.Description.FunctionBlockInfo.Name, fbInvolvedEvent.Data.UserComment);
     }
 
     #region EasyApp Event Subscription
@@ -224,7 +224,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
           // The group dialog gets 200 extra pixels of height above its minimum, while the minimum
           // itself stays at the computed fit.
           container.Size = new Size(width, minimumHeight + 200);
-          configControl.Parent = (Control) container.FunctionBlockConfigurationPanel;
+          configControl.Parent = container.FunctionBlockConfigurationPanel;
           container.FunctionBlockConfigurationPanel.Controls.Add(configControl);
           DialogResult dialogResult = container.ShowDialog();
           this._configDialog.ControlIsClosing(dialogResult);
@@ -236,15 +236,15 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             {
               if (!this.IsStreamCrcValid(fe.Key))
               {
-                int num4 = (int) MessageBox.Show((IWin32Window) this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                int num4 = (int) MessageBox.Show(this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
               }
               this.SavePobData(fe.Key, fe.Value);
             }
             if (!this.IsStreamCrcValid(easyAppEventArgs.Data.FunctionBlockGroup))
             {
-              int num4 = (int) MessageBox.Show((IWin32Window) this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              int num4 = (int) MessageBox.Show(this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
-            ((object) easyAppEventArgs.Data.EasyApp as IFunctionElementRI).CopyFunctionElementRi((object) functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI, (object) functionBlockGroup.FunctionBlockConfiguration.FunctionElementRI);
+            ((object) easyAppEventArgs.Data.EasyApp as IFunctionElementRI).CopyFunctionElementRi(functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI, functionBlockGroup.FunctionBlockConfiguration.FunctionElementRI);
             ISimulationProvider service = this._workItem.Services.Get<ISimulationProvider>();
             if (service != null)
               service.UpdateProcessData();
@@ -253,26 +253,26 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
           }
           // The temporary configurations of the group and of every member are cleared whether or
           // not OK was pressed.
-          functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI = (object) null;
+          functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI = null;
           foreach (KeyValuePair<IFunctionBlock, IFunctionBlockInOutParamter> fe in easyAppResult.FEList)
-            fe.Key.FunctionBlockConfiguration.TempFunctionElementRI = (object) null;
+            fe.Key.FunctionBlockConfiguration.TempFunctionElementRI = null;
           // Detaches the view events before the using block disposes the view.
           this._fbView.ExpertModeChanged -= new ExpertModeChangedEventHandler(this.FBViewOnExpertModeChanged);
           this._fbView.UnlockLogic -= new UnlockLogicEventHandler(this.ContainerOnUnlockLogic);
           this._fbView.AdoptAllValues -= new AdoptAllValuesEventHandler(this.AdoptAllValues);
           this._fbView.HideSuggestionsChanged -= new HideSuggestionsEventHandler(this.HideSuggestions);
           this._fbView.FbFormClosing -= new OnFormClosingEventHandler(this.OnFbIsClosing);
-          this._container = (FunctionBlockViewContainer) null;
-          this._configDialog = (IFunctionBlockConfigDialog) null;
-          this._functionBlockGroup = (IFunctionBlockGroup) null;
+          this._container = null;
+          this._configDialog = null;
+          this._functionBlockGroup = null;
         }
-        this._fbView = (FunctionBlockViewContainer) null;
-        this._configDialog = (IFunctionBlockConfigDialog) null;
+        this._fbView = null;
+        this._configDialog = null;
       }
       catch (Exception ex)
       {
-        FunctionBlockConfiguratorModule._log.Error((object) ex.Message, ex);
-        MBox.Error((IWin32Window) UIContext.MainWindow, ex.Message);
+        FunctionBlockConfiguratorModule._log.Error(ex.Message, ex);
+        MBox.Error(UIContext.MainWindow, ex.Message);
         throw;
       }
     }
@@ -298,7 +298,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       this._fbView.DialogResult = DialogResult.OK;
       this._fbView.Close();
       editorAreaView.PageMode = LogicEditorPageType.AllForPassword;
-      this._functionBlockGroup.CustomFunctionBlockGUID = (string) null;
+      this._functionBlockGroup.CustomFunctionBlockGUID = null;
       this._functionBlockGroup.CustomFunctionBlockPassword = string.Empty;
     }
 
@@ -392,11 +392,11 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       if (functionBlock.IsTempConfigurationDifferentToSCIDRelevantConfiguration(functionBlockInOutParamter) || functionBlock.IsTempConfigurationDifferentToNonSCIDRelevantConfiguration(functionBlockInOutParamter))
       {
         DataEventArgs<string> e = new DataEventArgs<string>("Function Block Changed");
-        this._workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire((object) this, (EventArgs) e, (WorkItem) this._workItem, PublicationScope.Global);
+        this._workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, e, this._workItem, PublicationScope.Global);
         if (functionBlock.IsTempConfigurationDifferentToSCIDRelevantConfiguration(functionBlockInOutParamter))
-          this._workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire((object) this, EventArgs.Empty, (WorkItem) this._workItem, PublicationScope.Global);
+          this._workItem.EventTopics[GlobalEvents.ScidRelevantParameterChanged].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
         functionBlock.SaveTempConfiguration(functionBlockInOutParamter);
-        this._workItem.EventTopics[GlobalEvents.AfterConfigurationChanged].Fire((object) this, (EventArgs) e, (WorkItem) this._workItem, PublicationScope.Global);
+        this._workItem.EventTopics[GlobalEvents.AfterConfigurationChanged].Fire(this, e, this._workItem, PublicationScope.Global);
       }
       // The preview is sent a clone marked for preview drawing, so the block in the editor keeps
       // its own drawing state.
@@ -404,7 +404,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       if (data != null)
         data.PreviewDraw = true;
       DataEventArgs<IDrawable> e1 = new DataEventArgs<IDrawable>(data);
-      this._workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].Fire((object) this, (EventArgs) e1, (WorkItem) this._workItem, PublicationScope.Global);
+      this._workItem.EventTopics[GlobalEvents.ShowFunctionBlockInPreviewWindow].Fire(this, e1, this._workItem, PublicationScope.Global);
     }
 
     private bool IsStreamCrcValid(IFunctionBlock functionBlock)
