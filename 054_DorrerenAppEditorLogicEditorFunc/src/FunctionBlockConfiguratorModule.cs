@@ -114,7 +114,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             // answer.
             if (!this.IsStreamCrcValid(this._functionBlock))
             {
-              int num = (int) MessageBox.Show(container, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              MessageBox.Show(container, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             // Saving fires change events only when the temporary configuration differs, but the
             // preview is refreshed in every case.
@@ -199,7 +199,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
           // shown.
           if (easyAppResult == null)
           {
-            int num = (int) MessageBox.Show("Easy app fe ids not match the current cfb ids! Please check it...");
+            MessageBox.Show("Easy app fe ids not match the current cfb ids! Please check it...");
             return;
           }
           this._configDialog = easyAppResult.ConfigDialog;
@@ -236,13 +236,13 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
             {
               if (!this.IsStreamCrcValid(fe.Key))
               {
-                int num4 = (int) MessageBox.Show(this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
               }
               this.SavePobData(fe.Key, fe.Value);
             }
             if (!this.IsStreamCrcValid(easyAppEventArgs.Data.FunctionBlockGroup))
             {
-              int num4 = (int) MessageBox.Show(this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              MessageBox.Show(this._fbView, ResourceHelper.cl0MocCRCWasChanged, ResourceHelper.cl0Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             ((object) easyAppEventArgs.Data.EasyApp as IFunctionElementRI).CopyFunctionElementRi(functionBlockGroup.FunctionBlockConfiguration.TempFunctionElementRI, functionBlockGroup.FunctionBlockConfiguration.FunctionElementRI);
             ISimulationProvider service = this._workItem.Services.Get<ISimulationProvider>();
