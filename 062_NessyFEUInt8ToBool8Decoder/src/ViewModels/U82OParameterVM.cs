@@ -10,7 +10,7 @@ using NessyFE.UInt8ToBool8Decoder.Footer;
 
 namespace NessyFE.UInt8ToBool8Decoder.ViewModels
 {
-    internal sealed class U82OParameterVM : BaseFePageViewModel<U82OOarameterView>, IBuilderAware
+    internal sealed class U82OParameterVM : BaseFePageViewModel<U82OParameterView>, IBuilderAware
     {
         #region Constructor
         public U82OParameterVM() : base(NFu82OFEResourcePackage.Resources)
@@ -39,7 +39,7 @@ namespace NessyFE.UInt8ToBool8Decoder.ViewModels
         public IUIData MaxValueRangeChoice => _uIntToBoolBL?.ValueRange;
         #endregion
 
-        #region BaseFePageViewModel<U82OOarameterView> Override
+        #region BaseFePageViewModel<U82OParameterView> Override
         public override void SetFunctionBlockInOutParameter(IFunctionBlockInOutParamter fbInOutParameter)
         {
             base.SetFunctionBlockInOutParameter(fbInOutParameter);

@@ -5,16 +5,16 @@ using Dorreren.FE.Common.Views;
 namespace NessyFE.UInt8ToBool8Decoder.View
 {
 	/// <summary>
-	/// Interaction logic for U82OOarameterView.xaml
+	/// Interaction logic for U82OParameterView.xaml
 	/// </summary>
-	public partial class U82OOarameterView: FeBasePage
+	public partial class U82OParameterView: FeBasePage
 	{
         #region Constructor.
 		/// <summary>
 		/// InitializeComponent must run first so the page content from the XAML exists before it is
 		/// used.
 		/// </summary>
-		public U82OOarameterView()
+		public U82OParameterView()
 		{
 			InitializeComponent();
 		}
