@@ -183,16 +183,16 @@ namespace Norvatec.Nessy.Misc.Utils
         // by definition the encoder char is never encoded because it must not be used a normal chareacter
         // the seperator char isn't also never encoded. So we can use the AB combination as new text seperator and
         // the CD combination as new text encoder
-        char tmpSeperatorChar = 'A';
+        char tmpSeparatorChar = 'A';
         // The placeholders only need to differ from the real separator so that tmpText splits
         // solely at unescaped separators. Each replacement keeps the same length, so offsets into
         // tmpText match offsets into value.
-        if (separator == tmpSeperatorChar)
-          tmpSeperatorChar = 'B';
+        if (separator == tmpSeparatorChar)
+          tmpSeparatorChar = 'B';
         char tmpEncoderChar = 'C';
         if (separatorEncoder == tmpEncoderChar)
           tmpEncoderChar = 'D';
-        string tmpSeparatorText = new String(tmpSeperatorChar, 1);
+        string tmpSeparatorText = new String(tmpSeparatorChar, 1);
         string tmpEncoderText = new String(tmpEncoderChar, 1);
         string tmpEncodedSeparatorText = tmpEncoderText + tmpSeparatorText;
         string tmpEncodedEncoderText = tmpEncoderText + tmpEncoderText;
