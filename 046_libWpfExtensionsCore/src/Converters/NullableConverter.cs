@@ -23,8 +23,7 @@ namespace lib.WpfExtensions.Core.Converters
             }
 
             Type underlyingType = Nullable.GetUnderlyingType(targetType) ?? targetType;
-            var result = System.Convert.ChangeType(value, underlyingType);
-            return result;
+            return System.Convert.ChangeType(value, underlyingType);
         }
 
         /// <summary>
