@@ -116,8 +116,7 @@ namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
                     hexString += byteString;
                 }
 
-                PhysicalAddress result = PhysicalAddress.Parse(hexString);
-                return result;
+                return PhysicalAddress.Parse(hexString);
             }
             catch (Exception ex)
             {
@@ -173,8 +172,7 @@ namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
                         // exception that follows ends in -1 through the catch.
                         IPv4InterfaceProperties ipv4Properties = ipProperties.GetIPv4Properties();
 
-                        int index = ipv4Properties.Index;
-                        return index;
+                        return ipv4Properties.Index;
                     }
                 }
                 return -1;
