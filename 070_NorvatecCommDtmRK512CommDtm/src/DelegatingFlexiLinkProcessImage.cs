@@ -90,8 +90,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
                 {
                     return _processImage.Bits;
                 }
-                IList<Bit> result = new Bit[0];
-                return result;
+                return new Bit[0];
             }
         }
 
@@ -113,8 +112,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
             {
                 return _processImage.GetBits(mode);
             }
-            IList<Bit> result = new Bit[0];
-            return result;
+            return new Bit[0];
         }
 
         public string GetBitTagName(Bit bit)

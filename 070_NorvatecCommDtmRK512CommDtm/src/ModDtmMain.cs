@@ -945,8 +945,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
 			//	Resourcen freigeben
 			Dispose();
 			//  Kommando in der Oberklasse ReleaseComponents ausführen.
-			bool returnValue = base.ReleaseComponents();
-			return returnValue;
+			return base.ReleaseComponents();
 		}
 
 
