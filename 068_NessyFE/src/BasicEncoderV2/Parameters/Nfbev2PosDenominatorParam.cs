@@ -108,7 +108,7 @@ namespace NessyFE.BasicEncoderV2.Parameters
         [DebuggerStepThrough]
         public override string ToString()
         {
-            return ((object)_impl).ToString();
+            return _impl.ToString();
         }
 
         #endregion
