@@ -23,7 +23,7 @@ namespace NessyFE.SbusLocalOutputs
             {
                 var e = new DataEventArgs<Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockDescription>( new BL.FunctionBlockDescription(new NfsloFE()));
 
-                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, (EventArgs)e, _workItem, PublicationScope.Global);
+                _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].Fire(this, e, _workItem, PublicationScope.Global);
             }
             catch (FileNotFoundException e)
             {
