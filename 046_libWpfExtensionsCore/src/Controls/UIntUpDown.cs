@@ -78,15 +78,15 @@ namespace lib.WpfExtensions.Core.Controls
 				return;
 			}
 
-			// Increment is uint?, so a null Increment makes v2 null and v3 zero.
-			var v2 = Value.Value + Increment;
-			var v3 = (uint?)v2.GetValueOrDefault();
+			// Increment is uint?, so a null Increment makes sum null and steppedValue zero.
+			var sum = Value.Value + Increment;
+			var steppedValue = (uint?)sum.GetValueOrDefault();
 
 			// No step when Maximum is null or the sum wrapped; a step that would pass Maximum is
 			// dropped, not clamped.
-			if (v3 <= Maximum.GetValueOrDefault() && Maximum.HasValue && !(v2 < Value.Value))
+			if (steppedValue <= Maximum.GetValueOrDefault() && Maximum.HasValue && !(sum < Value.Value))
 			{
-				Value = v3;
+				Value = steppedValue;
 			}
 		}
 
@@ -113,14 +113,14 @@ namespace lib.WpfExtensions.Core.Controls
 				return;
 			}
 
-			var v2 = Value.Value - Increment;
-			var v3 = (uint?)v2.GetValueOrDefault();
+			var difference = Value.Value - Increment;
+			var steppedValue = (uint?)difference.GetValueOrDefault();
 
 			// No step when Minimum is null or the difference wrapped; a step that would pass
 			// Minimum is dropped.
-			if (v3 >= Minimum.GetValueOrDefault() && Minimum.HasValue && !(v2 > Value.Value))
+			if (steppedValue >= Minimum.GetValueOrDefault() && Minimum.HasValue && !(difference > Value.Value))
 			{
-				Value = v3;
+				Value = steppedValue;
 			}
 		}
 
