@@ -760,7 +760,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
         //--------------------------------------------------------------------------------
         private bool MoveOverlappedLine(Point sp1, Point ep1, Point sp2, Point ep2, ref Point movedpoint1, ref Point movedpoint2, ConnectionLine pLine)
         {
-            bool flag;
+            bool searchAgain;
 
             int nHalfPitch = (int)((GlobalConfiguration.EditorAreaSettings.LineAlgorithmGrid >> 1) * Scale);
             // 1回移動させるピッチ
@@ -801,7 +801,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = movedpoint1.X;
                         movedpoint2.Y = ep2.Y;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -813,10 +813,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             // The counter is cleared so CyclicCheck gets its full MaxTracing
                             // budget for this segment.
@@ -838,7 +838,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X - nHalfPitch;
                         movedpoint2.Y = ep2.Y;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -850,10 +850,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -876,7 +876,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X;
                         movedpoint2.Y = ep2.Y - nHalfPitch;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -888,10 +888,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y + nHalfPitch;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -909,7 +909,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X;
                         movedpoint2.Y = ep2.Y + nHalfPitch;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -921,10 +921,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y - nHalfPitch;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -961,7 +961,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = movedpoint1.X;
                         movedpoint2.Y = ep2.Y;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -973,10 +973,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -994,7 +994,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X - nHalfPitch;
                         movedpoint2.Y = ep2.Y;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1006,10 +1006,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1032,7 +1032,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X;
                         movedpoint2.Y = ep2.Y - nHalfPitch;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1044,10 +1044,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y + nHalfPitch;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1065,7 +1065,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X;
                         movedpoint2.Y = ep2.Y + nHalfPitch;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1077,10 +1077,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y - nHalfPitch;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1127,7 +1127,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = movedpoint1.X;
                         movedpoint2.Y = ep2.Y;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1139,10 +1139,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1160,7 +1160,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X - nHalfPitch;
                         movedpoint2.Y = ep2.Y;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1172,10 +1172,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1198,7 +1198,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X;
                         movedpoint2.Y = ep2.Y - nHalfPitch;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1210,10 +1210,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y + nHalfPitch;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1231,7 +1231,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         movedpoint2.X = ep2.X;
                         movedpoint2.Y = ep2.Y + nHalfPitch;
 
-                        flag = false;
+                        searchAgain = false;
 
                         //あっちも交点出てこないか？
                         if (_pCanvas.CheckMoveLine(movedpoint1, movedpoint2, pLine._pageNumber) == false)
@@ -1243,10 +1243,10 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                             movedpoint2.Y = ep2.Y - nHalfPitch;
 
                             // 再検索を行うためここではtrue を返さない。
-                            flag = true;
+                            searchAgain = true;
                         }
                         // ここで再検索を行う
-                        if (flag)
+                        if (searchAgain)
                         {
                             _dwCyclicCount = 0;
                             CyclicCheck(ref movedpoint1, ref movedpoint2, sp2, pLine);
@@ -1773,7 +1773,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
         {
             // True when the point lies within SelectOffset of a segment, strictly between its
             // ends. When several segments match, the last one is remembered for the drag.
-            bool flag = false;
+            bool isHit = false;
             Point start, end;
             int nPitch = GlobalConfiguration.EditorAreaSettings.LineAlgorithmGrid;  // ピッチ分
 
@@ -1804,7 +1804,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         //線の中なので、同じY軸だが、少しずれてもあたり判定をしないように
                         if (start.X + GlobalConfiguration.EditorAreaSettings.SelectOffset > point.X && point.X > start.X - GlobalConfiguration.EditorAreaSettings.SelectOffset)
                         {
-                            flag = true;
+                            isHit = true;
 
                             //判定があったので配線を記憶しておく
                             _hitStart = start;
@@ -1822,7 +1822,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         //線の中なので、同じY軸だが、少しずれてもあたり判定をしないように
                         if (start.Y + GlobalConfiguration.EditorAreaSettings.SelectOffset > point.Y && point.Y > start.Y - GlobalConfiguration.EditorAreaSettings.SelectOffset)
                         {
-                            flag = true;
+                            isHit = true;
 
                             //判定があったので配線を記憶しておく
                             _hitStart = start;
@@ -1831,7 +1831,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                     }
                 }
             }
-            return flag;
+            return isHit;
         }
 
         //--------------------------------------------------------------------------------
