@@ -214,12 +214,11 @@ namespace Norvatec.Nessy.Misc.Utils.Misc
         {
             unchecked
             {
-                // Although named low, this variable holds the upper 32 bits, so highDWord gets the
-                // right value: 0x0000000100000002 splits into 1 and 2.
-                ulong low = value & 0xFFFFFFFF00000000;
-                highDWord = (uint) (low >> 32);
-                ulong high = value & 0x00000000FFFFFFFF;
-                lowDWord = (uint) high;
+                // 0x0000000100000002 splits into 1 and 2.
+                ulong highPart = value & 0xFFFFFFFF00000000;
+                highDWord = (uint) (highPart >> 32);
+                ulong lowPart = value & 0x00000000FFFFFFFF;
+                lowDWord = (uint) lowPart;
             }
         }
     }
