@@ -18,7 +18,7 @@ namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
         /// <summary>
         /// Seperator char used in the MAC address.
         /// </summary>
-        private const char MacAddressSeperator = ':';
+        private const char MacAddressSeparator = ':';
 
         /// <summary>
         /// Empty IP address.
@@ -86,7 +86,7 @@ namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
                     result += bytes[i].ToString("X2");
 
                     if (i < bytes.Length - 1)
-                        result += MacAddressSeperator;
+                        result += MacAddressSeparator;
                 }
                 return result;
             }
@@ -108,7 +108,7 @@ namespace Norvatec.Nessy.Misc.Utils.NetworkAdapterInterface
                     return null;
 
                 string hexString = string.Empty;
-                char[] charsToTrim = { MacAddressSeperator };
+                char[] charsToTrim = { MacAddressSeparator };
                 // Removing the colons gives "008048AF36D6", a form PhysicalAddress.Parse accepts;
                 // a string it cannot parse throws and ends in null.
                 foreach (string byteString in macAddress.Split(charsToTrim))
