@@ -238,8 +238,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				return false;
 			var bResult = true;
 			var minDist = uint.MaxValue;
-			var adressLP = new Point();
-			var adressRP = new Point();
+			var addressLP = new Point();
+			var addressRP = new Point();
 			var point = new Point();
 			Rectangle m_FBRect;
 			int i;
@@ -248,26 +248,26 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 			var m_ImageBitSize = (int)( GlobalConfiguration.EditorAreaSettings.PointSize * _Scale ) - 1;
 			var iRectNum = _pFloatingAddressList.Count;
 			var _imageBitWidth = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitWidth * _Scale );
-			var _imageBitHight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale );
+			var imageBitHeight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale );
 			for ( i = 0; i < iRectNum; i++ )
 			{
 				var floatingImageBit = _pFloatingAddressList[i];
 				if ( ( floatingImageBit.PageNumber == pageNumber )
 					&& ( floatingImageBit != null ) )
 				{
-					adressLP = floatingImageBit.Position;
-					adressLP.X = adressLP.X;
-					adressLP.Y = adressLP.Y;
-					adressLP.X -= _ScrollPoint.X;
-					adressLP.Y -= _ScrollPoint.Y;
+					addressLP = floatingImageBit.Position;
+					addressLP.X = addressLP.X;
+					addressLP.Y = addressLP.Y;
+					addressLP.X -= _ScrollPoint.X;
+					addressLP.Y -= _ScrollPoint.Y;
 					// Rectangles here are built as (left, top, right-left, bottom-top). For image
 					// bits the left edge is pulled in by 1 and the right edge by 1 compared with
 					// the jump-address rectangles below.
 					m_FBRect = new Rectangle(
-						adressLP.X - m_ImageBitSize + 1,
-						adressLP.Y - m_ImageBitSize,
-						adressLP.X + _imageBitWidth + m_ImageBitSize - 1 - ( adressLP.X - m_ImageBitSize + 1 ),
-						adressLP.Y + _imageBitHight + m_ImageBitSize - ( adressLP.Y - m_ImageBitSize ) );
+						addressLP.X - m_ImageBitSize + 1,
+						addressLP.Y - m_ImageBitSize,
+						addressLP.X + _imageBitWidth + m_ImageBitSize - 1 - ( addressLP.X - m_ImageBitSize + 1 ),
+						addressLP.Y + imageBitHeight + m_ImageBitSize - ( addressLP.Y - m_ImageBitSize ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -398,20 +398,20 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 					&& ( floatingJumpAddress != null ) )
 				{
 					// The two positions come back through Point arguments passed by value.
-					// adressLP and adressRP keep whatever the caller already held, here the last
+					// addressLP and addressRP keep whatever the caller already held, here the last
 					// image-bit position or (0,0).
 					floatingJumpAddress.GetPositions(
-						adressLP,
-						adressRP );
-					adressLP.X = adressLP.X;
-					adressLP.Y = adressLP.Y;
-					adressLP.X -= _ScrollPoint.X;
-					adressLP.Y -= _ScrollPoint.Y;
+						addressLP,
+						addressRP );
+					addressLP.X = addressLP.X;
+					addressLP.Y = addressLP.Y;
+					addressLP.X -= _ScrollPoint.X;
+					addressLP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-						adressLP.X - m_ImageBitSize,
-						adressLP.Y - m_ImageBitSize,
-						adressLP.X + _imageBitWidth + m_ImageBitSize - ( adressLP.X - m_ImageBitSize ),
-						adressLP.Y + _imageBitHight + m_ImageBitSize - ( adressLP.Y - m_ImageBitSize ) );
+						addressLP.X - m_ImageBitSize,
+						addressLP.Y - m_ImageBitSize,
+						addressLP.X + _imageBitWidth + m_ImageBitSize - ( addressLP.X - m_ImageBitSize ),
+						addressLP.Y + imageBitHeight + m_ImageBitSize - ( addressLP.Y - m_ImageBitSize ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -527,15 +527,15 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 						}
 					}//END if (IsOverlapped(m_FBRect, startpoint, endpoint))
 					//Right address
-					adressRP.X = adressRP.X;
-					adressRP.Y = adressRP.Y;
-					adressRP.X -= _ScrollPoint.X;
-					adressRP.Y -= _ScrollPoint.Y;
+					addressRP.X = addressRP.X;
+					addressRP.Y = addressRP.Y;
+					addressRP.X -= _ScrollPoint.X;
+					addressRP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-											adressRP.X - m_ImageBitSize,
-											adressRP.Y - m_ImageBitSize,
-											adressRP.X + _imageBitWidth + m_ImageBitSize - ( adressRP.X - m_ImageBitSize ),
-											adressRP.Y + _imageBitHight + m_ImageBitSize - ( adressRP.Y - m_ImageBitSize ) );
+											addressRP.X - m_ImageBitSize,
+											addressRP.Y - m_ImageBitSize,
+											addressRP.X + _imageBitWidth + m_ImageBitSize - ( addressRP.X - m_ImageBitSize ),
+											addressRP.Y + imageBitHeight + m_ImageBitSize - ( addressRP.Y - m_ImageBitSize ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -676,27 +676,27 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 			if ( _pJumpAddressList == null )
 				return false;
 			//check image bit
-			var adressLP = new Point();
-			var adressRP = new Point();
+			var addressLP = new Point();
+			var addressRP = new Point();
 			Rectangle m_FBRect;
 			int i;
 			int iRectNum = _pFloatingAddressList.Count;
 			var _imageBitWidth = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitWidth * _Scale + 0.5 );
-			var _imageBitHight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale + 0.5 );
+			var imageBitHeight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale + 0.5 );
 			for ( i = 0; i < iRectNum; i++ )
 			{
 				var floatingImageBit = _pFloatingAddressList[i];
 				if ( ( floatingImageBit != null ) && ( floatingImageBit.PageNumber == pageNumber ) )
 				{
-					adressLP = floatingImageBit.Position;
-					adressLP.X = (int)( adressLP.X + 0.5 );
-					adressLP.Y = (int)( adressLP.Y + 0.5 );
+					addressLP = floatingImageBit.Position;
+					addressLP.X = (int)( addressLP.X + 0.5 );
+					addressLP.Y = (int)( addressLP.Y + 0.5 );
 
 					m_FBRect = new Rectangle(
-					adressLP.X + 1,
-					adressLP.Y - 3,
-					adressLP.X + _imageBitWidth - 1 - ( adressLP.X + 1 ),
-					adressLP.Y + _imageBitHight + 3 - ( adressLP.Y - 3 ) );
+					addressLP.X + 1,
+					addressLP.Y - 3,
+					addressLP.X + _imageBitWidth - 1 - ( addressLP.X + 1 ),
+					addressLP.Y + imageBitHeight + 3 - ( addressLP.Y - 3 ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -714,15 +714,15 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				if ( ( floatingJumpAddress != null ) && ( floatingJumpAddress.PageNumber == pageNumber ) )
 				{
 					floatingJumpAddress.GetPositions(
-						adressLP,
-						adressRP );
-					adressLP.X = (int)( adressLP.X + 0.5 );
-					adressLP.Y = (int)( adressLP.Y + 0.5 );
+						addressLP,
+						addressRP );
+					addressLP.X = (int)( addressLP.X + 0.5 );
+					addressLP.Y = (int)( addressLP.Y + 0.5 );
 					m_FBRect = new Rectangle(
-					adressLP.X,
-					adressLP.Y - 3,
-					adressLP.X + _imageBitWidth - adressLP.X,
-					adressLP.Y + _imageBitHight + 3 - ( adressLP.Y - 3 ) );
+					addressLP.X,
+					addressLP.Y - 3,
+					addressLP.X + _imageBitWidth - addressLP.X,
+					addressLP.Y + imageBitHeight + 3 - ( addressLP.Y - 3 ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -731,13 +731,13 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 						return false;
 					}
 					//Right point
-					adressRP.X = (int)( adressRP.X + 0.5 );
-					adressRP.Y = (int)( adressRP.Y + 0.5 );
+					addressRP.X = (int)( addressRP.X + 0.5 );
+					addressRP.Y = (int)( addressRP.Y + 0.5 );
 					m_FBRect = new Rectangle(
-					adressRP.X,
-					adressRP.Y - 3,
-					adressRP.X + _imageBitWidth - adressRP.X,
-					adressRP.Y + _imageBitHight + 3 - ( adressRP.Y - 3 ) );
+					addressRP.X,
+					addressRP.Y - 3,
+					addressRP.X + _imageBitWidth - addressRP.X,
+					addressRP.Y + imageBitHeight + 3 - ( addressRP.Y - 3 ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -828,28 +828,28 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 			if ( _pJumpAddressList == null )
 				return false;
 			//check image bit
-			var adressLP = new Point();
-			var adressRP = new Point();
+			var addressLP = new Point();
+			var addressRP = new Point();
 			Rectangle m_FBRect;
 			int i;
 			int iRectNum = _pFloatingAddressList.Count;
 			var _imageBitWidth = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitWidth * _Scale );
-			var _imageBitHight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale );
+			var imageBitHeight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale );
 			for ( i = 0; i < iRectNum; i++ )
 			{
 				var m_MVImageBitList = _pFloatingAddressList[i];
 				if ( ( m_MVImageBitList != null ) && ( m_MVImageBitList.PageNumber == pageNumber ) )
 				{
-					adressLP = m_MVImageBitList.Position;
-					adressLP.X = adressLP.X;
-					adressLP.Y = adressLP.Y;
-					adressLP.X -= _ScrollPoint.X;
-					adressLP.Y -= _ScrollPoint.Y;
+					addressLP = m_MVImageBitList.Position;
+					addressLP.X = addressLP.X;
+					addressLP.Y = addressLP.Y;
+					addressLP.X -= _ScrollPoint.X;
+					addressLP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-					adressLP.X + 1,
-					adressLP.Y,
-					adressLP.X + _imageBitWidth - 1 - ( adressLP.X + 1 ),
-					adressLP.Y + _imageBitHight - adressLP.Y );
+					addressLP.X + 1,
+					addressLP.Y,
+					addressLP.X + _imageBitWidth - 1 - ( addressLP.X + 1 ),
+					addressLP.Y + imageBitHeight - addressLP.Y );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -867,17 +867,17 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				if ( ( m_MVJumpAddress != null ) && ( m_MVJumpAddress.PageNumber == pageNumber ) )
 				{
 					m_MVJumpAddress.GetPositions(
-						adressLP,
-						adressRP );
-					adressLP.X = adressLP.X;
-					adressLP.Y = adressLP.Y;
-					adressLP.X -= _ScrollPoint.X;
-					adressLP.Y -= _ScrollPoint.Y;
+						addressLP,
+						addressRP );
+					addressLP.X = addressLP.X;
+					addressLP.Y = addressLP.Y;
+					addressLP.X -= _ScrollPoint.X;
+					addressLP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-					adressLP.X + 1,
-					adressLP.Y,
-					adressLP.X + _imageBitWidth - 1 - ( adressLP.X + 1 ),
-					adressLP.Y + _imageBitHight - adressLP.Y );
+					addressLP.X + 1,
+					addressLP.Y,
+					addressLP.X + _imageBitWidth - 1 - ( addressLP.X + 1 ),
+					addressLP.Y + imageBitHeight - addressLP.Y );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -886,15 +886,15 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 						return false;
 					}
 					//Right point
-					adressRP.X = adressRP.X;
-					adressRP.Y = adressRP.Y;
-					adressRP.X -= _ScrollPoint.X;
-					adressRP.Y -= _ScrollPoint.Y;
+					addressRP.X = addressRP.X;
+					addressRP.Y = addressRP.Y;
+					addressRP.X -= _ScrollPoint.X;
+					addressRP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-					adressRP.X + 1,
-					adressRP.Y,
-					adressRP.X + _imageBitWidth - 1 - adressRP.X,
-					adressRP.Y + _imageBitHight - adressRP.Y );
+					addressRP.X + 1,
+					addressRP.Y,
+					addressRP.X + _imageBitWidth - 1 - addressRP.X,
+					addressRP.Y + imageBitHeight - addressRP.Y );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -1047,8 +1047,8 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				return true;
 			if ( pPointList == null )
 				return true;
-			var adressLP = new Point();
-			var adressRP = new Point();
+			var addressLP = new Point();
+			var addressRP = new Point();
 			Rectangle m_FBRect;
 			var wDist = (int)( GlobalConfiguration.EditorAreaSettings.PointSize * _Scale );
 			var pLeftRectList = new List<Rectangle>();
@@ -1057,23 +1057,23 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 			// Image-bit width is extended by half a PointSize before scaling, so the marker's
 			// label side gets extra room.
 			var _imageBitWidth = (int)( ( GlobalConfiguration.EditorAreaSettings.ProcessImageBitWidth + ( GlobalConfiguration.EditorAreaSettings.PointSize >> 1 ) ) * _Scale );
-			var _imageBitHight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale );
+			var imageBitHeight = (int)( GlobalConfiguration.EditorAreaSettings.ProcessImageBitHeight * _Scale );
 			int i;
 			for ( i = 0; i < iRectNum; i++ )
 			{
 				var floatingImageBit = _pFloatingAddressList[i];
 				if ( ( floatingImageBit.PageNumber == pageNumber ) && ( floatingImageBit != null ) )
 				{
-					adressLP = floatingImageBit.Position;
-					adressLP.X = adressLP.X;
-					adressLP.Y = adressLP.Y;
-					adressLP.X -= _ScrollPoint.X;
-					adressLP.Y -= _ScrollPoint.Y;
+					addressLP = floatingImageBit.Position;
+					addressLP.X = addressLP.X;
+					addressLP.Y = addressLP.Y;
+					addressLP.X -= _ScrollPoint.X;
+					addressLP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-					adressLP.X - wDist,
-					adressLP.Y - wDist,
-					adressLP.X + _imageBitWidth + wDist - ( adressLP.X - wDist ),
-					adressLP.Y + _imageBitHight + wDist - ( adressLP.Y - wDist ) );
+					addressLP.X - wDist,
+					addressLP.Y - wDist,
+					addressLP.X + _imageBitWidth + wDist - ( addressLP.X - wDist ),
+					addressLP.Y + imageBitHeight + wDist - ( addressLP.Y - wDist ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -1102,17 +1102,17 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				if ( ( floatingJumpAddress.PageNumber == pageNumber ) && ( floatingJumpAddress != null ) )
 				{
 					floatingJumpAddress.GetPositions(
-						adressLP,
-						adressRP );
-					adressLP.X = adressLP.X;
-					adressLP.Y = adressLP.Y;
-					adressLP.X -= _ScrollPoint.X;
-					adressLP.Y -= _ScrollPoint.Y;
+						addressLP,
+						addressRP );
+					addressLP.X = addressLP.X;
+					addressLP.Y = addressLP.Y;
+					addressLP.X -= _ScrollPoint.X;
+					addressLP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-					adressLP.X - wDist,
-					adressLP.Y - wDist,
-					adressLP.X + _imageBitWidth + wDist - ( adressLP.X - wDist ),
-					adressLP.Y + _imageBitHight + wDist - ( adressLP.Y - wDist ) );
+					addressLP.X - wDist,
+					addressLP.Y - wDist,
+					addressLP.X + _imageBitWidth + wDist - ( addressLP.X - wDist ),
+					addressLP.Y + imageBitHeight + wDist - ( addressLP.Y - wDist ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -1131,15 +1131,15 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 							m_FBRect );
 					}
 					//Calc right address
-					adressRP.X = (int)( adressRP.X + 0.5 );
-					adressRP.Y = (int)( adressRP.Y + 0.5 );
-					adressRP.X -= _ScrollPoint.X;
-					adressRP.Y -= _ScrollPoint.Y;
+					addressRP.X = (int)( addressRP.X + 0.5 );
+					addressRP.Y = (int)( addressRP.Y + 0.5 );
+					addressRP.X -= _ScrollPoint.X;
+					addressRP.Y -= _ScrollPoint.Y;
 					m_FBRect = new Rectangle(
-					adressRP.X - wDist,
-					adressRP.Y - wDist,
-					adressRP.X + _imageBitWidth + wDist - ( adressRP.X - wDist ),
-					adressRP.Y + _imageBitHight + wDist - ( adressRP.Y - wDist ) );
+					addressRP.X - wDist,
+					addressRP.Y - wDist,
+					addressRP.X + _imageBitWidth + wDist - ( addressRP.X - wDist ),
+					addressRP.Y + imageBitHeight + wDist - ( addressRP.Y - wDist ) );
 					if ( IsOverlapped(
 							m_FBRect,
 							startpoint,
@@ -1166,13 +1166,13 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 				if ( ( pFB != null ) && ( pFB.PageNumber == pageNumber ) )
 				{
 					int wWidth = pFB.BoundingRectangle.Width;
-					int wHight = pFB.BoundingRectangle.Height;
+					int wHeight = pFB.BoundingRectangle.Height;
 					var wPoint = pFB.Position;
 					m_FBRect = new Rectangle(
 						wPoint.X - wDist,
 						wPoint.Y - wDist,
 						wPoint.X + wWidth + wDist - ( wPoint.X - wDist ),
-						wPoint.Y + wHight + wDist - ( wPoint.Y - wDist ) );
+						wPoint.Y + wHeight + wDist - ( wPoint.Y - wDist ) );
 					if ( IsOverlapped(
 						m_FBRect,
 						startpoint,
@@ -1182,7 +1182,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 							wPoint.X,
 							wPoint.Y,
 							wPoint.X + wWidth - wPoint.X,
-							wPoint.Y + wHight - wPoint.Y );
+							wPoint.Y + wHeight - wPoint.Y );
 						SortRectList(
 							pLeftRectList,
 							m_FBRect );
