@@ -103,7 +103,7 @@ namespace Dorreren.FE.StreamViewer.BL
             return configStreamFeInfo.Items.Where(configStreamItem => configStreamItem.Input != null).ToList();
         }
 
-        public static List<ConfigStreamItem> GetParamterItemInfoList(ConfigStreamFEInfo configStreamFeInfo)
+        public static List<ConfigStreamItem> GetParameterItemInfoList(ConfigStreamFEInfo configStreamFeInfo)
         {
             return configStreamFeInfo.Items.Where(configStreamItem => configStreamItem.Parameter != null).ToList();
         }

@@ -91,7 +91,7 @@ namespace Dorreren.FE.StreamViewer.PO
                 }
 
                 //get all parameters
-                var paramItems = FunctionElementBrowserPresenter.GetParamterItemInfoList(feInfo);
+                var paramItems = FunctionElementBrowserPresenter.GetParameterItemInfoList(feInfo);
                 if (paramItems.Count() > 0)
                 {
                     var paramNode = new UltraTreeNode(Guid.NewGuid().ToString()) { Text = @"Parameter", Expanded = false };
@@ -118,16 +118,16 @@ namespace Dorreren.FE.StreamViewer.PO
                 // The two casts tell child lists and element nodes apart; any other Tag updates
                 // only the marking.
                 var selectedConfigStreamItems = _ultraTree_FunctionElements.ActiveNode.Tag as List<ConfigStreamItem>;
-                var selectedConfigStreamfEItems = _ultraTree_FunctionElements.ActiveNode.Tag as ConfigStreamFEInfo;
+                var selectedConfigStreamFeInfo = _ultraTree_FunctionElements.ActiveNode.Tag as ConfigStreamFEInfo;
                 //if user has selected config stream items update the parama view
                 if (selectedConfigStreamItems != null)
                 {
                     paramViewProvider.UpdateView(selectedConfigStreamItems);
                 }
                 //if user has selected configstreamfeitem then update the fe items 
-                else if (selectedConfigStreamfEItems != null)
+                else if (selectedConfigStreamFeInfo != null)
                 {
-                    paramViewProvider.UpdateView(FunctionElementBrowserPresenter.GetAllItemInfoList(selectedConfigStreamfEItems));
+                    paramViewProvider.UpdateView(FunctionElementBrowserPresenter.GetAllItemInfoList(selectedConfigStreamFeInfo));
                 }
             }
 

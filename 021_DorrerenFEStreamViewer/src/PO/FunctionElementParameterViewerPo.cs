@@ -113,7 +113,7 @@ namespace Dorreren.FE.StreamViewer.PO
                     //if inputs or outputs
 
                     //check if pa area is enabled
-                    var pAprotected = feConfigStreamItem.PAs.Count == 1 && feConfigStreamItem.PAs[0].Enabled ? @"X" : string.Empty;
+                    var paProtected = feConfigStreamItem.PAs.Count == 1 && feConfigStreamItem.PAs[0].Enabled ? @"X" : string.Empty;
 
                     // Column order must match the grid: name, value, offset, length, protected.
                     var firstRow = new[]
@@ -122,7 +122,7 @@ namespace Dorreren.FE.StreamViewer.PO
                         feConfigStreamItem.FormattedValue,
                         feConfigStreamItem.Range.StartOffset.ToString(),
                         feConfigStreamItem.Range.Length.ToString(),
-                        pAprotected
+                        paProtected
                     };
 
                     //add row for function element input or output

@@ -73,7 +73,7 @@ namespace Dorreren.FE.StreamViewer.PO
         /// Dark marks are applied after light ones in UpdateMarkUp, so bold blue wins over green. A
         /// null list marks nothing.
         /// </summary>
-        private bool IsHighligtedDark(int offset)
+        private bool IsHighlightedDark(int offset)
         {
             if (_markBytes == null)
                 return false;
@@ -87,7 +87,7 @@ namespace Dorreren.FE.StreamViewer.PO
             return false;
         }
 
-        private bool IsHighligtedLight(int offset)
+        private bool IsHighlightedLight(int offset)
         {
             if (_markByte == null)
                 return false;
@@ -148,9 +148,9 @@ namespace Dorreren.FE.StreamViewer.PO
                 Color c = Color.Black;
                 // Bold and regular cells share one of two fonts owned by this control.
                 Font f = _regularFont;
-                if(IsHighligtedLight(drawItemClass.BytePos))
+                if(IsHighlightedLight(drawItemClass.BytePos))
                     c = Color.Green;
-                if (IsHighligtedDark(drawItemClass.BytePos))
+                if (IsHighlightedDark(drawItemClass.BytePos))
                 {
                     f = _boldFont;
                     c = Color.Blue;
