@@ -59,7 +59,7 @@ namespace Dorreren.FE.StreamViewer.BL
 
             if (externalFeProvider != null && externalFeProvider.PreFEs != null)
             {
-                feBases.AddRange(externalFeProvider.PreFEs.Select(obj => obj).OfType<IFEBase>());
+                feBases.AddRange(externalFeProvider.PreFEs.OfType<IFEBase>());
             }
 
             feBases.AddRange(functionBlockListProvider.FunctionBlockList.Select(functionBlock => functionBlock.FunctionBlockConfiguration.FunctionElementRI).OfType<IFEBase>());
@@ -79,7 +79,7 @@ namespace Dorreren.FE.StreamViewer.BL
 
             if (externalFeProvider != null && externalFeProvider.PostFEs != null)
             {
-                feBases.AddRange(externalFeProvider.PostFEs.Select(obj => obj).OfType<IFEBase>());
+                feBases.AddRange(externalFeProvider.PostFEs.OfType<IFEBase>());
             }
 
             if (_functionElementBrowserPo != null)
