@@ -17,19 +17,19 @@ namespace Dorreren.FE.Helper
         public static void WriteInt16(this Stream stream, short value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
         public static void WriteInt32(this Stream stream, int value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
         public static void WriteInt64(this Stream stream, long value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
 
@@ -41,39 +41,39 @@ namespace Dorreren.FE.Helper
         public static void WriteUInt16(this Stream stream, ushort value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
         public static void WriteUInt32(this Stream stream, uint value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
         public static void WriteUInt64(this Stream stream, ulong value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
 
         public static void WriteChar(this Stream stream, char value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
 
         public static void WriteSingle(this Stream stream, float value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
         public static void WriteDouble(this Stream stream, double value)
         {
             var buffer = BitConverter.GetBytes(value);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             stream.Write(buffer, 0, buffer.Length);
         }
 
@@ -127,19 +127,19 @@ namespace Dorreren.FE.Helper
         public static short ReadInt16(this Stream stream)
         {
             var buffer = stream.ReadBytes(2);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToInt16(buffer, 0);
         }
         public static int ReadInt32(this Stream stream)
         {
             var buffer = stream.ReadBytes(4);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToInt32(buffer, 0);
         }
         public static long ReadInt64(this Stream stream)
         {
             var buffer = stream.ReadBytes(8);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToInt64(buffer, 0);
         }
 
@@ -152,39 +152,39 @@ namespace Dorreren.FE.Helper
         public static ushort ReadUInt16(this Stream stream)
         {
             var buffer = stream.ReadBytes(2);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToUInt16(buffer, 0);
         }
         public static uint ReadUInt32(this Stream stream)
         {
             var buffer = stream.ReadBytes(4);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToUInt32(buffer, 0);
         }
         public static ulong ReadUInt64(this Stream stream)
         {
             var buffer = stream.ReadBytes(8);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToUInt64(buffer, 0);
         }
 
         public static char ReadChar(this Stream stream)
         {
             var buffer = stream.ReadBytes(2);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToChar(buffer, 0);
         }
 
         public static float ReadSingle(this Stream stream)
         {
             var buffer = stream.ReadBytes(4);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToSingle(buffer, 0);
         }
         public static double ReadDouble(this Stream stream)
         {
             var buffer = stream.ReadBytes(8);
-            ConvertEndianess(buffer);
+            ConvertEndianness(buffer);
             return BitConverter.ToDouble(buffer, 0);
         }
 
@@ -241,7 +241,7 @@ namespace Dorreren.FE.Helper
         /// Reverses in place on big-endian machines, making the stream format little-endian
         /// everywhere.
         /// </summary>
-        private static void ConvertEndianess(byte[] value)
+        private static void ConvertEndianness(byte[] value)
         {
             if (!BitConverter.IsLittleEndian)
             {
