@@ -300,8 +300,8 @@ namespace NessyFE.PositionByReference.BL
             // Otherwise the sequence is empty.
             if (fe.Diagspace.PosShiftCompExpTimer.Value != 0)
             {
-                var poSshiftCompensationTimer = strings.cl0NessyFunctionElementsPositionByReferencePosMs;
-                var value = new OnlineElementNumeric(fe.Diagspace.PosShiftCompExpTimer, poSshiftCompensationTimer);
+                var posShiftCompensationTimer = strings.cl0NessyFunctionElementsPositionByReferencePosMs;
+                var value = new OnlineElementNumeric(fe.Diagspace.PosShiftCompExpTimer, posShiftCompensationTimer);
 
                 yield return new FunctionElementOnlineElement(value, true)
                 {

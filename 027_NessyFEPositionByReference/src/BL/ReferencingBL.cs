@@ -386,8 +386,8 @@ namespace NessyFE.PositionByReference.BL
         /// </summary>
         private int? GetPossibleInsertPosId(long position)
         {
-            var amountOfPositio = _nf.ReReferencePositions.Length;
-            for (var i = 0; i < amountOfPositio; i++)
+            var amountOfPositions = _nf.ReReferencePositions.Length;
+            for (var i = 0; i < amountOfPositions; i++)
             {
                 if (position < _nf.ReReferencePositions[i].Value)
                 {

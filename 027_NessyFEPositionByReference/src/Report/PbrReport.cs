@@ -79,7 +79,7 @@ namespace NessyFE.PositionByReference.Report
         private ChapterReportSnippet CreateReferencingChapter()
         {
             var paramSection = new NameValueCollection();
-            paramSection.Add(RefPostionEntry());
+            paramSection.Add(RefPositionEntry());
             paramSection.Add(InputReliabilityEntry());
 
             return new ChapterReportSnippet(_strings.cl0NessyFunctionElementsPositionByReferencePageReferencingTitle, paramSection);
@@ -252,13 +252,13 @@ namespace NessyFE.PositionByReference.Report
             return dataentry;
         }
 
-        private NameValueCollection RefPostionEntry()
+        private NameValueCollection RefPositionEntry()
         {
             var dataentry = new NameValueCollection();
-            var refPostionParamName = _strings.cl0NessyFunctionElementsPositionByReferencePageReferencingParamRefPosition;
+            var refPositionParamName = _strings.cl0NessyFunctionElementsPositionByReferencePageReferencingParamRefPosition;
             var val = _motionAdapter.FromNormalizedPositionValue(_nf.ReferencePosition.Value);
-            var refPostionParamValue = $"{val} {_motionAdapter.SelectedPositionUnitString} ({_motionAdapter.FormatPositionDigits(_nf.ReferencePosition.Value)})";
-            dataentry.Add(refPostionParamName, refPostionParamValue);
+            var refPositionParamValue = $"{val} {_motionAdapter.SelectedPositionUnitString} ({_motionAdapter.FormatPositionDigits(_nf.ReferencePosition.Value)})";
+            dataentry.Add(refPositionParamName, refPositionParamValue);
             return dataentry;
         }
 
