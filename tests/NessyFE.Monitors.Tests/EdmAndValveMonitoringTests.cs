@@ -49,7 +49,7 @@ namespace NessyFE.Monitors.Tests
             var description = Description("ValveMonitoring");
             var fe = (VamFE)NewFE(description);
             var pins = description.DefaultInputOutput;
-            var bl = new ValveManitorBL(fe, pins);
+            var bl = new ValveMonitorBL(fe, pins);
 
             bl.ChangeValveMonitorMode(ValveMonitorModeEnum.Directional);
             Assert.Equal("++++|++++", Pins(pins));
@@ -71,7 +71,7 @@ namespace NessyFE.Monitors.Tests
         {
             var description = Description("ValveMonitoring");
             var fe = (VamFE)NewFE(description);
-            var bl = new ValveManitorBL(fe, description.DefaultInputOutput);
+            var bl = new ValveMonitorBL(fe, description.DefaultInputOutput);
             bl.EnableMaxSwitchOnFeedbackDelay.Value = false;
             bl.EnableMaxSwitchOffFeedbackDelay.Value = false;
             Assert.Equal(new[] { 0, 0 }, new int[] { fe.MaxOnFeedbackTime.Value, fe.MaxOffFeedbackTime.Value });

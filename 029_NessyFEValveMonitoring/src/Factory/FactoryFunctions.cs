@@ -35,7 +35,7 @@ namespace NessyFE.ValveMonitoring.Factory
 
             // The parameter page shares this single business-logic object; it is disposed with
             // this factory, so pages must not outlive it.
-            _vamBL = new ValveManitorBL(_fe, tempInOuts);
+            _vamBL = new ValveMonitorBL(_fe, tempInOuts);
         }
 
               

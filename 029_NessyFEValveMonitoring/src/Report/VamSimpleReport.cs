@@ -53,7 +53,7 @@ namespace NessyFE.ValveMonitoring.Report
 
             // The business layer is built per report from the element and in/out parameters, and
             // is disposed once the values have been read.
-            using (ValveManitorBL bL = new ValveManitorBL(_vamFE, _inOutParamter))
+            using (ValveMonitorBL bL = new ValveMonitorBL(_vamFE, _inOutParamter))
             {
                 NameValueCollection infoDict = new NameValueCollection();
                 var modeValue = bL.ValveMonitorMode;

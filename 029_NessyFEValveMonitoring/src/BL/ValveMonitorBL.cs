@@ -10,7 +10,7 @@ namespace NessyFE.ValveMonitoring.BL {
   /// <summary>
   /// The business logic handles the restrictions between the different viewmodels.
   /// </summary>
-  internal class ValveManitorBL : IValveMonitorBL, IDisposable, INotifyPropertyChanged {
+  internal class ValveMonitorBL : IValveMonitorBL, IDisposable, INotifyPropertyChanged {
     /// <summary>
     /// The logic function object from which all data will be shown.
     /// </summary>
@@ -61,10 +61,10 @@ namespace NessyFE.ValveMonitoring.BL {
     }
 
     /// <summary>
-    /// Constructor of the <see cref="ValveManitorBL"/> object.
+    /// Constructor of the <see cref="ValveMonitorBL"/> object.
     /// </summary>
     /// <param name="fe">Function element object (never null).</param>
-    public ValveManitorBL(VamFE fe, IFunctionBlockInOutParamter inOutParamter) {
+    public ValveMonitorBL(VamFE fe, IFunctionBlockInOutParamter inOutParamter) {
       // Only the element is checked here; the in/out parameter is only dereferenced when the mode
       // is changed.
       if (fe == null) {
