@@ -86,50 +86,50 @@ namespace NessyFE.SpeedDirMon.BL.V1
             {
                 // The base layout must supply inputs 0 to 7 and outputs 0 to 5. Only input 4 is
                 // switched on here, and input 0 keeps its base state.
-                var befault = base.DefaultInputOutput;
+                var defaultInputOutput = base.DefaultInputOutput;
                 var strings = Resources.Strings;
 
-                befault.Inputs[0].InOutDescription =
+                defaultInputOutput.Inputs[0].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn1;
-                befault.Inputs[1].InOutDescription =
+                defaultInputOutput.Inputs[1].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn2;
-                befault.Inputs[1].Activated = false;
-                befault.Inputs[2].InOutDescription =
+                defaultInputOutput.Inputs[1].Activated = false;
+                defaultInputOutput.Inputs[2].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn3;
-                befault.Inputs[2].Activated = false;
-                befault.Inputs[3].InOutDescription =
+                defaultInputOutput.Inputs[2].Activated = false;
+                defaultInputOutput.Inputs[3].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn4;
-                befault.Inputs[3].Activated = false;
-                befault.Inputs[4].InOutDescription =
+                defaultInputOutput.Inputs[3].Activated = false;
+                defaultInputOutput.Inputs[4].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn5;
-                befault.Inputs[4].Activated = true;
-                befault.Inputs[5].InOutDescription =
+                defaultInputOutput.Inputs[4].Activated = true;
+                defaultInputOutput.Inputs[5].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn6;
-                befault.Inputs[5].Activated = false;
-                befault.Inputs[6].InOutDescription =
+                defaultInputOutput.Inputs[5].Activated = false;
+                defaultInputOutput.Inputs[6].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn7;
-                befault.Inputs[6].Activated = false;
-                befault.Inputs[7].InOutDescription =
+                defaultInputOutput.Inputs[6].Activated = false;
+                defaultInputOutput.Inputs[7].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn8;
-                befault.Inputs[7].Activated = false;
+                defaultInputOutput.Inputs[7].Activated = false;
                 // Input 8 is labelled but marked unusable, so it stays part of the layout without
                 // the user being able to wire it.
-                befault.Inputs[7].IsUsable = false;
+                defaultInputOutput.Inputs[7].IsUsable = false;
 
 
-                befault.Outputs[0].InOutDescription =
+                defaultInputOutput.Outputs[0].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut1;
-                befault.Outputs[1].InOutDescription =
+                defaultInputOutput.Outputs[1].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut2;
-                befault.Outputs[2].InOutDescription =
+                defaultInputOutput.Outputs[2].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut3;
-                befault.Outputs[3].InOutDescription =
+                defaultInputOutput.Outputs[3].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut4;
-                befault.Outputs[4].InOutDescription =
+                defaultInputOutput.Outputs[4].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut5;
-                befault.Outputs[5].InOutDescription =
+                defaultInputOutput.Outputs[5].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut6;
-                return befault;
+                return defaultInputOutput;
             }
         }
 

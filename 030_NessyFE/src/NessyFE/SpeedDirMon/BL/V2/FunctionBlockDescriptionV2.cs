@@ -93,44 +93,44 @@ namespace NessyFE.SpeedDirMon.BL.V2
                 // Indices 0 to 6 and outputs 0 to 5 must exist in the base layout, or the indexer
                 // throws. Input 4 is switched on here, input 0 keeps its base state, and the rest
                 // start off.
-                var befault = base.DefaultInputOutput;
+                var defaultInputOutput = base.DefaultInputOutput;
                 var strings = Resources.Strings;
 
-                befault.Inputs[0].InOutDescription =
+                defaultInputOutput.Inputs[0].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn1;
-                befault.Inputs[1].InOutDescription =
+                defaultInputOutput.Inputs[1].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn2;
-                befault.Inputs[1].Activated = false;
-                befault.Inputs[2].InOutDescription =
+                defaultInputOutput.Inputs[1].Activated = false;
+                defaultInputOutput.Inputs[2].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn3;
-                befault.Inputs[2].Activated = false;
-                befault.Inputs[3].InOutDescription =
+                defaultInputOutput.Inputs[2].Activated = false;
+                defaultInputOutput.Inputs[3].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn4;
-                befault.Inputs[3].Activated = false;
-                befault.Inputs[4].InOutDescription =
+                defaultInputOutput.Inputs[3].Activated = false;
+                defaultInputOutput.Inputs[4].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn5;
-                befault.Inputs[4].Activated = true;
-                befault.Inputs[5].InOutDescription =
+                defaultInputOutput.Inputs[4].Activated = true;
+                defaultInputOutput.Inputs[5].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn6;
-                befault.Inputs[5].Activated = false;
-                befault.Inputs[6].InOutDescription =
+                defaultInputOutput.Inputs[5].Activated = false;
+                defaultInputOutput.Inputs[6].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonIn7;
-                befault.Inputs[6].Activated = false;
+                defaultInputOutput.Inputs[6].Activated = false;
 
 
-                befault.Outputs[0].InOutDescription =
+                defaultInputOutput.Outputs[0].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut1;
-                befault.Outputs[1].InOutDescription =
+                defaultInputOutput.Outputs[1].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut2;
-                befault.Outputs[2].InOutDescription =
+                defaultInputOutput.Outputs[2].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut3;
-                befault.Outputs[3].InOutDescription =
+                defaultInputOutput.Outputs[3].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut4;
-                befault.Outputs[4].InOutDescription =
+                defaultInputOutput.Outputs[4].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut5;
-                befault.Outputs[5].InOutDescription =
+                defaultInputOutput.Outputs[5].InOutDescription =
                     strings.cl0DorrerenFunctionElementsSpeedDirMonOut6;
-                return befault;
+                return defaultInputOutput;
             }
         }
 
