@@ -100,7 +100,7 @@ namespace NessyFE.SpeedDirPosMon.Report
                     CreateReducedSpeedsChapter(speedMonitorBL, uiAdapter, generalResStrings, resStringsSdmV1);
                 chapters.Add(reducedSpeedsChapter);
 
-                var speedLimitTransitionsChapter = CreateSlopeForSpeedLimitTransistionsChapter(speedLimitsTransitionsBL,
+                var speedLimitTransitionsChapter = CreateSlopeForSpeedLimitTransitionsChapter(speedLimitsTransitionsBL,
                     generalResStrings, resStringsSdmV1, resStringsSdpm, uiAdapter);
                 chapters.Add(speedLimitTransitionsChapter);
 
@@ -540,7 +540,7 @@ namespace NessyFE.SpeedDirPosMon.Report
                 resStringsSdmV1.cl0DorrerenFunctionElementsSpeedDirMonPositionRangesPositionRangeID);
         }
 
-        private ChapterReportSnippet CreateSlopeForSpeedLimitTransistionsChapter(
+        private ChapterReportSnippet CreateSlopeForSpeedLimitTransitionsChapter(
             SpeedLimitTransitions speedLimitsTransitions, Dorreren.FE.Common.Properties.FE_General.StringsRP generalResStrings,
             StringsRP resStringsSdmV1, NessyFE.SpeedAndPositionMonitorCommon.Properties.FE_03001.StringsRP resStringsSdpm,
             ExtendedMotionUiParameterAdapter motionAdapter)
