@@ -33,7 +33,7 @@ namespace Norvatec.Nessy.Misc.UIControls
 
     #endregion
 
-    #region ContructorsF
+    #region Constructors
 
     /// <summary>
     /// Initializes a new instance of the <see cref="CommandExecutedEventArgs"/> class.

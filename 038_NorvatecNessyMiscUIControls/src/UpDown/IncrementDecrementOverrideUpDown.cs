@@ -35,13 +35,13 @@ namespace Norvatec.Nessy.Misc.UIControls.UpDown
         // Using a DependencyProperty as the backing store for IncrementDecrementHandler.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty IncrementDecrementHandlerProperty =
             DependencyProperty.Register("IncrementDecrementHandler", typeof(IIncrementDecrementOverride),
-                typeof(IncrementDecrementOverrideUpDown), new PropertyMetadata((OnIncremenetDecrementHandlerChanged)));
+                typeof(IncrementDecrementOverrideUpDown), new PropertyMetadata((OnIncrementDecrementHandlerChanged)));
 
         /// <summary>
         /// Re-evaluates the spinner's enabled directions as soon as a handler is assigned or
         /// cleared, without waiting for the next step.
         /// </summary>
-        private static void OnIncremenetDecrementHandlerChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        private static void OnIncrementDecrementHandlerChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             IncrementDecrementOverrideUpDown thisUpDown = (IncrementDecrementOverrideUpDown)d;
             thisUpDown.SetValidSpinDirection();

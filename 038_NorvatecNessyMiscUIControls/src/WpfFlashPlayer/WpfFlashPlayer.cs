@@ -28,12 +28,12 @@ namespace Norvatec.Nessy.Misc.UIControls.WpfFlashPlayer
                 {
                     // The interop assembly is looked up next to this assembly's file, not through
                     // the normal probing path, so it must be deployed beside it.
-                    string comPonentFilePath = System.IO.Path.Combine(
+                    string componentFilePath = System.IO.Path.Combine(
                         System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location),
                         "AxInterop.ShockwaveFlashObjects.dll");
 
                     //Dynamic creation of type: AxShockwaveFlashObjects.AxShockwaveFlash
-                    System.Reflection.Assembly axShockwaveFlashObjectsLib = System.Reflection.Assembly.LoadFrom(comPonentFilePath);
+                    System.Reflection.Assembly axShockwaveFlashObjectsLib = System.Reflection.Assembly.LoadFrom(componentFilePath);
                     var axShockwaveFlashControl =
                         axShockwaveFlashObjectsLib.CreateInstance("AxShockwaveFlashObjects.AxShockwaveFlash")
                         as System.Windows.Forms.Control;
