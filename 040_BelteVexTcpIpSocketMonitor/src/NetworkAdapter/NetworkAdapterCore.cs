@@ -11,7 +11,7 @@ namespace BelteVex.TcpIpSocketMonitor.NetworkAdapter
     internal static class NetworkAdapterCore
     {
         // char for Mac address seperation
-        private const char MacAddressSeperator = ':';
+        private const char MacAddressSeparator = ':';
 
         // value for an empty IP address
         private const string EmptyIPAddress = "0.0.0.0";
@@ -76,7 +76,7 @@ namespace BelteVex.TcpIpSocketMonitor.NetworkAdapter
                     result += macBytes[i].ToString("X2");
                     if (i < macBytes.Length - 1)
                     {
-                        result += MacAddressSeperator;
+                        result += MacAddressSeparator;
                     }
                 }
 
@@ -112,16 +112,16 @@ namespace BelteVex.TcpIpSocketMonitor.NetworkAdapter
                 // Only hex digits and colons are accepted; dashes or spaces make the text count as
                 // a name, not a MAC address.
                 if (string.IsNullOrEmpty(macAddress) ||
-                    macAddress.Any(c => !IsHex(c) && (c != MacAddressSeperator)))
+                    macAddress.Any(c => !IsHex(c) && (c != MacAddressSeparator)))
                 {
                     return null;
                 }
 
-                // Remove seperator from mac address
+                // Remove separator from mac address
                 string validMac = string.Empty;
-                var seperator = new[] { MacAddressSeperator };
+                var separator = new[] { MacAddressSeparator };
                 // Colons are stripped because PhysicalAddress.Parse is given the bare hex digits.
-                foreach (string sep in macAddress.Split(seperator))
+                foreach (string sep in macAddress.Split(separator))
                 {
                     validMac += sep;
                 }

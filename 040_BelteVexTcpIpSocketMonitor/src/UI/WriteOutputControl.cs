@@ -51,13 +51,13 @@ namespace BelteVex.TcpIpSocketMonitor.UI
 
                 // This flag is held for the whole control; BuildCommandHexString recomputes it
                 // from every checked set before deciding whether to send the command.
-                IsComandValid = false;
+                IsCommandValid = false;
             }
             else // The input is valid.
             {
                 // Hide error message.
                 _errorProvider.SetError(textBox, string.Empty);
-                IsComandValid = true;
+                IsCommandValid = true;
             }
         }
 
@@ -129,7 +129,7 @@ namespace BelteVex.TcpIpSocketMonitor.UI
 
             string command = Commands.F2 + length + data;
 
-            IsComandValid = (!_cbSet1.Checked || set1Data.Length == MaskLength)
+            IsCommandValid = (!_cbSet1.Checked || set1Data.Length == MaskLength)
                 && (!_cbSet2.Checked || set2Data.Length == MaskLength)
                 && (!_cbSet3.Checked || set3Data.Length == MaskLength)
                 && (!_cbSet4.Checked || set4Data.Length == MaskLength)
@@ -137,7 +137,7 @@ namespace BelteVex.TcpIpSocketMonitor.UI
 
             // When any checked set fails the length check, an empty string is passed on instead
             // of the command, so listeners receive no partial command.
-            if (IsComandValid)
+            if (IsCommandValid)
             {
                 WriteMessage.Invoke(command);
             }
@@ -306,7 +306,7 @@ namespace BelteVex.TcpIpSocketMonitor.UI
         /// Starts true because the designer fills every box with twenty zeros, which passes the
         /// length check.
         /// </summary>
-        private bool IsComandValid = true;
+        private bool IsCommandValid = true;
 
         #endregion Private Fields
 
