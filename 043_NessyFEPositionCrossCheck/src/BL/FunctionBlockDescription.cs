@@ -45,7 +45,7 @@ namespace NessyFE.PositionCrossCheck.BL
             {
 
                 var onlineElementAbsolute =
-                    new OnlineElementDiagAbsoultePosDerivation(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI), fe.Diagspace.AbsolutePositionDeviation);
+                    new OnlineElementDiagAbsolutePosDerivation(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI), fe.Diagspace.AbsolutePositionDeviation);
 
                 yield return new FunctionElementOnlineElement(onlineElementAbsolute, true)
                 {
@@ -63,7 +63,7 @@ namespace NessyFE.PositionCrossCheck.BL
                 // Both diagnose elements use the same online element type and differ only in the
                 // deviation value they are bound to.
                 var onlineElementRelative =
-                    new OnlineElementDiagAbsoultePosDerivation(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI), fe.Diagspace.RelativePositionDeviation);
+                    new OnlineElementDiagAbsolutePosDerivation(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI), fe.Diagspace.RelativePositionDeviation);
 
                 yield return new FunctionElementOnlineElement(onlineElementRelative, true)
                 {

@@ -11,7 +11,7 @@ namespace NessyFE.PositionCrossCheck.OnlineElement
     /// <summary>
     /// Online element for diagnostic channel A ABSOLUTE position derivation and diagnostic channel B ABSOLUTE position derivation interface.
     /// </summary>
-    internal sealed class OnlineElementDiagAbsoultePosDerivation : IOnlineElement
+    internal sealed class OnlineElementDiagAbsolutePosDerivation : IOnlineElement
     {
         private readonly ExtendedMotionUiParameterAdapter _parameterAdapter;
 
@@ -20,7 +20,7 @@ namespace NessyFE.PositionCrossCheck.OnlineElement
         /// <summary>
         /// Takes ownership of the adapter: Dispose releases it together with the binding.
         /// </summary>
-        public OnlineElementDiagAbsoultePosDerivation(ExtendedMotionUiParameterAdapter parameterAdapter, FENumericType<int> numericType)
+        public OnlineElementDiagAbsolutePosDerivation(ExtendedMotionUiParameterAdapter parameterAdapter, FENumericType<int> numericType)
         {
             _parameterAdapter = parameterAdapter;
 
