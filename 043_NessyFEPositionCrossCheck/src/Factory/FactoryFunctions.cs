@@ -121,7 +121,7 @@ namespace NessyFE.PositionCrossCheck.Factory
 
         public Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.IFunctionBlockConfigPage CreateRelativePosSettingsConfigPage()
         {
-            return new RelativePosSetttingsVM(_relativePosSettings);
+            return new RelativePosSettingsVM(_relativePosSettings);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
     /// <summary>
     /// The view model for the <see cref="RelativePosSettingsView"/>.
     /// </summary>
-    internal sealed class RelativePosSetttingsVM : BaseFePageViewModel<RelativePosSettingsView>
+    internal sealed class RelativePosSettingsVM : BaseFePageViewModel<RelativePosSettingsView>
     {
         /// <summary>
         /// The business logic for this view.
@@ -19,7 +19,7 @@ namespace NessyFE.PositionCrossCheck.ViewModel
         /// <summary>
         /// Instantiates a view model for the <see cref="RelativePosSettingsView"/>.
         /// </summary>
-        public RelativePosSetttingsVM(RelativePosSettingsBL bl)
+        public RelativePosSettingsVM(RelativePosSettingsBL bl)
             : base(PccResourcePackage.Resources)
         { 
             // All page data is taken from this business logic object; the view model adds only the
