@@ -62,7 +62,7 @@ namespace NessyFE.Edm.Outputs
         {
             var clone = (NfedmReadyOutput)base.CloneCore();
             clone._impl = _impl.Clone(clone);
-            return (object)clone;
+            return clone;
         }
 
         /// <summary>
