@@ -117,7 +117,7 @@ namespace FSModuleDtm
 			// The byte goes to the communication module first. The address text written to the
 			// parameters comes from the same value. PadLeft(1) adds nothing, because
 			// Convert.ToString of a byte has at least one digit.
-			CommModule.BusAddress = (object)Changed.Byte;
+			CommModule.BusAddress = Changed.Byte;
 			DTMModule.Parameter.SetAddress ( Convert.ToString ( Changed.Byte ).PadLeft ( 1, '0' ) );
 			Tracer.TraceOut ();
 		}
