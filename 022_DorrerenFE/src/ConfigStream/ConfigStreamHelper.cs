@@ -41,8 +41,7 @@ namespace Dorreren.FE.ConfigStream
 			if (type == null) throw new ArgumentNullException("type");
 
 			var emulator = EmulatorFactory.Create(alignment);
-			int totalSizeInBits = emulator.GetTotalSizeInBits(type);
-			return totalSizeInBits;
+			return emulator.GetTotalSizeInBits(type);
 		}
 
 		public static int GetTotalSizeInBytes(this IFEType type, Alignment alignment)

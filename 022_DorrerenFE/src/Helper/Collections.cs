@@ -11,8 +11,7 @@ namespace Dorreren.FE.Helper
     {
         public static ConversionMapping<T1, T2> WithDefault<T1, T2>(T1 value1, T2 value2)
         {
-            var retVal = new ConversionMapping<T1, T2>(value1, value2);
-            return retVal;
+            return new ConversionMapping<T1, T2>(value1, value2);
         }
 
         public static ConversionMapping<T1, T2> With<T1, T2>(this ConversionMapping<T1, T2> mapping, T1 value1, T2 value2)
@@ -95,8 +94,7 @@ namespace Dorreren.FE.Helper
     {
         public static EnumConversionMapping<T> WithDefault<T>(T value1, System.Enum value2)
         {
-            var retVal = new EnumConversionMapping<T>(value1, value2);
-            return retVal;
+            return new EnumConversionMapping<T>(value1, value2);
         }
 
         public static EnumConversionMapping<T> With<T>(this EnumConversionMapping<T> mapping, T value1, System.Enum value2)

@@ -35,8 +35,7 @@ namespace Dorreren.FE.Types
 
         private int CalculateBitWidth()
         {
-            int retVal = Members.Aggregate(0, (val, t) => val + GetBitWidthOfMember(t));
-            return retVal;
+            return Members.Aggregate(0, (val, t) => val + GetBitWidthOfMember(t));
         }
 
         public int GetBitWidthOfMember(IFEType member)
@@ -141,8 +140,7 @@ namespace Dorreren.FE.Types
                     WriteMemberToValue(member, valueBytes);
                 }
 
-                ulong retVal = valueBytes.GetUnsignedValue();
-                return retVal;
+                return valueBytes.GetUnsignedValue();
             }
             set
             {

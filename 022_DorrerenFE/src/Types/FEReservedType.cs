@@ -26,8 +26,7 @@ namespace Dorreren.FE.Types
         {
             get
             {
-                IEnumerable<byte> res = Enumerable.Repeat((byte) 0, Length);
-                return res;
+                return Enumerable.Repeat((byte) 0, Length);
             }
         }
 
@@ -37,8 +36,7 @@ namespace Dorreren.FE.Types
         {
             get
             {
-                string retVal = string.Format("<Reserved[{0}]>", Length);
-                return retVal;
+                return string.Format("<Reserved[{0}]>", Length);
             }
         }
 
@@ -97,8 +95,7 @@ namespace Dorreren.FE.Types
 
         public override string ToString()
         {
-            string retVal = string.Format("'{0}'", Name);
-            return retVal;
+            return string.Format("'{0}'", Name);
         }
     }
 }

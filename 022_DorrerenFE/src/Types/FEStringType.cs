@@ -53,8 +53,7 @@ namespace Dorreren.FE.Types
                 {
                     // PadRight never truncates, so a value longer than MaxLength (possible when
                     // bounds checks are disabled) is written at its full length.
-                    string paddedValue = (Value ?? string.Empty).PadRight((int) MaxLength, '\0');
-                    return paddedValue;
+                    return (Value ?? string.Empty).PadRight((int) MaxLength, '\0');
                 }
             }
         }

@@ -141,8 +141,7 @@ namespace Dorreren.FE.Types
         {
             // No range check is done here: an overflow throws OverflowException, and a fractional
             // value is rounded by Convert, not truncated.
-            object value2 = Convert.ChangeType(value, targetType);
-            return value2;
+            return Convert.ChangeType(value, targetType);
         }
 
         public static bool IsNumericTypeLargeEnough(Type numericType, int bitWidth)

@@ -42,8 +42,7 @@ namespace Dorreren.FE.Types.Numeric
             var signedMinValue = CalculateSignedMinValue(bitWidth);
             // Math.Max keeps the stricter lower limit. Example: a preferred value of -1000 with 8
             // bits gives -128.
-            var minValue = Math.Max(preferredMinValue, signedMinValue);
-            return minValue;
+            return Math.Max(preferredMinValue, signedMinValue);
         }
 
         private static Int64 CalculateSignedMinValue(int bitWidth)
@@ -84,8 +83,7 @@ namespace Dorreren.FE.Types.Numeric
             var signedMaxValue = CalculateSignedMaxValue(bitWidth);
             // Math.Min keeps the stricter upper limit. Example: a preferred value of 1000 with 8
             // bits gives 127.
-            var maxValue = Math.Min(preferredMaxValue, signedMaxValue);
-            return maxValue;
+            return Math.Min(preferredMaxValue, signedMaxValue);
         }
 
         private static Int64 CalculateSignedMaxValue(int bitWidth)

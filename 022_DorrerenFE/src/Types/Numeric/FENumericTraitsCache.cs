@@ -56,8 +56,7 @@ namespace Dorreren.FE.Types.Numeric
             // A null number throws NullReferenceException. The result is untyped and must be cast
             // by the caller to the matching FENumericTraits<T>.
             Type containedType = number.GetType();
-            var traits = Instances[containedType];
-            return traits;
+            return Instances[containedType];
         }
     }
 }

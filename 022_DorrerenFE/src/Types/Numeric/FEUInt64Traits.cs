@@ -43,8 +43,7 @@ namespace Dorreren.FE.Types.Numeric
         internal static UInt64 CalculateMinValueCore(UInt64 preferredMinValue, int bitWidth)
         {
             var unsignedMinValue = CalculateUnsignedMinValue();
-            var minValue = Math.Max(preferredMinValue, unsignedMinValue);
-            return minValue;
+            return Math.Max(preferredMinValue, unsignedMinValue);
         }
 
         private static UInt64 CalculateUnsignedMinValue()
@@ -63,8 +62,7 @@ namespace Dorreren.FE.Types.Numeric
             var unsignedMaxValue = CalculateUnsignedMaxValue(bitWidth);
             // Math.Min keeps the stricter upper limit. Example: a preferred value of 1000 with 8
             // bits gives 255.
-            var maxValue = Math.Min(preferredMaxValue, unsignedMaxValue);
-            return maxValue;
+            return Math.Min(preferredMaxValue, unsignedMaxValue);
         }
 
         private static UInt64 CalculateUnsignedMaxValue(int bitWidth)
