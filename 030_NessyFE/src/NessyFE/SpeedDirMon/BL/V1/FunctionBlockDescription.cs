@@ -254,8 +254,7 @@ namespace NessyFE.SpeedDirMon.BL.V1
             {
                 // Input 0, the motion input, gets motion-specific online data synced to electronic
                 // time. Other inputs fall through to the base implementation.
-                var results = OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
-                return results;
+                return OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
             }
 
             return base.GetInputOnlineElements(functionBlock, number);

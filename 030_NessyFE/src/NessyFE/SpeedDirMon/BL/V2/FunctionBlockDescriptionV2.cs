@@ -261,8 +261,7 @@ namespace NessyFE.SpeedDirMon.BL.V2
             {
                 // Only input 0, the motion input, gets its online values split into motion UI
                 // data, with speed and position synced to electronic time.
-                var results = OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
-                return results;
+                return OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
             }
 
             return base.GetInputOnlineElements(functionBlock, number);
