@@ -35,8 +35,7 @@ namespace Norvatec.Nessy.Misc.UIControls
                     Array.Reverse(bytes, 0, bytes.Length);
                     ipAddressBits = BitConverter.ToUInt32(bytes, 0);
                 }
-                var address = new IPAddress((long) ipAddressBits);
-                return address;
+                return new IPAddress((long) ipAddressBits);
             }
             set
             {
