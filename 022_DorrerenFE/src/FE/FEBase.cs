@@ -705,7 +705,7 @@ namespace Dorreren.FE.FE {
 		}
 		#endregion
 
-		#region Helper methodes for Reading from/Writing to Stream
+		#region Helper methods for Reading from/Writing to Stream
 		/// <summary>
 		/// Liefert die Länge aller Parameter dieser FE in Bytes.
 		/// </summary>
@@ -926,7 +926,7 @@ namespace Dorreren.FE.FE {
 		public event EventHandler<UIParamsReceivedEventArgs> UIParamsReceived;
 		#endregion
 
-		#region Serialiation (read/write) of UI parameters
+		#region Serialization (read/write) of UI parameters
 		/// <summary>
 		/// Liest die UI-Parameterdaten von einem Stream von einem vorherigen Aufruf von <see cref="WriteUIConfigTo"/>.
 		/// </summary>
