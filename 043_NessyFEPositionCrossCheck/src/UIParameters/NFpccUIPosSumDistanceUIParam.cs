@@ -9,7 +9,7 @@ namespace NessyFE.PositionCrossCheck.UIParameters
 
 
 	#pragma warning disable 1591 // Disable "MissingXMLComment as it's already documented
-	#region paramDefintion
+	#region paramDefinition
 		/// <summary>
 		/// UI_PosSumDistance: Position sum distance
 		/// </summary>

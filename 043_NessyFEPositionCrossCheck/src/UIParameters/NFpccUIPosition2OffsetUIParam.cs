@@ -9,7 +9,7 @@ namespace NessyFE.PositionCrossCheck.UIParameters
 
 
 	#pragma warning disable 1591 // Disable "MissingXMLComment as it's already documented
-	#region paramDefintion
+	#region paramDefinition
 		/// <summary>
 		/// UI_Position2Offset: Position 2 offset
 		/// </summary>
