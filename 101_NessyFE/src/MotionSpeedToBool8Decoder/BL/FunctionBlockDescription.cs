@@ -7,7 +7,7 @@ using Dorreren.FE.Interfaces;
 
 namespace NessyFE.MotionSpeedToBool8Decoder.BL
 {
-	// 66226 Funktionselement: Optionaler Parameter TreeOrderNumber
+	// Funktionselement: Optionaler Parameter TreeOrderNumber
 	public abstract class FunctionBlockDescription : FunctionElementDescriptionBase
 	{
 		/// <summary>
@@ -108,7 +108,7 @@ namespace NessyFE.MotionSpeedToBool8Decoder.BL
 				return base.GetInputOnlineElements(functionBlock, number);
 			}
 
-			// #66604  11.11.2020 Properietry Input Parameter
+			// Properietry Input Parameter
 			if (number == 0)
 			{
 				// Only input 0, the motion input, has element-specific online values.

@@ -93,7 +93,7 @@ namespace NessyFE.MotionSpeedToBool8Decoder.BL
                 false,
                 false);
 
-            // 65997: Insert page "Comment" after "Units"
+            // Insert page "Comment" after "Units"
             dialog.InsertConfigPage(
                 functionBlock, fbInOut, FeUserCommentPageVM.Create(),
                 unitsPageConfig, false, readOnly, false, false);

@@ -9,7 +9,7 @@ namespace NessyFE.MotionSpeedToBool8Decoder.BL
     using Nfms2OV2FE = NessyFE.MotionSpeedToBool8DecoderV2.Nfms2OV2FE;
 
     /// <summary>
-    /// 72245: STB8D: Number of SpeedOutputs and Help for StepValue
+    /// STB8D: Number of SpeedOutputs and Help for StepValue
     /// </summary>
     internal sealed class OutputBL
     {
