@@ -198,7 +198,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 			{
 				var feInOut = connection.InOut as IInOutParamter;
 
-				// ticket #6925 - show inverted/not inverted for inputs for some input fe functions
+				// show inverted/not inverted for inputs for some input fe functions
 				var feInOutInverterParameters = new[] { 2, 3, 6, 3007 };
 				int feSfbId = fe.Description.FunctionBlockInfo.SFB_ID;
 				// Only TYPE_Q in/outs of function blocks whose SFB_ID is in the list above get an
