@@ -1075,10 +1075,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         /// </summary>
         /// <param name="tagName">Zu überprüfender Tagname</param>
         /// <param name="functionBlock">Der Funktionsbaustein</param>
-        /// <param name="sourceJumpAdressList">Liste an Jumpaddressen</param>
+        /// <param name="sourceJumpAddressList">Liste an Jumpaddressen</param>
         /// <param name="fbList">Liste von Funktionsbausteinen</param>
         /// <returns>True, wenn es eine Endlosschleife gibt.</returns>
-        private static bool IsSourceJumpAddressInExecutionLoop(string tagName, IFunctionBlock functionBlock, IList<string> sourceJumpAdressList, IList<IFunctionBlock> fbList)
+        private static bool IsSourceJumpAddressInExecutionLoop(string tagName, IFunctionBlock functionBlock, IList<string> sourceJumpAddressList, IList<IFunctionBlock> fbList)
         {
             bool result = false;
 
@@ -1103,49 +1103,49 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                         outputPoint = functionBlock.GetOutputPoint(i);
                     }
 
-                    IList<IConnectionPoint> targerPoints = outputPoint.GetTargetConnectedPoint();
+                    IList<IConnectionPoint> targetPoints = outputPoint.GetTargetConnectedPoint();
 
-                    for (int j = 0; j < targerPoints.Count; j++)
+                    for (int j = 0; j < targetPoints.Count; j++)
                     {
                         if (result)
                         {
                             break;
                         }
 
-                        if (targerPoints[j].GetParent() is IFunctionBlock)
+                        if (targetPoints[j].GetParent() is IFunctionBlock)
                         {
-                            bool temp = IsSourceJumpAddressInExecutionLoop(tagName, targerPoints[j].GetParent() as IFunctionBlock, sourceJumpAdressList, fbList);
+                            bool temp = IsSourceJumpAddressInExecutionLoop(tagName, targetPoints[j].GetParent() as IFunctionBlock, sourceJumpAddressList, fbList);
 
                             if (!result)
                             {
                                 result = temp;
                             }
                         }
-                        else if (targerPoints[j].GetParent() is IFloatingJumpAddress)
+                        else if (targetPoints[j].GetParent() is IFloatingJumpAddress)
                         {
-                            IFloatingJumpAddress floatingJumpAdress = targerPoints[j].GetParent() as IFloatingJumpAddress;
+                            IFloatingJumpAddress floatingJumpAddress = targetPoints[j].GetParent() as IFloatingJumpAddress;
 
                             // Reaching a jump address with the searched tag name means the path
                             // leads back to where it started, which is reported as a loop.
-                            if (floatingJumpAdress.TagName == tagName)
+                            if (floatingJumpAddress.TagName == tagName)
                             {
                                 result = true;
-                                sourceJumpAdressList.Add(floatingJumpAdress.TagName);
+                                sourceJumpAddressList.Add(floatingJumpAddress.TagName);
                             }
-                            else if (sourceJumpAdressList.Contains(floatingJumpAdress.TagName))
+                            else if (sourceJumpAddressList.Contains(floatingJumpAddress.TagName))
                             {
                                 result = false;
                             }
                             else
                             {
-                                sourceJumpAdressList.Add(floatingJumpAdress.TagName);
-                                foreach (IFloatingJumpAddress destinationJumpAdress in floatingJumpAdress.DestinationJumpAddress)
+                                sourceJumpAddressList.Add(floatingJumpAddress.TagName);
+                                foreach (IFloatingJumpAddress destinationJumpAddress in floatingJumpAddress.DestinationJumpAddress)
                                 {
-                                    foreach (IConnectionPoint connectionPoint in destinationJumpAdress.GetConnectionPoint().GetTargetConnectedPoint())
+                                    foreach (IConnectionPoint connectionPoint in destinationJumpAddress.GetConnectionPoint().GetTargetConnectedPoint())
                                     {
                                         if (connectionPoint.GetParent() is IFunctionBlock)
                                         {
-                                            bool temp = IsSourceJumpAddressInExecutionLoop(tagName, connectionPoint.GetParent() as IFunctionBlock, sourceJumpAdressList, fbList);
+                                            bool temp = IsSourceJumpAddressInExecutionLoop(tagName, connectionPoint.GetParent() as IFunctionBlock, sourceJumpAddressList, fbList);
                                             if (!result)
                                             {
                                                 result = temp;

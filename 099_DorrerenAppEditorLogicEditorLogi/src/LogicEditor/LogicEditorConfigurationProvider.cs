@@ -1193,16 +1193,16 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     {
                         for (int listIndex = 0; listIndex < jumpAddressList.Count; listIndex++)
                         {
-                            JumpAddressExType jumpAdress = jumpAddressList[listIndex];
-                            if (jumpAdress.DestAddress != null)
+                            JumpAddressExType jumpAddress = jumpAddressList[listIndex];
+                            if (jumpAddress.DestAddress != null)
                             {
-                                for (int j = 0; j < jumpAdress.DestAddress.Length; j++)
+                                for (int j = 0; j < jumpAddress.DestAddress.Length; j++)
                                 {
-                                    if (jumpAdress.DestAddress[j].Page == parent.PageNumber)
+                                    if (jumpAddress.DestAddress[j].Page == parent.PageNumber)
                                     {
-                                        if (jumpAdress.DestAddress[j].XInPos == parent.Position.X)
+                                        if (jumpAddress.DestAddress[j].XInPos == parent.Position.X)
                                         {
-                                            if (jumpAdress.DestAddress[j].YInPos == parent.Position.Y)
+                                            if (jumpAddress.DestAddress[j].YInPos == parent.Position.Y)
                                             {
                                                 jumpAddressConnection.InstanceID = (uint)j;
                                                 outPoint.Item = jumpAddressConnection;
@@ -1385,7 +1385,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
         /// Full loads start from an empty editor: pages, undo history and every item list are
         /// cleared.
         /// </summary>
-        private void InitalizeLogicEditorForCreateConfig()
+        private void InitializeLogicEditorForCreateConfig()
         {
             if (_pageManagerGui != null)
             {
@@ -1443,7 +1443,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 // import adds to it, and item-list callers must not touch it.
                 if (itemList == null && !partialImport)
                 {
-                    InitalizeLogicEditorForCreateConfig();
+                    InitializeLogicEditorForCreateConfig();
                 }
 
                 if (_workItem.Services.Contains<IZoomProvider>())
@@ -1981,30 +1981,30 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     // FireMessages at the end of a live load.
                     _configuredJumpAddressListProvider.MuteMessages = true;
 
-                    foreach (JumpAddressExType jumpAdress in logicConfig.JumpAdressEx)
+                    foreach (JumpAddressExType jumpAddress in logicConfig.JumpAdressEx)
                     {
                         // A free name is worked out for every label, even on a full load, but only
                         // a partial import uses it. Two entries with the same stored label make
                         // Add throw.
-                        mappedJumpAddresses.Add(jumpAdress.Label, _configuredJumpAddressListProvider.GetFreeJumpAddressName(jumpAdress.Label));
+                        mappedJumpAddresses.Add(jumpAddress.Label, _configuredJumpAddressListProvider.GetFreeJumpAddressName(jumpAddress.Label));
 
                         IFloatingJumpAddress floatsrc;
                         string newTagName = string.Empty;
-                        mappedJumpAddresses.TryGetValue(jumpAdress.Label, out newTagName);
+                        mappedJumpAddresses.TryGetValue(jumpAddress.Label, out newTagName);
                         if (partialImport)
                         {
                             floatsrc = new FloatingJumpAddress(newTagName, validateDisabledConnections);
                         }
                         else
                         {
-                            floatsrc = new FloatingJumpAddress(jumpAdress.Label, validateDisabledConnections);
+                            floatsrc = new FloatingJumpAddress(jumpAddress.Label, validateDisabledConnections);
                         }
                         floatsrc.IsSource = true;
                         floatsrc.GridProvider = gridProvider;
-                        floatsrc.Position = new Point(jumpAdress.XOutPos, jumpAdress.YOutPos);
+                        floatsrc.Position = new Point(jumpAddress.XOutPos, jumpAddress.YOutPos);
 
                         int newPageNumber;
-                        mappedPageNumbers.TryGetValue(jumpAdress.Page, out newPageNumber);
+                        mappedPageNumbers.TryGetValue(jumpAddress.Page, out newPageNumber);
 
                         if (partialImport)
                         {
@@ -2012,12 +2012,12 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         else
                         {
-                            floatsrc.PageNumber = jumpAdress.Page;
+                            floatsrc.PageNumber = jumpAddress.Page;
                         }
 
-                        if (jumpAdress.DestAddress != null)
+                        if (jumpAddress.DestAddress != null)
                         {
-                            for (int i = 0; i < jumpAdress.DestAddress.Length; i++)
+                            for (int i = 0; i < jumpAddress.DestAddress.Length; i++)
                             {
                                 IFloatingJumpAddress floatdest;
                                 if (partialImport)
@@ -2026,21 +2026,21 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                 }
                                 else
                                 {
-                                    floatdest = new FloatingJumpAddress(jumpAdress.Label, validateDisabledConnections);
+                                    floatdest = new FloatingJumpAddress(jumpAddress.Label, validateDisabledConnections);
                                 }
                                 floatdest.IsSource = false;
                                 floatdest.GridProvider = gridProvider;
-                                floatdest.Position = new Point(jumpAdress.DestAddress[i].XInPos, jumpAdress.DestAddress[i].YInPos);
+                                floatdest.Position = new Point(jumpAddress.DestAddress[i].XInPos, jumpAddress.DestAddress[i].YInPos);
 
                                 int newDestPageNumber;
-                                mappedPageNumbers.TryGetValue(jumpAdress.DestAddress[i].Page, out newDestPageNumber);
+                                mappedPageNumbers.TryGetValue(jumpAddress.DestAddress[i].Page, out newDestPageNumber);
                                 if (partialImport)
                                 {
                                     floatdest.PageNumber = newDestPageNumber;
                                 }
                                 else
                                 {
-                                    floatdest.PageNumber = jumpAdress.DestAddress[i].Page;
+                                    floatdest.PageNumber = jumpAddress.DestAddress[i].Page;
                                 }
 
                                 // Each destination is linked to its source before insertion. The

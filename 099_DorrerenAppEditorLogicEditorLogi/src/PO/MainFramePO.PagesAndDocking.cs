@@ -332,7 +332,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
         /// <summary>
         /// Reloads strings of language dependent dock controls.
         /// </summary>
-        private void ReloadInfragisticsLanguageDependendPanes()
+        private void ReloadInfragisticsLanguageDependentPanes()
         {
             // Reload panes
             LocalizePanes();

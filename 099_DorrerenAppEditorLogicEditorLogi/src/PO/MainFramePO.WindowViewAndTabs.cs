@@ -371,7 +371,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // panes once the form is shown.
             if (Visible)
             {
-                ReloadInfragisticsLanguageDependendPanes();
+                ReloadInfragisticsLanguageDependentPanes();
             }
             else
             {

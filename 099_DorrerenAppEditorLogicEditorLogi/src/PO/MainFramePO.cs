@@ -460,7 +460,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             {
                 if (_reloadLanguage)
                 {
-                    ReloadInfragisticsLanguageDependendPanes();
+                    ReloadInfragisticsLanguageDependentPanes();
                 }
 
                 // The flag is cleared only on entering the Edit view, so a reload requested during
