@@ -53,7 +53,7 @@ namespace NessyFE.SpeedCrossCheck.Diagspace
         [System.Diagnostics.DebuggerStepThrough]
         public override string ToString()
         {
-            return ((object)_impl).ToString();
+            return _impl.ToString();
         }
 
     }

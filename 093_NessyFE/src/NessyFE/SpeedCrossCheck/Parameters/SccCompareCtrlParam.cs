@@ -87,7 +87,7 @@ namespace NessyFE.SpeedCrossCheck.Parameters
         [System.Diagnostics.DebuggerStepThrough]
         public override string ToString()
         {
-            return ((object)_impl).ToString();
+            return _impl.ToString();
         }
 
     }
