@@ -12,7 +12,7 @@ namespace Dorreren.FE.Common.BL.EasyApp
   {
     private readonly BasicMotionUiParameterAdapter _adapter;
 
-    private readonly BasicMotionUiParameterAdapter _bufferedAdadAdapter;
+    private readonly BasicMotionUiParameterAdapter _bufferedAdapter;
 
     private readonly SetMotionCallback _setLockCall;
 
@@ -24,13 +24,13 @@ namespace Dorreren.FE.Common.BL.EasyApp
 
     public UnitViewEasyApp(
       BasicMotionUiParameterAdapter adapter,
-      BasicMotionUiParameterAdapter bufferedAdadAdapter,
+      BasicMotionUiParameterAdapter bufferedAdapter,
       SetMotionCallback setLockCall,
       GetMotionCallback getLockCall,
       bool showLockBtn)
     {
       _adapter = adapter;
-      _bufferedAdadAdapter = bufferedAdadAdapter;
+      _bufferedAdapter = bufferedAdapter;
       _setLockCall = setLockCall;
       _getLockCall = getLockCall;
 
@@ -54,8 +54,8 @@ namespace Dorreren.FE.Common.BL.EasyApp
       // matching view data.
       _adapter.OnSelectedSpeedUnitChanged += OnAdapterOnOnSelectedSpeedUnitChanged;
       _adapter.OnSelectedPositionUnitChanged += OnAdapterOnOnSelectedPositionUnitChanged;
-      _bufferedAdadAdapter.OnSelectedSpeedUnitChanged += OnAdapterOnOnSelectedSpeedUnitChanged;
-      _bufferedAdadAdapter.OnSelectedPositionUnitChanged += OnAdapterOnOnSelectedPositionUnitChanged;
+      _bufferedAdapter.OnSelectedSpeedUnitChanged += OnAdapterOnOnSelectedSpeedUnitChanged;
+      _bufferedAdapter.OnSelectedPositionUnitChanged += OnAdapterOnOnSelectedPositionUnitChanged;
     }
 
     /// <summary>
@@ -66,8 +66,8 @@ namespace Dorreren.FE.Common.BL.EasyApp
     {
       _adapter.OnSelectedSpeedUnitChanged -= OnAdapterOnOnSelectedSpeedUnitChanged;
       _adapter.OnSelectedPositionUnitChanged -= OnAdapterOnOnSelectedPositionUnitChanged;
-      _bufferedAdadAdapter.OnSelectedSpeedUnitChanged -= OnAdapterOnOnSelectedSpeedUnitChanged;
-      _bufferedAdadAdapter.OnSelectedPositionUnitChanged -= OnAdapterOnOnSelectedPositionUnitChanged;
+      _bufferedAdapter.OnSelectedSpeedUnitChanged -= OnAdapterOnOnSelectedSpeedUnitChanged;
+      _bufferedAdapter.OnSelectedPositionUnitChanged -= OnAdapterOnOnSelectedPositionUnitChanged;
     }
 
     private void OnAdapterOnOnSelectedPositionUnitChanged(object sender)
@@ -106,7 +106,7 @@ namespace Dorreren.FE.Common.BL.EasyApp
 
     private object GetBufferedPosValue()
     {
-      var value = _bufferedAdadAdapter.SelectedPositionUnitString;
+      var value = _bufferedAdapter.SelectedPositionUnitString;
       return value;
     }
 
@@ -114,17 +114,17 @@ namespace Dorreren.FE.Common.BL.EasyApp
     {
       // Commit copies the pending unit from the buffered adapter into the current one; Change
       // ignores the unit if it does not fit the current axis type.
-      _adapter.Change(null, (GlbUI_MotionPositionUnitValues)_bufferedAdadAdapter.SelectedPosition, null);
+      _adapter.Change(null, (GlbUI_MotionPositionUnitValues)_bufferedAdapter.SelectedPosition, null);
     }
 
     private void CommitSpeed()
     {
-      _adapter.Change(null, null, (GlbUI_MotionSpeedUnitValues)_bufferedAdadAdapter.SelectedSpeed);
+      _adapter.Change(null, null, (GlbUI_MotionSpeedUnitValues)_bufferedAdapter.SelectedSpeed);
     }
 
     private object GetBufferedSpeedValue()
     {
-      return _bufferedAdadAdapter.SelectedSpeedUnitString;
+      return _bufferedAdapter.SelectedSpeedUnitString;
     }
 
     private object GetSpeedValue()
