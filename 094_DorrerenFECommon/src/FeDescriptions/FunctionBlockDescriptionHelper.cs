@@ -195,8 +195,7 @@ namespace Dorreren.FE.Common.FeDescriptions
             }
             #endregion
 
-            var htmlString = HtmlGenerator.CreateHtmlReport(template.ToString());
-            return htmlString;
+            return HtmlGenerator.CreateHtmlReport(template.ToString());
         }
 
         /// <summary>

@@ -100,14 +100,12 @@ namespace Dorreren.FE.Common.BL.EasyApp
 
     private object GetPosValue()
     {
-      var value = _adapter.SelectedPositionUnitString;
-      return value;
+      return _adapter.SelectedPositionUnitString;
     }
 
     private object GetBufferedPosValue()
     {
-      var value = _bufferedAdapter.SelectedPositionUnitString;
-      return value;
+      return _bufferedAdapter.SelectedPositionUnitString;
     }
 
     private void CommitPos()

@@ -37,8 +37,7 @@ namespace Dorreren.FE.Common.FeDescriptions.DescriptionTemplates
         /// <returns></returns>
         protected override ReportTemplate CreateTemplate()
         {
-            var template = new ReportTemplate(Assembly.GetExecutingAssembly(), DefaultResourceFile);
-            return template;
+            return new ReportTemplate(Assembly.GetExecutingAssembly(), DefaultResourceFile);
         }
 
         /// <summary>
