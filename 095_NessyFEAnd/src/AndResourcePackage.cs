@@ -14,8 +14,7 @@ namespace NessyFE.And
       var assemblyDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
       var resourcesDirectory = Path.Combine(assemblyDirectory, @"Resources");
       // The package name must match the generated FE_00002 resource class.
-      var repository = ResourcePackageRepository.GetResourcePackage(resourcesDirectory, "FE_00002");
-      return repository;
+      return ResourcePackageRepository.GetResourcePackage(resourcesDirectory, "FE_00002");
     }
 
     public static FE_00002 Resources
