@@ -27,44 +27,44 @@ namespace NessyFE.SpeedCrossCheck.PlausiChecks
             // passed name levels 2 and 1.
             if (!SecondSpeedDiffValid(fe))
             {
-                FunctionBlockPlausibilityResultObject goodReactionResult = new FunctionBlockPlausibilityResultObject();
-                goodReactionResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference2;
-                goodReactionResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsThirdSpeedDiffInValid,
+                FunctionBlockPlausibilityResultObject secondSpeedDiffResult = new FunctionBlockPlausibilityResultObject();
+                secondSpeedDiffResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference2;
+                secondSpeedDiffResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsThirdSpeedDiffInValid,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference2,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference1);
-                result.Add(goodReactionResult);
+                result.Add(secondSpeedDiffResult);
             }
 
             // The failure text template says "second" but is used here for level 3. The arguments
             // passed name levels 3 and 2.
             if (!ThirdSpeedDiffValid(fe))
             {
-                FunctionBlockPlausibilityResultObject badReactionResult = new FunctionBlockPlausibilityResultObject();
-                badReactionResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference3;
-                badReactionResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsSecondSpeedDiffInValid,
+                FunctionBlockPlausibilityResultObject thirdSpeedDiffResult = new FunctionBlockPlausibilityResultObject();
+                thirdSpeedDiffResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference3;
+                thirdSpeedDiffResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsSecondSpeedDiffInValid,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference3,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference2);
-                result.Add(badReactionResult);
+                result.Add(thirdSpeedDiffResult);
             }
 
             if (!SecondLimitExceedTimerValid(fe))
             {
-                FunctionBlockPlausibilityResultObject badBadReactionResult = new FunctionBlockPlausibilityResultObject();
-                badBadReactionResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer2;
-                badBadReactionResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsSecondLimitExceedTimerInValid,
+                FunctionBlockPlausibilityResultObject secondTimerResult = new FunctionBlockPlausibilityResultObject();
+                secondTimerResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer2;
+                secondTimerResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsSecondLimitExceedTimerInValid,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer2,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer1);
-                result.Add(badBadReactionResult);
+                result.Add(secondTimerResult);
             }
 
             if (!AreLimitExceedTimersAndSpeedDifferenceValid(fe))
             {
-                FunctionBlockPlausibilityResultObject timerBadBadReactionResult = new FunctionBlockPlausibilityResultObject();
-                timerBadBadReactionResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer2;
-                timerBadBadReactionResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsLimitExceedTimersAndSpeedDifferenceInvalid,
+                FunctionBlockPlausibilityResultObject timersAndSpeedDiffResult = new FunctionBlockPlausibilityResultObject();
+                timersAndSpeedDiffResult.ParameterName = stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer2;
+                timersAndSpeedDiffResult.FailureText = StringHelper.SafeFormat(stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoToleranceLimitsLimitExceedTimersAndSpeedDifferenceInvalid,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer2,
                     stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsLimitExceedTimer1);
-                result.Add(timerBadBadReactionResult);
+                result.Add(timersAndSpeedDiffResult);
             }
 
             return result;
