@@ -73,7 +73,7 @@ namespace NessyFE.SpeedCrossCheck.PlausiChecks
                     // input 1.
                     if (motionSettings1List != null && sccFE.MotionUI != null)
                     {
-                        using (MotionUiParameterAdapter motionUiAdapter = new MotionUiParameterAdapter((GlbUI_MotionType)sccFE.MotionUI, (GlbUI_MotionType)sccFE.MotionUI))
+                        using (MotionUiParameterAdapter motionUiAdapter = new MotionUiParameterAdapter(sccFE.MotionUI, sccFE.MotionUI))
                         using (MotionUiParameterAdapter motionUiTmpAdapter = new MotionUiParameterAdapter(motionSettings1List, motionSettings1List))
                         {
                             result.AddRange(PlausiCheckUserUnits.CheckPlausibilitySystemUnitEqualsFeUserUnit(motionUiAdapter, motionUiTmpAdapter, unitViewMode));

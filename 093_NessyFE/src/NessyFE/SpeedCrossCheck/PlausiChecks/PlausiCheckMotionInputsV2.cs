@@ -71,7 +71,7 @@ namespace NessyFE.SpeedCrossCheck.PlausiChecks
                     // input 1.
                     if (motionSettings1List != null && sccFE.MotionUI != null)
                     {
-                        using (ExtendedMotionUiParameterAdapter motionUiAdapter = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)sccFE.MotionUI, (GlbUI_XMotionType)sccFE.MotionUI))
+                        using (ExtendedMotionUiParameterAdapter motionUiAdapter = new ExtendedMotionUiParameterAdapter(sccFE.MotionUI, sccFE.MotionUI))
                         using (ExtendedMotionUiParameterAdapter motionUiExtendedAdapter = new ExtendedMotionUiParameterAdapter(motionSettings1List, motionSettings1List))
                         {
                             result.AddRange(PlausiCheckUserUnits.CheckPlausibilitySystemUnitEqualsFeUserUnit(motionUiAdapter, motionUiExtendedAdapter, unitViewMode));

@@ -52,7 +52,7 @@ namespace NessyFE.SpeedCrossCheck.Report
             // chapters are built. The adapter gets the same motion UI object twice because only
             // this element's own units are needed.
             using (SpeedCrossCheckBL bl = new SpeedCrossCheckBL(sccFeClone, _inOutParamter))
-                using (MotionUiParameterAdapter motionUi = new MotionUiParameterAdapter((GlbUI_MotionType)sccFeClone.MotionUI, (GlbUI_MotionType)sccFeClone.MotionUI))
+                using (MotionUiParameterAdapter motionUi = new MotionUiParameterAdapter(sccFeClone.MotionUI, sccFeClone.MotionUI))
                 {
                     var basicResourcePackage = FeResourcePackage.Resources.Strings;
 

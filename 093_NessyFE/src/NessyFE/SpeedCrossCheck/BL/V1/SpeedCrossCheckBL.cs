@@ -178,7 +178,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
             // The timeout is edited in 4 ms steps. Its default of 4 is the value written when the
             // timeout checkbox is switched on.
             motionTimeOutUiData.Interval = 4; //4 ms
-            motionTimeOutUiData.DefaultValue = (ushort)4;
+            motionTimeOutUiData.DefaultValue = 4;
             _motionTimeOut.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             _motionTimeOut.UIData.PropertyChanged += OnMotionTimeOutUiDataOnPropertyChanged;
 
@@ -187,7 +187,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V1
             // The delay uses the same 4 ms step, and its default of 4 is written when the delay
             // checkbox is switched on.
             motionDelayUiData.Interval = 4; //4 ms
-            motionDelayUiData.DefaultValue = (byte)4;
+            motionDelayUiData.DefaultValue = 4;
             _motionDelay.UIData.Label = SccResourcePackage.Resources.Strings.cl0NessyFunctionElementsGeneralUnitMilliSecond;
             _motionDelay.UIData.PropertyChanged += OnMotionDelayUiDataOnPropertyChanged;
 

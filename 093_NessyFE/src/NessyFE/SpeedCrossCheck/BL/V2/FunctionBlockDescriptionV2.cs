@@ -189,7 +189,7 @@ namespace NessyFE.SpeedCrossCheck.BL.V2
             {
                 Revision = new Version(FunctionElement.Version.Major, FunctionElement.Version.Minor),
                 SFB_ID = FunctionElement.FunctionId,
-                Icon = (Drawing.Image)SccResourcePackage.Resources.Bin.SccFeIcon,
+                Icon = SccResourcePackage.Resources.Bin.SccFeIcon,
                 FaultPresent = false,
                 OptionalTreeOrderNumber = 10
             };
