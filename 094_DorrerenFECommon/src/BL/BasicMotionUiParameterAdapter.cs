@@ -86,7 +86,7 @@ namespace Dorreren.FE.Common.BL
                 }
                 if (adjustInterval)
                 {
-                    ((NumericUIData)uiData).Interval = GetPositionInterval();
+                    uiData.Interval = GetPositionInterval();
                 }
             };
             _autoAdjustPositionMinMaxValues.Add(adjust);
@@ -129,7 +129,7 @@ namespace Dorreren.FE.Common.BL
                 }
                 if (adjustInterval)
                 {
-                    ((NumericUIData)uiData).Interval = GetSpeedInterval();
+                    uiData.Interval = GetSpeedInterval();
                 }
             };
             // Same pattern as for positions, but replayed on speed unit changes and converted with

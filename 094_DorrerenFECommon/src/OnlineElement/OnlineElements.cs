@@ -90,7 +90,7 @@ namespace Dorreren.FE.Common.OnlineElement
         {
             _inOutParam = inOutParam;
             OnlineElement.UIData.Label = inOutParam?.InOutDescription;
-            OnValueChanged((UIData)OnlineElement.UIData);
+            OnValueChanged(OnlineElement.UIData);
         }
 
         protected override void OnValueChanged(UIData uiData)
@@ -111,7 +111,7 @@ namespace Dorreren.FE.Common.OnlineElement
             : base(speed, new FunctionElementOnlineElementDataMotion(FunctionElementOnlineElementState.Numeric) { MotionUiAdapter = adapter }, valueCallback)
         {
             _adapter = adapter;
-            OnValueChanged((UIData)OnlineElement.UIData);
+            OnValueChanged(OnlineElement.UIData);
         }
 
         protected override void OnValueChanged(UIData uiData)
@@ -137,7 +137,7 @@ namespace Dorreren.FE.Common.OnlineElement
             : base(position, new FunctionElementOnlineElementDataMotion(FunctionElementOnlineElementState.Numeric) { MotionUiAdapter = adapter }, valueCallback)
         {
             _adapter = adapter;
-            OnValueChanged((UIData)OnlineElement.UIData);
+            OnValueChanged(OnlineElement.UIData);
         }
 
         protected override void OnValueChanged(UIData uiData)
@@ -170,7 +170,7 @@ namespace Dorreren.FE.Common.OnlineElement
             _setState = setState;
             _clearedState = clearedState;
             OnlineElement.UIData.Label = inOutParameter?.InOutDescription;
-            OnValueChanged((UIData)OnlineElement.UIData);
+            OnValueChanged(OnlineElement.UIData);
         }
 
         protected override void OnValueChanged(UIData uiData)

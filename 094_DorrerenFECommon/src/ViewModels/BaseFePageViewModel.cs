@@ -222,7 +222,7 @@ namespace Dorreren.FE.Common.ViewModels
                 {
                     // Without a provider an empty message-log footer is returned, so bindings
                     // always get a non-null value.
-                    return new ContentFooterData(ContentFooterType.MessageLog, (FlowDocument)null);                    
+                    return new ContentFooterData(ContentFooterType.MessageLog, null);                    
                 }
                 return _footerProvider.GetFooterData();
             }          
