@@ -67,7 +67,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockSelector.PO
             // trigger a rebuild.
             ResourceHelper.ResourcePackage.LanguageChanged += ResourcePackage_LanguageChanged;
 
-            (configuredFeProvider).FeSelectorUiController = this as IFunctionBlockSelectorUiController;
+            (configuredFeProvider).FeSelectorUiController = this;
 
             // The first build happens before the version event is wired up. Later version changes
             // rebuild through the UI synchronizer.
