@@ -21,25 +21,25 @@ namespace Dorreren.FE.PdfGenerator.TypeTables
     /// </summary>
     public static ITypeTable<TypeTableInfo> CreateTypeTable(PdfContext context, IFEBase fe, IFEUIParameter feUIParam)
     {
-      var info = CreateTypeTableInfo(context, fe, (IFEType)feUIParam);
+      var info = CreateTypeTableInfo(context, fe, feUIParam);
       return CreateTypeTable(info);
     }
 
     public static ITypeTable<TypeTableInfo> CreateTypeTable(PdfContext context, IFEBase fe, IFEInput feInput)
     {
-      var info = CreateTypeTableInfo(context, fe, (IFEType)feInput);
+      var info = CreateTypeTableInfo(context, fe, feInput);
       return CreateTypeTable(info);
     }
 
     public static ITypeTable<TypeTableInfo> CreateTypeTable(PdfContext context, IFEBase fe, IFEOutput feOutput)
     {
-      var info = CreateTypeTableInfo(context, fe, (IFEType)feOutput);
+      var info = CreateTypeTableInfo(context, fe, feOutput);
       return CreateTypeTable(info);
     }
 
     public static ITypeTable<TypeTableInfo> CreateTypeTable(PdfContext context, IFEBase fe, IFEDiagspace feDiagspace)
     {
-      var info = CreateTypeTableInfo(context, fe, (IFEType)feDiagspace);
+      var info = CreateTypeTableInfo(context, fe, feDiagspace);
       return CreateTypeTable(info);
     }
 
