@@ -20,7 +20,7 @@ namespace NessyFE.MotionSpeedToBool8Decoder.BL
 		{
 			FunctionElement = fe;
 			_fbInfo = new FunctionBlockInfo();
-			_fbInfo.Revision = new System.Version((int)FunctionElement.Version.Major, (int)FunctionElement.Version.Minor);
+			_fbInfo.Revision = new System.Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
 			_fbInfo.SFB_ID = FunctionElement.FunctionId;
 			_fbInfo.Icon = MS2OResorcePackage.Resources.Bin.MS2OFeIcon;
 			_fbInfo.FaultPresent = false;
