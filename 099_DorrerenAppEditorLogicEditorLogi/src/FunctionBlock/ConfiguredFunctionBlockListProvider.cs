@@ -625,7 +625,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
 
                     foreach (IFunctionBlock currentFb in _configuredFbList)
                     {
-                        IDrawCommon dc = currentFb as IDrawCommon;
+                        IDrawCommon dc = currentFb;
 
                         // Every non-customizable block on the group page is listed with name and
                         // number, so the user sees all blockers at once, not only the first.

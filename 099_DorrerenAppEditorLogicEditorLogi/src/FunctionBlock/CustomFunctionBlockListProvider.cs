@@ -688,7 +688,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                       // configuration is saved. The page rename and RenamePage event follow after
                       // that.
                       var args = new DataEventArgs<string>(GlobalEvents.ConfigurationChanged);
-                      _workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, (EventArgs)args, _workItem, PublicationScope.Global);
+                      _workItem.EventTopics[GlobalEvents.ConfigurationChanged].Fire(this, args, _workItem, PublicationScope.Global);
 
                       fbFroup.Description.FunctionBlockInfo.Name = settingsDialog.FunctionBlockName;
                       fbFroup.UserComment = settingsDialog.FunctionBlockName;
@@ -696,7 +696,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                         
                       pm.SetPageName(pp.WorkspaceName, pp.PageName);
                       var pageArgs = new DataEventArgs<IEditorPageParameter>(pp);
-                      _workItem.EventTopics[GlobalEvents.RenamePage].Fire(this, (EventArgs)pageArgs, _workItem, PublicationScope.Global);
+                      _workItem.EventTopics[GlobalEvents.RenamePage].Fire(this, pageArgs, _workItem, PublicationScope.Global);
                     }
                     // change icon
                     if (fbFroup.IconIndex != settingsDialog.ImageIndex)

@@ -408,7 +408,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
       // order.
       SortedDictionary<int, JumpAddressInfoStruct> scanList        = new SortedDictionary<int, JumpAddressInfoStruct>();
 
-      IPageManager pageManager = (IPageManager)_workItem.Services.Get<IPageManager>();
+      IPageManager pageManager = _workItem.Services.Get<IPageManager>();
 
       if ( pageManager != null )
       {

@@ -322,16 +322,16 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                // The value is copied only when output and input have the same type id. It is
                // passed through a little-endian round trip.
-               if (((FE.Interfaces.IFEType)sourceFE.Outputs[sourceFEOffset]).TypeId == ((FE.Interfaces.IFEType)input).TypeId)
+               if (sourceFE.Outputs[sourceFEOffset].TypeId == input.TypeId)
                {
                   using( MemoryStream memStream = new MemoryStream())
                   {
                      var writer = new NessyStreamWriter(Alignment.NessyCompacted, memStream);
-                     ((FE.Interfaces.IFEType)sourceFE.Outputs[sourceFEOffset]).WriteTo(writer);
+                     sourceFE.Outputs[sourceFEOffset].WriteTo(writer);
 
                      memStream.Position = 0;
                      var reader = new NessyStreamReader(Alignment.NessyCompacted, memStream);
-                     ((FE.Interfaces.IFEType)input).ReadFrom(reader);
+                     input.ReadFrom(reader);
                   }
                }
             }

@@ -625,7 +625,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                 foreach (ProgramOrganizationBlockType programOrganizationBlockType in configBase.POB)
                 {
-                    supportedFunctionBlocksWithImports.Add(new SupportedFunctionBlock((int)programOrganizationBlockType.FunID, (int)programOrganizationBlockType.ExtFunID,
+                    supportedFunctionBlocksWithImports.Add(new SupportedFunctionBlock((int)programOrganizationBlockType.FunID, programOrganizationBlockType.ExtFunID,
                         // A revision of major.minor only saves its build as -1, which a Version does not take.
                         programOrganizationBlockType.Version.Build < 0 ? new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor) :
                         new Version(programOrganizationBlockType.Version.Major, programOrganizationBlockType.Version.Minor, programOrganizationBlockType.Version.Build),
@@ -874,7 +874,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     pob.XPos = (uint)functionBlock.Position.X;
                     pob.YPos = (uint)functionBlock.Position.Y;
                     pob.Page = (uint)fb.PageNumber;
-                    pob.FunID = (uint)fb.ConfiguredFunctionBlockID;
+                    pob.FunID = fb.ConfiguredFunctionBlockID;
                     pob.ExtFunID = fb.ConfiguredFunctionBlockSubID;
                     if (fb.FixedNumber != null)
                     {
@@ -971,7 +971,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     foreach (IConfiguredFunctionBlockGroupInOut inputElement in fbGroup.InOutManager.InputList)
                     {
                         CustomPobInputOutputType customPobInput = new CustomPobInputOutputType();
-                        IDrawCommon drawCommonInputElement = inputElement as IDrawCommon;
+                        IDrawCommon drawCommonInputElement = inputElement;
                         if (drawCommonInputElement != null)
                         {
                             // Each group port is measured at scale 1 and set back to the current
@@ -991,7 +991,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     foreach (IConfiguredFunctionBlockGroupInOut outputElement in fbGroup.InOutManager.OutputList)
                     {
                         CustomPobInputOutputType customPobOutput = new CustomPobInputOutputType();
-                        IDrawCommon drawCommonOutputElement = outputElement as IDrawCommon;
+                        IDrawCommon drawCommonOutputElement = outputElement;
                         if (drawCommonOutputElement != null)
                         {
                             ((IScaling)drawCommonOutputElement).SetScaleFactor(1);
@@ -1307,7 +1307,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                 IRoughPaper copyRoughPaper = (IRoughPaper)roughPaper.Clone();
                 copyRoughPaper.GridProvider = gridProvider;
                 copyRoughPaper.SetScaleFactor(1);
-                IDrawCommon roughPaperDrawCommon = (IDrawCommon)copyRoughPaper;
+                IDrawCommon roughPaperDrawCommon = copyRoughPaper;
                 RoughPaperType roughPaperType = new RoughPaperType();
                 roughPaperType.Page = roughPaperDrawCommon.PageNumber;
                 roughPaperType.XPos = roughPaperDrawCommon.Position.X;
@@ -1332,7 +1332,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         PageDescriptionType pageDescriptionType = new PageDescriptionType();
                         pageDescriptionType.Number = _pageManager.GetPageNumberFromWorkspace(workspace);
                         pageDescriptionType.Text = _pageManager.GetPageNameFromWorkspace(workspace);
-                        IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(workspace) as IEditorPageParameter;
+                        IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(workspace);
                         pageDescriptionType.OrderNum = editorPageParameter.PageOrderNumber;
                         if (editorPageParameter.AccessUserId.HasValue)
                         {
@@ -1602,7 +1602,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         // The description is found using the verified FunID, together with the
                         // extension ID and major.minor version taken from the GUI entry. The build
                         // part is not used for this lookup.
-                        IFunctionBlockDescription functionBlockDescription = _functionListProvider.GetFunctionBlockDescription((int)verifyPob.FunID, (int)pob.ExtFunID, new Version(pob.Version.Major, pob.Version.Minor));
+                        IFunctionBlockDescription functionBlockDescription = _functionListProvider.GetFunctionBlockDescription((int)verifyPob.FunID, pob.ExtFunID, new Version(pob.Version.Major, pob.Version.Minor));
                         if (functionBlockDescription == null)
                         {
                             MessageBox.Show(Resources.ResourceHelper.cl0AppGenLeEditorAreaCouldNotFindPobWithID + verifyPob.FunID);
@@ -1699,7 +1699,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                             functionElement.SetFunctionElementParamLockStream(functionBlock.FunctionBlockConfiguration.FunctionElementRI, lockFlagsStream);
                         }
 
-                        (functionBlock.FunctionBlockConfiguration.FunctionElementRI as IFEBase).GeneratedId = (uint)(pob.GeneratedIdSpecified ? pob.GeneratedId : 0);
+                        (functionBlock.FunctionBlockConfiguration.FunctionElementRI as IFEBase).GeneratedId = pob.GeneratedIdSpecified ? pob.GeneratedId : 0;
 
                         functionBlock.UserComment = pob.UserText;
                         functionBlock.SaveTempConfiguration(point);
@@ -1735,7 +1735,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         else
                         {
-                            itemList.Add(functionBlock as IDrawCommon);
+                            itemList.Add(functionBlock);
                         }
                     }
                 }
@@ -1756,7 +1756,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         {
                             if (_pageManager != null)
                             {
-                                IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(fbGroup.FunctionBlockGroupGUID) as IEditorPageParameter;
+                                IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(fbGroup.FunctionBlockGroupGUID);
                                 if (editorPageParameter != null)
                                 {
                                     // A group without a custom block GUID is shown as a plain
@@ -1778,24 +1778,24 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                 }
                             }
                             int newPageNumber;
-                            mappedPageNumbers.TryGetValue(((IDrawCommon)fbGroup).PageNumber, out newPageNumber);
+                            mappedPageNumbers.TryGetValue(fbGroup.PageNumber, out newPageNumber);
                             // On partial import the group is moved to its mapped page, or to 0 if
                             // the page is unmapped. On a full load the page number set in
                             // GetCustomPobs stays as it is.
                             if (partialImport)
                             {
-                                ((IDrawCommon)fbGroup).PageNumber = newPageNumber;
+                                fbGroup.PageNumber = newPageNumber;
                             }
                             else
                             {
-                                ((IDrawCommon)fbGroup).PageNumber = ((IDrawCommon)fbGroup).PageNumber;
+                                fbGroup.PageNumber = fbGroup.PageNumber;
                             }
 
                             _configuredFbListProvider.InsertFunctionBlock(fbGroup, false, false);
                         }
                         else
                         {
-                            itemList.Add(fbGroup as IDrawCommon);
+                            itemList.Add(fbGroup);
                         }
                     }
                 }
@@ -2080,7 +2080,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     foreach (RoughPaperType roughPaperType in logicConfig.RoughPaper)
                     {
                         IRoughPaper roughPaper = RoughPaperFactory.CreateRoughPaper(_workItem);
-                        IDrawCommon drawCommonPaper = roughPaper as IDrawCommon;
+                        IDrawCommon drawCommonPaper = roughPaper;
 
                         roughPaper.Text = roughPaperType.Text;
                         drawCommonPaper.BoundingRectangle = new Rectangle(0, 0, roughPaperType.Width, roughPaperType.Height);
@@ -2104,7 +2104,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         else
                         {
-                            itemList.Add(roughPaper as IDrawCommon);
+                            itemList.Add(roughPaper);
                         }
                     }
                 }
@@ -2171,8 +2171,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         else if (connectionLine.In.Item is ConnectionPointTypePBit)
                         {
-                            int newBitId = (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.In.Item).BitID;
-                            int newInstanceId = (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.In.Item).InstanceID;
+                            int newBitId = (int)((ConnectionPointTypePBit)connectionLine.In.Item).BitID;
+                            int newInstanceId = (int)((ConnectionPointTypePBit)connectionLine.In.Item).InstanceID;
                             // A bit ID is first remapped through subElementIdMappings. After that,
                             // an exact match on the stored ID and instance in mappedImageBits
                             // wins, which applies on partial import.
@@ -2181,8 +2181,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                 newBitId = subElementIdMappings.GetNewConnectId(newBitId, newBitId);
                                 foreach (KeyValuePair<ImageBitStruct, ImageBitStruct> match in mappedImageBits)
                                 {
-                                    if (match.Key.ImageBitID == (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.In.Item).BitID &&
-                                        match.Key.ImageBitInstance == (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.In.Item).InstanceID)
+                                    if (match.Key.ImageBitID == (int)((ConnectionPointTypePBit)connectionLine.In.Item).BitID &&
+                                        match.Key.ImageBitInstance == (int)((ConnectionPointTypePBit)connectionLine.In.Item).InstanceID)
                                     {
                                         newBitId = match.Value.ImageBitID;
                                         newInstanceId = match.Value.ImageBitInstance;
@@ -2330,15 +2330,15 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         }
                         else if (connectionLine.Out.Item is ConnectionPointTypePBit)
                         {
-                            int newBitId = (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.Out.Item).BitID;
-                            int newInstanceId = (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.Out.Item).InstanceID;
+                            int newBitId = (int)((ConnectionPointTypePBit)connectionLine.Out.Item).BitID;
+                            int newInstanceId = (int)((ConnectionPointTypePBit)connectionLine.Out.Item).InstanceID;
                             if (subElementIdMappings != null)
                             {
                                 newBitId = subElementIdMappings.GetNewConnectId(newBitId, newBitId);
                                 foreach (KeyValuePair<ImageBitStruct, ImageBitStruct> match in mappedImageBits)
                                 {
-                                    if (match.Key.ImageBitID == (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.Out.Item).BitID &&
-                                        match.Key.ImageBitInstance == (int)((ProcessImageBitConnectionType)(ConnectionPointTypePBit)connectionLine.Out.Item).InstanceID)
+                                    if (match.Key.ImageBitID == (int)((ConnectionPointTypePBit)connectionLine.Out.Item).BitID &&
+                                        match.Key.ImageBitInstance == (int)((ConnectionPointTypePBit)connectionLine.Out.Item).InstanceID)
                                     {
                                         newBitId = match.Value.ImageBitID;
                                         newInstanceId = match.Value.ImageBitInstance;
@@ -2585,8 +2585,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     }
                 }
                 IFunctionBlockGroup fbGroup = FunctionBlockFactory.CreateFunctionBlockGroup(_workItem, FunctionBlockGroupFactory.CreateFunctionBlockGroupDescription(customPobName), gfbGuid);
-                ((IDrawCommon)fbGroup).Position = new Point((int)customPob.XPos, (int)customPob.YPos);
-                ((IDrawCommon)fbGroup).PageNumber = (int)customPob.Page;
+                fbGroup.Position = new Point((int)customPob.XPos, (int)customPob.YPos);
+                fbGroup.PageNumber = (int)customPob.Page;
 
                 fbGroup.IconIndex = customPob.ItemIndex;
                 if (customPob.CfbPassKey != null)
@@ -2651,8 +2651,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                         if (configuredInputElement != null)
                         {
-                            ((IDrawCommon)configuredInputElement).Position = new Point(customPobInputElement.Xpos, customPobInputElement.YPos);
-                            ((IDrawCommon)configuredInputElement).PageNumber = customPobInputElement.Page;
+                            configuredInputElement.Position = new Point(customPobInputElement.Xpos, customPobInputElement.YPos);
+                            configuredInputElement.PageNumber = customPobInputElement.Page;
 
                             int newPageNumber;
 
@@ -2662,7 +2662,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                             {
                                 if (mappedPageNumbers.TryGetValue(customPobInputElement.Page, out newPageNumber))
                                 {
-                                    ((IDrawCommon)configuredInputElement).PageNumber = newPageNumber;
+                                    configuredInputElement.PageNumber = newPageNumber;
                                 }
                             }
                             // SCID events are muted for each port insert and switched back on
@@ -2683,8 +2683,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
                         if (configuredOutputElement != null)
                         {
-                            ((IDrawCommon)configuredOutputElement).Position = new Point(customPobOutputElement.Xpos, customPobOutputElement.YPos);
-                            ((IDrawCommon)configuredOutputElement).PageNumber = customPobOutputElement.Page;
+                            configuredOutputElement.Position = new Point(customPobOutputElement.Xpos, customPobOutputElement.YPos);
+                            configuredOutputElement.PageNumber = customPobOutputElement.Page;
 
                             int newPageNumber;
 
@@ -2692,7 +2692,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                             {
                                 if (mappedPageNumbers.TryGetValue(customPobOutputElement.Page, out newPageNumber))
                                 {
-                                    ((IDrawCommon)configuredOutputElement).PageNumber = newPageNumber;
+                                    configuredOutputElement.PageNumber = newPageNumber;
                                 }
                             }
                             fbGroup.InOutManager.MuteScidEventGenerator = true;

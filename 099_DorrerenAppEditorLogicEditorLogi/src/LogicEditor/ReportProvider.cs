@@ -267,9 +267,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             report.Section[0].Chapter = sectionChapterList.ToArray();
 
-            ((TChapter)report.Section[0].Chapter[0]).Titel = @"Logic Editor";
-            ((TChapter)report.Section[0].Chapter[0]).VisibleCondition = @"0";
-            ((TChapter)report.Section[0].Chapter[0]).ID = "ChapterD_" + Guid.NewGuid();
+            report.Section[0].Chapter[0].Titel = @"Logic Editor";
+            report.Section[0].Chapter[0].VisibleCondition = @"0";
+            report.Section[0].Chapter[0].ID = "ChapterD_" + Guid.NewGuid();
 
             var subChapterTitle = new TChapter();
             subChapterTitle.Titel = ResourceHelper.cl0AppGenLeEditorGeneralReportTitle;
@@ -324,7 +324,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             subChapterTitle.Items = chapterTables.ToArray();
 
-            ((TChapter)report.Section[0].Chapter[0]).Items = chapterList.ToArray();
+            report.Section[0].Chapter[0].Items = chapterList.ToArray();
 
             //insert xml schema
             var xs1 = new XmlSerializer(typeof(XMLReport));
@@ -373,9 +373,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             report.Section[0].Chapter = sectionChapterList.ToArray();
 
-            ((TChapter)report.Section[0].Chapter[0]).Titel = @"Logic Editor";
-            ((TChapter)report.Section[0].Chapter[0]).VisibleCondition = @"0";
-            ((TChapter)report.Section[0].Chapter[0]).ID = "ChapterD_" + Guid.NewGuid();
+            report.Section[0].Chapter[0].Titel = @"Logic Editor";
+            report.Section[0].Chapter[0].VisibleCondition = @"0";
+            report.Section[0].Chapter[0].ID = "ChapterD_" + Guid.NewGuid();
 
             var subChapterTitle = new TChapter();
             subChapterTitle.Titel = ResourceHelper.cl0AppGenLeEditorGeneralReportTitle;
@@ -437,7 +437,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             subChapterTitle.Items = chapterTables.ToArray();
 
-            ((TChapter) report.Section[0].Chapter[0]).Items = chapterList.ToArray();
+            report.Section[0].Chapter[0].Items = chapterList.ToArray();
 
             //insert xml schema
             var xs1 = new XmlSerializer(typeof(XMLReport));

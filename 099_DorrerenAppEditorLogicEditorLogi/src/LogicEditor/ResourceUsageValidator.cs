@@ -149,7 +149,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     }
                     var description = fe.Description.FunctionBlockInfo;
                     // The casts to int assume the IDs fit in range.
-                    var supportedFB = _logicEditorParameter.GetSupportedFunctionBlock((int)description.SFB_ID, (int)description.ExSFB_ID, description.Revision);
+                    var supportedFB = _logicEditorParameter.GetSupportedFunctionBlock(description.SFB_ID, description.ExSFB_ID, description.Revision);
                     if (supportedFB == null)
                     {
                         return null;
@@ -177,7 +177,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             {
                 var description = (externalFEProvider.GetFBDescription(fe) as IFunctionBlockDescription).FunctionBlockInfo;
                 var supportedFB = _logicEditorParameter.GetSupportedFunctionBlock(
-                        (int)description.SFB_ID, (int)description.ExSFB_ID, description.Revision);
+                        description.SFB_ID, description.ExSFB_ID, description.Revision);
                 if (supportedFB != null)
                 {
                     yield return supportedFB.ResourceUsage;

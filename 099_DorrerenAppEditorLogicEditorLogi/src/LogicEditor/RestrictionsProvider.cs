@@ -839,7 +839,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             for (int i = 0; i < _functionBlockListProvider.FunctionBlockList.Count; i++)
             {
-                IDrawCommon drawItem = _functionBlockListProvider.FunctionBlockList[i] as IDrawCommon;
+                IDrawCommon drawItem = _functionBlockListProvider.FunctionBlockList[i];
                 if ((drawItem != null) && (drawItem.IsItemOnValidPlace == false))
                 {
                     // Returns false if any block was misplaced, even when it was moved

@@ -249,7 +249,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             for (int i = 0; i < _configuredFbListProvider.FunctionBlockList.Count; i++)
             {
-                ICloneable cloneable = _configuredFbListProvider.FunctionBlockList[i] as ICloneable;
+                ICloneable cloneable = _configuredFbListProvider.FunctionBlockList[i];
                 if (cloneable != null)
                 {
                     fbArray[i] = (IFunctionBlock)cloneable.Clone();
@@ -260,7 +260,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                ICloneable cloneable = _roughPaperProvider.RoughPaperList[i] as ICloneable;
+                ICloneable cloneable = _roughPaperProvider.RoughPaperList[i];
                 if (cloneable != null)
                 {
                     rpArray[i] = (IRoughPaper)cloneable.Clone();
@@ -271,7 +271,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
 
             for (int i = 0; i < _configuredIbListProvider.ProcessImageBitList.Count; i++)
             {
-                ICloneable cloneable = _configuredIbListProvider.ProcessImageBitList[i] as ICloneable;
+                ICloneable cloneable = _configuredIbListProvider.ProcessImageBitList[i];
                 if (cloneable != null)
                 {
                     ibArray[i] = (IConfiguredImageBit)cloneable.Clone();
@@ -286,7 +286,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             {
                 if (_configuredJumpAddressProvider.FloatingJumpAddressList[i].IsSource)
                 {
-                    ICloneable cloneable = _configuredJumpAddressProvider.FloatingJumpAddressList[i] as ICloneable;
+                    ICloneable cloneable = _configuredJumpAddressProvider.FloatingJumpAddressList[i];
                     if (cloneable != null)
                     {
                         jaArray[i] = (IFloatingJumpAddress)cloneable.Clone();
@@ -299,7 +299,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
             {
                 if (!_configuredJumpAddressProvider.FloatingJumpAddressList[i].IsSource)
                 {
-                    ICloneable cloneable = _configuredJumpAddressProvider.FloatingJumpAddressList[i] as ICloneable;
+                    ICloneable cloneable = _configuredJumpAddressProvider.FloatingJumpAddressList[i];
                     if (cloneable != null)
                     {
                         jaArray[i] = (IFloatingJumpAddress)cloneable.Clone();

@@ -116,7 +116,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 			if (_workItem == null)
 				return;
 
-			var pageManager = _workItem.Services.Get<IPageManager>() as IPageManager;
+			var pageManager = _workItem.Services.Get<IPageManager>();
 
 			if (pageManager != null && pageManager.WorkSpaceList != null)
 			{
@@ -152,7 +152,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
         public int GetDeleteablePageCount()
         {
             int pageCount = 0;
-            IPageManager pageManager = (IPageManager)_workItem.Services.Get<IPageManager>();
+            IPageManager pageManager = _workItem.Services.Get<IPageManager>();
             if (pageManager != null)
             {
                 // Only the pages that have a dock area pane are counted. The result is 0 when no

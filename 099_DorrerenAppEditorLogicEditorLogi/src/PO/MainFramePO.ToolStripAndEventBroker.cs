@@ -70,8 +70,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
             IPageManager pageManager = _workItem.Services.Get<IPageManager>();
 
             if (pageManager != null) {
-                IEditorPageParameter editorPageParameter = pageManager.GetEditorAreaView(_lastActivatedContent)
-                                                           as IEditorPageParameter;
+                IEditorPageParameter editorPageParameter = pageManager.GetEditorAreaView(_lastActivatedContent);
                 // Only basic-mode pages can be deleted from this menu. Fragment pages return
                 // silently.
                 if (editorPageParameter != null && editorPageParameter.PageMode != LogicEditorPageType.BasicMode)
@@ -153,7 +152,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
             // Assumes the stored pane is a DockableGroupPane whose first child carries the visible
             // caption. Any other pane type throws on the cast.
             if (_dockAreaPaneList.TryGetValue(e.Data.WorkspaceName, out dockAreaPane))
-                ((DockableGroupPane)dockAreaPane).Panes[0].Text = e.Data.PageName;
+                dockAreaPane.Panes[0].Text = e.Data.PageName;
         }
 
         /// <summary>
@@ -236,7 +235,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO {
                 if (editorView == null)
                     return;
 
-                IEditorPageParameter editorPageParameter = editorView.Data as IEditorPageParameter;
+                IEditorPageParameter editorPageParameter = editorView.Data;
                 if (editorPageParameter == null)
                     return;
 

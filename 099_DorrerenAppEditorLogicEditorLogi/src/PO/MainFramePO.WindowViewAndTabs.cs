@@ -53,7 +53,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // fails the matrix check below therefore falls into the function block branch and gets
             // its panels.
             LogicEditorPageType currentPageMode = LogicEditorPageType.FunctionBlockPageType;
-            IEditorPageParameter currentEditorPage = GetActiveEditorView() as IEditorPageParameter;
+            IEditorPageParameter currentEditorPage = GetActiveEditorView();
             IOnlineMonitorProvider onlineMonitor = _workItem.Services.Get<IOnlineMonitorProvider>();
 
 		    if (currentEditorPage != null)
@@ -651,7 +651,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             {
                 if (listPair.Value == pageName)
                 {
-                    IEditorPageParameter page = pageManager.GetEditorAreaView(listPair.Key) as IEditorPageParameter;
+                    IEditorPageParameter page = pageManager.GetEditorAreaView(listPair.Key);
                     if (page != null)
                     {
                         return page;

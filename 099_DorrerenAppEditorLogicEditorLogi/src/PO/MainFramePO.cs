@@ -398,7 +398,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // the dialog closes.
             using (var nextLineAlgView = new NextLineAlgViewVM(Handle))
             {
-                ((System.Windows.Window)nextLineAlgView.View).ShowDialog();
+                nextLineAlgView.View.ShowDialog();
                 // Lines are recalculated and pages redrawn whichever way the dialog was closed. If
                 // either service is not registered, nothing is refreshed.
                 var connectionLineListProvider = _workItem.Services.Get<IConnectionLineListProvider>();

@@ -307,7 +307,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
                 LogicFBPin pin = new LogicFBPin();
                 // GetInputPoint needs a cast, while GetOutputPoint already returns
                 // IConnectionPoint.
-                IConnectionPoint inputPoint = (IConnectionPoint)currentFB.GetInputPoint(i);
+                IConnectionPoint inputPoint = currentFB.GetInputPoint(i);
                 if (inputPoint.GetTargetConnectedPoint().Count > 0)
                 {
                     pin.Connected = true;
@@ -395,11 +395,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             IConnectionPoint inputPoint = null;
             if (currentImageBit != null)
             {
-                inputPoint = (IConnectionPoint)currentImageBit.GetConnectionPoint();
+                inputPoint = currentImageBit.GetConnectionPoint();
             }
             else if(currentJumpAddress != null)
             {
-                inputPoint = (IConnectionPoint)currentJumpAddress.GetConnectionPoint();
+                inputPoint = currentJumpAddress.GetConnectionPoint();
             }
             // Unlike the collection getters, an unknown identifier gives null rather than an empty
             // result.

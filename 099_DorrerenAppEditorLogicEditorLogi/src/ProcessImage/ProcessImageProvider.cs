@@ -193,8 +193,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
                                 // For app generator bits the relative FE address replaces the
                                 // location source type set just above.
                                 // SupportSimulationStimulation below is looked up from this value.
-                                processImageBit.SourceType = (int)logicEditorBit.RelativeFEAddress;
-                                processImageBit.Offset = (int)logicEditorBit.IOOffset;
+                                processImageBit.SourceType = logicEditorBit.RelativeFEAddress;
+                                processImageBit.Offset = logicEditorBit.IOOffset;
                                 processImageBit.TypeId = logicEditorBit.FETypeId;
                                 processImageBit.FunctionElement = (IFEBase)logicEditorBit.FE;
                             }
@@ -232,7 +232,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
                                 processImageBit.BomInfo.SubTitle = uiInfo.Subtitle;
                                 // Assumes the sub element implements IObjectWithBomInfo. The cast
                                 // throws if it does not.
-                                var bomInfo = ((FSInterfaces.V1.Element.IObjectWithBomInfo)subElementBit.SubElement).BomInfo;
+                                var bomInfo = subElementBit.SubElement.BomInfo;
                                 processImageBit.BomInfo.Description = bomInfo.Description;
                                 processImageBit.BomInfo.ExtendedName = bomInfo.ExtendedName;
                                 processImageBit.BomInfo.InternalItemNumber = bomInfo.InternalItemNumber;
