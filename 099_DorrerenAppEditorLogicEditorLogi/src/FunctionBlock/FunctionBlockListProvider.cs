@@ -20,7 +20,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
     public sealed class FunctionBlockListProvider : IFunctionBlockListProvider
     {
         private WorkItem _workItem;
-        private IList<IFunctionBlockDescription> _functionBlockLInfoList = new List<IFunctionBlockDescription>();
+        private IList<IFunctionBlockDescription> _functionBlockInfoList = new List<IFunctionBlockDescription>();
         private FERegistry _dorrerenFECatalog;
         private ILogicEditorParameterProvider _leParameterProvider;
 
@@ -38,11 +38,11 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
             // cannot reach a handler whose list is gone.
             _workItem.EventTopics[GlobalEvents.NewFunctionBlockDescription].RemovePublication(this, nameof(NewFunctionBlockDescriptionHandler));
 
-            _functionBlockLInfoList.Clear();
+            _functionBlockInfoList.Clear();
 
             _workItem.Disposed -= this._workItem_Disposed;
 
-            _functionBlockLInfoList = null;
+            _functionBlockInfoList = null;
             _workItem = null;
         }
         
@@ -88,7 +88,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         {
             get
             {
-                return _functionBlockLInfoList;
+                return _functionBlockInfoList;
             }
         }
 
@@ -102,34 +102,34 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         {
             IFunctionBlockDescription descriptionWithMaxRevisionLevel = null;
 
-            for (int i = 0; i < _functionBlockLInfoList.Count; i++)
+            for (int i = 0; i < _functionBlockInfoList.Count; i++)
             {
                 bool processed = false;
                 // A requested revision of 1.3 accepts 1.3 and 1.7 but not 1.2 or 2.0; a null
                 // revision accepts any.
-                if (revision == null || (revision.Major == _functionBlockLInfoList[i].FunctionBlockInfo.Revision.Major 
-                    && revision.Minor <= _functionBlockLInfoList[i].FunctionBlockInfo.Revision.Minor))
+                if (revision == null || (revision.Major == _functionBlockInfoList[i].FunctionBlockInfo.Revision.Major 
+                    && revision.Minor <= _functionBlockInfoList[i].FunctionBlockInfo.Revision.Minor))
                 {
-                    if (_functionBlockLInfoList[i].FunctionBlockInfo.SFB_ID == functionBlockID)
+                    if (_functionBlockInfoList[i].FunctionBlockInfo.SFB_ID == functionBlockID)
                     {
-                        if (functionBlockExID == null || _functionBlockLInfoList[i].FunctionBlockInfo.ExSFB_ID == functionBlockExID.Value)
+                        if (functionBlockExID == null || _functionBlockInfoList[i].FunctionBlockInfo.ExSFB_ID == functionBlockExID.Value)
                         {
                             // Needs LEParameterProvider injected; a null provider throws here.
                             if (_leParameterProvider.LogicEditorParamter.IsFunctionBlockSupported(
-                                _functionBlockLInfoList[i].FunctionBlockInfo.SFB_ID,
-                                _functionBlockLInfoList[i].FunctionBlockInfo.ExSFB_ID,
-                                _functionBlockLInfoList[i].FunctionBlockInfo.Revision))
+                                _functionBlockInfoList[i].FunctionBlockInfo.SFB_ID,
+                                _functionBlockInfoList[i].FunctionBlockInfo.ExSFB_ID,
+                                _functionBlockInfoList[i].FunctionBlockInfo.Revision))
                             {
-                                return _functionBlockLInfoList[i];
+                                return _functionBlockInfoList[i];
                             }
 
                             if (descriptionWithMaxRevisionLevel == null)
                             {
-                                descriptionWithMaxRevisionLevel = _functionBlockLInfoList[i];
+                                descriptionWithMaxRevisionLevel = _functionBlockInfoList[i];
                             }
-                            else if (descriptionWithMaxRevisionLevel.FunctionBlockInfo.Revision < _functionBlockLInfoList[i].FunctionBlockInfo.Revision)
+                            else if (descriptionWithMaxRevisionLevel.FunctionBlockInfo.Revision < _functionBlockInfoList[i].FunctionBlockInfo.Revision)
                             {
-                                descriptionWithMaxRevisionLevel = _functionBlockLInfoList[i];
+                                descriptionWithMaxRevisionLevel = _functionBlockInfoList[i];
                             }
 
                             processed = true;
@@ -138,13 +138,13 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
 
                     if (!processed)
                     {
-                        foreach (var alternateSfbIDs in _functionBlockLInfoList[i].FunctionBlockInfo.AlternateSfbIDList)
+                        foreach (var alternateSfbIDs in _functionBlockInfoList[i].FunctionBlockInfo.AlternateSfbIDList)
                         {
                             if (alternateSfbIDs.Key == functionBlockID)
                             {
                                 if (functionBlockExID == null || alternateSfbIDs.Value == functionBlockExID.Value)
                                 {
-                                    return _functionBlockLInfoList[i];
+                                    return _functionBlockInfoList[i];
                                 }
                             }
                         }
@@ -244,31 +244,31 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         {
             if (fbDescription.FunctionBlockInfo.OptionalTreeOrderNumber == -1)
             {
-                _functionBlockLInfoList.Add(fbDescription);
+                _functionBlockInfoList.Add(fbDescription);
             }
-            else if (_functionBlockLInfoList.Count == 0)
+            else if (_functionBlockInfoList.Count == 0)
             {
-                _functionBlockLInfoList.Add(fbDescription);
+                _functionBlockInfoList.Add(fbDescription);
             }
             else
             {
                 bool isInserted = false;
-                for (int i = 0; i < _functionBlockLInfoList.Count; i++)
+                for (int i = 0; i < _functionBlockInfoList.Count; i++)
                 {
                     // Inserting before the first equal number puts the newest of equal-numbered
                     // entries first; for example, inserting 5 into [3, 5, -1] gives [3, 5(new), 5,
                     // -1].
-                    if (_functionBlockLInfoList[i].FunctionBlockInfo.OptionalTreeOrderNumber >= fbDescription.FunctionBlockInfo.OptionalTreeOrderNumber
-                        || _functionBlockLInfoList[i].FunctionBlockInfo.OptionalTreeOrderNumber == -1)
+                    if (_functionBlockInfoList[i].FunctionBlockInfo.OptionalTreeOrderNumber >= fbDescription.FunctionBlockInfo.OptionalTreeOrderNumber
+                        || _functionBlockInfoList[i].FunctionBlockInfo.OptionalTreeOrderNumber == -1)
                     {
-                        _functionBlockLInfoList.Insert(i, fbDescription);
+                        _functionBlockInfoList.Insert(i, fbDescription);
                         isInserted = true;
                         break;
                     }
                 }
                 if (!isInserted)
                 {
-                    _functionBlockLInfoList.Add(fbDescription);
+                    _functionBlockInfoList.Add(fbDescription);
                 }
             }
         }
