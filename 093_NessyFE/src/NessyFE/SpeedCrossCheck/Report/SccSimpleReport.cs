@@ -105,15 +105,15 @@ namespace NessyFE.SpeedCrossCheck.Report
                     string speedDifference1 = StringHelper.SafeFormat("{0} {1}", new object[] { bl.FirstSpeedDifference.Value, bl.FirstSpeedDifference.Label });
                     toleranceLimitParameter.Add(stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference1, speedDifference1);
 
-                    string speedDiffernece2 = StringHelper.SafeFormat("{0} {1}", new object[] { bl.SecondSpeedDifference.Value, bl.SecondSpeedDifference.Label });
+                    string speedDifference2 = StringHelper.SafeFormat("{0} {1}", new object[] { bl.SecondSpeedDifference.Value, bl.SecondSpeedDifference.Label });
                     // Level 2 is shown as inactive only when levels 1 and 2 are both zero. If only
                     // level 2 is zero, "0" plus its unit is printed.
                     if ((bl.SecondSpeedDifference.Value == 0) && (bl.FirstSpeedDifference.Value == 0))
                     {
                         // inactive
-                        speedDiffernece2 = stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoInactive;
+                        speedDifference2 = stringResources.cl0FunctionElementsSpeedCrossCheckFooterInfoInactive;
                     }
-                    toleranceLimitParameter.Add(stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference2, speedDiffernece2);
+                    toleranceLimitParameter.Add(stringResources.cl0NessyFunctionElementsSpeedCrossCheckToleranceLimitsSpeedDifference2, speedDifference2);
 
                     string limitExceedTime1 = StringHelper.SafeFormat("{0} {1}", new object[] { bl.FirstLimitExceedTimer.Value, bl.FirstLimitExceedTimer.Label });
                     // A timer value of zero means no time limit, so it is shown as "∞" followed by
