@@ -393,12 +393,12 @@ namespace Dorreren.FE.Common.ViewModels
         /// </summary>
         public void JumpToContent(string content)
         {
-            UnselectRecursiv(NavigationViewModel.NavigationItemList);
+            UnselectRecursive(NavigationViewModel.NavigationItemList);
 
             var configPage = _pageList.FirstOrDefault(functionBlockConfigPage => functionBlockConfigPage.ID.Equals(content));
 
             if (configPage != null)
-                SelectRecursiv(NavigationViewModel.NavigationItemList, configPage.UI);
+                SelectRecursive(NavigationViewModel.NavigationItemList, configPage.UI);
         }
 
         public void JumpToContent(FeBasePage view)
@@ -406,9 +406,9 @@ namespace Dorreren.FE.Common.ViewModels
             if (view == null)
                 return;
 
-            UnselectRecursiv(NavigationViewModel.NavigationItemList);
+            UnselectRecursive(NavigationViewModel.NavigationItemList);
 
-            SelectRecursiv(NavigationViewModel.NavigationItemList, view);
+            SelectRecursive(NavigationViewModel.NavigationItemList, view);
         }
 
         /// <summary>
@@ -417,9 +417,9 @@ namespace Dorreren.FE.Common.ViewModels
         /// </summary>
         public void JumpToNavigationItem(IEnumerable<NavigationItem> navigationItemList, NavigationItem itemToSelect)
         {
-            UnselectRecursiv(NavigationViewModel.NavigationItemList);
+            UnselectRecursive(NavigationViewModel.NavigationItemList);
 
-            SelectRecursiv(NavigationViewModel.NavigationItemList, itemToSelect.ItemViewReference);
+            SelectRecursive(NavigationViewModel.NavigationItemList, itemToSelect.ItemViewReference);
 
         }
 
@@ -523,7 +523,7 @@ namespace Dorreren.FE.Common.ViewModels
                     return;
             } while (flatNavigationList.ElementAt(nextItemIndex).IsVisible == false);
 
-            UnselectRecursiv(NavigationViewModel.NavigationItemList);
+            UnselectRecursive(NavigationViewModel.NavigationItemList);
             // Going back expands the item before the target. Going forward expands the item being
             // left. With the target itself also expanded, its parent chain tends to be opened.
             if (reverseNav && nextItemIndex > 0)
@@ -560,7 +560,7 @@ namespace Dorreren.FE.Common.ViewModels
         /// Marks only the first item whose view matches as active and clears every other item. If
         /// several items share a view, only the first one shown is selected.
         /// </summary>
-        private static void SelectRecursiv(IEnumerable<NavigationItem> navigationItemList, UIElement control)
+        private static void SelectRecursive(IEnumerable<NavigationItem> navigationItemList, UIElement control)
         {
             IEnumerable<NavigationItem> list = GetFlatItemList(navigationItemList);
             bool itemIsActive = false;
@@ -579,13 +579,13 @@ namespace Dorreren.FE.Common.ViewModels
             }
         }
 
-        private static void UnselectRecursiv(IEnumerable<NavigationItem> items)
+        private static void UnselectRecursive(IEnumerable<NavigationItem> items)
         {
             foreach (var navItem in items)
             {
                 navItem.IsActive = false;
                 if (navItem.Children != null)
-                    UnselectRecursiv(navItem.Children);
+                    UnselectRecursive(navItem.Children);
             }
         }
 
