@@ -340,29 +340,29 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
       {
         IConfiguredFunctionBlockListProvider configuredFunctionBlockListProvider = _workItem.Services.Get<IConfiguredFunctionBlockListProvider>();
 
-        List<string> unknowCfbsList = new List<string>();
+        List<string> unknownCfbsList = new List<string>();
 
         foreach (IFunctionBlockGroup groupFb in configuredFunctionBlockListProvider.GetAllFunctionBlockGroups())
         {
           if (groupFb.CustomFunctionBlockGUID != null)
           {
             if (!_fileList.ContainsKey(groupFb.CustomFunctionBlockGUID) && 
-                (!unknowCfbsList.Contains(groupFb.CustomFunctionBlockGUID)))
+                (!unknownCfbsList.Contains(groupFb.CustomFunctionBlockGUID)))
             {
-              unknowCfbsList.Add(groupFb.CustomFunctionBlockGUID);
+              unknownCfbsList.Add(groupFb.CustomFunctionBlockGUID);
             }
           }
         }
 
         // Returns silently when nothing is missing, without asking the user.
-        if (unknowCfbsList.Count <= 0) return;
+        if (unknownCfbsList.Count <= 0) return;
 
         if (MessageBox.Show(UIContext.MainWindow,
                             ResourceHelper.cl0AppGenLeDoYouWantToImportCustomFunctionBlocks,
                             ResourceHelper.cl0AppGenLeDoYouWantToImportCustomFunctionBlocksTitle,
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 
-        foreach (string cfbId in unknowCfbsList)
+        foreach (string cfbId in unknownCfbsList)
         {
           RestoreCustomFunctionBlock(cfbId);
         }

@@ -139,9 +139,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         // integer arithmetic that truncates. For example, with a view width of
                         // 1000 and an image 500 px wide, 170*500/1000 = 85 mm.
                         var realWidth = 170*pixelWidth / EditorAreaSettings.DefaultEditorViewWidth;
-                        var realHight = 170 * pixelHeight / EditorAreaSettings.DefaultEditorViewHeight;
+                        var realHeight = 170 * pixelHeight / EditorAreaSettings.DefaultEditorViewHeight;
 
-                        pageTemplate.Image = new ReportImage(imageFileName, pixelWidth, pixelHeight, realWidth, realHight);
+                        pageTemplate.Image = new ReportImage(imageFileName, pixelWidth, pixelHeight, realWidth, realHeight);
                     }
 
                     foreach (var fb in configuredFunctionBlocks)
@@ -175,9 +175,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                     // on the editor view size rather than the block image's own
                                     // size.
                                     var realWidth = 170 * pixelWidth / EditorAreaSettings.DefaultEditorViewWidth;
-                                    var realHight = 170 * pixelHeight / EditorAreaSettings.DefaultEditorViewHeight;
+                                    var realHeight = 170 * pixelHeight / EditorAreaSettings.DefaultEditorViewHeight;
 
-                                    feItem.Image = new ReportImage(feImagefileName, pixelWidth, pixelHeight, realWidth, realHight);
+                                    feItem.Image = new ReportImage(feImagefileName, pixelWidth, pixelHeight, realWidth, realHeight);
                                 }
                             }
                         }
