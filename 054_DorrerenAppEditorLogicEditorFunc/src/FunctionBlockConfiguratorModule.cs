@@ -281,7 +281,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
     {
       // Closing is cancelled only when unlocked conflicting parameters exist and the user answers
       // No.
-      if (!this._configDialog.UnlockedConlictedParamsExist)
+      if (!this._configDialog.UnlockedConflictedParamsExist)
         return;
       e.Cancel = MessageBox.Show(ResourceHelper.cl0AppGenLeEasyAppCloseDialogWithConflictedParams, ResourceHelper.cl0AppGenLeEasyAppCloseDialogWithConflictedParamsTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No;
     }

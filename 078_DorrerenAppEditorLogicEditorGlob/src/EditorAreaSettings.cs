@@ -105,7 +105,7 @@ namespace Dorreren.AppEditor.LogicEditor.GlobalConfiguration
 		/// </summary>
 		public static Size DefaultRoughPaperSize = new Size(70, 50);
 		public static Size DefaultRoughPaperMarkingRectSize = new Size(5, 5);
-		public static bool HighlihtRequieredInputRouting = false;
+		public static bool HighlightRequiredInputRouting = false;
 		#endregion
 
 		#region --> color definitions

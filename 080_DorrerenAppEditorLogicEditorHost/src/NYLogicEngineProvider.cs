@@ -303,7 +303,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
           throw new ArgumentException("First column of reference and stimuli file are not equal!");
         }
 
-        if (_testPatternProvider.ShoulInsertInitialTestpatternStep)
+        if (_testPatternProvider.ShouldInsertInitialTestpatternStep)
         {
           UpdateDiagnoseStream();
           _testPatternProvider.InsertInitalTestPatternStep();

@@ -60,7 +60,7 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
             {
                 var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
                 var placed = new HashSet<int>();
-                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>(p => p.IsImageBitIstanceInList(It.Is<int>(id => placed.Contains(id)))));
+                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>(p => p.IsImageBitInstanceInList(It.Is<int>(id => placed.Contains(id)))));
                 frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress>()));
                 frame.Open<InOutSelectorModule>("InputSelector", "OutputSelector");
                 piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);

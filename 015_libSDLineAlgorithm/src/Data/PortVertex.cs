@@ -99,7 +99,7 @@ namespace lib.SD.LineAlgorithm.Data
         {
             result.Append("(").Append(_itsVertHelpLine.GetPos()).Append("/").Append(_itsHoriHelpLine.GetPos()).Append(")    ");
             result.Append(_itsSearchVertex.DebugId).Append(" : ");
-            foreach (var edgeTarget in _itsSearchVertex.GetWeihgtedNeighbours())
+            foreach (var edgeTarget in _itsSearchVertex.GetWeightedNeighbours())
             {
                 result.Append("[").Append(edgeTarget.GetWeight()).Append("_").Append(edgeTarget.GetTargetVertex().DebugId).Append("]");
             }

@@ -192,7 +192,7 @@ namespace lib.SD.LineAlgorithm.Data{
 				// Only neighbours in the same search collect that lie on the closer line are
 				// linked. Others are left alone, since linking them would let a route skip across
 				// the line.
-				foreach (EdgeTarget edgeBuffer in currHParallel.GetWeihgtedNeighbours()){
+				foreach (EdgeTarget edgeBuffer in currHParallel.GetWeightedNeighbours()){
 					edge = edgeBuffer;
 					bidirectionalEdgeTarget = (SearchVertex) edge.GetTargetVertex();
 					// Skips the edge that leads back to this vertex, so the partner gets no zero
@@ -210,7 +210,7 @@ namespace lib.SD.LineAlgorithm.Data{
 			} else{
 				// At a bend, zero edges start from this vertex itself, and only to neighbours of
 				// the same orientation.
-				foreach (EdgeTarget edgeBuffer in GetWeihgtedNeighbours()){
+				foreach (EdgeTarget edgeBuffer in GetWeightedNeighbours()){
 					edge = edgeBuffer;
 					bidirectionalEdgeTarget = (SearchVertex) edge.GetTargetVertex();
 					if (bidirectionalEdgeTarget.IsHorizontal == IsHorizontal){
@@ -459,7 +459,7 @@ namespace lib.SD.LineAlgorithm.Data{
 			// WARNING: another bend may affect the size of this collection but ont he other hand it does not matter at all since in each
 			// case we hold one lower and upper on order to have to cross like this to reach the bend assuming that the bend is in the center -
 			// and we update this must 
-			int oldSize = hMainVertex.GetWeihgtedNeighbours().Count();
+			int oldSize = hMainVertex.GetWeightedNeighbours().Count();
 			// NOTE: THIS IS THE TOP DOWN DIRECTION, LETS SHOW IT IN BOTH BOTTOM-UP AND TOP-DOWN
 			// actually we need not to plan for this, since the bottom-up search realize this and that is the
 			// only waqy things are searched top-down
@@ -468,7 +468,7 @@ namespace lib.SD.LineAlgorithm.Data{
 			// the neighbour is. When the neighbour is upper and the previous duplicate was upper
 			// too, only the copy on the same line keeps the edge, and side edges to the other copy
 			// are removed.
-			foreach (EdgeTarget edgeBuffer in hMainVertex.GetWeihgtedNeighbours()){
+			foreach (EdgeTarget edgeBuffer in hMainVertex.GetWeightedNeighbours()){
 				SearchVertex neighbour = (SearchVertex) edgeBuffer.GetTargetVertex();
 				SearchVertexPair neighBourPair = neighbour._itsSearchVertexPair;
 				//was not duplicated, is not duplicated: no special action needed
@@ -538,12 +538,12 @@ namespace lib.SD.LineAlgorithm.Data{
 			// what remains to be shown |: it may have to be ensured that the pointers match up. but the result should indeed be
 			// the result of a failed optimization 
 			/////////////////////////
-			oldSize = vMainVertex.GetWeihgtedNeighbours().Count();
+			oldSize = vMainVertex.GetWeightedNeighbours().Count();
 			counterToUpperBundle = 0;
 			counterToLowerBundle = 0;
 			// The same split for the vertical vertex, but with no port test: vertical vertices
 			// never lead to ports directly.
-			foreach (EdgeTarget edgeBuffer in vMainVertex.GetWeihgtedNeighbours()){
+			foreach (EdgeTarget edgeBuffer in vMainVertex.GetWeightedNeighbours()){
 				SearchVertex neighbour = (SearchVertex) edgeBuffer.GetTargetVertex();
 				SearchVertexPair neighBourPair = neighbour._itsSearchVertexPair;
 				if (neighBourPair == vMainVertex._itsSearchVertexPair){
@@ -773,12 +773,12 @@ namespace lib.SD.LineAlgorithm.Data{
 					}
 				}
 
-				oldSize = hHoldingVertex.GetWeihgtedNeighbours().Count();
+				oldSize = hHoldingVertex.GetWeightedNeighbours().Count();
 				counterToUpperBundle = 0; 
 				counterToLowerBundle = 0;
 
 				// if the pair partner has neighbours which are at the other side than us: we are higher: then we now are higher too, a situation that is not wanted
-				foreach (EdgeTarget edgeBuffer in hHoldingVertex.GetWeihgtedNeighbours()){
+				foreach (EdgeTarget edgeBuffer in hHoldingVertex.GetWeightedNeighbours()){
 					SearchVertex neighbour = (SearchVertex) edgeBuffer.GetTargetVertex();
 					SearchVertexPair neighBourPair = neighbour._itsSearchVertexPair;
 					//was not duplicated, is not duplicated: no special action needed
@@ -829,13 +829,13 @@ namespace lib.SD.LineAlgorithm.Data{
 
 				Debug.Assert((oldSize == counterToLowerBundle + counterToUpperBundle));
 
-				oldSize = vHoldingVertex.GetWeihgtedNeighbours().Count();
+				oldSize = vHoldingVertex.GetWeightedNeighbours().Count();
 				counterToUpperBundle = 0; 
 				counterToLowerBundle = 0;
 				// again: this is for the parallel branch, so our vertexes are separated by one orthogonal
 				// plane to us (visualized: the top-down display) 
 				// if we are coming from top
-				foreach (EdgeTarget edgeBuffer in vHoldingVertex.GetWeihgtedNeighbours()){
+				foreach (EdgeTarget edgeBuffer in vHoldingVertex.GetWeightedNeighbours()){
 					SearchVertex neighbour = (SearchVertex) edgeBuffer.GetTargetVertex();
 					SearchVertexPair neighBourPair = neighbour._itsSearchVertexPair;
 					//was not duplicated, is not duplicated: no special action needed
@@ -886,12 +886,12 @@ namespace lib.SD.LineAlgorithm.Data{
 					}
 				}
 
-				oldSize = hHoldingVertex.GetWeihgtedNeighbours().Count();
+				oldSize = hHoldingVertex.GetWeightedNeighbours().Count();
 				counterToUpperBundle = 0; 
 				counterToLowerBundle = 0;
 
 				// if the pair partner has neighbours which are at the other side than us: we are higher: then we now are higher too, a situation that is not wanted
-				foreach (EdgeTarget edgeBuffer in hHoldingVertex.GetWeihgtedNeighbours()){
+				foreach (EdgeTarget edgeBuffer in hHoldingVertex.GetWeightedNeighbours()){
 					SearchVertex neighbour = (SearchVertex) edgeBuffer.GetTargetVertex();
 					SearchVertexPair neighBourPair = neighbour._itsSearchVertexPair;
 					//was not duplicated, is not duplicated: no special action needed
@@ -915,12 +915,12 @@ namespace lib.SD.LineAlgorithm.Data{
 
 				Debug.Assert((oldSize == counterToLowerBundle + counterToUpperBundle));
 
-				oldSize = vHoldingVertex.GetWeihgtedNeighbours().Count();
+				oldSize = vHoldingVertex.GetWeightedNeighbours().Count();
 				counterToUpperBundle = 0; 
 				counterToLowerBundle = 0;
 				// For a vertical route, the vertical edges use the previous duplicate to choose
 				// the same-line copy, like the horizontal case of the bend method.
-				foreach (EdgeTarget edgeBuffer in vHoldingVertex.GetWeihgtedNeighbours()){
+				foreach (EdgeTarget edgeBuffer in vHoldingVertex.GetWeightedNeighbours()){
 					SearchVertex neighbour = (SearchVertex) edgeBuffer.GetTargetVertex();
 					SearchVertexPair neighBourPair = neighbour._itsSearchVertexPair;
 					if (neighBourPair == vHoldingVertex._itsSearchVertexPair){
@@ -1134,11 +1134,11 @@ namespace lib.SD.LineAlgorithm.Data{
 		/// </summary>
 		public void RemoveEdges(bool toHigherPos, GraphForAstar<SearchVertex> graph){
 			Debug.Assert(! IsPortVertex);
-			IEnumerable<EdgeTarget> edges = GetWeihgtedNeighbours();
+			IEnumerable<EdgeTarget> edges = GetWeightedNeighbours();
 			foreach (EdgeTarget edgeBuffer in edges){
 				SearchVertex target = (SearchVertex)edgeBuffer.GetTargetVertex();
 				// Each removal calls graph.RemoveEdge while the neighbour sequence is still being
-				// read. This only works if GetWeihgtedNeighbours returns a snapshot, which cannot
+				// read. This only works if GetWeightedNeighbours returns a snapshot, which cannot
 				// be checked here.
 				if (target.IsPortVertex || (toHigherPos && GetItsArrayCoordinate(IsHorizontal) < target.GetItsArrayCoordinate(IsHorizontal)) || 
 					(!toHigherPos && GetItsArrayCoordinate(IsHorizontal) > target.GetItsArrayCoordinate(IsHorizontal))){
@@ -1190,7 +1190,7 @@ namespace lib.SD.LineAlgorithm.Data{
 
 		private void RemoveItsPortEdges(GraphForAstar<SearchVertex> graph){
 			Debug.Assert(IsPortVertex);
-			foreach (EdgeTarget edge in GetWeihgtedNeighbours()){
+			foreach (EdgeTarget edge in GetWeightedNeighbours()){
 				graph.RemoveEdge(edge);
 			}
 		}
@@ -1229,7 +1229,7 @@ namespace lib.SD.LineAlgorithm.Data{
 		/// Removes only the first edge to targetVertex. Returns false when there is none.
 		/// </summary>
 		public bool RemoveNonBendEdge(SearchVertex targetVertex, GraphForAstar<SearchVertex> graph){
-			foreach (EdgeTarget edge in GetWeihgtedNeighbours()){
+			foreach (EdgeTarget edge in GetWeightedNeighbours()){
 				if (edge.GetTargetVertex() == targetVertex){
 					graph.RemoveEdge(edge);
 					return true;
@@ -1250,7 +1250,7 @@ namespace lib.SD.LineAlgorithm.Data{
 			// since we know what vertex we came from, we know that all edges that come from the same direction
 			// are only allowed to point upwards.
 
-			IEnumerable<EdgeTarget> outEdges = GetWeihgtedNeighbours();
+			IEnumerable<EdgeTarget> outEdges = GetWeightedNeighbours();
 			List<SearchVertex> neighbours = new List<SearchVertex>();
 			SearchVertex buffer, buffer2;
 
@@ -1270,7 +1270,7 @@ namespace lib.SD.LineAlgorithm.Data{
 				}
 				foreach (SearchVertex buffer1 in neighbours){
 					buffer = buffer1;
-					tempEdges = buffer.GetWeihgtedNeighbours();
+					tempEdges = buffer.GetWeightedNeighbours();
 					foreach (EdgeTarget edge in tempEdges){
 						edgeBuffer2 = edge;
 						buffer2 = (SearchVertex)edgeBuffer2.GetTargetVertex();
@@ -1313,7 +1313,7 @@ namespace lib.SD.LineAlgorithm.Data{
 				//we know now that each one of these our neigbours has an edge below usself
 				foreach (SearchVertex buffer1 in neighbours){
 					buffer = buffer1;
-					tempEdges = buffer.GetWeihgtedNeighbours();
+					tempEdges = buffer.GetWeightedNeighbours();
 					foreach (EdgeTarget edge in tempEdges){
 						edgeBuffer2 = edge;
 						buffer2 = (SearchVertex)edgeBuffer2.GetTargetVertex();

@@ -439,7 +439,7 @@ namespace lib.SD.LineAlgorithm.Data {
 
         private void ForDebugGraphVisualisationVertexPart(System.Text.StringBuilder result, SearchVertex vertex) {
             result.Append(vertex.DebugId).Append(" : (").Append(this.RelXPos).Append("/").Append(this.RelYPos).Append(") : ");
-            foreach (EdgeTarget edgeTarget in vertex.GetWeihgtedNeighbours()) {
+            foreach (EdgeTarget edgeTarget in vertex.GetWeightedNeighbours()) {
                 result.Append("[").Append(edgeTarget.GetWeight()).Append("_").Append(edgeTarget.GetTargetVertex().DebugId).Append("]");
             }
 

@@ -11,7 +11,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.AccessManagement
         /// <summary>
         /// Gets if access management is activated.
         /// </summary>
-        bool AccessManagmentActive { get; }
+        bool AccessManagementActive { get; }
 
         /// <summary>
         /// Gets all roles that can protect pages.

@@ -27,7 +27,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
         int InsertFunctionBlock(
             IFunctionBlock functionBlock,
             bool saveStepInUndoRedo,
-            bool performExexutionOrder);
+            bool performExecutionOrder);
 
         void DeleteFunctionBlock(IFunctionBlock functionBlock, bool saveInUndoList);
 

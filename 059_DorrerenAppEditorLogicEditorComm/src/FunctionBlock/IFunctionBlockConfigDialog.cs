@@ -60,6 +60,6 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
 
         bool HideSuggestions { get; set; }
 
-        bool UnlockedConlictedParamsExist { get; }
+        bool UnlockedConflictedParamsExist { get; }
     }
 }

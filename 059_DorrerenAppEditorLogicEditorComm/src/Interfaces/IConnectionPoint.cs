@@ -107,7 +107,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Interfaces
         /// <summary>
         /// Removes the given connection line
         /// </summary>
-        void RemoveConnnectionLine(ConnectionLine.ConnectionLine line);
+        void RemoveConnectionLine(ConnectionLine.ConnectionLine line);
 
         /// <summary>
         /// Returns all connection lines connected to this Connection Point.

@@ -28,7 +28,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ProcessImage
         /// placement.
         /// </summary>
         IConfiguredImageBit GetProcessImageBit(int id, int instanceID);
-        bool IsImageBitIstanceInList(int id);
+        bool IsImageBitInstanceInList(int id);
         IList<IConfiguredImageBit> ProcessImageBitList { get; }
         void SetScalingFactor(float scaleFactor);
         void UpdateScaling();

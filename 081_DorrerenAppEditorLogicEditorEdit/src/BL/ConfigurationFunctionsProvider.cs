@@ -314,7 +314,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     {
                         imageBitsThatNotCouldInserted.Add(imageBit);
                     }
-                    else if (imageBit.ImageBit.Classification == EditorAreaSettings.CLASSIFICATION_OUTPUT && _configuredImageBitProvider.IsImageBitIstanceInList(imageBit.ImageBit.Id))
+                    else if (imageBit.ImageBit.Classification == EditorAreaSettings.CLASSIFICATION_OUTPUT && _configuredImageBitProvider.IsImageBitInstanceInList(imageBit.ImageBit.Id))
                     {
                         imageBitsThatNotCouldInserted.Add(imageBit);
                     }
@@ -1754,11 +1754,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         {
                             if (startcp != null)
                             {
-                                sourceConnectionPoint.RemoveConnnectionLine(drawableItem as ConnectionLine);
+                                sourceConnectionPoint.RemoveConnectionLine(drawableItem as ConnectionLine);
                             }
                             if (endcp != null)
                             {
-                                targetConnectionPoint.RemoveConnnectionLine(drawableItem as ConnectionLine);
+                                targetConnectionPoint.RemoveConnectionLine(drawableItem as ConnectionLine);
                             }
                         }
                     }

@@ -89,7 +89,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // A required pin with no live link is tinted as a hint; re-route lines are ignored by
             // GetTargetConnectedPoint, so a pin linked only through them still counts as
             // unconnected.
-            if (_connectionIsRequired && GetTargetConnectedPoint().Count == 0 && EditorAreaSettings.HighlihtRequieredInputRouting)
+            if (_connectionIsRequired && GetTargetConnectedPoint().Count == 0 && EditorAreaSettings.HighlightRequiredInputRouting)
             {
                 using (var highlightBrush = new SolidBrush(EditorAreaSettings.ConnectionPointFaultPresentBackgroundColor))
                 {
@@ -535,7 +535,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             _lineList.Add(line);
         }
 
-        public void RemoveConnnectionLine(ConnectionLine line)
+        public void RemoveConnectionLine(ConnectionLine line)
         {
             // Removing an input's line also drops its cached icon and text; the TargetText and
             // TargetIcon getters rebuild them from the remaining lines anyway.

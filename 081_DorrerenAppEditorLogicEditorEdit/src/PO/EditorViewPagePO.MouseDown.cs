@@ -502,10 +502,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                                 ((ToolStripMenuItem)item).CheckedChanged -= this.AccessLevelCheckedChanged;
                             }
                             this.toolStripMenuItemProtectPage.DropDownItems.Clear();
-                            toolStripMenuItemProtectPage.Enabled = accessManager.AccessManagmentActive;
+                            toolStripMenuItemProtectPage.Enabled = accessManager.AccessManagementActive;
                             // Protection can be removed only when access management is active and
                             // the page already has a user id.
-                            this.toolStripMenuItemRemoveProtection.Enabled = accessManager.AccessManagmentActive && this.AccessUserId != null;
+                            this.toolStripMenuItemRemoveProtection.Enabled = accessManager.AccessManagementActive && this.AccessUserId != null;
 
                             foreach (IUserRole item in accessManager.RolesThatCanProtectPages)
                             {

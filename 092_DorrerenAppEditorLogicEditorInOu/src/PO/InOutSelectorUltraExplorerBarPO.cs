@@ -145,7 +145,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
                     {
                         // Here "used" means present in the configured list. At creation time,
                         // UsedCount > 0 decides instead.
-                        if (_configuredProcessImageProvider.IsImageBitIstanceInList(imageBitItem.Id))
+                        if (_configuredProcessImageProvider.IsImageBitInstanceInList(imageBitItem.Id))
                         {
                             currentItem.Settings.AppearancesSmall.Appearance.Image = imageBitItem.Image;
 

@@ -404,7 +404,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
                         // A bit counts as used if this editor has configured it. An output also
                         // counts as used if another logic editor uses it, since an output used
                         // elsewhere is shown as taken here too.
-                        if (_configuredProcessImageProvider.IsImageBitIstanceInList(imageBit.Id) || (imageBit.UsedByOtherLogicEditor && imageBit.Classification == EditorAreaSettings.CLASSIFICATION_OUTPUT))
+                        if (_configuredProcessImageProvider.IsImageBitInstanceInList(imageBit.Id) || (imageBit.UsedByOtherLogicEditor && imageBit.Classification == EditorAreaSettings.CLASSIFICATION_OUTPUT))
                         {
                             ultraTreeNodeChild.Override.NodeAppearance.Image = imageBit.Image;
                             if (imageBit.Classification == EditorAreaSettings.CLASSIFICATION_INPUT)

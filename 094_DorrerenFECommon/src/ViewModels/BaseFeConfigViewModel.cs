@@ -337,7 +337,7 @@ namespace Dorreren.FE.Common.ViewModels
             return true;
         }
 
-        public bool UnlockedConlictedParamsExist
+        public bool UnlockedConflictedParamsExist
         {
             get
             {

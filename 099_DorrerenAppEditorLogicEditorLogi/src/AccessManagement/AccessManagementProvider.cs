@@ -62,7 +62,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.AccessManagement
         /// <summary>
         /// gibt true zurück, wenn ein AccessMangement aktiv ist.
         /// </summary>
-        public bool AccessManagmentActive
+        public bool AccessManagementActive
         {
             get
             {

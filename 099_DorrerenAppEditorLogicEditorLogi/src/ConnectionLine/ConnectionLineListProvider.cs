@@ -314,8 +314,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ConnectionLine
             IConnectionPoint startPoint = connectionLine.GetStartPoint();
             IConnectionPoint endPoint = connectionLine.GetEndPoint();
 
-            startPoint.RemoveConnnectionLine(connectionLine);
-            endPoint.RemoveConnnectionLine(connectionLine);
+            startPoint.RemoveConnectionLine(connectionLine);
+            endPoint.RemoveConnectionLine(connectionLine);
 
             this.lineList.Remove(connectionLine);
 

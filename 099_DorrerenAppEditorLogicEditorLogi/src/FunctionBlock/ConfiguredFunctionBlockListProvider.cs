@@ -166,7 +166,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
         /// <param name="functionBlock">Fb to insert</param>
         /// <param name="saveStepInUndoRedo">Save in undo/redo list</param>
         /// <returns>Pob number: >= 0: success, -1: error</returns>
-        public int InsertFunctionBlock(IFunctionBlock functionBlock, bool saveStepInUndoRedo, bool performExexutionOrder)
+        public int InsertFunctionBlock(IFunctionBlock functionBlock, bool saveStepInUndoRedo, bool performExecutionOrder)
         {
             if (functionBlock == null) throw new ArgumentNullException("functionBlock");
 
@@ -290,10 +290,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.FunctionBlock
                         functionBlock.Number = i;
                         _configuredFbList.Add(functionBlock);
 
-                        // With performExexutionOrder the whole list is renumbered by execution
+                        // With performExecutionOrder the whole list is renumbered by execution
                         // order, which can change the Number just assigned; the returned value is
                         // read afterwards so it reflects that.
-                        if (performExexutionOrder)
+                        if (performExecutionOrder)
                         {
                             PerformExecutionOrder();
                         }

@@ -1830,7 +1830,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                         // it is already configured, or when another logic editor uses it, so a
                         // second driver of the same output cannot come from a load.
                         if (processImageBit.Classification == EditorAreaSettings.CLASSIFICATION_OUTPUT &&
-                            (_configuredIbListProvider.IsImageBitIstanceInList(processId) ||
+                            (_configuredIbListProvider.IsImageBitInstanceInList(processId) ||
                                (possibleInfoImageBit != null && possibleInfoImageBit.UsedByOtherLogicEditor)))
 
                         {

@@ -573,8 +573,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     }
                     else
                     {
-                        cl.GetStartPoint().RemoveConnnectionLine(cl);
-                        cl.GetEndPoint().RemoveConnnectionLine(cl);
+                        cl.GetStartPoint().RemoveConnectionLine(cl);
+                        cl.GetEndPoint().RemoveConnectionLine(cl);
                     }
                 }
                 else if (endParent != null)
@@ -587,8 +587,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     }
                     else
                     {
-                        cl.GetStartPoint().RemoveConnnectionLine(cl);
-                        cl.GetEndPoint().RemoveConnnectionLine(cl);
+                        cl.GetStartPoint().RemoveConnectionLine(cl);
+                        cl.GetEndPoint().RemoveConnectionLine(cl);
                     }
                 }
                 else
@@ -738,8 +738,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     }
                     else
                     {
-                        cl.GetStartPoint().RemoveConnnectionLine(cl);
-                        cl.GetEndPoint().RemoveConnnectionLine(cl);
+                        cl.GetStartPoint().RemoveConnectionLine(cl);
+                        cl.GetEndPoint().RemoveConnectionLine(cl);
                     }
 
                 }
@@ -753,8 +753,8 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                     }
                     else
                     {
-                        cl.GetStartPoint().RemoveConnnectionLine(cl);
-                        cl.GetEndPoint().RemoveConnnectionLine(cl);
+                        cl.GetStartPoint().RemoveConnectionLine(cl);
+                        cl.GetEndPoint().RemoveConnectionLine(cl);
                     }
 
                 }

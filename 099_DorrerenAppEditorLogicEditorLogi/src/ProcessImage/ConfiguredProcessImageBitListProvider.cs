@@ -182,7 +182,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
             {
                 // A disabled bit is refused only when no instance with its id is placed yet. Once
                 // one instance exists, more can be added even while disabled.
-                if (imageBit.ImageBit.IsDisabled && !IsImageBitIstanceInList(imageBit.ImageBit.Id))
+                if (imageBit.ImageBit.IsDisabled && !IsImageBitInstanceInList(imageBit.ImageBit.Id))
                 {
                     // Anzeigen einer MessageBox mit DisabledReason
                     MessageBox.Show(imageBit.ImageBit.DisabledReason);
@@ -311,7 +311,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
         /// </summary>
         /// <param name="id">ID des gesuchten IConfiguredImageBit</param>
         /// <returns>True, wenn die Instanz schon in der Liste ist</returns>
-        public bool IsImageBitIstanceInList(int id)
+        public bool IsImageBitInstanceInList(int id)
         {
             int _processImageBitListCount = _processImageBitList.Count;
             for (int i = 0; i < _processImageBitListCount; i++)

@@ -529,7 +529,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.ProcessImage
                             continue;
                     }
                     
-                    bool isImageBitInTheList = configuredProcessImageListProvider.IsImageBitIstanceInList(imageBit.Id);
+                    bool isImageBitInTheList = configuredProcessImageListProvider.IsImageBitInstanceInList(imageBit.Id);
 
                     if (isImageBitInTheList && !lio.UsageInfo.IsUsedByThisModule) 
                     {

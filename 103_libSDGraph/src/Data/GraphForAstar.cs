@@ -166,7 +166,7 @@ namespace lib.SD.Graph.Data
                         continue;
                     }
 
-                    foreach (var itsWeightedNeighbour in currentVertex.GetWeihgtedNeighbours())
+                    foreach (var itsWeightedNeighbour in currentVertex.GetWeightedNeighbours())
                     {
                         var neighbour = itsWeightedNeighbour.GetTargetVertex();
                         if (neighbour.InClosedList)

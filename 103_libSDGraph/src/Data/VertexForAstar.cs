@@ -44,7 +44,7 @@ namespace lib.SD.Graph.Data
         /// <summary>
         /// Returns a copy, so the caller can iterate it without depending on later edge changes.
         /// </summary>
-        public IEnumerable<EdgeTarget> GetWeihgtedNeighbours()
+        public IEnumerable<EdgeTarget> GetWeightedNeighbours()
         {
             var tmp = new EdgeTarget[_itsOutgoingEdges.Count];
             _itsOutgoingEdges.CopyTo(tmp, 0);

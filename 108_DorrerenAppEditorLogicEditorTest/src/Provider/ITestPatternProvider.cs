@@ -24,7 +24,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
 
 		void InsertTestPatternStep();
 
-        bool ShoulInsertInitialTestpatternStep { get; }
+        bool ShouldInsertInitialTestpatternStep { get; }
 
         void InsertInitalTestPatternStep();
 

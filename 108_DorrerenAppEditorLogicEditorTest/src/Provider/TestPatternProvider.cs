@@ -293,7 +293,7 @@ namespace Dorreren.AppEditor.LogicEditor.TestPattern.Provider
         {
             _outputPattern.NewTestPatternStep(_referencePattern.TestPatternData, EditorAreaSettings.ProcessorCyclusInMs);
         }
-        public bool ShoulInsertInitialTestpatternStep
+        public bool ShouldInsertInitialTestpatternStep
         {
             get { return _referencePattern.TestPatternData.IsInitTestPatternStepAvailable(); }
         }
