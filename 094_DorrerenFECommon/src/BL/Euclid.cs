@@ -10,7 +10,7 @@ namespace Dorreren.FE.Common.BL
         /// is then the result, e.g. (12, 18) gives 6. If either input is zero the other is
         /// returned, so (0, 0) gives 0.
         /// </summary>
-        public static ulong GreatestCommonDemoninator(ulong value1, ulong value2)
+        public static ulong GreatestCommonDivisor(ulong value1, ulong value2)
         {
             while (value1 != 0 && value2 != 0)
             {

@@ -232,7 +232,7 @@ namespace NessyFE.EncoderUI.BL
                 value = Resources.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_Revolutions;
             }
 
-            ulong greatestCommonDivisor = Euclid.GreatestCommonDemoninator(ppnError, ptnError);
+            ulong greatestCommonDivisor = Euclid.GreatestCommonDivisor(ppnError, ptnError);
 
             // The GCD is zero only when both values are zero. Skipping the division then avoids a
             // divide-by-zero, and the row shows 0 : 0.

@@ -101,7 +101,7 @@ namespace NessyFE.EncoderUI.BL
             // Anything larger throws OverflowException instead of wrapping.
             ulong numeratorTimesMultiplier = checked(numeratorMultiplier * userPosNumerator); // 'checked' cares about OverflowExceptions.
 
-            ulong greatestCommonDivisor = Dorreren.FE.Common.BL.Euclid.GreatestCommonDemoninator(numeratorTimesMultiplier, userPosDenominator);
+            ulong greatestCommonDivisor = Dorreren.FE.Common.BL.Euclid.GreatestCommonDivisor(numeratorTimesMultiplier, userPosDenominator);
             // The GCD is zero only when both inputs are zero. Both results are then 0, which
             // passes the 16-bit checks.
             ulong shortenedPosNumerator = greatestCommonDivisor != 0 ? numeratorTimesMultiplier / greatestCommonDivisor : 0;
