@@ -352,7 +352,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
 
             // ReSharper disable once UnusedVariable
             var simulationViewModule = _workItem.CreateNew<SimulationViewModule>();
-            // LEG-5540 disable simulation controls
+            // disable simulation controls
             if (_workItem.Services.Contains<ILogicEditorParameterProvider>())
             {
                 // The online-operations separator is hidden only when both simulation and force

@@ -663,7 +663,7 @@ namespace NessyFE.SpeedCrossCheckV2.UIParameters
     }
 
     /// <summary>
-    /// FX3MOC-992: This UI parameter contains the CRC of the FE. It is transported over the motion output.
+    /// This UI parameter contains the CRC of the FE. It is transported over the motion output.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("Norvatec.Nessy.CodeGen.CSProject", "1.2.6.0")]
     [Category("UI Parameters")]
