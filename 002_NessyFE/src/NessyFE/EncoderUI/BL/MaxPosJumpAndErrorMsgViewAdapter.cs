@@ -382,7 +382,7 @@ namespace NessyFE.EncoderUI.BL
                 return;
 
             // Exactly one of the two fields is set, depending on the constructor used.
-            IEncoderFeV2 fe = _feBasicEnc ?? (IEncoderFeV2) _feSsi;
+            IEncoderFeV2 fe = _feBasicEnc ?? _feSsi;
             var inputParam = _inOutParameters.Inputs[fe.InputInhibitErrorMsgIndex];
             
             // Only a real change is written back and signalled, so repeated ValuesChanged events

@@ -101,7 +101,7 @@ namespace NessyFE.EncoderUI.BL
             {
                 // The same motion object is passed as both adapter arguments. The adapter is
                 // disposed once the rows are built, so rows must not keep it for later use.
-                using (var motion = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)((IEncoderFE)encoder2).Motion, (GlbUI_XMotionType)((IEncoderFE)encoder2).Motion, SpeedPositionSync.UpdatePosition))
+                using (var motion = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)encoder2.Motion, (GlbUI_XMotionType)encoder2.Motion, SpeedPositionSync.UpdatePosition))
                 {
                     // Row builders return null for settings that do not apply to this encoder.
                     // Those rows are dropped here rather than shown empty.

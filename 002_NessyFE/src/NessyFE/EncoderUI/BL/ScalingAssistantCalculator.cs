@@ -204,8 +204,8 @@ namespace NessyFE.EncoderUI.BL
 			// The multiplication runs in uint and is checked, so products above uint.MaxValue
 			// throw here. ValidateAssiValues reports the same condition as errors without
 			// throwing.
-			UserPosNumerator = checked((uint)(gearFactorNumerator * mechanicFactorNumerator));
-			UserPosDenominator = checked((uint) (incrPerRotation * gearFactorDenominator * mechanicFactorDenominator * IncrPerRotationMultiplier));
+			UserPosNumerator = checked(gearFactorNumerator * mechanicFactorNumerator);
+			UserPosDenominator = checked(incrPerRotation * gearFactorDenominator * mechanicFactorDenominator * IncrPerRotationMultiplier);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace NessyFE.EncoderUI.BL
 
 			// The product is widened to ulong so that an oversized product becomes a recorded
 			// error instead of an exception; two uint factors always fit in a ulong.
-			ulong calculatedPosNumerator = checked((ulong) gearFactorNumerator * (ulong) mechanicFactorNumerator);
+			ulong calculatedPosNumerator = checked(gearFactorNumerator * (ulong) mechanicFactorNumerator);
 			if (calculatedPosNumerator > UInt32.MaxValue)
 			{
 				var ex = new InvalidParameterException("Assi values are invalid: GearFactorNumerator * MechanicFactorNumerator > uint.MaxValue.",
@@ -249,7 +249,7 @@ namespace NessyFE.EncoderUI.BL
 
 			// Four factors can exceed ulong; checked then throws OverflowException instead of
 			// recording an error.
-			ulong calculatedPosDenominator = checked((ulong) incrPerRotation * (ulong) gearFactorDenominator * mechanicFactorDenominator * IncrPerRotationMultiplier);
+			ulong calculatedPosDenominator = checked(incrPerRotation * (ulong) gearFactorDenominator * mechanicFactorDenominator * IncrPerRotationMultiplier);
 			if (calculatedPosDenominator > UInt32.MaxValue)
 			{
 				var ex = new InvalidParameterException("Assi values are invalid: IncrPerRotation * GearFactorDenominator * MechanicFactorDenominator * IncrPerRotationMultiplier > uint.MaxValue.",

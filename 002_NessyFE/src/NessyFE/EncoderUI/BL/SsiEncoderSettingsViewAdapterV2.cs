@@ -221,7 +221,7 @@ namespace NessyFE.EncoderUI.BL
         {
             // These are double divisions, so a denominator of 0 gives Infinity or NaN instead of
             // an exception.
-            var relationOfMotionUnitAndEncInc = ((double)_fe.PosNumerator.Value /
+            var relationOfMotionUnitAndEncInc = (_fe.PosNumerator.Value /
                                                   (double)_fe.PosDenominator.Value);
 
             // This path uses 2^width without the MaxValue cap. Example: width 24 with numerator 1

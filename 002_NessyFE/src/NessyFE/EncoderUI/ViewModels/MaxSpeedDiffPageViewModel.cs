@@ -44,14 +44,14 @@ namespace NessyFE.EncoderUI.ViewModels
             // on every change of possible values.
             this.UpdateAllowedUserUnits();
 
-            ((UIData)_viewAdapter.UserUnit).PropertyChanged += this.UserUnit_PropertyChanged;
+            _viewAdapter.UserUnit.PropertyChanged += this.UserUnit_PropertyChanged;
             var errorFilter = new ErrorFilter(resources);
             _errorSummary = new AggregatingUIDataErrorCollection(
                 errorFilter.Filter,
                 _viewAdapter.ErrorSummary);
 
             this.FooterProvider = new ErrorCollectionFooter(_errorSummary);
-            ((UIData)_viewAdapter.ConfigValue).PropertyChanged += this.ConfigValue_PropertyChanged;
+            _viewAdapter.ConfigValue.PropertyChanged += this.ConfigValue_PropertyChanged;
         }
 
         protected override void Dispose(bool disposing)
@@ -60,8 +60,8 @@ namespace NessyFE.EncoderUI.ViewModels
 
             if (disposing)
             {
-                ((UIData)_viewAdapter.ConfigValue).PropertyChanged -= this.ConfigValue_PropertyChanged;
-                ((UIData)_viewAdapter.UserUnit).PropertyChanged -= this.UserUnit_PropertyChanged;
+                _viewAdapter.ConfigValue.PropertyChanged -= this.ConfigValue_PropertyChanged;
+                _viewAdapter.UserUnit.PropertyChanged -= this.UserUnit_PropertyChanged;
                 _errorSummary.Dispose();
             }
         }

@@ -23,7 +23,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       _errorSummary = new AggregatingUIDataErrorCollection(errorFilter.Filter, _viewAdapter.ErrorSummary);
       FooterProvider = new ErrorCollectionFooter(_errorSummary);
 
-      ((UIData)_viewAdapter.WrapAroundPeriodEnabled).PropertyChanged += WrapAroundPeriodEnabledChanged;
+      _viewAdapter.WrapAroundPeriodEnabled.PropertyChanged += WrapAroundPeriodEnabledChanged;
     }
 
     private void WrapAroundPeriodEnabledChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
@@ -36,7 +36,7 @@ namespace NessyFE.EncoderUI.ViewModels {
 
       if (disposing) _errorSummary.Dispose();
 
-      ((UIData)_viewAdapter.WrapAroundPeriodEnabled).PropertyChanged -= WrapAroundPeriodEnabledChanged;
+      _viewAdapter.WrapAroundPeriodEnabled.PropertyChanged -= WrapAroundPeriodEnabledChanged;
     }
     public override string HeadLine
       => Title;

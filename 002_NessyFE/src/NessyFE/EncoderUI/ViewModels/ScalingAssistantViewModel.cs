@@ -34,13 +34,13 @@ namespace NessyFE.EncoderUI.ViewModels {
             switch (_viewAdapter.EncoderType) {
                 case EncoderType.NormalInc:
                 default:
-                    ((UIData)_viewAdapter.CalculatedIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForABEncoder;
-                    ((UIData)_viewAdapter.UserIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_PulsesPerRev;
+                    _viewAdapter.CalculatedIncrPerRotation.Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForABEncoder;
+                    _viewAdapter.UserIncrPerRotation.Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_PulsesPerRev;
                     break;
 
                 case EncoderType.SinCos:
-                    ((UIData)_viewAdapter.CalculatedIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForSinCosEncoder;
-                    ((UIData)_viewAdapter.UserIncrPerRotation).Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_PeriodsPerRev;
+                    _viewAdapter.CalculatedIncrPerRotation.Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_CalculatedIncrPerRotationsForSinCosEncoder;
+                    _viewAdapter.UserIncrPerRotation.Label = Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_PeriodsPerRev;
                     break;
             }
         }

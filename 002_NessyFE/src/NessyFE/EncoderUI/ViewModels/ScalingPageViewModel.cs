@@ -204,16 +204,16 @@ namespace NessyFE.EncoderUI.ViewModels
             {
                 case EncoderSystemType.LinearWithRotEncoder:
                 case EncoderSystemType.LinearWithLinarEncoder:
-                    ((UIData)_viewAdapter.PosNumerator).Label =
+                    _viewAdapter.PosNumerator.Label =
                         Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_MM;
-                    ((UIData)_viewAdapter.SpeedAcquisitionResolution).Label =
+                    _viewAdapter.SpeedAcquisitionResolution.Label =
                         Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_MMPerSec;
                     break;
 
                 case EncoderSystemType.Rotation:
-                    ((UIData)_viewAdapter.PosNumerator).Label =
+                    _viewAdapter.PosNumerator.Label =
                         Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_Revolutions;
-                    ((UIData)_viewAdapter.SpeedAcquisitionResolution).Label =
+                    _viewAdapter.SpeedAcquisitionResolution.Label =
                         Resources.Strings.cl0DorrerenFunctionElementsEncoderUIScalingConfigPage_RevPerMin;
                     break;
             }

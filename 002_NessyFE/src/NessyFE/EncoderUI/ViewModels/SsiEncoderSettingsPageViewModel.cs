@@ -36,7 +36,7 @@ namespace NessyFE.EncoderUI.ViewModels
             // changes.
             this.UpdateClockingImage();
 
-            ((UIData)_viewAdapter.Clocking).PropertyChanged += this.Clocking_PropertyChanged;
+            _viewAdapter.Clocking.PropertyChanged += this.Clocking_PropertyChanged;
 
             var errorFilter = new ErrorFilter(resources);
 
@@ -53,7 +53,7 @@ namespace NessyFE.EncoderUI.ViewModels
             // run on a torn-down base.
             if (disposing)
             {
-                ((UIData)_viewAdapter.Clocking).PropertyChanged -= this.Clocking_PropertyChanged;
+                _viewAdapter.Clocking.PropertyChanged -= this.Clocking_PropertyChanged;
                 _errorSummary.Dispose();
             }
 
@@ -175,10 +175,10 @@ namespace NessyFE.EncoderUI.ViewModels
         {
             // A clocking value of 0 shows the single image; every other value shows the double
             // image.
-            this.ClockingImage = (int)_viewAdapter.Clocking.Value == 0
+            this.ClockingImage = _viewAdapter.Clocking.Value == 0
                                      ? Resources.Bin.SSI_Settings_Single.ToBitmapSource()
                                      : Resources.Bin.SSI_Settings_Double.ToBitmapSource();
-            this.ClockingImagePopUp = (int)_viewAdapter.Clocking.Value == 0
+            this.ClockingImagePopUp = _viewAdapter.Clocking.Value == 0
                                           ? Resources.Bin.SSI_Settings_Single_Tooltip.ToBitmapSource()
                                           : Resources.Bin.SSI_Settings_Double_Tooltip.ToBitmapSource();
         }

@@ -27,7 +27,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       // The image is set before subscribing, so the first view already shows the correct
       // illustration.
       UpdateClockingImage();
-      ((UIData)_settingsViewAdapter.Clocking).PropertyChanged += Clocking_PropertyChanged;
+      _settingsViewAdapter.Clocking.PropertyChanged += Clocking_PropertyChanged;
 
       _errorEvalViewAdapter = errorEvalViewAdapter;
 
@@ -44,7 +44,7 @@ namespace NessyFE.EncoderUI.ViewModels {
       // Handlers are detached before base disposal, the reverse of the order used in the other
       // pages.
       if (disposing) {
-        ((UIData)_settingsViewAdapter.Clocking).PropertyChanged -= Clocking_PropertyChanged;
+        _settingsViewAdapter.Clocking.PropertyChanged -= Clocking_PropertyChanged;
         _errorEvalViewAdapter.ErrorBitsChanged -= UpdateBits;
         _errorEvalViewAdapter.Dispose();
         _errorSummary.Dispose();
@@ -158,10 +158,10 @@ namespace NessyFE.EncoderUI.ViewModels {
     private void UpdateClockingImage() {
       // A Clocking value of 0 selects the single-transmission telegram; any other value shows
       // double transmission. The value must unbox to int.
-      ClockingImage = ((int)_settingsViewAdapter.Clocking.Value == 0)
+      ClockingImage = (_settingsViewAdapter.Clocking.Value == 0)
         ? Resources.Bin.NF13005_Vx_SSI_Encoder_Telegram_SingleTransmission_Small.ToBitmapSource()
         : Resources.Bin.NF13005_Vx_SSI_Encoder_Telegram_DoubleTransmission_Small.ToBitmapSource();
-      ClockingImagePopUp = ((int)_settingsViewAdapter.Clocking.Value == 0)
+      ClockingImagePopUp = (_settingsViewAdapter.Clocking.Value == 0)
         ? Resources.Bin.NF13005_Vx_SSI_Encoder_Telegram_SingleTransmission_Large.ToBitmapSource()
         : Resources.Bin.NF13005_Vx_SSI_Encoder_Telegram_DoubleTransmission_Large.ToBitmapSource();
     }

@@ -38,7 +38,7 @@ namespace NessyFE.EncoderUI.ViewModels
 
             _motionAdapter = motionAdapter;
 
-            ((UIData)_viewAdapter.SystemType).PropertyChanged += this.SystemType_PropertyChanged;
+            _viewAdapter.SystemType.PropertyChanged += this.SystemType_PropertyChanged;
         }
 
         protected override void Dispose(bool disposing)
@@ -47,7 +47,7 @@ namespace NessyFE.EncoderUI.ViewModels
 
             if (disposing)
             {
-                ((UIData)_viewAdapter.SystemType).PropertyChanged -= this.SystemType_PropertyChanged;
+                _viewAdapter.SystemType.PropertyChanged -= this.SystemType_PropertyChanged;
             }
         }
 
