@@ -414,7 +414,7 @@ namespace Norvatec.Nessy.Misc.ControlExtenderLib
         /// <value>The value.</value>
         public Object BufferedValue
         {
-            get => (Object) GetValue(BufferedValueProperty);
+            get => GetValue(BufferedValueProperty);
             set => SetValue(BufferedValueProperty, value);
         }
         
@@ -559,7 +559,7 @@ namespace Norvatec.Nessy.Misc.ControlExtenderLib
         /// </summary>
         public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(
             "Command", typeof (System.Windows.Input.ICommand), typeof (ControlExtender),
-            new FrameworkPropertyMetadata((object) null,
+            new FrameworkPropertyMetadata(null,
                 FrameworkPropertyMetadataOptions.AffectsRender));
 
         #endregion
