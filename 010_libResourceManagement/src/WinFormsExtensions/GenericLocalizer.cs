@@ -132,7 +132,7 @@ namespace lib.ResourceManagement.WinFormsExtensions
         [DisplayName("Property")]
         [Description("The component's property that's localized. Must be of type string.")]
         [Category("Localization")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string GetProperty(object component)
         {
             ComponentData data;
@@ -147,7 +147,7 @@ namespace lib.ResourceManagement.WinFormsExtensions
         [DisplayName("ResourceId")]
         [Description("Resource id for localizing the component.")]
         [Category("Localization")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string GetResourceId(object component)
         {
             ComponentData data;

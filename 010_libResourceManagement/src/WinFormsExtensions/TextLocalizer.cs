@@ -107,7 +107,7 @@ namespace lib.ResourceManagement.WinFormsExtensions
         [DisplayName("ResourceId")]
         [Description("Resource id for localizing this control.")]
         [Category("Localization")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string GetResourceId(Control ctrl)
         {
             return Implementation.GetResourceId(ctrl);
