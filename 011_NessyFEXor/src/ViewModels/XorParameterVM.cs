@@ -12,7 +12,7 @@ namespace NessyFE.Xor.ViewModels
     internal sealed class XorParameterVM : BaseFePageViewModel<XorParameterView>, IBuilderAware
     {
         public XorParameterVM()
-            : base((IResourcePackage)XorResourcePackage.Resources)
+            : base(XorResourcePackage.Resources)
         {
         }
 
