@@ -21,7 +21,7 @@ namespace NessyFE.PlausiPulseMonitor.BL
             {
                 Revision = new System.Version(FunctionElement.Version.Major, FunctionElement.Version.Minor),
                 SFB_ID = FunctionElement.FunctionId,
-                Icon = (System.Drawing.Image)PpmResourcePackage.Resources.Bin.PlausiPulseFeIcon,
+                Icon = PpmResourcePackage.Resources.Bin.PlausiPulseFeIcon,
                 FaultPresent = false,
                 OptionalTreeOrderNumber = 0
             };

@@ -25,8 +25,8 @@ namespace NessyFE.PlausiPulseMonitor.Factory
             var fe = FeRI as NfppmFE;
             // A single motion adapter feeds both the units page and the business logic, so a unit
             // change made on one page is seen by the other.
-            var feMotion = new ExtendedMotionUiParameterAdapter((NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)fe.MotionUI,
-                (NessyFETypes.DMonUIExtendedMotionTypes.GlbUI_XMotionType)fe.InMotion1);
+            var feMotion = new ExtendedMotionUiParameterAdapter(fe.MotionUI,
+                fe.InMotion1);
             _unitsVM = new UnitAndAxisVM(feMotion, null, UnitViewMode.SpeedAndPositions, false, null, null, null, AxisType.LinearAndRotatory);
             _plausiPulseMonitorBL = new PlausiPulseMonitorBL(fe, tempInOuts, feMotion);
         }
