@@ -1572,14 +1572,14 @@ namespace lib.SD.LineAlgorithm.Data
               {
                 localException = new CouldNotCalculateLinesException("Inner error at write back", new FieldAccessException("A corresponding inner inPort for a connection does not exists. Connection: " + connection));
               }
-              connection.CreateNewBendPoint((PointCollection)null);
+              connection.CreateNewBendPoint(null);
               continue;
             }
 
           if (!inPort.ItsSearchVertex.HasPrecedingVertex())
           {
             Debug.Assert(LogicLineOverlappingType != ELogicLineOverlappingType.OverlappingBlocksAreForbidden);
-            connection.CreateNewBendPoint((PointCollection)null);
+            connection.CreateNewBendPoint(null);
           }
           else
           {
@@ -1663,7 +1663,7 @@ namespace lib.SD.LineAlgorithm.Data
               {
                 localException = new CouldNotCalculateLinesException("Inner error at write back", e);
               }
-              connection.CreateNewBendPoint((PointCollection)null);
+              connection.CreateNewBendPoint(null);
             }
           }
         }
