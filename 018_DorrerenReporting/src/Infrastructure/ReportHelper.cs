@@ -245,7 +245,7 @@ namespace Dorreren.Reporting.Infrastructure
             }
             else
             {
-                tempFileName = SaveTemporaryImage(image, (Brush)null);
+                tempFileName = SaveTemporaryImage(image, null);
             }
             return tempFileName;
         }
