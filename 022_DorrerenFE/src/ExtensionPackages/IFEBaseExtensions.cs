@@ -230,7 +230,7 @@ namespace Dorreren.FE.ExtensionPackages
                 var dstType = destination[i];
                 // The predicate gets source and destination together; null copies every element.
                 if (predicate == null || predicate(srcType, dstType))
-                    FETypeExtensions.CopyTo((IFEType)srcType, (IFEType)dstType);
+                    FETypeExtensions.CopyTo(srcType, dstType);
             }
         }
 
@@ -308,8 +308,8 @@ namespace Dorreren.FE.ExtensionPackages
                 var clonedType = clonedEnum.Current;
 
                 // Types with no entry in the dictionary keep their cloned values and limits.
-                if(TryDeserialize((IFEType)clonedType, serializedValues))
-                    Coerce((IFEType)origType, (IFEType)clonedType);
+                if(TryDeserialize(clonedType, serializedValues))
+                    Coerce(origType, clonedType);
             }
         }
 

@@ -112,9 +112,9 @@ namespace Dorreren.FE.FEExplorer
             // 
             // _feExplorer
             // 
-            this._feExplorer.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this._feExplorer.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right);
             this._feExplorer.Location = new System.Drawing.Point(271, 12);
             this._feExplorer.MinimumSize = new System.Drawing.Size(450, 470);
             this._feExplorer.Name = "_feExplorer";
@@ -124,8 +124,8 @@ namespace Dorreren.FE.FEExplorer
             // 
             // _pnlFEs
             // 
-            this._pnlFEs.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left)));
+            this._pnlFEs.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left);
             this._pnlFEs.Location = new System.Drawing.Point(12, 28);
             this._pnlFEs.Name = "_pnlFEs";
             this._pnlFEs.Size = new System.Drawing.Size(253, 660);

@@ -186,7 +186,7 @@ namespace Dorreren.FE.Types
             {
                 // The offset walks the member list; it does not change inside the loop.
                 int startBitOffset = GetStartBitOffset(member);
-                valueBytes[(int) (i + startBitOffset)] = memberBits[i];
+                valueBytes[i + startBitOffset] = memberBits[i];
             }
         }
 
@@ -213,7 +213,7 @@ namespace Dorreren.FE.Types
             else if(member is FEEnumType)
             {
                 // A null enum value is packed as 0.
-                ulong value = (ulong) (((FEEnumType) member).Value != null ? Convert.ToUInt64(((FEEnumType) member).Value) : 0);
+                ulong value = ((FEEnumType)member).Value != null ? Convert.ToUInt64(((FEEnumType)member).Value) : 0;
                 result.SetUnsignedValue(value);
                 return result;
             }
@@ -255,7 +255,7 @@ namespace Dorreren.FE.Types
 
             for(int i = 0; i < memberBitWidth; ++i)
             {
-                memberBits[i] = valueBytes[(int) (i + startBitOffset)];
+                memberBits[i] = valueBytes[i + startBitOffset];
             }
             return memberBits;
         }
