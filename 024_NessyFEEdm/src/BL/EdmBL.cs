@@ -89,7 +89,7 @@ namespace NessyFE.Edm.BL
                 return;
             }
             ((NumericUIData<ushort>)_feedbackDelay.UIData).MinValue = newval ? (UInt16) 100 : (UInt16) 0;
-            _fe.MaxFeedbackDelay.Value = newval ? (ushort) _fe.MaxFeedbackDelay.DefaultValue : (ushort) 0;
+            _fe.MaxFeedbackDelay.Value = newval ? _fe.MaxFeedbackDelay.DefaultValue : (ushort) 0;
             data.CommitValue();
         }
 

@@ -34,7 +34,7 @@ namespace NessyFE.Edm.Report
                 NameValueCollection listParamItems = new NameValueCollection();
                 // The value and its unit label are joined with one space, e.g. 300 and "ms" give
                 // "300 ms".
-                string feedbackDelayText = StringHelper.SafeFormat("{0} {1}", blObj.FeedbackDelay.Value, ((IUIData)blObj.FeedbackDelay).Label);
+                string feedbackDelayText = StringHelper.SafeFormat("{0} {1}", blObj.FeedbackDelay.Value, blObj.FeedbackDelay.Label);
                 // When the delay is inactive, the report shows the general "inactive" text
                 // formatted with 0 instead of the configured delay.
                 if (blObj.FeedbackDelayActivated.Value)
