@@ -238,8 +238,8 @@ namespace NessyFE.PositionByReference.BL
             // The adapter is disposed once the report snippet is built, so it must not be kept by
             // the report beyond this call.
             using (var motionAdapter = new ExtendedMotionUiParameterAdapter(
-                (GlbUI_XMotionType) fe.MotionUI,
-                (GlbUI_XMotionType) fe.InMotionShiftCompensation,
+                fe.MotionUI,
+                fe.InMotionShiftCompensation,
                 SpeedPositionSync.None))
             {
                 var report = new PbrReport(functionBlock, false, motionAdapter);

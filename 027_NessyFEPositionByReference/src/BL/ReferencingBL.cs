@@ -477,15 +477,15 @@ namespace NessyFE.PositionByReference.BL
                 return false;
 
 
-            int? positionBelow = posIndex - 1 < 0 ? 
-                (int?)null : 
+            int? positionBelow = posIndex - 1 < 0 ?
+                null : 
                 _nf.ReReferencePositions[posIndex - 1].Value;
             // Checked before the index is read, so the last slot has no upper bound.
             int? positionAbove = posIndex + 1 >= _nf.ReReferencePositions.Length || _nf.ReReferencePositions[posIndex + 1].Value.Equals(_nf.ReReferencePositions[posIndex + 1].DefaultValue) ?
-                (int?)null : _nf.ReReferencePositions[posIndex + 1].Value;
+                null : _nf.ReReferencePositions[posIndex + 1].Value;
 
-            int? currentPositionValue = posIndex >= _nf.ReReferencePositions.Length ? 
-                (int?)null : 
+            int? currentPositionValue = posIndex >= _nf.ReReferencePositions.Length ?
+                null : 
                 _nf.ReReferencePositions[posIndex].Value;
 
             if (!currentPositionValue.HasValue)
