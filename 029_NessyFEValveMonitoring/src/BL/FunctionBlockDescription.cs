@@ -32,9 +32,9 @@ namespace NessyFE.ValveMonitoring.BL {
       _fbInfo = new FunctionBlockInfo();
       // The element version parts are cast to int because Version takes int components; only major
       // and minor are carried over.
-      _fbInfo.Revision = new Version((int)FunctionElement.Version.Major, (int)FunctionElement.Version.Minor);
+      _fbInfo.Revision = new Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
       _fbInfo.SFB_ID = FunctionElement.FunctionId;
-      _fbInfo.Icon = (System.Drawing.Image)NessyFE.ValveMonitoring.VamResourcePackage.Resources.Bin.ValvemonitoringFeIcon;
+      _fbInfo.Icon = VamResourcePackage.Resources.Bin.ValvemonitoringFeIcon;
       _fbInfo.FaultPresent = false;
       _fbInfo.OptionalTreeOrderNumber = 0;
     }

@@ -10,9 +10,9 @@ namespace NessyFE.ValveMonitoring.BL
         /// parameter enum keeps the mode; reordering either enum without the other breaks that
         /// mapping.
         /// </summary>
-        Single = (int)Parameters.VamModeTypeValues.Single,
-        Double = (int)Parameters.VamModeTypeValues.Double,
-        Directional = (int)Parameters.VamModeTypeValues.Directional
+        Single = Parameters.VamModeTypeValues.Single,
+        Double = Parameters.VamModeTypeValues.Double,
+        Directional = Parameters.VamModeTypeValues.Directional
     }
 
     /// <summary>

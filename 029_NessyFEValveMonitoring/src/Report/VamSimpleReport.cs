@@ -66,7 +66,7 @@ namespace NessyFE.ValveMonitoring.Report
                 infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorContinuousMonitoring, securityValue);
 
                 //Maximum Time
-                string timerOnValueText = StringHelper.SafeFormat("{0} {1}", bL.MaxSwitchOnFeedbackDelay.Value, ((IUIData)bL.MaxSwitchOnFeedbackDelay).Label);
+                string timerOnValueText = StringHelper.SafeFormat("{0} {1}", bL.MaxSwitchOnFeedbackDelay.Value, bL.MaxSwitchOnFeedbackDelay.Label);
                 // The delay text is always formatted, but only shown while its enable flag is set;
                 // for example 100 with a label of ms would read "100 ms".
                 if (bL.EnableMaxSwitchOnFeedbackDelay.Value)
@@ -80,7 +80,7 @@ namespace NessyFE.ValveMonitoring.Report
                     infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorMaxSwitchOnFeedbackDelay, StringHelper.SafeFormat(feLang.cl0DorrerenFunctionElementsGeneralReportInactive, 0));
                 }
 
-                string timerOffValueText = StringHelper.SafeFormat("{0} {1}", bL.MaxSwitchOffFeedbackDelay.Value, ((IUIData)bL.MaxSwitchOffFeedbackDelay).Label);
+                string timerOffValueText = StringHelper.SafeFormat("{0} {1}", bL.MaxSwitchOffFeedbackDelay.Value, bL.MaxSwitchOffFeedbackDelay.Label);
                 if (bL.EnableMaxSwitchOffFeedbackDelay.Value)
                 {
                     infoDict.Add(lang.cl0NessyFunctionElementsValveMonitorMaxSwitchOffFeedbackDelay, timerOffValueText);
