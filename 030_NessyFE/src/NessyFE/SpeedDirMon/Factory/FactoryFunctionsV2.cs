@@ -132,7 +132,7 @@ namespace NessyFE.SpeedDirMon.Factory
 		{
 			var footer = new MaxSpeedFooter(_monitorBL);
 			var footer2 = new StandstillFooter(_fe, _standstillBL, _monitorBL, _inOutBL);
-			var footer3 = new SpeedLimitsFooter((ISpeedMonitorBL)_monitorBL, _inOutBL);
+			var footer3 = new SpeedLimitsFooter(_monitorBL, _inOutBL);
 			var footer4 = new SpeedLimitTransistionsFooter(_speedLimitTransitionsBL, _inOutBL);
 			var footer5 = new DirectionMonitoringFooter(_inOutBL);
 
@@ -215,7 +215,7 @@ namespace NessyFE.SpeedDirMon.Factory
 		{
 			return new FeReportVM
 			{
-				FeReport = (IFeReport)new SdmV2SimpleReport(FunctionBlock, true)
+				FeReport = new SdmV2SimpleReport(FunctionBlock, true)
 			};
 		}
 	}
