@@ -470,7 +470,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO
           {
           if (confIB.ImageBit.Id == actImageBitId)
             {
-            string workspace = pageManager.GetWorkspaceFromPageNumber(((IDrawCommon)confIB).PageNumber);
+            string workspace = pageManager.GetWorkspaceFromPageNumber(confIB.PageNumber);
             string pageName = pageManager.GetPageNameFromWorkspace(workspace);
 
             string usedString = StringHelper.SafeFormat(ResourceHelper.cl0AppGenLeFunctionBlockPreviewInOutUsedOnPage, pageName);
@@ -520,7 +520,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO
             {
               if (configJumpAddress.TagName == confJumpAddress.TagName)
               {
-                string workspace = pageManager.GetWorkspaceFromPageNumber(((IDrawCommon)configJumpAddress).PageNumber);
+                string workspace = pageManager.GetWorkspaceFromPageNumber(configJumpAddress.PageNumber);
                 string pageName = pageManager.GetPageNameFromWorkspace(workspace);
 
                 string usedString = StringHelper.SafeFormat(ResourceHelper.cl0AppGenLeFunctionBlockPreviewInOutUsedOnPage, pageName);
@@ -542,7 +542,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockPreview.PO
             {
               if (configJumpAddress.TagName == confJumpAddress.TagName)
               {
-                string workspace = pageManager.GetWorkspaceFromPageNumber(((IDrawCommon)configJumpAddress).PageNumber);
+                string workspace = pageManager.GetWorkspaceFromPageNumber(configJumpAddress.PageNumber);
                 string pageName = pageManager.GetPageNameFromWorkspace(workspace);
 
                 string usedString = StringHelper.SafeFormat(ResourceHelper.cl0AppGenLeFunctionBlockPreviewInOutUsedOnPage, pageName);
