@@ -17,9 +17,9 @@ namespace NessyFE.Or.BL
 
             _fbInfo = new FunctionBlockInfo();
             // Revision keeps only the element's major and minor version.
-            _fbInfo.Revision = new System.Version((int)FunctionElement.Version.Major, (int)FunctionElement.Version.Minor);
+            _fbInfo.Revision = new System.Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
             _fbInfo.SFB_ID = FunctionElement.FunctionId;
-            _fbInfo.Icon = (Image)OrResourcePackage.Resources.Bin.OrFeIcon;
+            _fbInfo.Icon = OrResourcePackage.Resources.Bin.OrFeIcon;
             _fbInfo.FaultPresent = false;
             _fbInfo.OptionalTreeOrderNumber = 0;
         }
