@@ -44,7 +44,7 @@ namespace NessyFE.SpeedDirPosMon.BL
       // The cast assumes the diagspace of an NfsdpmFE is always an NfsdpmDiagspaceType; any other
       // type throws here. The adapter uses MotionUI for both motions, with only the reference
       // motion synchronised.
-      var diagSpeedLimit = new OnlineElementDiagSpeedLimit(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.None), ((NfsdpmDiagspaceType)fe.Diagspace).SpeedLimit);
+      var diagSpeedLimit = new OnlineElementDiagSpeedLimit(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI, SpeedPositionSync.None), fe.Diagspace.SpeedLimit);
 
       yield return new FunctionElementOnlineElement(diagSpeedLimit, true)
                    {

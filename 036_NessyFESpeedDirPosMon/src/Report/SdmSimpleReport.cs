@@ -225,7 +225,7 @@ namespace NessyFE.SpeedDirPosMon.Report
                     {
                         speed = StringHelper.SafeFormat(speedResString,
                             speedRange, reducedSpeed.Value.Label,
-                            (reducedSpeed.IncValue != null) ? (object) reducedSpeed.IncValue.Value : string.Empty);
+                            (reducedSpeed.IncValue != null) ? reducedSpeed.IncValue.Value : string.Empty);
                     }
 
                     var id = reducedSpeed.Label.ToString();
@@ -353,9 +353,9 @@ namespace NessyFE.SpeedDirPosMon.Report
             {
                 // Each profile byte packs the speed range ID, the direction and the auxiliary
                 // flag. The matrix BL splits them from the same widened value.
-                var speedID = SpeedPositionMatrixBL.GetSpeedIdFromConfig((ushort) profile[positionID].Value);
-                bool aux = SpeedPositionMatrixBL.GetAuxStatusFromConfig((ushort) profile[positionID].Value);
-                var direction = SpeedPositionMatrixBL.GetDirectionFromConfig((ushort) profile[positionID].Value);
+                var speedID = SpeedPositionMatrixBL.GetSpeedIdFromConfig(profile[positionID].Value);
+                bool aux = SpeedPositionMatrixBL.GetAuxStatusFromConfig(profile[positionID].Value);
+                var direction = SpeedPositionMatrixBL.GetDirectionFromConfig(profile[positionID].Value);
 
                 data.Rows.Add(new PositionProfileChapterTemplate.Row
                 {
