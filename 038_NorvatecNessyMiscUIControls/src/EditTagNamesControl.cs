@@ -364,7 +364,7 @@ namespace Norvatec.Nessy.Misc.UIControls
 		private void CopyCsvRecordsToSelectedCells(DataRowCollection records)
 		{
 			// Only use those cells that are selected and are within the tag name column.
-			var cells = new List<DataGridViewCell>(Algorithms.TypedAs<DataGridViewCell>((System.Collections.IList)_grid.SelectedCells));
+			var cells = new List<DataGridViewCell>(Algorithms.TypedAs<DataGridViewCell>(_grid.SelectedCells));
 			Algorithms.RemoveWhere(cells, cell => cell.ReadOnly || cell.ColumnIndex != _tagNameColumn.Index);
 			// SelectedCells is not in row order, so sorting makes the first record land in the
 			// topmost selected cell.

@@ -35,7 +35,7 @@ namespace Norvatec.Nessy.Misc.UIControls
                     Array.Reverse(bytes, 0, bytes.Length);
                     ipAddressBits = BitConverter.ToUInt32(bytes, 0);
                 }
-                return new IPAddress((long) ipAddressBits);
+                return new IPAddress(ipAddressBits);
             }
             set
             {
@@ -266,17 +266,17 @@ namespace Norvatec.Nessy.Misc.UIControls
                         {
                             // Every WM_NOTIFY is read as an NMHDR first; the larger NMIPADDRESS is
                             // read only after its code matches.
-                            var pHdr = (NativeMethods.NMHDR*) ((IntPtr) m.LParam);
+                            var pHdr = (NativeMethods.NMHDR*)m.LParam;
                             if (pHdr->code == NativeMethods.IPN_FIELDCHANGED)
                             {
-                                var pInfo = (NativeMethods.NMIPADDRESS*) ((IntPtr) m.LParam);
+                                var pInfo = (NativeMethods.NMIPADDRESS*)m.LParam;
 
                                 var e = new FieldChangedEventArgs(pInfo->iField, pInfo->iValue);
                                 OnFieldChanged(e);
                                 // Writes any value the handlers changed back into the
                                 // notification, so a FieldChanged handler can alter what the field
                                 // keeps.
-                                pInfo->iValue = (Int32) e.Value;
+                                pInfo->iValue = e.Value;
                                 OnFormattedAddressChanged(EventArgs.Empty);
                             }
                             else

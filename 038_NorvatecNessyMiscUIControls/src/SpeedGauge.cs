@@ -203,9 +203,9 @@ namespace Norvatec.Nessy.Misc.UIControls {
 
                 // The scale extents are percentages of the gauge width; at 210 px with extents 5
                 // and 95, the ticks run from 10.5 to 199.5.
-                double minpos = ((Control)_gauge).Width * ValueScale.StartExtent / 100d;
+                double minpos = _gauge.Width * ValueScale.StartExtent / 100d;
 
-                double maxpos = ((Control)_gauge).Width * ValueScale.EndExtent / 100d;
+                double maxpos = _gauge.Width * ValueScale.EndExtent / 100d;
 
                 // Ticks are spaced evenly; for 8 values on that width the gap is 189 / 7 = 27 px.
                 double tickdist = (maxpos - minpos) / (_values.Count - 1);

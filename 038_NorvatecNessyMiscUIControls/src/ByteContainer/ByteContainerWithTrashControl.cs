@@ -136,7 +136,7 @@ namespace Norvatec.Nessy.Misc.UIControls.ByteContainer
       // 
       // _pbTrash
       // 
-      this._pbTrash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom)));
+      this._pbTrash.Anchor = (System.Windows.Forms.AnchorStyles.Bottom);
       this._pbTrash.Location = new System.Drawing.Point(3, 440);
       this._pbTrash.Name = "_pbTrash";
       this._pbTrash.Size = new System.Drawing.Size(32, 32);

@@ -326,8 +326,8 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             // 
             // _lblHeading
             // 
-            this._lblHeading.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this._lblHeading.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right);
             this._lblHeading.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this._lblHeading.Location = new System.Drawing.Point(3, 0);
             this._lblHeading.Name = "_lblHeading";
@@ -339,11 +339,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             // _ultraChart
             // 
             this._ultraChart.ChartType = Infragistics.UltraChart.Shared.Styles.ChartType.StackBarChart;
-            this._ultraChart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right));
+            this._ultraChart.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right;
             this._ultraChart.Axis.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             paintElement1.ElementType = Infragistics.UltraChart.Shared.Styles.PaintElementType.None;
-            paintElement1.FillOpacity = ((byte)(0));
+            paintElement1.FillOpacity = 0;
             this._ultraChart.Axis.PE = paintElement1;
             this._ultraChart.Axis.X.Labels.Font = new System.Drawing.Font("Verdana", 7F);
             this._ultraChart.Axis.X.Labels.FontColor = System.Drawing.Color.DimGray;
@@ -362,11 +362,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.Axis.X.Labels.VerticalAlign = System.Drawing.StringAlignment.Center;
             this._ultraChart.Axis.X.Labels.Visible = false;
             this._ultraChart.Axis.X.LineThickness = 1;
-            this._ultraChart.Axis.X.MajorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.X.MajorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.X.MajorGridLines.Color = System.Drawing.Color.Gainsboro;
             this._ultraChart.Axis.X.MajorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.X.MajorGridLines.Visible = false;
-            this._ultraChart.Axis.X.MinorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.X.MinorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.X.MinorGridLines.Color = System.Drawing.Color.LightGray;
             this._ultraChart.Axis.X.MinorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.X.MinorGridLines.Visible = false;
@@ -389,11 +389,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.Axis.X2.Labels.VerticalAlign = System.Drawing.StringAlignment.Center;
             this._ultraChart.Axis.X2.Labels.Visible = false;
             this._ultraChart.Axis.X2.LineThickness = 1;
-            this._ultraChart.Axis.X2.MajorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.X2.MajorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.X2.MajorGridLines.Color = System.Drawing.Color.Gainsboro;
             this._ultraChart.Axis.X2.MajorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.X2.MajorGridLines.Visible = false;
-            this._ultraChart.Axis.X2.MinorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.X2.MinorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.X2.MinorGridLines.Color = System.Drawing.Color.LightGray;
             this._ultraChart.Axis.X2.MinorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.X2.MinorGridLines.Visible = false;
@@ -416,11 +416,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.Axis.Y.Labels.VerticalAlign = System.Drawing.StringAlignment.Center;
             this._ultraChart.Axis.Y.Labels.Visible = false;
             this._ultraChart.Axis.Y.LineThickness = 1;
-            this._ultraChart.Axis.Y.MajorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Y.MajorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Y.MajorGridLines.Color = System.Drawing.Color.Gainsboro;
             this._ultraChart.Axis.Y.MajorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Y.MajorGridLines.Visible = false;
-            this._ultraChart.Axis.Y.MinorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Y.MinorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Y.MinorGridLines.Color = System.Drawing.Color.LightGray;
             this._ultraChart.Axis.Y.MinorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Y.MinorGridLines.Visible = false;
@@ -442,11 +442,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.Axis.Y2.Labels.VerticalAlign = System.Drawing.StringAlignment.Center;
             this._ultraChart.Axis.Y2.Labels.Visible = false;
             this._ultraChart.Axis.Y2.LineThickness = 1;
-            this._ultraChart.Axis.Y2.MajorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Y2.MajorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Y2.MajorGridLines.Color = System.Drawing.Color.Gainsboro;
             this._ultraChart.Axis.Y2.MajorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Y2.MajorGridLines.Visible = false;
-            this._ultraChart.Axis.Y2.MinorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Y2.MinorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Y2.MinorGridLines.Color = System.Drawing.Color.LightGray;
             this._ultraChart.Axis.Y2.MinorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Y2.MinorGridLines.Visible = false;
@@ -467,11 +467,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.Axis.Z.Labels.VerticalAlign = System.Drawing.StringAlignment.Center;
             this._ultraChart.Axis.Z.Labels.Visible = false;
             this._ultraChart.Axis.Z.LineThickness = 1;
-            this._ultraChart.Axis.Z.MajorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Z.MajorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Z.MajorGridLines.Color = System.Drawing.Color.Gainsboro;
             this._ultraChart.Axis.Z.MajorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Z.MajorGridLines.Visible = false;
-            this._ultraChart.Axis.Z.MinorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Z.MinorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Z.MinorGridLines.Color = System.Drawing.Color.LightGray;
             this._ultraChart.Axis.Z.MinorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Z.MinorGridLines.Visible = false;
@@ -492,11 +492,11 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.Axis.Z2.Labels.VerticalAlign = System.Drawing.StringAlignment.Center;
             this._ultraChart.Axis.Z2.Labels.Visible = false;
             this._ultraChart.Axis.Z2.LineThickness = 1;
-            this._ultraChart.Axis.Z2.MajorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Z2.MajorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Z2.MajorGridLines.Color = System.Drawing.Color.Gainsboro;
             this._ultraChart.Axis.Z2.MajorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Z2.MajorGridLines.Visible = false;
-            this._ultraChart.Axis.Z2.MinorGridLines.AlphaLevel = ((byte)(255));
+            this._ultraChart.Axis.Z2.MinorGridLines.AlphaLevel = 255;
             this._ultraChart.Axis.Z2.MinorGridLines.Color = System.Drawing.Color.LightGray;
             this._ultraChart.Axis.Z2.MinorGridLines.DrawStyle = Infragistics.UltraChart.Shared.Styles.LineDrawStyle.Solid;
             this._ultraChart.Axis.Z2.MinorGridLines.Visible = false;
@@ -505,7 +505,7 @@ namespace Norvatec.Nessy.Misc.UIControls.DoubleBarChart
             this._ultraChart.BackColor = System.Drawing.Color.Transparent;
             this._ultraChart.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this._ultraChart.Border.Thickness = 0;
-            this._ultraChart.ColorModel.AlphaLevel = ((byte)(255));
+            this._ultraChart.ColorModel.AlphaLevel = 255;
             this._ultraChart.ColorModel.ColorBegin = System.Drawing.Color.Pink;
             this._ultraChart.ColorModel.ColorEnd = System.Drawing.Color.DarkRed;
             this._ultraChart.ColorModel.ModelStyle = Infragistics.UltraChart.Shared.Styles.ColorModels.CustomLinear;
