@@ -133,7 +133,7 @@ namespace Dorreren.ResourceManagement
         [DisplayName("Property")]
         [Description("The component's property that's localized. Must be of type string.")]
         [Category("Localization")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public string GetProperty(object component)
         {
             ComponentData data;
@@ -148,7 +148,7 @@ namespace Dorreren.ResourceManagement
         [DisplayName("ResourceId")]
         [Description("Resource id for localizing the component.")]
         [Category("Localization")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string GetResourceId(object component)
         {

@@ -108,7 +108,7 @@ namespace Dorreren.ResourceManagement
         [DisplayName("ResourceId")]
         [Description("Resource id for localizing this control.")]
         [Category("Localization")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [Editor(typeof(GenericLocalizerResourceIdTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string GetResourceId(Control ctrl)
         {
