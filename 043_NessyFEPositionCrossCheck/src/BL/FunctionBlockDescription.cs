@@ -252,7 +252,7 @@ namespace NessyFE.PositionCrossCheck.BL
             {
                 //Special default values of parameters are not included into
                 //we need to set these here
-                fe.RelativePositionDriftTime.Value = fe.RelativePositionDriftTime.DefaultValue = (byte)60;
+                fe.RelativePositionDriftTime.Value = fe.RelativePositionDriftTime.DefaultValue = 60;
             }
             catch (Exception)
             {

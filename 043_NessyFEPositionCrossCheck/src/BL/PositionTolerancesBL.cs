@@ -354,7 +354,7 @@ namespace NessyFE.PositionCrossCheck.BL
         {
             // The warning level parameter is cast to FENumericType<int> for the converter, and the
             // enabled state is read from this signed value with "> 0".
-            UiValueToParameterConverter.SetPositionValue((FENumericType<int>)_fe.PositionToleranceWarningLevel, data, _feMotion);
+            UiValueToParameterConverter.SetPositionValue(_fe.PositionToleranceWarningLevel, data, _feMotion);
         }
 
         private void GetPosToleranceWarningLevel(GetValue data)

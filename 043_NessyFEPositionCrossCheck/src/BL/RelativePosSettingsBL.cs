@@ -34,8 +34,8 @@ namespace NessyFE.PositionCrossCheck.BL
             // UpdateDriftTimeMinValue.
             DriftTime = new NumericUIData<UInt32>
             {
-                MinValue = (UInt32)this._fe.RelativePositionDriftTime.MinValue,
-                MaxValue = (UInt32)this._fe.RelativePositionDriftTime.MaxValue,
+                MinValue = this._fe.RelativePositionDriftTime.MinValue,
+                MaxValue = this._fe.RelativePositionDriftTime.MaxValue,
                 GetValueCallback = GetDriftTime,
                 SetValueCallback = SetDriftTime
             };
