@@ -111,7 +111,7 @@ namespace lib.WpfExtensions.Core.Controls
         #region InfinityValue dependency property
 
         public static readonly DependencyProperty InfinityValueProperty =
-            DependencyProperty.Register("InfinityValue", typeof (T), typeof (BaseUpDown<T>), new PropertyMetadata((PropertyChangedCallback) null));
+            DependencyProperty.Register("InfinityValue", typeof (T), typeof (BaseUpDown<T>), new PropertyMetadata(null));
 
         public T InfinityValue
         {

@@ -182,8 +182,8 @@ namespace lib.WpfExtensions.Core.Controls
 			var validDirections = ValidSpinDirections.None;
 			if (AllowValueToSpinToLimits && IntervalBaseValue == null)
 			{
-				var max = (uint) (Maximum ?? uint.MaxValue);
-				var min = (uint) (Minimum ?? 0);
+				var max = Maximum ?? uint.MaxValue;
+				var min = Minimum ?? 0;
 				if (Value < max)
 					validDirections |= ValidSpinDirections.Increase;
 				if (Value > min)
@@ -192,8 +192,8 @@ namespace lib.WpfExtensions.Core.Controls
 			else
 			{
 				// A null Value or Increment falls back to 1 before the wrap check.
-				var incrementResult = (uint) (Value + Increment ?? 1);
-				var decrementResult = (uint) (Value - Increment ?? 1);
+				var incrementResult = Value + Increment ?? 1;
+				var decrementResult = Value - Increment ?? 1;
 
 				if (incrementResult < Value || incrementResult <= Maximum || Value == null)
 				{
