@@ -356,7 +356,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
         if (service != null && this._functionBlock != null)
         {
           string workspaceFromPageNumber = service.GetWorkspaceFromPageNumber(this._functionBlock.PageNumber);
-          IEditorPageParameter editorAreaView = service.GetEditorAreaView(workspaceFromPageNumber) as IEditorPageParameter;
+          IEditorPageParameter editorAreaView = service.GetEditorAreaView(workspaceFromPageNumber);
           IAccessManagementProvider accessManagementProvider = this._workItem.Services.Get<IAccessManagementProvider>();
           // OK is disabled when the page's user may not insert items.
           if (accessManagementProvider != null && editorAreaView != null && !accessManagementProvider.CouldInsertItem(editorAreaView.AccessUserId, true))
@@ -400,7 +400,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockConfigurator
       }
       // The preview is sent a clone marked for preview drawing, so the block in the editor keeps
       // its own drawing state.
-      IDrawable data = ((ICloneable) functionBlock).Clone() as IDrawable;
+      IDrawable data = functionBlock.Clone() as IDrawable;
       if (data != null)
         data.PreviewDraw = true;
       DataEventArgs<IDrawable> e1 = new DataEventArgs<IDrawable>(data);
