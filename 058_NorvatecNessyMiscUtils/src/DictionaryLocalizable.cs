@@ -151,7 +151,7 @@ namespace Norvatec.Nessy.Misc.Utils
 
         public override Localizable<T> Clone() 
         {
-            DictionaryLocalizable<T> localizable = (DictionaryLocalizable<T>)(Localizable<T>)base.Clone();
+            DictionaryLocalizable<T> localizable = (DictionaryLocalizable<T>)base.Clone();
             Debug.Assert(this._localizedValues != null);
             // The clone gets its own dictionary, so SetValue on one instance does not change the
             // other.

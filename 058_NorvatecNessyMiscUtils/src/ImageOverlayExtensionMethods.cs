@@ -31,12 +31,12 @@ namespace Norvatec.Nessy.Misc.Utils
                 {
                     // A named font is used when given; otherwise the generic sans serif at the
                     // same size.
-                    var svFont = string.IsNullOrEmpty(text.Font) ? null : new Font(text.Font, (float)text.FontSize, FontStyle.Regular);
+                    var svFont = string.IsNullOrEmpty(text.Font) ? null : new Font(text.Font, text.FontSize, FontStyle.Regular);
                     // Missing colour means black; the channels are cast to int, so values must lie
                     // in 0 to 255 or FromArgb throws.
-                    var fontColor = text.Color != null ? Color.FromArgb((int)text.Color.Red, (int)text.Color.Green, (int)text.Color.Blue) : Color.FromArgb(0, 0, 0);
+                    var fontColor = text.Color != null ? Color.FromArgb(text.Color.Red, text.Color.Green, text.Color.Blue) : Color.FromArgb(0, 0, 0);
                     
-                    using (var bmFont = new Font(FontFamily.GenericSansSerif, (float)text.FontSize, FontStyle.Regular))
+                    using (var bmFont = new Font(FontFamily.GenericSansSerif, text.FontSize, FontStyle.Regular))
                     {
                         // Text is kept on one line inside the rectangle and cut with an ellipsis
                         // when it does not fit.

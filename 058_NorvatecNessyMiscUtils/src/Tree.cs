@@ -281,7 +281,7 @@ namespace Norvatec.Nessy.Misc.Utils
 
             // Root nodes are listed in _rootNodes, not under a parent node, so they need their own
             // case.
-            return (IsRootNode(node)) ? _rootNodes : (IList<TreeNode<T>>) node.Parent.NodesCore;
+            return (IsRootNode(node)) ? _rootNodes : node.Parent.NodesCore;
         }
 
         /// <summary>
