@@ -43,7 +43,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine {
         /// the item's right at 170, the shift is 20 and left is 80.
         /// </summary>
         public int GetLeft() {
-            IDrawCommon fb = this._connectionPoint as IDrawCommon;
+            IDrawCommon fb = this._connectionPoint;
             if(fb != null) {
                 int xPos = fb.Position.X;
                 if(xPos < _block.BoundingRectangle.Left) {
@@ -66,7 +66,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine {
         /// with an item at x 80 gets width 50 + 2 * 20 = 90, which spans 80 to 170.
         /// </summary>
         public int GetWidth() {
-            IDrawCommon fb = this._connectionPoint as IDrawCommon;
+            IDrawCommon fb = this._connectionPoint;
             if(fb != null) {
                 int xPos = fb.Position.X;
                 if(xPos < _block.BoundingRectangle.Left) {

@@ -2578,12 +2578,12 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
 					var m_FBRect = new Rectangle(
 							_pFBList[i].Position.X - wDist,
 							_pFBList[i].Position.Y - wDist,
-							_pFBList[i].Position.X + wWidth + wDist - (
-																int)(
-															_pFBList[i].Position.X - wDist ),
-							_pFBList[i].Position.Y + wHigh + wDist - (
-														int)(
-															_pFBList[i].Position.Y - wDist ) );
+							_pFBList[i].Position.X + wWidth + wDist -
+																(
+															_pFBList[i].Position.X - wDist),
+							_pFBList[i].Position.Y + wHigh + wDist -
+														(
+															_pFBList[i].Position.Y - wDist));
 					if ( IsIncludedRect(
 											m_FBRect,
 											start,

@@ -1273,7 +1273,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                 start = _RelayPointList[i];
 
                 //折り曲げ点描画
-                if (_bSelected && !isPrintOut && !((IDrawCommon)_pStart_MyPoint).IsMonitoring)
+                if (_bSelected && !isPrintOut && !_pStart_MyPoint.IsMonitoring)
                 {
                     // The width and height reduce to 4, which is a square from -2 to +2 around the
                     // point in screen coordinates.
@@ -1334,7 +1334,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
             end_point.Y -= _scrollPoint.Y;
 
             //モニタリング中は別の色で
-            if (((IDrawCommon)_pStart_MyPoint).IsMonitoring && !isPrintOut)
+            if (_pStart_MyPoint.IsMonitoring && !isPrintOut)
             {
                 //始点側が FB だった場合
                 var siteB = _pStart_MyPoint.GetParent() as IFunctionBlock ?? _pEnd_MyPoint.GetParent() as IFunctionBlock;
@@ -1345,7 +1345,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                                        : Color.DodgerBlue;
 
 
-                if (((IDrawCommon)_pStart_MyPoint).MonitorValueHigh)
+                if (_pStart_MyPoint.MonitorValueHigh)
                 {
                     // A 2 px underlay and then a 1 px line (Scale = 1) in the same high-value
                     // colour give a thicker stroke.

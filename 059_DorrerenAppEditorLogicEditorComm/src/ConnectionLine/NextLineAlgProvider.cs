@@ -141,7 +141,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                     var outputPoint = fe.GetOutputPoint( 0 );
                     // A function block without an input point is anchored at its first output
                     // point instead, so blocks that only have outputs can still be routed.
-                    this._blockList.Add( new BlockForLineAlg( fe as IDrawCommon, inputPoint == null ? outputPoint : inputPoint ) );
+                    this._blockList.Add( new BlockForLineAlg( fe, inputPoint == null ? outputPoint : inputPoint ) );
                 }
 
                 foreach ( var pib in this.GetImageBitUsedOnPage( pageNumber ) )
@@ -154,7 +154,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         continue;
                     }
 
-                    this._blockList.Add( new BlockForLineAlg( pib as IDrawCommon, pib.GetConnectionPoint() ) );
+                    this._blockList.Add( new BlockForLineAlg( pib, pib.GetConnectionPoint() ) );
                 }
 
                 foreach ( var jumpAddress in this.GetJumpAddressUsedOnPage( pageNumber ) )
@@ -167,7 +167,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.ConnectionLine
                         continue;
                     }
 
-                    this._blockList.Add( new BlockForLineAlg( jumpAddress as IDrawCommon, jumpAddress.GetConnectionPoint() ) );
+                    this._blockList.Add( new BlockForLineAlg( jumpAddress, jumpAddress.GetConnectionPoint() ) );
                 }
 
                 //only get Lines from page which should be rerouted

@@ -40,7 +40,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
 
             // Registrate Valuechanged
             Value = onlineElement.OnlineElement.UIData;
-            ((INotifyPropertyChanged)Value).PropertyChanged += ValuePropertyChanged;
+            Value.PropertyChanged += ValuePropertyChanged;
             // Ownership of onlineElement passes to this object; Dispose also disposes it.
             this.IsVisible = true;
         }
@@ -52,7 +52,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock
         public void Dispose()
         {
             // remove evenhandler that was added TO this event.
-            ((INotifyPropertyChanged)this.Value).PropertyChanged -= ValuePropertyChanged;
+            this.Value.PropertyChanged -= ValuePropertyChanged;
 
 
             _onlineElement.Dispose();

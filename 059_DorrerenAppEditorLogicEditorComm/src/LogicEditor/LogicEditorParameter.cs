@@ -248,7 +248,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.LogicEditor
         {
             // SFB_ID and ExSFB_ID are cast to int. The cast is unchecked, so values above
             // int.MaxValue wrap to negative numbers.
-            return GetSupportedFunctionBlock((int)blockDescription.FunctionBlockInfo.SFB_ID, (int)blockDescription.FunctionBlockInfo.ExSFB_ID, blockDescription.FunctionBlockInfo.Revision);
+            return GetSupportedFunctionBlock(blockDescription.FunctionBlockInfo.SFB_ID, blockDescription.FunctionBlockInfo.ExSFB_ID, blockDescription.FunctionBlockInfo.Revision);
         }
     }
 }

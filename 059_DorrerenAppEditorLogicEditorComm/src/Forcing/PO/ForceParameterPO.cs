@@ -206,7 +206,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             //
             // buttonOk
             //
-            this.buttonOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonOk.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOk.Location = new System.Drawing.Point(245, 351);
             this.buttonOk.Name = "buttonOk";
@@ -218,7 +218,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             //
             // buttonCancel
             //
-            this.buttonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonCancel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.buttonCancel.Location = new System.Drawing.Point(338, 351);
             this.buttonCancel.Name = "buttonCancel";
@@ -230,7 +230,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             //
             // _comboBoxMinutes
             //
-            this._comboBoxMinutes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._comboBoxMinutes.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this._comboBoxMinutes.FormattingEnabled = true;
             this._comboBoxMinutes.Items.AddRange(new object[] {
             "1",
@@ -250,7 +250,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             //
             // label1
             //
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label1.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.label1.AutoEllipsis = true;
             this.label1.Location = new System.Drawing.Point(12, 313);
             this.label1.Name = "label1";
@@ -263,9 +263,9 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             //
             this._fsWebBrowser.AllowNavigation = false;
             this._fsWebBrowser.AllowWebBrowserDrop = false;
-            this._fsWebBrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this._fsWebBrowser.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
+                        | System.Windows.Forms.AnchorStyles.Right);
             this._fsWebBrowser.CausesValidation = false;
             this._fsWebBrowser.Location = new System.Drawing.Point(12, 12);
             this._fsWebBrowser.MinimumSize = new System.Drawing.Size(20, 20);

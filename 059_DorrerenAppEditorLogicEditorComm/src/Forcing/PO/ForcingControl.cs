@@ -268,7 +268,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.Forcing.PO
             this._ctrlTime.Margin = new System.Windows.Forms.Padding(0);
             this._ctrlTime.Name = "_ctrlTime";
             this._ctrlTime.Size = new System.Drawing.Size(110, 32);
-            this._ctrlTime.Time = new System.DateTime(((long)(0)));
+            this._ctrlTime.Time = new System.DateTime(0);
             //
             // _toolStripButtonTriggerForceMode
             //

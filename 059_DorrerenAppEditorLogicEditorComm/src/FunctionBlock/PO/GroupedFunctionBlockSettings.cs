@@ -429,7 +429,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
             // 
             // _picImage
             // 
-            this._picImage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._picImage.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this._picImage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this._picImage.Location = new System.Drawing.Point(24, 35);
             this._picImage.Name = "_picImage";
@@ -440,7 +440,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
             // 
             // _button_Ok
             // 
-            this._button_Ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this._button_Ok.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this._button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
             this._button_Ok.Location = new System.Drawing.Point(109, 371);
             this._button_Ok.Name = "_button_Ok";
@@ -454,7 +454,7 @@ namespace Dorreren.AppEditor.LogicEditor.Common.FunctionBlock.PO
             // 
             // _button_Cancel
             // 
-            this._button_Cancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this._button_Cancel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this._button_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this._button_Cancel.Location = new System.Drawing.Point(228, 371);
             this._button_Cancel.Name = "_button_Cancel";
