@@ -184,7 +184,7 @@ namespace FSInterfaces.V1.Module.ConnectableModule
 		{
 			FdtChannelInfo fdtChannelInfo = GetFdtChannelInfo(endpoint);
 			// Nullable so that "not found" is distinct from a default address.
-			return fdtChannelInfo == null ? (DtmAddress?)null : fdtChannelInfo.DtmAddress;
+			return fdtChannelInfo == null ? null : fdtChannelInfo.DtmAddress;
 		}
 	}
 }

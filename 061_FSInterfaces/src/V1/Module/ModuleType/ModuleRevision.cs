@@ -147,7 +147,7 @@ namespace FSInterfaces.V1.Module.ModuleType
         {
             // The casts to object avoid recursing into this operator. Two nulls are equal; one
             // null is not.
-            if ((object)obj1 == (object)obj2)
+            if (obj1 == (object)obj2)
                 return true;
 
             if ((object)obj1 == null)

@@ -224,14 +224,14 @@ namespace FSInterfaces.V1.Module.ModuleType
             {
                 // Undefined only when every field is zero as a number. Any single non-zero field
                 // makes the code defined.
-                return !(this.DesignationOfUnit == (DesignationOfUnitValue)0
-                         && this.SafetyCategory == (SafetyCategoryValue)0
-                         && this.ModuleType == (ModuleTypeValue)0
-                         && this.NumberInputs == (NumberInputsValue)0
-                         && this.NumberOutputs == (NumberOutputsValue)0
-                         && this.Version == (VersionValue)0
-                         && this.Connectivity == (ConnectivityValue)0
-                         && this.DeviceKind == (DeviceKindValue)0
+                return !(this.DesignationOfUnit == 0
+                         && this.SafetyCategory == 0
+                         && this.ModuleType == 0
+                         && this.NumberInputs == 0
+                         && this.NumberOutputs == 0
+                         && this.Version == 0
+                         && this.Connectivity == 0
+                         && this.DeviceKind == 0
                          && this.NumberSample == 0
                          && this.ModuleId == 0);
             }
@@ -248,7 +248,7 @@ namespace FSInterfaces.V1.Module.ModuleType
                 // value assigned here has the underlying value zero.
                 return new TypeCode
                 {
-                    DesignationOfUnit = (DesignationOfUnitValue)0,
+                    DesignationOfUnit = 0,
                     SafetyCategory = SafetyCategoryValue.Without,
                     ModuleType = ModuleTypeValue.Cpu0,
                     NumberInputs = NumberInputsValue.None,
@@ -334,7 +334,7 @@ namespace FSInterfaces.V1.Module.ModuleType
         {
             // The casts to object avoid recursing into this operator. Two nulls are equal; one
             // null is not.
-            if ((object)obj1 == (object)obj2)
+            if (obj1 == (object)obj2)
                 return true;
 
             if ((object)obj1 == null)

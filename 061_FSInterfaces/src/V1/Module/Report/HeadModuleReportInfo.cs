@@ -85,7 +85,7 @@ namespace FSInterfaces.V1.Module.Report
         /// The cast picks the base constructor that takes an IModule.
         /// </summary>
         public HeadModuleReportInfo(IHeadModule module)
-            : base((IModule)module)
+            : base(module)
         {
         }
     }
