@@ -463,7 +463,7 @@ namespace NessyFE.SafeStop.BL
             {
                 stoppingDistanceLowerBound = _stopSlopeNormalizedValue;
                 // Doubling is cast to uint, so a value above half the range wraps around.
-                stoppingDistanceHigherBound = _stopSlopeNormalizedValue < uint.MaxValue ? (uint)(_stopSlopeNormalizedValue * 2) : uint.MaxValue;
+                stoppingDistanceHigherBound = _stopSlopeNormalizedValue < uint.MaxValue ? _stopSlopeNormalizedValue * 2 : uint.MaxValue;
             }
 
             _stopSlopeNormalizedValue = stoppingDistanceLowerBound;
@@ -534,7 +534,7 @@ namespace NessyFE.SafeStop.BL
             else
             {
                 stoppingDistanceLowerBound = _stopSlopeNormalizedValue;
-                stoppingDistanceHigherBound = _stopSlopeNormalizedValue < uint.MaxValue ? (uint)(_stopSlopeNormalizedValue * 2) : uint.MaxValue;
+                stoppingDistanceHigherBound = _stopSlopeNormalizedValue < uint.MaxValue ? _stopSlopeNormalizedValue * 2 : uint.MaxValue;
             }
 
             _stopSlopeNormalizedValue = stoppingDistanceLowerBound;
@@ -619,7 +619,7 @@ namespace NessyFE.SafeStop.BL
         /// </summary>
         private double GetSpeedOvershoot()
         {
-            return GetAccelerationTime() * (double)_maxExpectedAcceleMotionNormalizedValue / MaxExpectedAcceleTime.Value;
+            return GetAccelerationTime() * _maxExpectedAcceleMotionNormalizedValue / MaxExpectedAcceleTime.Value;
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace NessyFE.SafeStop.FooterData
             {
                 return new ContentFooterData(ContentFooterType.Error, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(result)));
             }
-            return new ContentFooterData(default(ContentFooterType), (FlowDocument)null);
+            return new ContentFooterData(default(ContentFooterType), null);
         }
 
         private void UpdateSlopeFooter(object sender, PropertyChangedEventArgs args)

@@ -74,7 +74,7 @@ namespace NessyFE.SafeStop.FooterData
                 return new ContentFooterData(ContentFooterType.Error, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(result)));
             }
             // Default type with a null document means no footer content is shown.
-            return new ContentFooterData(default(ContentFooterType), (FlowDocument)null);
+            return new ContentFooterData(default(ContentFooterType), null);
 
         }
 

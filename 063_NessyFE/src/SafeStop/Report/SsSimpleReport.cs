@@ -60,8 +60,8 @@ namespace NessyFE.SafeStop.Report
             {
                 using(var slopes = new SafeStopSlope(ssfe))
                 {
-                    using(var uiData = new MotionUiParameterAdapter((GlbUI_MotionType) ssfe.MotionUI,
-                                                                    (GlbUI_MotionType) ssfe.MotionUI,
+                    using(var uiData = new MotionUiParameterAdapter(ssfe.MotionUI,
+                                                                    ssfe.MotionUI,
                                                                     SpeedPositionSync.None))
                     {
                         var localized = FeResourcePackage.Resources.Strings;

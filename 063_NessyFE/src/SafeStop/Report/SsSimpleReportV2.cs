@@ -62,8 +62,8 @@ namespace NessyFE.SafeStop.Report
 
             // The same motion UI is passed as both parameters of the adapter, and no
             // speed-position sync is used, since the report only reads values.
-            using(var ma = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType) ssfe.MotionUI,
-                                                                (GlbUI_XMotionType) ssfe.MotionUI,
+            using(var ma = new ExtendedMotionUiParameterAdapter(ssfe.MotionUI,
+                                                                ssfe.MotionUI,
                                                                 SpeedPositionSync.None))
             {
                 using(var slopes = new SafeStopSlopeV2(ssfe, ma))

@@ -34,7 +34,7 @@ namespace NessyFE.SafeStop.BL.V2
                 switch (number)
                 {
                     case 0:
-                        return OnlineElementsFactory.MotionTypeToUiData((GlbXMotionType)fe.MotionIn, inOut, new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)fe.InMotion1, (GlbUI_XMotionType)fe.InMotion1, SpeedPositionSync.UpdatePosition), null, null);
+                        return OnlineElementsFactory.MotionTypeToUiData(fe.MotionIn, inOut, new ExtendedMotionUiParameterAdapter(fe.InMotion1, fe.InMotion1, SpeedPositionSync.UpdatePosition), null, null);
                 }
             }
 

@@ -508,7 +508,7 @@ namespace NessyFE.SafeStop.BL.V2
 
       // The same formula as CalculateBaseSlopeValue, converted through a double. Example: speed
       // 100, time 50 gives 100 * 65536 / 50 = 131072.
-      var snapStepOfSlope1 = (long)Convert.ToInt64((speed * Math.Pow(2, 16)) / time);
+      var snapStepOfSlope1 = Convert.ToInt64((speed * Math.Pow(2, 16)) / time);
       // snapstep must not be greater than 4294967295
       if (snapStepOfSlope1 > UInt32.MaxValue)
       {
@@ -555,7 +555,7 @@ namespace NessyFE.SafeStop.BL.V2
 
       if (SpeedAndDurationAreCorrect(speed, time, feStoredDeceleration))
       {
-        resultValue = _motionAdapter.FromNormalizedSpeedValue(normalizedSpeed) / ((double)time);  // linear value of computed graduated speed
+        resultValue = _motionAdapter.FromNormalizedSpeedValue(normalizedSpeed) / time;  // linear value of computed graduated speed
       }
       else
       {

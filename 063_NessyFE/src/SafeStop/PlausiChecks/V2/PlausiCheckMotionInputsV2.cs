@@ -28,7 +28,7 @@ namespace NessyFE.SafeStop.PlausiChecks.V2
         public static List<IFunctionBlockPlausibilityResultObject> CheckPlausibility(Nfssv2FE fe, UIParamsReceiveMessage message)
         {
             var results = new CommonPlausiCheckMotionInputs().
-                CheckPlausibility((GlbUI_XMotionType) fe.MotionUI, (IFEInput) fe.MotionIn, message);
+                CheckPlausibility(fe.MotionUI, fe.MotionIn, message);
  
             return results;
         }
