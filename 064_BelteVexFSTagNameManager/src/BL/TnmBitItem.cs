@@ -29,7 +29,7 @@ namespace BelteVex.FSTagNameManager.BL
             {
                 var piBit = _piBit.Target;
                 // A collected bit yields an image wrapping null rather than a null reference.
-                return piBit != null ? piBit.Image : ImageAccess.Create((System.Drawing.Image) null);
+                return piBit != null ? piBit.Image : ImageAccess.Create(null);
             }
         }
 

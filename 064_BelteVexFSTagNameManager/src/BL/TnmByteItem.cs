@@ -30,7 +30,7 @@ namespace BelteVex.FSTagNameManager.BL
             get
             {
                 var piByte = _piByte.Target;
-                return piByte != null ? piByte.Image : ImageAccess.Create((System.Drawing.Image) null);
+                return piByte != null ? piByte.Image : ImageAccess.Create(null);
             }
         }
 

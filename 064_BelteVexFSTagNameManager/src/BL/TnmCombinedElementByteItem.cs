@@ -49,7 +49,7 @@ namespace BelteVex.FSTagNameManager.BL
 
         public string TagName
         {
-            get { return ((ITagName) _element.TagName).UserTagName; }
+            get { return _element.TagName.UserTagName; }
             // The name is changed through the element operations rather than set on the tag name
             // directly.
             set { _elementOperations.ChangeUserTagName(_element, value); }

@@ -121,7 +121,7 @@ namespace BelteVex.FSTagNameManager.BL
             {
                 IProcessImageGroup piGroup = _piGroup.Target;
                 return piGroup != null && IsTagNameEditable && piGroup.Container != null
-                    ? (byte?)piGroup.Container.ModuleAddress
+                    ? piGroup.Container.ModuleAddress
                     : null;
             }
         }

@@ -32,7 +32,7 @@ namespace BelteVex.FSTagNameManager.BL
                     // Only bits that carry a sub-element count as available; other bits of the
                     // byte are left out of the bit mask.
                     var bits = piByte.AllBits.Where(piBitWithSubElement => piBitWithSubElement.SubElement != null);
-                    return bits.Select(piBitWithSubElement => ((IProcessImageBit) piBitWithSubElement).Location);
+                    return bits.Select(piBitWithSubElement => piBitWithSubElement.Location);
                 }
                 else
                 {
