@@ -498,9 +498,9 @@ namespace Norvatec.CommDtm.RK512CommDtm
               // Each station contributes half of FlexiLinkPI.PIByteCount bytes, so any bit's
               // ByteOffset is folded into that half with a modulo. For example, with a half size
               // of 8, offset 10 maps to index 2, and bit 3 set there ORs 0x08 into that byte.
-              var index = ( int )( bit.ByteOffset % ( FlexiLinkPI.PIByteCount / 2 ) );
+              var index = bit.ByteOffset % (FlexiLinkPI.PIByteCount / 2);
               var value = piAsBytes[ index ];
-              value |= ( byte )( 1 << ( int )bit.BitOffset );
+              value |= ( byte )( 1 << bit.BitOffset);
               piAsBytes[ index ] = value;
             }
           }

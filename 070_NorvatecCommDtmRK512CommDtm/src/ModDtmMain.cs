@@ -113,7 +113,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
 
 			// The server receives the FlexiLink channel as its operations interface, so both
 			// channels must exist before the server is created.
-			this._rk512CommServer = new Norvatec.CommDtm.RK512CommServer.RK512CommServer((IFlexiLinkOperations)_flexiLinkChannel);
+			this._rk512CommServer = new Norvatec.CommDtm.RK512CommServer.RK512CommServer(_flexiLinkChannel);
 			_rk512CommServer.CreateChild += HandleRK512CommServerCreateChild;
 			_rk512CommServer.OnProgress += HandleRK512CommServerOnProgress;
 			_rk512CommServer.OnError += HandleRK512CommServerOnError;
@@ -1250,22 +1250,22 @@ namespace Norvatec.CommDtm.RK512CommDtm
 			{
 				string communicationSettingsXml;
 				// this is ,ost likely a restored network
-				if (((CWBase.CWBaseBusinessObject)this._bo).GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PORTNAME).Int > -1)
+				if (this._bo.GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PORTNAME).Int > -1)
 				{
 					// so we need to forward some information into the configuration
 					communicationSettingsXml = @"<?xml version=""1.0""?>";
 					communicationSettingsXml +=
 						@"<RK512Configuration " +
-						@"portName=""COM" + ((CWBase.CWBaseBusinessObject)this._bo).GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PORTNAME).String + "\" " +
-						@"lastBaudRate=""" + ((CWBase.CWBaseBusinessObject)this._bo).GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_LAST_BAUD_RATE).String + "\" " +
-						@"auxBaudRate=""" + ((CWBase.CWBaseBusinessObject)this._bo).GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_AUX_BAUD_RATE).String + "\"" +
+						@"portName=""COM" + this._bo.GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PORTNAME).String + "\" " +
+						@"lastBaudRate=""" + this._bo.GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_LAST_BAUD_RATE).String + "\" " +
+						@"auxBaudRate=""" + this._bo.GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_AUX_BAUD_RATE).String + "\"" +
 						@"/>";
 					// we want this clearing to happen, so that it only happens once for the first time the DTM is edited from a sytevo
-					((CWBase.CWBaseBusinessObject)this._bo).GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PORTNAME).Value = -1;
+					this._bo.GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PORTNAME).Value = -1;
 				}
 				else
 				{
-					communicationSettingsXml = ((CWBase.CWBaseBusinessObject)this._bo).GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PARAM_FDTDEVICE_XML).String;
+					communicationSettingsXml = this._bo.GetObject(CWBaseDefinitions.DATASET.DATASET_EDITABLE, DTMBO_PARAM_FDTDEVICE_XML).String;
 				}
 
 				// An empty configuration leaves the server as it is and skips the forced child
@@ -1602,7 +1602,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
 			// Only one channel may hold children at a time: a child is allowed on one channel only
 			// when the other channel has none. When GetChildNodes returns null because the DTM is
 			// not active, the child is refused.
-			if (channel == (CWBase.CWChannel)_rk512Channel)
+			if (channel == _rk512Channel)
 			{
 				testChannel = _flexiLinkChannel;
 			}

@@ -573,7 +573,7 @@ namespace Norvatec.CommDtm.RK512CommDtm
       AddObjectInt(VAR.DeviceName, DeviceName, "", PERSISTENT.NONPERSISTENT, true, null);
       AddObjectInt(VAR.Tagname, "", "", PERSISTENT.PERSISTENT, true, new ObjectChanged(OnTagChanged));
       // -1 marks that no serial port has been chosen yet.
-      AddObjectInt(VAR.SerialPort, (int) -1, "", PERSISTENT.PERSISTENT, true, null);
+      AddObjectInt(VAR.SerialPort, -1, "", PERSISTENT.PERSISTENT, true, null);
       // Baudrates are stored as strings, with 9600 as the default.
       AddObjectInt(VAR.LastBaudrate, "9600", "", PERSISTENT.PERSISTENT, true, null);
       AddObjectInt(VAR.AuxBaudrate, "9600", "", PERSISTENT.PERSISTENT, true, null);
