@@ -416,19 +416,19 @@ namespace FSHeadDtm
             {
                 case OnlineOperationType.Upload:
                     {
-                        this.DTMModule.Events.OnProgress("", (short)(100), false);
+                        this.DTMModule.Events.OnProgress("", 100, false);
                         this.DTMModule.Events.OnUploadFinished(this.m_UploadInvokeId, e.Successfull);
                         break;
                     }
                 case OnlineOperationType.Download:
                     {
-                        this.DTMModule.Events.OnProgress("", (short)(100), false);
+                        this.DTMModule.Events.OnProgress("", 100, false);
                         this.DTMModule.Events.OnDownloadFinished(this.m_DownloadInvokeId, e.Successfull);
                         break;
                     }
                 case OnlineOperationType.Identify:
                     {
-                        this.DTMModule.Events.OnProgress("", (short)(100), false);
+                        this.DTMModule.Events.OnProgress("", 100, false);
                         // Only an identify started through ScanRequest reports to the frame; the
                         // id is then cleared so it is reported once.
                         if (this.m_CreateSubTopologyIvokeId != "")
