@@ -82,7 +82,7 @@ namespace BelteVex.FSStation.Station.Fdt.Status
         /// <summary>The default EFI address of the station's letter; none outside a FlexiLink network.</summary>
         public int? EfiAddress
         {
-            get { return _letter == FlexiLinkLetter.None ? (int?)null : SbusInfo.GetDefaultEfiAddress(_letter); }
+            get { return _letter == FlexiLinkLetter.None ? null : SbusInfo.GetDefaultEfiAddress(_letter); }
         }
 
         public FlexiLinkMode FlexiLinkMode
