@@ -60,7 +60,7 @@ namespace Dorreren.FE.GenericUI.FEBinding
 
             var feBoolType = feType as FEBoolType;
             if (feBoolType != null)
-                return (UIData)ToUIData<bool>((IFEBasicType<bool>)feBoolType, setValueCallback, getValueCallback);
+                return (UIData)ToUIData<bool>(feBoolType, setValueCallback, getValueCallback);
 
             var feStringType = feType as FEStringType;
             if (feStringType != null)
@@ -228,7 +228,7 @@ namespace Dorreren.FE.GenericUI.FEBinding
                 Label = feEnumType.Name,
                 Value = feEnumType.Value,
                 DefaultValue = feEnumType.DefaultValue,
-                PossibleValues = ((IEnumerable<object>)feEnumType.PossibleValues).ToArray(),
+                PossibleValues = feEnumType.PossibleValues.ToArray(),
                 SetValueCallback = setValueCallback,
                 GetValueCallback = getValueCallback
             };
