@@ -289,7 +289,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
                 // not drawn.
                 for (var i = 0; i < _drawableImagebitList.Count; i++)
                 {
-                    ((IScaling)_drawableImagebitList[i]).SetScaleFactor(1.0f);
+                    _drawableImagebitList[i].SetScaleFactor(1.0f);
 
                     if (_drawableImagebitList[i].ImageBit.Classification ==
                         EditorAreaSettings.CLASSIFICATION_INPUT)
@@ -330,7 +330,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             {
                 for (var i = 0; i < _drawableJumpAddressList.Count; i++)
                 {
-                    ((IScaling)_drawableJumpAddressList[i]).SetScaleFactor(1.0f);
+                    _drawableJumpAddressList[i].SetScaleFactor(1.0f);
 
                     // The icon is copied from the jump address being referenced before drawing, so
                     // the preview shows its current icon.
@@ -373,7 +373,7 @@ namespace Dorreren.AppEditor.LogicEditor.InputOutputSummmaryPage.PO
             {
                 for (var i = 0; i < _functionBlockGroupInOut.Count; i++)
                 {
-                    ((IScaling)_functionBlockGroupInOut[i]).SetScaleFactor(1.0f);
+                    _functionBlockGroupInOut[i].SetScaleFactor(1.0f);
 
                     if (_functionBlockGroupInOut[i].InOutDescription.Classification ==
                         EditorAreaSettings.CLASSIFICATION_INPUT)
