@@ -440,7 +440,7 @@ namespace NessyFE.CamShift.BL
 
         private void GetPosAcceptanceTolerance(GetValue data)
         {
-            int retVal = (int)MotionAdapter.FromNormalizedPositionValue((double)_fe.TeachTolerance.Value);
+            int retVal = (int)MotionAdapter.FromNormalizedPositionValue(_fe.TeachTolerance.Value);
             data.OverrideReturnValue(retVal);
         }
 
@@ -468,7 +468,7 @@ namespace NessyFE.CamShift.BL
 
         private void GetTeachTolerance(GetValue data)
         {
-            int retVal = (int)MotionAdapter.FromNormalizedPositionValue((double)_fe.TeachTolerance.Value);
+            int retVal = (int)MotionAdapter.FromNormalizedPositionValue(_fe.TeachTolerance.Value);
             data.OverrideReturnValue(retVal);
         }
 
@@ -477,7 +477,7 @@ namespace NessyFE.CamShift.BL
             var newValue = Convert.ToInt32(data.NewValue);
             // Period is range-checked in normalized units; clamped values are stored as the
             // normalized limit and shown converted back.
-            var normalizedValue = (int)Convert.ToInt32(MotionAdapter.ToNormalizedRoundedPositionValue(newValue));
+            var normalizedValue = Convert.ToInt32(MotionAdapter.ToNormalizedRoundedPositionValue(newValue));
             if (normalizedValue < _fe.ExtendedMotionScaling.WrapAround.Period.MinValue)
             {
                 var convertedMin = MotionAdapter.FromNormalizedPositionValue(_fe.ExtendedMotionScaling.WrapAround.Period.MinValue);
@@ -509,7 +509,7 @@ namespace NessyFE.CamShift.BL
             {
                 data.UIData.Errors.Clear();
             }
-            var retVal = (int)MotionAdapter.FromNormalizedPositionValue((double)_fe.ExtendedMotionScaling.WrapAround.Period.Value);
+            var retVal = (int)MotionAdapter.FromNormalizedPositionValue(_fe.ExtendedMotionScaling.WrapAround.Period.Value);
             data.OverrideReturnValue(retVal);
         }
 
@@ -546,17 +546,17 @@ namespace NessyFE.CamShift.BL
             {
                 data.UIData.Errors.Clear();
             }
-            int retVal = Convert.ToInt32(MotionAdapter.FromNormalizedPositionValue((double)_fe.ExtendedMotionScaling.WrapAround.Offset.Value));
+            int retVal = Convert.ToInt32(MotionAdapter.FromNormalizedPositionValue(_fe.ExtendedMotionScaling.WrapAround.Offset.Value));
             data.OverrideReturnValue(retVal);
         }
 
         private void GetPositionRange(GetValue data)
         {
-            var tmpMin = (long)MotionAdapter.FromNormalizedPositionValue((double)_fe.ExtendedMotionScaling.WrapAround.Offset.Value);
+            var tmpMin = (long)MotionAdapter.FromNormalizedPositionValue(_fe.ExtendedMotionScaling.WrapAround.Offset.Value);
             // The upper bound is offset + period - 1 in normalized units. Example: offset 0,
             // period 1000 gives the range 0 to 999 before conversion.
-            var tmpMax = (long)MotionAdapter.FromNormalizedPositionValue((double)(_fe.ExtendedMotionScaling.WrapAround.Offset.Value +
-                                    _fe.ExtendedMotionScaling.WrapAround.Period.Value - 1));
+            var tmpMax = (long)MotionAdapter.FromNormalizedPositionValue(_fe.ExtendedMotionScaling.WrapAround.Offset.Value +
+                                    _fe.ExtendedMotionScaling.WrapAround.Period.Value - 1);
             // Both bounds are truncated to long after conversion, so fractional display values are
             // cut.
             string retVal = $"> {tmpMin} ... <= {tmpMax}"; 

@@ -48,11 +48,11 @@ namespace NessyFE.CamShift.Report
 				NameValueCollection generalMonitoringData = new NameValueCollection();
 				// Each line shows the BL's display value with its unit and then the raw stored
 				// value.
-				string teachTolerance = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.TeachTolerance.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.TeachTolerance.Value);
+				string teachTolerance = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.TeachTolerance.Value, bl.PositionUnitLabel.Value, _fe.TeachTolerance.Value);
 				generalMonitoringData.Add("Teach Tolerance", teachTolerance);
-				string wrapAroundStartText = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundOffset.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.ExtendedMotionScaling.WrapAround.Offset.Value);
+				string wrapAroundStartText = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundOffset.Value, bl.PositionUnitLabel.Value, _fe.ExtendedMotionScaling.WrapAround.Offset.Value);
 				generalMonitoringData.Add("Wrap Around Start", wrapAroundStartText);
-				string wrapAroundPeriodText = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundPeriod.Value, ((UIData<string>)bl.PositionUnitLabel).Value, _fe.ExtendedMotionScaling.WrapAround.Period.Value);
+				string wrapAroundPeriodText = StringHelper.SafeFormat(tr.cl0DorrerenFunctionElementsGeneralReportRotatoryPositionValue, bl.WrapAroundPeriod.Value, bl.PositionUnitLabel.Value, _fe.ExtendedMotionScaling.WrapAround.Period.Value);
 				generalMonitoringData.Add("Wrap Around Period", wrapAroundPeriodText);
 
 				result.Add(new ChapterReportSnippet("Offsets", generalMonitoringData, null, null));
