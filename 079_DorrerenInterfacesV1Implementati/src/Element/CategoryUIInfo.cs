@@ -63,7 +63,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
             // rather than clearing it.
             if (source.Title != null)
             {
-                destination.Title = (Localizable<string>)source.Title.Clone();
+                destination.Title = source.Title.Clone();
             }
             if (source.Image != null)
             {

@@ -49,7 +49,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Element
         /// </summary>
         public static bool IsEncoder(ISubElement subElem)
         {
-            Mode? mode = ChannelParamExtensions.TryGetCurrentValue<Mode>((IChannelParamContainer)subElem, Params.Mode);
+            Mode? mode = ChannelParamExtensions.TryGetCurrentValue<Mode>(subElem, Params.Mode);
             return ModeHelper.IsEncoderMode(mode.GetValueOrDefault());
         }
 

@@ -105,8 +105,8 @@ namespace Dorreren.Interfaces.V1.Implementations.PI
 		{
 			// The module's TagName is cast to ITagName, and an InvalidCastException is thrown if
 			// it does not implement that interface.
-			get => ((FSInterfaces.V1.TagName.ITagName)_module.TagName).UserTagName;
-			set => ((FSInterfaces.V1.TagName.ITagName)_module.TagName).UserTagName = value;
+			get => _module.TagName.UserTagName;
+			set => _module.TagName.UserTagName = value;
 		}
 
 		/// <summary>

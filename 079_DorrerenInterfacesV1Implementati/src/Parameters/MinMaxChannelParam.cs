@@ -43,7 +43,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
       {
         // The value is boxed for Equals, so setting the same value raises no notification. This
         // also holds for a float NaN, because boxed Equals treats NaN as equal to NaN.
-        if (this._minValue.Equals((object) value))
+        if (this._minValue.Equals(value))
           return;
         this._minValue = value;
         this.OnPropertyChanged(nameof (MinValue));
@@ -55,7 +55,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
       get { return this._maxValue; }
       set
       {
-        if (this._maxValue.Equals((object) value))
+        if (this._maxValue.Equals(value))
           return;
         this._maxValue = value;
         this.OnPropertyChanged(nameof (MaxValue));

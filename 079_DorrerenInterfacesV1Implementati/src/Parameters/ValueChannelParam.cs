@@ -35,7 +35,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
       {
         // Comparison goes through boxed Equals, so assigning an equal value causes no
         // notification.
-        if (value.Equals((object) this._currentValue))
+        if (value.Equals(this._currentValue))
           return;
         this._currentValue = value;
         this.OnPropertyChanged(nameof (CurrentValue));
@@ -47,7 +47,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters
       get { return this._defaultValue; }
       set
       {
-        if (this._defaultValue.Equals((object) value))
+        if (this._defaultValue.Equals(value))
           return;
         this._defaultValue = value;
         this.OnPropertyChanged(nameof (DefaultValue));

@@ -72,7 +72,7 @@ namespace Dorreren.Interfaces.V1.Implementations.Station.Cab
 		{
 			// The cast to object selects the non-generic overload, where typeof(T) is the static
 			// type rather than the runtime type of existing.
-			BuildUp(workItem, (object)existing, typeof(T));
+			BuildUp(workItem, existing, typeof(T));
 		}
 
 		/// <summary>
