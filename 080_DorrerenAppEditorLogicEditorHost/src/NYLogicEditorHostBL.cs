@@ -942,7 +942,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
 
             foreach (var configuredImageBit in processImageProvider.ProcessImageBitList)
             {
-                IDrawCommon drawCommon = configuredImageBit as IDrawCommon;
+                IDrawCommon drawCommon = configuredImageBit;
                 if (configuredImageBit.ImageBit.Id == bitID && drawCommon != null)
                 {
                     var workspaceString = pageManager.GetWorkspaceFromPageNumber(drawCommon.PageNumber);
@@ -1324,7 +1324,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             //unterste Ebene
             if (cmdInterface.DorrerenBaseFEList.Count > error.FEPosition)
             {
-                IFEBase feBase = cmdInterface.DorrerenBaseFEList[(int)error.FEPosition] as IFEBase;
+                IFEBase feBase = cmdInterface.DorrerenBaseFEList[error.FEPosition] as IFEBase;
                 if (feBase != null)
                 {
                     error.FEUIName = feBase.NameUIParam.Value;

@@ -336,7 +336,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
             if (externalFunctionType is Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern.CheckErrorSpace)
             {
               var castedExternalFunctionType = externalFunctionType as Dorreren.AppEditor.LogicEditor.TestPattern.TestPattern.CheckErrorSpace;
-              var errorSpaceResultObject = new ErrorSpaceResultObject((short)0);
+              var errorSpaceResultObject = new ErrorSpaceResultObject(0);
               FillErrorSpaceEntryList(errorSpaceResultObject);
 
               castedExternalFunctionType.ErrorSpaceResultObject = errorSpaceResultObject;
