@@ -1009,7 +1009,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea
 
             // Only pages of type LogicEditor can be renamed. Clicks on other page types do
             // nothing.
-            if (((IEditorPageParameter)_pageManager.GetEditorAreaView(pageWorkspace)).PageMode == LogicEditorPageType.LogicEditor)
+            if (_pageManager.GetEditorAreaView(pageWorkspace).PageMode == LogicEditorPageType.LogicEditor)
             {
                 var renameDialog = new RenamePagePO();
                 renameDialog.UserEnteredPageTitle = currentPageName;

@@ -393,7 +393,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// </summary>
         public void CutItems()
         {
-            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber)) as IEditorPageParameter;
+            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber));
             IAccessManagementProvider accessManagementProvider = _workItem.Services.Get<IAccessManagementProvider>();
             if (accessManagementProvider != null && editorPageParameter != null
                 && !accessManagementProvider.CouldInsertItem(editorPageParameter.AccessUserId, true))
@@ -686,7 +686,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 if (drawableItem is IFunctionBlock && !(drawableItem is IFunctionBlockGroup))
                 {
                     IFunctionBlock clonedFunctionBlock = ((IItemCloneable)drawableItem).Clone() as IFunctionBlock;
-                    ((IDrawCommon)clonedFunctionBlock).IsDragging = false;
+                    clonedFunctionBlock.IsDragging = false;
                     drawableItem.IsDragging = false;
 
                     IFunctionBlock originalFunctionBlock = drawableItem as IFunctionBlock;
@@ -698,7 +698,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         riParameter.SetUiName(clonedFunctionBlock.FunctionBlockConfiguration.FunctionElementRI, uiName);
                     }
 
-                    _cutCopyList.Add(clonedFunctionBlock as IDrawCommon);
+                    _cutCopyList.Add(clonedFunctionBlock);
                 }
             }
 
@@ -711,10 +711,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     // A cloned image bit gets a new instance id, so it isn't the original
                     // instance.
                     clonedImageBit.InstanceID = clonedImageBit.ImageBit.CreateNewInstanceID();
-                    ((IDrawCommon)clonedImageBit).IsDragging = false;
+                    clonedImageBit.IsDragging = false;
                     drawableItem.IsDragging = false;
 
-                    _cutCopyList.Add(clonedImageBit as IDrawCommon);
+                    _cutCopyList.Add(clonedImageBit);
                 }
             }
 
@@ -724,10 +724,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 if (drawableItem is IRoughPaper)
                 {
                     IRoughPaper clonedRoughPaper = ((IItemCloneable)drawableItem).Clone() as IRoughPaper;
-                    ((IDrawCommon)clonedRoughPaper).IsDragging = false;
+                    clonedRoughPaper.IsDragging = false;
                     drawableItem.IsDragging = false;
 
-                    _cutCopyList.Add(clonedRoughPaper as IDrawCommon);
+                    _cutCopyList.Add(clonedRoughPaper);
                 }
             }
 
@@ -782,7 +782,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     {
                         ConnectionLine clonedConnectionLine = (ConnectionLine)((ICloneable)connectionLine).Clone();
                         clonedConnectionLine.SetPoints(clonedStartPoint, clonedEndPoint);
-                        _cutCopyList.Add(clonedConnectionLine as IDrawCommon);
+                        _cutCopyList.Add(clonedConnectionLine);
                     }
                 }
             }
@@ -800,7 +800,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         /// </summary>
         public void DeleteItems(IList<IDrawCommon> drawableItemList)
         {
-            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber)) as IEditorPageParameter;
+            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber));
             IAccessManagementProvider accessManagementProvider = _workItem.Services.Get<IAccessManagementProvider>();
             if (accessManagementProvider != null && editorPageParameter != null
                 && !accessManagementProvider.CouldInsertItem(editorPageParameter.AccessUserId, true))
@@ -998,7 +998,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
         {
             if (_pageManager != null && _workItem.Services.Contains<IPageManagerGui>())
             {
-                IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber)) as IEditorPageParameter;
+                IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber));
                 IAccessManagementProvider accessManagementProvider = _workItem.Services.Get<IAccessManagementProvider>();
                 if (accessManagementProvider != null && editorPageParameter != null
                     && !accessManagementProvider.CouldInsertItem(editorPageParameter.AccessUserId, true))
@@ -1154,7 +1154,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                         IConfiguredFunctionBlockGroupInOut groupInput =
                                             new ConfiguredFunctionBlockGroupInOut(
                                                 freeGroupedFunctionBlockInOut);
-                                        IDrawCommon groupInputDrawableItem = groupInput as IDrawCommon;
+                                        IDrawCommon groupInputDrawableItem = groupInput;
                                         if (groupInputDrawableItem != null)
                                         {
                                             groupInputDrawableItem.PageNumber = editorPage.PageNumber;
@@ -1182,7 +1182,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                                 groupInputDrawableItem.Position = (Point)freePoint;
                                             }
                                             groupedFunctionBlock.InOutManager.InsertInOutBit(groupInput);
-                                            cutCopyList.Add(groupInput as IDrawCommon);
+                                            cutCopyList.Add(groupInput);
                                         }
 
                                         IConnectionPoint functionBlockGroupConnectionPoint =
@@ -1221,7 +1221,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                         IConfiguredFunctionBlockGroupInOut groupOutput =
                                             new ConfiguredFunctionBlockGroupInOut(
                                                 freeGroupedFunctionBlockInOut);
-                                        IDrawCommon groupOutputDrawableItem = groupOutput as IDrawCommon;
+                                        IDrawCommon groupOutputDrawableItem = groupOutput;
                                         if (groupOutputDrawableItem != null)
                                         {
                                             groupOutputDrawableItem.PageNumber = editorPage.PageNumber;
@@ -1245,7 +1245,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                                 groupOutputDrawableItem.Position = (Point)freePoint;
                                             }
                                             groupedFunctionBlock.InOutManager.InsertInOutBit(groupOutput);
-                                            cutCopyList.Add(groupOutput as IDrawCommon);
+                                            cutCopyList.Add(groupOutput);
                                         }
 
                                         IConnectionPoint functionBlockGroupConnectionPoint =
@@ -1417,7 +1417,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
         public void PasteItems(int pageNumber, bool deleteBuffer)
         {
-            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber)) as IEditorPageParameter;
+            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(_pageManager.ActivePageNumber));
             IAccessManagementProvider accessManagementProvider = _workItem.Services.Get<IAccessManagementProvider>();
             if (accessManagementProvider != null && editorPageParameter != null
                 && !accessManagementProvider.CouldInsertItem(editorPageParameter.AccessUserId, true))
@@ -1473,7 +1473,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             IList<IFloatingJumpAddress> jumpAddressesThatNotCouldInserted = new List<IFloatingJumpAddress>();
             IList<IDrawCommon> pastedFunctionBlocks = new List<IDrawCommon>();
             IList<SupportedFunctionBlock> insertableFunctionBlocks = new List<SupportedFunctionBlock>();
-            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(pageNumber)) as IEditorPageParameter;
+            IEditorPageParameter editorPageParameter = _pageManager.GetEditorAreaView(_pageManager.GetWorkspaceFromPageNumber(pageNumber));
             ILogicEditorParameterProvider logicEditorParameterProvider = _workItem.Services.Get<ILogicEditorParameterProvider>();
             Dictionary<IFunctionBlock, string> checkBuffer = new Dictionary<IFunctionBlock, string>();
             // Determine if all insertItems could pasted on site and perform alert message
@@ -1797,7 +1797,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     {
                         SupportedFunctionBlock supportedFunctionBlock =
                             _workItem.Services.Get<ILogicEditorParameterProvider>().LogicEditorParamter.GetSupportedFunctionBlock
-                            ((int)pastedFbDescription.FunctionBlockInfo.SFB_ID, (int)pastedFbDescription.FunctionBlockInfo.ExSFB_ID, pastedFbDescription.FunctionBlockInfo.Revision);
+                            (pastedFbDescription.FunctionBlockInfo.SFB_ID, pastedFbDescription.FunctionBlockInfo.ExSFB_ID, pastedFbDescription.FunctionBlockInfo.Revision);
                         if (supportedFunctionBlock != null && supportedFunctionBlock.IsUsabilityInConfigLimited() &&
                             _configuredFbList.UsedFunctionBlockCount(pastedFbDescription) > supportedFunctionBlock.MaxUsableInConfig)
                         {

@@ -449,7 +449,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 var target = connectedTarget.GetParent() as IConfiguredFunctionBlockGroupInOut;
                 if (target != null)
                 {
-                    var route = ((IFunctionBlock)target.InOutDescription.GroupedFunctionBlock).GetConnectionPoint(target.InOutDescription.Classification, target.InOutDescription.Offset);
+                    var route = target.InOutDescription.GroupedFunctionBlock.GetConnectionPoint(target.InOutDescription.Classification, target.InOutDescription.Offset);
                     if (route != null)
                     {
                         var childTargets = route.GetTargetConnectedPoint();
@@ -612,7 +612,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     switch (routingType)
                     {
                         case LogicEditorTypes.RoutingInfoType.Internal:
-                            return new LogicEditorTypes.TargetRoutingInfoClass { TargetOffset = targetImage.ImageBit.Offset, TargetPobNumber = (int)targetImage.ImageBit.SourceType, IsTargetActive = true };
+                            return new LogicEditorTypes.TargetRoutingInfoClass { TargetOffset = targetImage.ImageBit.Offset, TargetPobNumber = targetImage.ImageBit.SourceType, IsTargetActive = true };
 
                         case LogicEditorTypes.RoutingInfoType.ExecutionOrder:
                             return targetImage;
@@ -664,7 +664,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 {
                     var targetInOut = targetParent as IConfiguredFunctionBlockGroupInOut;
                     // A group in/out is followed to the grouped block's input at the same offset.
-                    return ((IFunctionBlock)targetInOut.InOutDescription.GroupedFunctionBlock).GetInputPoint(targetInOut.InOutDescription.Offset).GetTargetData(routingType);
+                    return targetInOut.InOutDescription.GroupedFunctionBlock.GetInputPoint(targetInOut.InOutDescription.Offset).GetTargetData(routingType);
                 }
             }
 
@@ -715,7 +715,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 else if (targetParent is IConfiguredFunctionBlockGroupInOut)
                 {
                     var targetInOut = targetParent as IConfiguredFunctionBlockGroupInOut;
-                    ((IFunctionBlock)targetInOut.InOutDescription.GroupedFunctionBlock).GetOutputPoint(targetInOut.InOutDescription.Offset).GetAllConnectedPobsInExecutionOrder(ref fbList);
+                    targetInOut.InOutDescription.GroupedFunctionBlock.GetOutputPoint(targetInOut.InOutDescription.Offset).GetAllConnectedPobsInExecutionOrder(ref fbList);
                 }
                 else if (targetParent is IFloatingJumpAddress)
                 {

@@ -730,11 +730,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 InfoMessageBox.ShowForMaxFEUsabilityReached(supportedFunctionBlock.MaxUsableInConfig, description.FunctionBlockInfo.Name);
             }
 
-            ((IDrawCommon)fb).GridProvider = View.GridProvider;
-            ((IDrawCommon)fb).PageNumber = View.PageNumber;
+            fb.GridProvider = View.GridProvider;
+            fb.PageNumber = View.PageNumber;
 
-            IDrawCommon drawCommon = (IDrawCommon)fb;
-            ((IScaling)fb).SetScaleFactor(this._zoomProvider.ZoomFactor);
+            IDrawCommon drawCommon = fb;
+            fb.SetScaleFactor(this._zoomProvider.ZoomFactor);
             // The drop point is used as it is. Grid snapping, if any, happens inside the insert
             // call, not here.
             drawCommon.Position = new Point(drgevent.X, drgevent.Y);
@@ -847,12 +847,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             {
                 IConfiguredFunctionBlockGroupInOut groupInOut = new ConfiguredFunctionBlockGroupInOut(fbGroupedInOut.InOut);
 
-                IDrawCommon drawCommon = groupInOut as IDrawCommon;
+                IDrawCommon drawCommon = groupInOut;
                 if (drawCommon != null)
                 {
                     drawCommon.GridProvider = View.GridProvider;
                     drawCommon.PageNumber = View.PageNumber;
-                    ((IScaling)groupInOut).SetScaleFactor(this._zoomProvider.ZoomFactor);
+                    groupInOut.SetScaleFactor(this._zoomProvider.ZoomFactor);
                     drawCommon.Position = new Point(drgevent.X, drgevent.Y);
                 }
 
@@ -914,7 +914,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             var sfbList = new List<SupportedFunctionBlock>();
             // Group entries are excluded, so only native blocks are checked for support and
             // resource use.
-            foreach (object obj in (IList<object>)customFunctionBlock.FunctionBlockTreeInfo.CustomFunctionBlockItems)
+            foreach (object obj in customFunctionBlock.FunctionBlockTreeInfo.CustomFunctionBlockItems)
             {
                 IFunctionBlock fb = obj as IFunctionBlock;
                 if (fb != null)
@@ -932,7 +932,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             // The cast to long keeps the sum from overflowing int before it is compared with the
             // limit.
-            if (customFunctionBlock.FunctionBlockTreeInfo.UsedNativeFunctionBlocksInGroup + (long)_configuredFbProvider.NativeFunctionBlockCount > logicEditorParameterProvider.LogicEditorParamter.MaxPobNumber)
+            if (customFunctionBlock.FunctionBlockTreeInfo.UsedNativeFunctionBlocksInGroup + _configuredFbProvider.NativeFunctionBlockCount > logicEditorParameterProvider.LogicEditorParamter.MaxPobNumber)
             {
                 MessageBox.Show(ResourceHelper.cl0AppGenLeCannotPasteItemsToManyPOBS);
             }
@@ -1027,7 +1027,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
                 // Blocks are copied under new numbers, and functionBlockMap records old to new
                 // numbers for rebuilding the lines. A repeated old number would throw from Add.
-                foreach (object obj in (IList<object>)customFunctionBlock.FunctionBlockTreeInfo.CustomFunctionBlockItems)
+                foreach (object obj in customFunctionBlock.FunctionBlockTreeInfo.CustomFunctionBlockItems)
                 {
                     {
                         IFunctionBlock fb = obj as IFunctionBlock;
@@ -1037,9 +1037,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                             {
                                 IFunctionBlock oldFb = fb;
                                 IFunctionBlock newFb = FunctionBlockFactory.CopyFunctionBlock(_workItem, oldFb);
-                                (newFb as IDrawCommon).GridProvider = View.GridProvider;
-                                (newFb as IDrawCommon).PageNumber = visualization.PageNumber;
-                                (newFb as IDrawCommon).Position = fb.Position;
+                                newFb.GridProvider = View.GridProvider;
+                                newFb.PageNumber = visualization.PageNumber;
+                                newFb.Position = fb.Position;
                                 newFb.SetScaleFactor(this._zoomProvider.ZoomFactor);
                                 _configuredFbProvider.InsertFunctionBlock(newFb, false, false);
 
@@ -1051,9 +1051,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         else if (obj is IRoughPaper)
                         {
                             IRoughPaper roughPaper = ((ICloneable)obj as IItemCloneable).Clone() as IRoughPaper;
-                            (roughPaper as IDrawCommon).GridProvider = View.GridProvider;
-                            (roughPaper as IDrawCommon).PageNumber = visualization.PageNumber;
-                            (roughPaper as IDrawCommon).Position = (obj as IDrawCommon).Position;
+                            roughPaper.GridProvider = View.GridProvider;
+                            roughPaper.PageNumber = visualization.PageNumber;
+                            roughPaper.Position = (obj as IDrawCommon).Position;
                             roughPaper.SetScaleFactor(this._zoomProvider.ZoomFactor);
                             _roughPaperProvider.InsertRoughPaper(roughPaper, false);
                         }
@@ -1063,7 +1063,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 //Verbindungen wiederherstellen
                 {
                     Dictionary<IConnectionPoint, IConnectionPoint> connections = new Dictionary<IConnectionPoint, IConnectionPoint>();
-                    foreach (object obj in (IList<object>)customFunctionBlock.FunctionBlockTreeInfo.CustomFunctionBlockItems)
+                    foreach (object obj in customFunctionBlock.FunctionBlockTreeInfo.CustomFunctionBlockItems)
                     {
                         if (obj is ICustomPageConnectionLineDescription)
                         {

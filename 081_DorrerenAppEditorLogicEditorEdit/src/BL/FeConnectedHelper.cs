@@ -32,7 +32,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     {
                         // A source label forwards to each of its destination labels, and the
                         // search recurses from each destination's connection point.
-                        foreach (var point in ((IEnumerable<IFloatingJumpAddress>)targetJumpAddress.DestinationJumpAddress).SelectMany(destAddress => GetAllConnectedFePoints(destAddress.GetConnectionPoint())))
+                        foreach (var point in targetJumpAddress.DestinationJumpAddress.SelectMany(destAddress => GetAllConnectedFePoints(destAddress.GetConnectionPoint())))
                         {
                             yield return point;
                         }

@@ -93,9 +93,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // A destination is linked to the copy of its source only when that source was cloned
             // earlier. Otherwise the clone's SourceJumpAddress stays null. SourceJumpAddress must
             // be non-null here, or the cast dereference throws.
-            if (!IsSource && ((IItemCloneable)SourceJumpAddress).LastCloned != null)
+            if (!IsSource && SourceJumpAddress.LastCloned != null)
             {
-                newItem.SourceJumpAddress = (IFloatingJumpAddress)((IItemCloneable)SourceJumpAddress).LastCloned;
+                newItem.SourceJumpAddress = (IFloatingJumpAddress)SourceJumpAddress.LastCloned;
                 // This registers the clone on the cloned source, so the copied
                 // source-to-destination graph mirrors the original.
                 newItem.SourceJumpAddress.DestinationJumpAddress.Add(newItem);

@@ -381,11 +381,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             for (var i = 0; i < this._fbDescription.DefaultInputOutput.Inputs.Count; i++)
             {
-                InputPoints.Add(new ConnectionPoint((IInOutParamter)this._fbDescription.DefaultInputOutput.Inputs[i], this, EditorAreaSettings.CLASSIFICATION_INPUT));
+                InputPoints.Add(new ConnectionPoint(this._fbDescription.DefaultInputOutput.Inputs[i], this, EditorAreaSettings.CLASSIFICATION_INPUT));
             }
             for (var i = 0; i < this._fbDescription.DefaultInputOutput.Outputs.Count; i++)
             {
-                OutputPoints.Add(new ConnectionPoint((IInOutParamter)this._fbDescription.DefaultInputOutput.Outputs[i], this, EditorAreaSettings.CLASSIFICATION_OUTPUT));
+                OutputPoints.Add(new ConnectionPoint(this._fbDescription.DefaultInputOutput.Outputs[i], this, EditorAreaSettings.CLASSIFICATION_OUTPUT));
             }
 
             // apply the default parameter given by the description.
@@ -400,7 +400,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // 75.
             if (_fbDescription.DefaultInputOutput.Inputs.Count < 5 && _fbDescription.DefaultInputOutput.Outputs.Count < 5)
             {
-                this.BoundingRectangle = new Rectangle(this.BoundingRectangle.X, this.BoundingRectangle.Y, this.BoundingRectangle.Width, (int)(this.BoundingRectangle.Height / 4) * 3);
+                this.BoundingRectangle = new Rectangle(this.BoundingRectangle.X, this.BoundingRectangle.Y, this.BoundingRectangle.Width, this.BoundingRectangle.Height / 4 * 3);
             }
 
             CalcPointPositions();
@@ -1011,13 +1011,13 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             clonedFunctionBlock.OutputPoints.Clear();
             for (var i = 0; i < this.OutputPoints.Count; i++)
             {
-                var cloned = (IConnectionPoint)((IItemCloneable)this.OutputPoints[i]).Clone();
+                var cloned = (IConnectionPoint)this.OutputPoints[i].Clone();
                 clonedFunctionBlock.OutputPoints.Add(cloned);
             }
             clonedFunctionBlock.InputPoints.Clear();
             for (var i = 0; i < this.InputPoints.Count; i++)
             {
-                var cloned = (IConnectionPoint)((IItemCloneable)this.InputPoints[i]).Clone();
+                var cloned = (IConnectionPoint)this.InputPoints[i].Clone();
                 clonedFunctionBlock.InputPoints.Add(cloned);
             }
             clonedFunctionBlock.FunctionBlockIdentifier = _functionBlockIdentifier;
@@ -1285,14 +1285,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
             for (var i = 0; i < this.InputPoints.Count; i++)
             {
-                ((IDrawCommon)this.InputPoints[i]).ScaleFactor = scaleFactor;
-                ((IDrawCommon)this.InputPoints[i]).CalcScaledDimension();
+                this.InputPoints[i].ScaleFactor = scaleFactor;
+                this.InputPoints[i].CalcScaledDimension();
             }
 
             for (var i = 0; i < this.OutputPoints.Count; i++)
             {
-                ((IDrawCommon)this.OutputPoints[i]).ScaleFactor = scaleFactor;
-                ((IDrawCommon)this.OutputPoints[i]).CalcScaledDimension();
+                this.OutputPoints[i].ScaleFactor = scaleFactor;
+                this.OutputPoints[i].CalcScaledDimension();
             }
         }
 
@@ -1503,7 +1503,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         {
                             if (((IInOutParamter)point).Activated || point.ConnectedLines.Count > 0)
                             {
-                                point.CustomColor = IsMonitoring && ((IInOutParamter)point).TestPatternLinkId.HasValue ? EditorAreaSettings.ConnectionPointFromSimulationTemplateColor : (Color?)null;
+                                point.CustomColor = IsMonitoring && ((IInOutParamter)point).TestPatternLinkId.HasValue ? EditorAreaSettings.ConnectionPointFromSimulationTemplateColor : null;
 
                                 point.Draw(g, isPrintOut, showRestrictions);
 
@@ -1551,7 +1551,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                 else //Lib Items
                                 {
                                     var size = g.MeasureString(inOutSurround, surroundFont);
-                                    var fbOutSurroundRect = new Rectangle(Position.X + BoundingRectangle.Width + point.BoundingRectangle.Width, point.Position.Y - (int)point.BoundingRectangle.Height / 2, (int)((size.Width + 1) * ScaleFactor), (int)(size.Height * ScaleFactor));
+                                    var fbOutSurroundRect = new Rectangle(Position.X + BoundingRectangle.Width + point.BoundingRectangle.Width, point.Position.Y - point.BoundingRectangle.Height / 2, (int)((size.Width + 1) * ScaleFactor), (int)(size.Height * ScaleFactor));
                                     g.DrawString(inOutSurround, surroundFont, Brushes.Black, fbOutSurroundRect, surroundFormat);
                                 }
                             }
@@ -1583,7 +1583,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                         {
                             if (((IInOutParamter)point).Activated || point.ConnectedLines.Count > 0)
                             {
-                                point.CustomColor = IsMonitoring && ((IInOutParamter)point).TestPatternLinkId.HasValue ? EditorAreaSettings.ConnectionPointFromSimulationTemplateColor : (Color?)null;
+                                point.CustomColor = IsMonitoring && ((IInOutParamter)point).TestPatternLinkId.HasValue ? EditorAreaSettings.ConnectionPointFromSimulationTemplateColor : null;
 
                                 point.Draw(g, isPrintOut, showRestrictions);
 
@@ -1629,7 +1629,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                                 else //Lib Items
                                 {
                                     var size = g.MeasureString(inputSurround, surroundFont);
-                                    var inputSurroundRect = new Rectangle(point.BoundingRectangle.X - (int)((size.Width + 1) * ScaleFactor) - 4, point.Position.Y - (int)point.BoundingRectangle.Height / 2, (int)((size.Width + 1) * ScaleFactor), (int)(size.Height * ScaleFactor));
+                                    var inputSurroundRect = new Rectangle(point.BoundingRectangle.X - (int)((size.Width + 1) * ScaleFactor) - 4, point.Position.Y - point.BoundingRectangle.Height / 2, (int)((size.Width + 1) * ScaleFactor), (int)(size.Height * ScaleFactor));
                                     g.DrawString(inputSurround, surroundFont, Brushes.Black, inputSurroundRect, surroundFormat);
                                 }
                             }

@@ -17,7 +17,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
             // A throwaway block is built only to compute its scaled bounds; it is not added to any
             // diagram here.
             IFunctionBlock fb = FunctionBlockFactory.CreateFunctionBlock(workItem, fbDescription);
-            IDrawCommon draw = fb as IDrawCommon;
+            IDrawCommon draw = fb;
             // The scale must be set before CalcScaledDimension, otherwise BoundingRectangle is
             // computed at the previous scale.
             draw.ScaleFactor = zoomFactor;

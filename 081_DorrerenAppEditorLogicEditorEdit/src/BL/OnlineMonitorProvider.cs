@@ -160,7 +160,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                     {
                         // The output is picked by the bit's Offset, so Offset must be a valid
                         // index into the element's Outputs.
-                        feS.UpdateOnlineData(connectionLine.GetStartPoint(), (IFETypedObject)h.Outputs[startPiBit.ImageBit.Offset]);
+                        feS.UpdateOnlineData(connectionLine.GetStartPoint(), h.Outputs[startPiBit.ImageBit.Offset]);
                         startPiBit.ImageBit.MonitorValueHigh = ((DrawCommon)startPiBit.GetConnectionPoint()).MonitorValueHigh;
                     }
                     else

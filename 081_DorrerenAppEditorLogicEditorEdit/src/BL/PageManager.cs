@@ -100,7 +100,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 		{
 			foreach (IEditorAreaView editorAreaView in this._pageList)
 			{
-				if (((IEditorPageParameter)editorAreaView).PageNumber == this.ActivePageNumber)
+				if (editorAreaView.PageNumber == this.ActivePageNumber)
 				{
 					editorAreaView.RedrawAll();
 				}
@@ -151,9 +151,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 			// 5, even after page 4 is removed later.
 			foreach (IEditorAreaView ip in this._pageList)
 			{
-				if (((IEditorPageParameter)ip).PageNumber >= this._highestPageNumber)
+				if (ip.PageNumber >= this._highestPageNumber)
 				{
-					this._highestPageNumber = ((IEditorPageParameter)ip).PageNumber + 1;
+					this._highestPageNumber = ip.PageNumber + 1;
 				}
 			}
 			return this._highestPageNumber;
@@ -220,9 +220,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 		{
 			foreach (IEditorAreaView editorView in this._pageList)
 			{
-				if (((IEditorPageParameter)editorView).WorkspaceName == workspace)
+				if (editorView.WorkspaceName == workspace)
 				{
-					return ((IEditorPageParameter)editorView).PageNumber;
+					return editorView.PageNumber;
 				}
 			}
 			// -1 is returned when no page has this workspace.
@@ -289,7 +289,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 		{
 			foreach (IEditorAreaView page in this._pageList)
 			{
-                IEditorPageParameter editorPo = page as IEditorPageParameter;
+                IEditorPageParameter editorPo = page;
 				if (editorPo.PageNumber == pageNumber)
 				{
 					return ((Control)page).Size;
@@ -316,7 +316,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 			// If several pages share a workspace name, the last one in the list is removed.
 			foreach (IEditorAreaView editor in this._pageList)
 			{
-				if (((IEditorPageParameter)editor).WorkspaceName == workspace)
+				if (editor.WorkspaceName == workspace)
 				{
 					editorView = editor;
 				}
@@ -339,7 +339,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
                 IList<IFunctionBlock> tmpFBDeleteList = new List<IFunctionBlock>();
 				for (int cnt = 0; cnt < this._configuredFbList.FunctionBlockList.Count; cnt++)
 				{
-                    if ((this._configuredFbList.FunctionBlockList[cnt] as IDrawCommon).PageNumber == ((IEditorPageParameter)editorView).PageNumber)
+                    if (this._configuredFbList.FunctionBlockList[cnt].PageNumber == editorView.PageNumber)
 					{
                         tmpFBDeleteList.Add(this._configuredFbList.FunctionBlockList[cnt]);
 					}
@@ -354,7 +354,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				IList<IConfiguredImageBit> tmpIBDeleteList = new List<IConfiguredImageBit>();
 				for (int cnt = 0; cnt < this._configuredImageBitProvider.ProcessImageBitList.Count; cnt++)
 				{
-					if ((this._configuredImageBitProvider.ProcessImageBitList[cnt] as IDrawCommon).PageNumber == ((IEditorPageParameter)editorView).PageNumber)
+					if (this._configuredImageBitProvider.ProcessImageBitList[cnt].PageNumber == editorView.PageNumber)
 					{
 						tmpIBDeleteList.Add(this._configuredImageBitProvider.ProcessImageBitList[cnt]);
 					}
@@ -367,7 +367,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				IList<IFloatingJumpAddress> tmpJADeleteList = new List<IFloatingJumpAddress>();
 				for (int cnt = 0; cnt < this._configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; cnt++)
 				{
-					if ((this._configuredFloatingJumpAddressProvider.FloatingJumpAddressList[cnt] as IDrawCommon).PageNumber == ((IEditorPageParameter)editorView).PageNumber)
+					if (this._configuredFloatingJumpAddressProvider.FloatingJumpAddressList[cnt].PageNumber == editorView.PageNumber)
 					{
 						tmpJADeleteList.Add(this._configuredFloatingJumpAddressProvider.FloatingJumpAddressList[cnt]);
 					}
@@ -381,7 +381,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				for (int cnt = 0; cnt < this._connectionLineList.ConnectionLineList.Count; cnt++)
 				{
 					ConnectionLine line = this._connectionLineList.ConnectionLineList[cnt];
-					if (line._pageNumber == ((IEditorPageParameter)editorView).PageNumber)
+					if (line._pageNumber == editorView.PageNumber)
 					{
 						tmpCLDeleteList.Add(line);
 					}
@@ -395,10 +395,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				for (int cnt = 0; cnt < this._roughPaperProvider.RoughPaperList.Count; cnt++)
 				{
 					IRoughPaper roughPaper = this._roughPaperProvider.RoughPaperList[cnt];
-                    IDrawCommon draw = this._roughPaperProvider.RoughPaperList[cnt] as IDrawCommon;
+                    IDrawCommon draw = this._roughPaperProvider.RoughPaperList[cnt];
                     // Entries that are null or do not implement IDrawCommon are skipped and not
                     // deleted.
-                    if (roughPaper != null && draw != null && draw.PageNumber == ((IEditorPageParameter)editorView).PageNumber)
+                    if (roughPaper != null && draw != null && draw.PageNumber == editorView.PageNumber)
 					{
 						tmpRPDeleteList.Add(roughPaper);
 					}
@@ -417,10 +417,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
 				// The page leaves all four lookups together, keeping them in step for the lookups
 				// above.
-				this._workspaceList.Remove(((IEditorPageParameter)editorView).WorkspaceName);
+				this._workspaceList.Remove(editorView.WorkspaceName);
 				this._pageList.Remove(editorView);
-				this._pageNameList.Remove(((IEditorPageParameter)editorView).WorkspaceName);
-				this._pageNumberList.Remove(((IEditorPageParameter)editorView).PageNumber);
+				this._pageNameList.Remove(editorView.WorkspaceName);
+				this._pageNumberList.Remove(editorView.PageNumber);
 
 				this._workItem.EventTopics[GlobalEvents.RedrawInOutSummaryPage].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
 				this._workItem.EventTopics[GlobalEvents.ConfiguredProcessImageBitChanged].Fire(this, EventArgs.Empty, this._workItem, PublicationScope.Global);
@@ -472,7 +472,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 				Bitmap image = page.GetImageFromPage(false);
 				if (image != null)
 				{
-                    retVal.Add(((IEditorPageParameter)page).WorkspaceName, image);
+                    retVal.Add(page.WorkspaceName, image);
 				}
 			}
 			return retVal;
@@ -497,12 +497,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
 			foreach (IEditorAreaView page in this._pageList)
 			{
-				if (restrictedPageNumbers.ContainsKey(((IEditorPageParameter)page).PageNumber))
+				if (restrictedPageNumbers.ContainsKey(page.PageNumber))
 				{
 					Bitmap image = page.GetImageFromPage(true);
 					if (image != null)
 					{
-                        retVal.Add(((IEditorPageParameter)page).WorkspaceName, image);
+                        retVal.Add(page.WorkspaceName, image);
 					}
 				}
 			}
@@ -520,7 +520,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 			{
 				foreach (IEditorAreaView page in this._pageList)
 				{
-                    IEditorPageParameter editorPo = page as IEditorPageParameter;
+                    IEditorPageParameter editorPo = page;
                     if (editorPo != null && editorPo.WorkspaceName == workspace)
 					{
 						return page;
@@ -553,7 +553,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL
 
                     foreach (IEditorAreaView editorAreaView in this._pageList)
                     {
-                        if (((IEditorPageParameter)editorAreaView).PageNumber == this._activePageNumber)
+                        if (editorAreaView.PageNumber == this._activePageNumber)
                         {
 							editorAreaView.SetFocus();
                         }

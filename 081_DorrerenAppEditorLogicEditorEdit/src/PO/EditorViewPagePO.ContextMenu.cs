@@ -402,7 +402,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             if (data.Data.PageNumber == _pageNumber)
             {
                 this._workItem.Services.Get<IUiSyncronizer>().Send(
-                    (MethodInvoker)delegate
+                    delegate
                     {
                         // The result is written back into the event data, so the publisher reads
                         // the placed size after Send returns.
@@ -417,7 +417,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             if (data.Data.PageNumber == _pageNumber)
             {
                 this._workItem.Services.Get<IUiSyncronizer>().Send(
-                    (MethodInvoker)delegate
+                    delegate
                     {
                         // An empty name in the drag info makes the destination method open the
                         // selection dialog.
@@ -431,7 +431,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         [EventSubscription(GlobalEvents.LockGui)]
         public void LockGuiHandler(object sender, DataEventArgs<bool> data)
         {
-            this._workItem.Services.Get<IUiSyncronizer>().Send((MethodInvoker)delegate
+            this._workItem.Services.Get<IUiSyncronizer>().Send(delegate
             {
                 _isGuiLocked = data.Data;
             });
@@ -440,7 +440,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         [EventSubscription("GlobalCabEvents.LockUI")]
         public void LockUIHandler(object sender, LockUIEventArgs e)
         {
-            this._workItem.Services.Get<IUiSyncronizer>().Send((MethodInvoker)delegate
+            this._workItem.Services.Get<IUiSyncronizer>().Send(delegate
             {
                 // The page is disabled while the interface is locked, which blocks mouse and menu
                 // actions.

@@ -443,7 +443,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 							}
 						}
 
-						IDrawable drawableInOut = actualFunctionBlockGroupInOutInputParameter as IDrawable;
+						IDrawable drawableInOut = actualFunctionBlockGroupInOutInputParameter;
 
 						if (drawableInOut != null)
 						{
@@ -481,7 +481,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 							}
 						}
 
-						IDrawable drawableInOut = actualFunctionBlockGroupInOutOutputParameter as IDrawable;
+						IDrawable drawableInOut = actualFunctionBlockGroupInOutOutputParameter;
 
 						if (drawableInOut != null)
 						{
@@ -496,14 +496,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
 			{
 				// draw          
-				if (((_configuredFbList.FunctionBlockList[i] as IDrawCommon).PageNumber == _pageNumber))
+				if ((_configuredFbList.FunctionBlockList[i].PageNumber == _pageNumber))
 				{
 					IDrawable drawable = _configuredFbList.FunctionBlockList[i] as IDrawable;
 					drawable.DrawMarkedItem = online;
 					drawable.Draw(g, drawForReport, showRestrictions);
 
 					// Whether a block has parameters to note is asked only when the notes are drawn.
-					IFunctionBlock functionBlockWithParameter = _configuredFbList.FunctionBlockList[i] as IFunctionBlock;
+					IFunctionBlock functionBlockWithParameter = _configuredFbList.FunctionBlockList[i];
 					if (functionBlockWithParameter != null)
 					{
 						functionBlockWithParameterList.Add(functionBlockWithParameter);
@@ -513,12 +513,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
 			for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
 			{
-				IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+				IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
 				if (drawCommon != null)
 				{
 					if (drawCommon.PageNumber == _pageNumber)
 					{
-						IDrawable drawable = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawable;
+						IDrawable drawable = _configuredImageBitProvider.ProcessImageBitList[i];
 						drawable.DrawMarkedItem = online;
 						drawable.Draw(g, drawForReport, showRestrictions);
 					}
@@ -528,12 +528,12 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			// draw jump address
 			for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
 			{
-				IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+				IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
 				if (drawCommon != null)
 				{
 					if (drawCommon.PageNumber == _pageNumber)
 					{
-						IDrawable drawable = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawable;
+						IDrawable drawable = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
 						drawable.DrawMarkedItem = online;
 						drawable.Draw(g, drawForReport, showRestrictions);
 					}
@@ -626,7 +626,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 							{
 								continue;
 							}
-							IDrawCommon actualDrawCommonFunctionBlock = actualFunctionBlock as IDrawCommon;
+							IDrawCommon actualDrawCommonFunctionBlock = actualFunctionBlock;
 
 							StringBuilder configuration = new StringBuilder();
 							foreach (var item in configPara)
@@ -664,8 +664,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 				// logic, and the first item in the list ends up on top.
 				for (int i = (_roughPaperProvider.RoughPaperList.Count - 1); i >= 0; i--)
 				{
-					IDrawable drawable = _roughPaperProvider.RoughPaperList[i] as IDrawable;
-					IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i] as IDrawCommon;
+					IDrawable drawable = _roughPaperProvider.RoughPaperList[i];
+					IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i];
 
 					if (drawable != null && drawCommon != null && drawCommon.PageNumber == PageNumber)
 					{

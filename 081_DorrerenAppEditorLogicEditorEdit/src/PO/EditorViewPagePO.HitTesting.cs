@@ -34,7 +34,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             // first hit ends the search, so where elements overlap the earlier list wins.
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i];
 
                 IConnectable conObj = _configuredFbList.FunctionBlockList[i] as IConnectable;
 
@@ -49,7 +49,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
 
                 IConnectable conObj = _configuredImageBitProvider.ProcessImageBitList[i] as IConnectable;
 
@@ -62,7 +62,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
 
                 IConnectable conObj = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IConnectable;
 
@@ -75,7 +75,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i];
 
                 if (drawCommon.PageNumber == _pageNumber)
                 {
@@ -94,7 +94,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < funcBlockGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i];
 
                     IConnectable conObj = funcBlockGroup.InOutManager.InputList[i] as IConnectable;
 
@@ -107,7 +107,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < funcBlockGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i];
 
                     IConnectable conObj = funcBlockGroup.InOutManager.OutputList[i] as IConnectable;
 
@@ -135,7 +135,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             // an element.
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i];
 
                 IConnectable conObj = _configuredFbList.FunctionBlockList[i] as IConnectable;
 
@@ -148,38 +148,38 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
 
                 IConnectable conObj = _configuredImageBitProvider.ProcessImageBitList[i] as IConnectable;
 
                 if (drawCommon.PageNumber == _pageNumber)
                 {
                     if (drawCommon.HitTest(Location) || conObj.IsHitOnConnectionPoint(Location))
-                        return _configuredImageBitProvider.ProcessImageBitList[i] as IDrawable;
+                        return _configuredImageBitProvider.ProcessImageBitList[i];
                 }
             }
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
 
                 IConnectable conObj = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IConnectable;
 
                 if (drawCommon.PageNumber == _pageNumber)
                 {
                     if (drawCommon.HitTest(Location) || conObj.IsHitOnConnectionPoint(Location))
-                        return _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawable;
+                        return _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
                 }
             }
 
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i];
 
                 if (drawCommon.PageNumber == _pageNumber)
                 {
                     if (drawCommon.HitTest(Location))
-                        return _roughPaperProvider.RoughPaperList[i] as IDrawable;
+                        return _roughPaperProvider.RoughPaperList[i];
                 }
             }
 
@@ -189,27 +189,27 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < funcBlockGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i];
 
                     IConnectable conObj = funcBlockGroup.InOutManager.InputList[i] as IConnectable;
 
                     if (drawCommon.PageNumber == _pageNumber)
                     {
                         if (drawCommon.HitTest(Location) || conObj.IsHitOnConnectionPoint(Location))
-                            return funcBlockGroup.InOutManager.InputList[i] as IDrawable;
+                            return funcBlockGroup.InOutManager.InputList[i];
                     }
                 }
 
                 for (int i = 0; i < funcBlockGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i];
 
                     IConnectable conObj = funcBlockGroup.InOutManager.OutputList[i] as IConnectable;
 
                     if (drawCommon.PageNumber == _pageNumber)
                     {
                         if (drawCommon.HitTest(Location) || conObj.IsHitOnConnectionPoint(Location))
-                            return funcBlockGroup.InOutManager.OutputList[i] as IDrawable;
+                            return funcBlockGroup.InOutManager.OutputList[i];
                     }
                 }
             }
@@ -227,7 +227,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         {
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                if ((_configuredFbList.FunctionBlockList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_configuredFbList.FunctionBlockList[i].PageNumber == _pageNumber)
                 {
                     IConnectable conObj = _configuredFbList.FunctionBlockList[i] as IConnectable;
 
@@ -243,7 +243,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                if ((_configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_configuredImageBitProvider.ProcessImageBitList[i].PageNumber == _pageNumber)
                 {
                     IConnectable conObj = _configuredImageBitProvider.ProcessImageBitList[i] as IConnectable;
 
@@ -257,7 +257,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                if ((_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i].PageNumber == _pageNumber)
                 {
                     IConnectable conObj = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IConnectable;
 
@@ -276,7 +276,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < funcBlockGroup.InOutManager.InputList.Count; i++)
                 {
-                    if ((funcBlockGroup.InOutManager.InputList[i] as IDrawCommon).PageNumber == _pageNumber)
+                    if (funcBlockGroup.InOutManager.InputList[i].PageNumber == _pageNumber)
                     {
                         IConnectable conObj = funcBlockGroup.InOutManager.InputList[i] as IConnectable;
 
@@ -290,7 +290,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < funcBlockGroup.InOutManager.OutputList.Count; i++)
                 {
-                    if ((funcBlockGroup.InOutManager.OutputList[i] as IDrawCommon).PageNumber == _pageNumber)
+                    if (funcBlockGroup.InOutManager.OutputList[i].PageNumber == _pageNumber)
                     {
                         IConnectable conObj = funcBlockGroup.InOutManager.OutputList[i] as IConnectable;
                         if (conObj.IsHitOnConnectionPoint(Location))
@@ -312,7 +312,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         {
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i];
 
                 // The first element whose body is hit decides the answer even when it is not
                 // selected; a selected element under it in a later list is never looked at.
@@ -327,7 +327,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
 
                 if (drawCommon.PageNumber == _pageNumber && drawCommon.HitTest(Location))
                 {
@@ -340,7 +340,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
 
                 if (drawCommon.PageNumber == _pageNumber && drawCommon.HitTest(Location))
                 {
@@ -353,7 +353,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i];
 
                 if (drawCommon.PageNumber == _pageNumber && drawCommon.HitTest(Location))
                 {
@@ -370,7 +370,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < funcBlockGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i];
 
                     if (drawCommon.PageNumber == _pageNumber && drawCommon.HitTest(Location))
                     {
@@ -383,7 +383,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < funcBlockGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i];
 
                     if (drawCommon.PageNumber == _pageNumber && drawCommon.HitTest(Location))
                     {
@@ -409,9 +409,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             // it.
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                if ((_configuredFbList.FunctionBlockList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_configuredFbList.FunctionBlockList[i].PageNumber == _pageNumber)
                 {
-                    IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i];
                     if (drawCommon != null)
                     {
                         drawCommon.Selected = false;
@@ -425,9 +425,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             }
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                if ((_configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_configuredImageBitProvider.ProcessImageBitList[i].PageNumber == _pageNumber)
                 {
-                    IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
                     if (drawCommon != null)
                     {
                         drawCommon.Selected = false;
@@ -438,9 +438,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             }
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                if ((_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i].PageNumber == _pageNumber)
                 {
-                    IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
                     if (drawCommon != null)
                     {
                         drawCommon.Selected = false;
@@ -464,9 +464,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             }
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                if ((_roughPaperProvider.RoughPaperList[i] as IDrawCommon).PageNumber == _pageNumber)
+                if (_roughPaperProvider.RoughPaperList[i].PageNumber == _pageNumber)
                 {
-                    IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i];
                     if (drawCommon != null)
                     {
                         drawCommon.Selected = false;
@@ -482,7 +482,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < funcBlockGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i];
                     if (drawCommon.PageNumber == _pageNumber)
                     {
                         if (drawCommon != null)
@@ -496,7 +496,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < funcBlockGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i];
                     if (drawCommon.PageNumber == _pageNumber)
                     {
                         if (drawCommon != null)
@@ -646,7 +646,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                if (((IDrawCommon)_configuredFbList.FunctionBlockList[i]).PageNumber == this.PageNumber)
+                if (_configuredFbList.FunctionBlockList[i].PageNumber == this.PageNumber)
                 {
                     connectionPointTmp = ((IConnectable)_configuredFbList.FunctionBlockList[i]).GetConnectionPoint(point);
                     if (connectionPointTmp != null)
@@ -656,7 +656,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                if (((IDrawCommon)_configuredImageBitProvider.ProcessImageBitList[i]).PageNumber == this.PageNumber)
+                if (_configuredImageBitProvider.ProcessImageBitList[i].PageNumber == this.PageNumber)
                 {
                     connectionPointTmp = ((IConnectable)_configuredImageBitProvider.ProcessImageBitList[i]).GetConnectionPoint(point);
                     if (connectionPointTmp != null)
@@ -666,7 +666,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                if (((IDrawCommon)_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i]).PageNumber == this.PageNumber)
+                if (_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i].PageNumber == this.PageNumber)
                 {
                     connectionPointTmp = ((IConnectable)_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i]).GetConnectionPoint(point);
                     if (connectionPointTmp != null)
@@ -680,7 +680,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < funcBlockGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.InputList[i];
 
                     if (drawCommon.PageNumber == _pageNumber)
                     {
@@ -692,7 +692,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < funcBlockGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = funcBlockGroup.InOutManager.OutputList[i];
 
                     if (drawCommon.PageNumber == _pageNumber)
                     {

@@ -174,7 +174,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
         {
             // The timer fires on a worker thread, so the tooltip work is sent to the UI thread
             // through the synchronizer.
-            _workItem.Services.Get<IUiSyncronizer>().Send((MethodInvoker)(() =>
+            _workItem.Services.Get<IUiSyncronizer>().Send(() =>
                                                                           {
                                                                               // Stopped first so the tooltip is shown once per
                                                                               // start of the timer.
@@ -196,7 +196,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                                                                                       _ultraToolTipInOut.ShowToolTip(this, _ultraToolTipInfoClass.TooltipPoint);
                                                                                   }
                                                                               }
-                                                                          }));
+                                                                          });
         }
         
         private void AccessLevelCheckedChanged(object sender, EventArgs e)
@@ -306,7 +306,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             // Function block list
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i];
                 IConnectable connectable = _configuredFbList.FunctionBlockList[i] as IConnectable;
 
                 // drawCommon is dereferenced without a null check, so every list entry is expected
@@ -323,7 +323,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             // Image list
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
                 IConnectable connectable = _configuredImageBitProvider.ProcessImageBitList[i] as IConnectable;
 
                 if (drawCommon.PageNumber == _pageNumber && connectable != null)
@@ -338,7 +338,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             // Jump address list
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
                 IConnectable connectable = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IConnectable;
                 if (drawCommon.PageNumber == _pageNumber && connectable != null)
                 {
@@ -358,7 +358,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 // also count as connection points.
                 for (int i = 0; i < fbGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = fbGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = fbGroup.InOutManager.InputList[i];
                     IConnectable connectable = fbGroup.InOutManager.InputList[i] as IConnectable;
 
                     if (drawCommon.PageNumber == _pageNumber && connectable != null)
@@ -372,7 +372,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < fbGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = fbGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = fbGroup.InOutManager.OutputList[i];
                     IConnectable connectable = fbGroup.InOutManager.OutputList[i] as IConnectable;
 
                     if (drawCommon.PageNumber == _pageNumber && connectable != null)
@@ -410,11 +410,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                if (((IDrawCommon)_configuredFbList.FunctionBlockList[i]).PageNumber == _pageNumber)
+                if (_configuredFbList.FunctionBlockList[i].PageNumber == _pageNumber)
                 {
-                    if (((IDrawCommon)_configuredFbList.FunctionBlockList[i]).Selected)
+                    if (_configuredFbList.FunctionBlockList[i].Selected)
                     {
-                        deleteList.Add(_configuredFbList.FunctionBlockList[i] as IDrawCommon);
+                        deleteList.Add(_configuredFbList.FunctionBlockList[i]);
                     }
                 }
             }
@@ -422,22 +422,22 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                if (((IDrawCommon)_configuredImageBitProvider.ProcessImageBitList[i]).PageNumber == _pageNumber)
+                if (_configuredImageBitProvider.ProcessImageBitList[i].PageNumber == _pageNumber)
                 {
-                    if (((IDrawCommon)_configuredImageBitProvider.ProcessImageBitList[i]).Selected)
+                    if (_configuredImageBitProvider.ProcessImageBitList[i].Selected)
                     {
-                        deleteList.Add(_configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon);
+                        deleteList.Add(_configuredImageBitProvider.ProcessImageBitList[i]);
                     }
                 }
             }
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                if (((IDrawCommon)_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i]).PageNumber == _pageNumber)
+                if (_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i].PageNumber == _pageNumber)
                 {
-                    if (((IDrawCommon)_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i]).Selected)
+                    if (_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i].Selected)
                     {
-                        deleteList.Add(_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon);
+                        deleteList.Add(_configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i]);
                     }
                 }
             }
@@ -457,11 +457,11 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                if (((IDrawCommon)_roughPaperProvider.RoughPaperList[i]).PageNumber == _pageNumber)
+                if (_roughPaperProvider.RoughPaperList[i].PageNumber == _pageNumber)
                 {
-                    if (((IDrawCommon)_roughPaperProvider.RoughPaperList[i]).Selected)
+                    if (_roughPaperProvider.RoughPaperList[i].Selected)
                     {
-                        deleteList.Add(_roughPaperProvider.RoughPaperList[i] as IDrawCommon);
+                        deleteList.Add(_roughPaperProvider.RoughPaperList[i]);
                     }
                 }
             }
@@ -473,7 +473,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < fbGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = fbGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = fbGroup.InOutManager.InputList[i];
 
                     if (drawCommon.PageNumber == _pageNumber)
                     {
@@ -486,7 +486,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
                 for (int i = 0; i < fbGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = fbGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = fbGroup.InOutManager.OutputList[i];
 
                     if (drawCommon.PageNumber == _pageNumber)
                     {
@@ -515,7 +515,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _roughPaperProvider.RoughPaperList.Count; i++)
             {
-                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _roughPaperProvider.RoughPaperList[i];
                 IConnectable connectable = _roughPaperProvider.RoughPaperList[i] as IConnectable;
                 // Only rough paper is filtered by page here. The other lists rely on the page
                 // check inside ProcessMarkSelectedCommonItemFromClick.
@@ -530,7 +530,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFbList.FunctionBlockList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFbList.FunctionBlockList[i];
                 IConnectable connectable = _configuredFbList.FunctionBlockList[i] as IConnectable;
                 // The return value is ignored for all lists after rough paper, so several
                 // overlapping items of these kinds can all be selected by one click.
@@ -546,14 +546,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredImageBitProvider.ProcessImageBitList[i];
                 IConnectable connectable = _configuredImageBitProvider.ProcessImageBitList[i] as IConnectable;
                 ProcessMarkSelectedCommonItemFromClick(Location, drawCommon, connectable, AdditionalSelect, processSelectedItem);
             }
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                IDrawCommon drawCommon = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
                 IConnectable connectable = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IConnectable;
                 ProcessMarkSelectedCommonItemFromClick(Location, drawCommon, connectable, AdditionalSelect, processSelectedItem);
             }
@@ -565,14 +565,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
             {
                 for (int i = 0; i < fbGroup.InOutManager.InputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = fbGroup.InOutManager.InputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = fbGroup.InOutManager.InputList[i];
                     IConnectable connectable = fbGroup.InOutManager.InputList[i] as IConnectable;
                     ProcessMarkSelectedCommonItemFromClick(Location, drawCommon, connectable, AdditionalSelect, processSelectedItem);
                 }
 
                 for (int i = 0; i < fbGroup.InOutManager.OutputList.Count; i++)
                 {
-                    IDrawCommon drawCommon = fbGroup.InOutManager.OutputList[i] as IDrawCommon;
+                    IDrawCommon drawCommon = fbGroup.InOutManager.OutputList[i];
                     IConnectable connectable = fbGroup.InOutManager.OutputList[i] as IConnectable;
                     ProcessMarkSelectedCommonItemFromClick(Location, drawCommon, connectable, AdditionalSelect, processSelectedItem);
                 }

@@ -52,7 +52,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                                 IInOutParamter groupedIoInGroupedFB = null;
                                 // This assumes every group is also an IFunctionBlock; a group that
                                 // is not would fail on the next use.
-                                IFunctionBlock baseClassGroupedFB = groupedFB as IFunctionBlock;
+                                IFunctionBlock baseClassGroupedFB = groupedFB;
 
                                 // The matching point on the group's own block is found by
                                 // classification and offset. Pins that are neither input nor
@@ -544,7 +544,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                     // check if item is function block group
                     foreach (IFunctionBlock configurable in this._configuredFbList.FunctionBlockList)
                     {
-                        IDrawCommon drawable = configurable as IDrawCommon;
+                        IDrawCommon drawable = configurable;
                         if ((drawable != null) && (drawable.PageNumber == _pageNumber))
                         {
                             // This test uses e.Location without the scroll offset, while the other
@@ -593,7 +593,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         IFunctionBlockGroup fbGroup = drawableItem as IFunctionBlockGroup;
 
                         // check if this is edit mode
-                        IEditorPageParameter activePage = _pageManager.GetEditorAreaView(fbGroup.FunctionBlockGroupGUID) as IEditorPageParameter;
+                        IEditorPageParameter activePage = _pageManager.GetEditorAreaView(fbGroup.FunctionBlockGroupGUID);
                         // Edit Fragment is offered only when the group's own page is open in
                         // simulate mode and the group is not an EasyApp. If no EasyApps provider
                         // is registered, the entry stays hidden.

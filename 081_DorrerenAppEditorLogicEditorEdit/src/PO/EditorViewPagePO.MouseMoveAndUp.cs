@@ -232,7 +232,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                     var imageBit = item as IConfiguredImageBit;
                     // Image bits and group inputs/outputs are previewed as clones too, for the
                     // same reason as blocks.
-                    item = (IConfiguredImageBit)((ICloneable)item).Clone() as IDrawable;
+                    item = (IConfiguredImageBit)((ICloneable)item).Clone();
                     if (item != null)
                     {
                         item.PreviewDraw = true;
@@ -257,7 +257,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                 else if (item is IConfiguredFunctionBlockGroupInOut)
                 {
                     var inOutParam = item as IConfiguredFunctionBlockGroupInOut;
-                    item = (IConfiguredFunctionBlockGroupInOut)((ICloneable)item).Clone() as IDrawable;
+                    item = (IConfiguredFunctionBlockGroupInOut)((ICloneable)item).Clone();
                     if (item != null)
                     {
                         item.PreviewDraw = true;
@@ -281,7 +281,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                     var floatingJumpAddress = item as IFloatingJumpAddress;
                     var jumpAddressClone = (IFloatingJumpAddress)((ICloneable)item).Clone();
                     jumpAddressClone.Icon = floatingJumpAddress.Icon;
-                    item = jumpAddressClone as IDrawable;
+                    item = jumpAddressClone;
                     if (item != null)
                     {
                         item.PreviewDraw = true;

@@ -596,7 +596,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			{
 				// The "as" cast gives null for an entry that does not implement IDrawCommon, which
 				// would throw on the next line; every entry is expected to implement it.
-				IDrawCommon drawObj = _configuredFbList.FunctionBlockList[i] as IDrawCommon;
+				IDrawCommon drawObj = _configuredFbList.FunctionBlockList[i];
 
 				// The containment test is inside the loop, so a rectangle outside the view is
 				// reported as colliding only when the list has at least one entry; with all lists
@@ -610,7 +610,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			// Search this case in the ImageBit list
 			for (int i = 0; i < _configuredImageBitProvider.ProcessImageBitList.Count; i++)
 			{
-				IDrawCommon drawObj = _configuredImageBitProvider.ProcessImageBitList[i] as IDrawCommon;
+				IDrawCommon drawObj = _configuredImageBitProvider.ProcessImageBitList[i];
 
 				if ((drawObj.BoundingRectangle.IntersectsWith(rect) && drawObj.PageNumber == _pageNumber && drawObj.IsDragging == false) || !GetViewDimension().Contains(rect))
 				{
@@ -620,7 +620,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
             for (int i = 0; i < _configuredFloatingJumpAddressProvider.FloatingJumpAddressList.Count; i++)
             {
-                IDrawCommon drawObj = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i] as IDrawCommon;
+                IDrawCommon drawObj = _configuredFloatingJumpAddressProvider.FloatingJumpAddressList[i];
 
                 if ((drawObj.BoundingRectangle.IntersectsWith(rect) && drawObj.PageNumber == _pageNumber && drawObj.IsDragging == false) || !GetViewDimension().Contains(rect))
                 {
@@ -638,7 +638,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 			{
 				for (int i = 0; i < grouped.InOutManager.InputList.Count; i++)
 				{
-					IDrawCommon drawObj = grouped.InOutManager.InputList[i] as IDrawCommon;
+					IDrawCommon drawObj = grouped.InOutManager.InputList[i];
 
 					if ((drawObj.BoundingRectangle.IntersectsWith(rect) && drawObj.PageNumber == _pageNumber && drawObj.IsDragging == false) || !GetViewDimension().Contains(rect))
 					{
@@ -648,7 +648,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
 
 				for (int i = 0; i < grouped.InOutManager.OutputList.Count; i++)
 				{
-					IDrawCommon drawObj = grouped.InOutManager.OutputList[i] as IDrawCommon;
+					IDrawCommon drawObj = grouped.InOutManager.OutputList[i];
 
 					if ((drawObj.BoundingRectangle.IntersectsWith(rect) && drawObj.PageNumber == _pageNumber && drawObj.IsDragging == false) || !GetViewDimension().Contains(rect))
 					{

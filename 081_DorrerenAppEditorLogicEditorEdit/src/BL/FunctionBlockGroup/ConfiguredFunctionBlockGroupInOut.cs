@@ -58,7 +58,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             // The connection point takes its classification from the description, so inputs and
             // outputs get matching point types.
             _connectPoint = new ConnectionPoint(true, this, inOutDescription.Classification);
-            IDrawCommon drawableConnectPoint = _connectPoint as IDrawCommon;
+            IDrawCommon drawableConnectPoint = _connectPoint;
             if (drawableConnectPoint != null)
             {
                 // The connection point starts as a square at the origin; Draw moves it next to the
@@ -177,10 +177,10 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             }
 
             // store the cast references into local variables
-            IDrawCommon connectPoint = _connectPoint as IDrawCommon;
+            IDrawCommon connectPoint = _connectPoint;
             // Both casts must succeed before the point is moved, and the point is drawn only when
             // it is drawable.
-            IDrawable connectPointDrawable = _connectPoint as IDrawable;
+            IDrawable connectPointDrawable = _connectPoint;
 
             if ((this.InOutDescription.ForceMode == DeviceOnlineStates.OperationMode.Simulated) &&
                 this.IsMonitoring && !isPrintOut && !InOutDescription.SupportSimulationStimulation && _inOutDescription.Classification == ProcessImageBit.ClassificationInput)                       
@@ -336,7 +336,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
                     int x = this.BoundingRectangle.Left - (connectPoint.BoundingRectangle.Width / 3 * 2);
                     // For an output, the point sits on the left edge with two thirds of its width
                     // outside, and it is centred vertically.
-                    int y = this.BoundingRectangle.Top + (int)(this.BoundingRectangle.Height / 2) - (connectPoint.BoundingRectangle.Height / 2);
+                    int y = this.BoundingRectangle.Top + this.BoundingRectangle.Height / 2 - (connectPoint.BoundingRectangle.Height / 2);
 
                     // update the position
                     connectPoint.Position = new Point(x, y);
@@ -591,7 +591,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             CalcScaledDimension();
             CalcScaledPosition();
 
-            IDrawCommon drawConnect = _connectPoint as IDrawCommon;
+            IDrawCommon drawConnect = _connectPoint;
             if (drawConnect != null)
             {
                 // Only dimension and position are scaled here; Draw then moves the point against

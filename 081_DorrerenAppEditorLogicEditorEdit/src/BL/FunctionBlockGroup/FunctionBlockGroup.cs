@@ -101,7 +101,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
             // Freshly created points are replaced by item clones of the source points, keeping
             // their order and their exact positions.
             for (int i = 0; i < OutputPoints.Count; i++) {
-                IConnectionPoint cp = (IConnectionPoint)((IItemCloneable)OutputPoints[i]).Clone();
+                IConnectionPoint cp = (IConnectionPoint)OutputPoints[i].Clone();
                 groupClone.OutputPoints.Add(cp);
             }
 
@@ -112,7 +112,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
             //inputs
             groupClone.InputPoints.Clear();
             for (int i = 0; i < InputPoints.Count; i++) {
-                IConnectionPoint cp = (IConnectionPoint)((IItemCloneable)InputPoints[i]).Clone();
+                IConnectionPoint cp = (IConnectionPoint)InputPoints[i].Clone();
                 groupClone.InputPoints.Add(cp);
             }
             #endregion
@@ -128,7 +128,7 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
             // Puts the source icon back on the clone's description, overriding whatever the
             // IconIndex setter looked up.
             fbDescClone.FunctionBlockInfo.Icon = this.Description.FunctionBlockInfo.Icon;
-            ((IDrawCommon)fbClone).PageNumber = PageNumber;
+            fbClone.PageNumber = PageNumber;
             groupClone.UserComment = this.UserComment;
             groupClone.FunctionBlockIdentifier = this.FunctionBlockIdentifier;
             groupClone.GridPosition = this.GridPosition;
@@ -149,8 +149,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
             foreach (IConfiguredFunctionBlockGroupInOut groupInOutClone in this.InOutManager.InputList) {
                 // Only the classification is given to the constructor; every other description
                 // field is copied across one by one below.
-                IFunctionBlockGroupInOut groupInOutClonePerson = new FunctionBlockGroupInOut(groupInOutClone.InOutDescription.Classification, (IFunctionBlockGroup)fbClone);
-                IConfiguredFunctionBlockGroupInOut clonedInOut = ((ICloneable)groupInOutClone).Clone() as IConfiguredFunctionBlockGroupInOut;
+                IFunctionBlockGroupInOut groupInOutClonePerson = new FunctionBlockGroupInOut(groupInOutClone.InOutDescription.Classification, fbClone);
+                IConfiguredFunctionBlockGroupInOut clonedInOut = groupInOutClone.Clone() as IConfiguredFunctionBlockGroupInOut;
                 FunctionBlockGroupInOutManager fbGroupInOutManager = fbClone.InOutManager as FunctionBlockGroupInOutManager;
                 groupInOutClonePerson.ForceMode = groupInOutClone.InOutDescription.ForceMode;
                 groupInOutClonePerson.ForceState = groupInOutClone.InOutDescription.ForceState;
@@ -172,8 +172,8 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
             // Same steps as for the inputs. A field added to the description has to be copied in
             // both loops.
             foreach (IConfiguredFunctionBlockGroupInOut groupInOutClone in this.InOutManager.OutputList) {
-                IFunctionBlockGroupInOut groupInOutClonePerson = new FunctionBlockGroupInOut(groupInOutClone.InOutDescription.Classification, (IFunctionBlockGroup)fbClone);
-                IConfiguredFunctionBlockGroupInOut clonedInOut = ((ICloneable)groupInOutClone).Clone() as IConfiguredFunctionBlockGroupInOut;
+                IFunctionBlockGroupInOut groupInOutClonePerson = new FunctionBlockGroupInOut(groupInOutClone.InOutDescription.Classification, fbClone);
+                IConfiguredFunctionBlockGroupInOut clonedInOut = groupInOutClone.Clone() as IConfiguredFunctionBlockGroupInOut;
                 FunctionBlockGroupInOutManager fbGroupInOutManager = fbClone.InOutManager as FunctionBlockGroupInOutManager;
                 groupInOutClonePerson.ForceMode = groupInOutClone.InOutDescription.ForceMode;
                 groupInOutClonePerson.ForceState = groupInOutClone.InOutDescription.ForceState;
@@ -206,14 +206,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup {
             foreach (IConfiguredFunctionBlockGroupInOut groupInputOut in InOutManager.InputList)
             {
                 // Entries that do not implement IScaling are skipped and keep their old scale.
-                IScaling scalableInOut = groupInputOut as IScaling;
+                IScaling scalableInOut = groupInputOut;
                 if (scalableInOut != null)
                     scalableInOut.SetScaleFactor(scaleFactor);
             }
 
             foreach (IConfiguredFunctionBlockGroupInOut groupInputOut in InOutManager.OutputList)
             {
-                IScaling scalableInOut = groupInputOut as IScaling;
+                IScaling scalableInOut = groupInputOut;
                 if (scalableInOut != null)
                     scalableInOut.SetScaleFactor(scaleFactor);
             }

@@ -333,14 +333,14 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.BL.FunctionBlockGroup
             //that is shown only when the function is selected.
             foreach (IConfiguredFunctionBlockGroupInOut pair in _inputs)
             {
-                IDrawable drawPair = pair as IDrawable;
+                IDrawable drawPair = pair;
                 if (drawPair != null)
                     drawPair.Draw(g, isPrintout, showRestrictions);
             }
 
             foreach (IConfiguredFunctionBlockGroupInOut pair in _outputs)
             {
-                IDrawable drawPair = pair as IDrawable;
+                IDrawable drawPair = pair;
                 if (drawPair != null)
                     drawPair.Draw(g, isPrintout, showRestrictions);
             }
