@@ -22,9 +22,9 @@ namespace NessyFE.Not.BL
 
          _fbInfo = new FunctionBlockInfo();
          // Only major and minor carry over, so version 1.3.0 shows as 1.3.
-         _fbInfo.Revision = new System.Version((int)FunctionElement.Version.Major, (int)FunctionElement.Version.Minor);
+         _fbInfo.Revision = new System.Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
          _fbInfo.SFB_ID = FunctionElement.FunctionId;
-         _fbInfo.Icon = (Image)NotResourcePackage.Resources.Bin.NotFeIcon;
+         _fbInfo.Icon = NotResourcePackage.Resources.Bin.NotFeIcon;
          _fbInfo.FaultPresent = false;
          // Zero keeps the default presentation order in the block tree.
          _fbInfo.OptionalTreeOrderNumber = 0; // 0 = default presentation order
