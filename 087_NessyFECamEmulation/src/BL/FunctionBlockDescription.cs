@@ -31,7 +31,7 @@ namespace NessyFE.CamEmulation.BL
       // Only the major and minor parts of the element version are kept in the revision.
       _fbInfo.Revision = new Version(FunctionElement.Version.Major, FunctionElement.Version.Minor);
       _fbInfo.SFB_ID = FunctionElement.FunctionId;
-      _fbInfo.Icon = (Image)CamEmulationResourcePackage.Resources.Bin.CamEmulationFeIcon;
+      _fbInfo.Icon = CamEmulationResourcePackage.Resources.Bin.CamEmulationFeIcon;
       _fbInfo.FaultPresent = false;
       _fbInfo.OptionalTreeOrderNumber = 0;
     }
