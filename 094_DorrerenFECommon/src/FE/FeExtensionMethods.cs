@@ -29,7 +29,7 @@ namespace Dorreren.FE.Common.FE
 
             // The block must implement ICloneable, or the cast throws. Working on a clone keeps
             // SaveTempConfiguration from changing the original.
-            var clonedFE = ((ICloneable)fe).Clone() as IFunctionBlock;
+            var clonedFE = fe.Clone() as IFunctionBlock;
 
             if (clonedFE is not IDrawCommon)
             {
@@ -183,7 +183,7 @@ namespace Dorreren.FE.Common.FE
 
             // This repeats the clone-and-configure steps of CloneFeForTemp inline, because the
             // draw object itself is needed afterwards.
-            var clonedFE = ((ICloneable)fe).Clone() as IFunctionBlock;
+            var clonedFE = fe.Clone() as IFunctionBlock;
 
             if (clonedFE is not IDrawCommon
                 || clonedFE is not IFunctionBlockDraw drawObject)

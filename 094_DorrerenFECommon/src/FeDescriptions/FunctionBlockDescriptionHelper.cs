@@ -242,12 +242,12 @@ namespace Dorreren.FE.Common.FeDescriptions
                 // Example: widths 20, 30 and 50 give a total of 100, so the columns get 20%, 30%
                 // and 50%. The int cast truncates, so three equal columns get 33% each and sum to
                 // 99%.
-                float widthPercentage = ((float)(tableFromXml.ColumnSettings.ColumnWidth[i].Width) / (float)tableGesamtBreite) * 100f;
+                float widthPercentage = (tableFromXml.ColumnSettings.ColumnWidth[i].Width / (float)tableGesamtBreite) * 100f;
                 if (tableFromXml.ColumnSettings.AbsoluteColumnSizingSpecified && tableFromXml.ColumnSettings.AbsoluteColumnSizing)
                 {
                     // Converts millimetres to pixels at 3.75 px per mm plus 1. Example: 20 mm
                     // gives round(3.75 * 20 + 1) = 76 px.
-                    int widthPixel = (int)Math.Round(3.75 * (float)(tableFromXml.ColumnSettings.ColumnWidth[i].Width) + 1);
+                    int widthPixel = (int)Math.Round(3.75 * tableFromXml.ColumnSettings.ColumnWidth[i].Width + 1);
                     column.WidthHTML = widthPixel.ToString();
                     gesamtBreiteHTML += widthPixel;
                 }

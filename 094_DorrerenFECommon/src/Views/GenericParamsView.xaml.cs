@@ -19,7 +19,7 @@ namespace Dorreren.FE.Common.Views
     {
       foreach (T param in paramList)
       {
-        StackPnl.Children.Add(FETypeControlFactory.CreateBoundControlForGenericView((IFEType) param, true));
+        StackPnl.Children.Add(FETypeControlFactory.CreateBoundControlForGenericView(param, true));
 
         const double margin = 10;
         Separator separator = new Separator();
