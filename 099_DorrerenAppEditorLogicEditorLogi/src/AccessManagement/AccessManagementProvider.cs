@@ -151,7 +151,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.AccessManagement
                         // The page keeps the role id only when the role is among PossibleRoles; an
                         // unknown role clears the protection instead, even though the change was
                         // just approved.
-                        pageToProtect.AccessUserId = PossibleRoles.Any(possibleRole => possibleRole.Id.Equals(userLevel.Id)) ? userLevel.Id : (int?)null;
+                        pageToProtect.AccessUserId = PossibleRoles.Any(possibleRole => possibleRole.Id.Equals(userLevel.Id)) ? userLevel.Id : null;
                         pagemanager.RedrawPages();
                     }
                 }

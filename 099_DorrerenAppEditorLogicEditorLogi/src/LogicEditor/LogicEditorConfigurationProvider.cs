@@ -1658,7 +1658,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.LogicEditor
                                 InOutParamter tPoint = point.Outputs[i];
                                 tPoint.Activated = pob.Outs[i].Active;
                                 tPoint.UserComment = pob.Outs[i].UserText;
-                                tPoint.TestPatternLinkId = pob.Outs[i].TestPatternLinkIdSpecified ? (int?)pob.Outs[i].TestPatternLinkId: null;
+                                tPoint.TestPatternLinkId = pob.Outs[i].TestPatternLinkIdSpecified ? pob.Outs[i].TestPatternLinkId : null;
 
                             }
                         }

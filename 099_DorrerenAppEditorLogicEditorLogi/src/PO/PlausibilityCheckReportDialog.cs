@@ -104,9 +104,9 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // 
             // _webBrowser
             // 
-            this._webBrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this._webBrowser.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
+                        | System.Windows.Forms.AnchorStyles.Right);
             this._webBrowser.Location = new System.Drawing.Point(12, 12);
             this._webBrowser.MinimumSize = new System.Drawing.Size(20, 20);
             this._webBrowser.Name = "_webBrowser";
@@ -115,7 +115,7 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.PO
             // 
             // _btnClose
             // 
-            this._btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this._btnClose.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this._btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this._btnClose.Location = new System.Drawing.Point(655, 550);
             this._btnClose.Name = "_btnClose";
