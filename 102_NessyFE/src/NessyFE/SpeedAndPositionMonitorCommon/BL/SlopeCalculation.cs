@@ -17,7 +17,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL
             var baseSlopeValueTmp = Convert.ToUInt64( ( normalizedSpeed * Math.Pow( 2.0, 0x10 ) ) / time );
             // Results above the uint range are reported as null, like a zero time, rather than
             // being truncated.
-            return baseSlopeValueTmp > 0xFFFFFFFF ? null : (uint?)Convert.ToUInt32( baseSlopeValueTmp );
+            return baseSlopeValueTmp > 0xFFFFFFFF ? null : Convert.ToUInt32(baseSlopeValueTmp);
         }
     }
 }

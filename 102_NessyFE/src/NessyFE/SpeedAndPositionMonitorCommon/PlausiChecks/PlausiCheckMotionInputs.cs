@@ -65,7 +65,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
                 // Each adapter gets the same object for both of its arguments. The comparison is
                 // between the block's settings and the input's settings, not between two states of
                 // one side.
-                using (var sdmParameterAdapter = new MotionUiParameterAdapter((GlbUI_MotionType)sdmFE.MotionUI, (GlbUI_MotionType)sdmFE.MotionUI))
+                using (var sdmParameterAdapter = new MotionUiParameterAdapter(sdmFE.MotionUI, sdmFE.MotionUI))
                 using (var inputParameterAdapter = new MotionUiParameterAdapter(driveInUiTypeParameter, driveInUiTypeParameter))
                 {
                     result.AddRange(PlausiCheckUserUnits.CheckPlausibilitySystemUnitEqualsFeUserUnit(sdmParameterAdapter, inputParameterAdapter, unitViewMode));
@@ -92,7 +92,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
             // motion type and the block's own, there is nothing to compare.
             if (driveInUiTypeParameter != null && sdmFE.MotionUI != null)
             {
-                using (var sdmParameterAdapter = new ExtendedMotionUiParameterAdapter((GlbUI_XMotionType)sdmFE.MotionUI, (GlbUI_XMotionType)sdmFE.MotionUI))
+                using (var sdmParameterAdapter = new ExtendedMotionUiParameterAdapter(sdmFE.MotionUI, sdmFE.MotionUI))
                 using (var inputParameterAdapter = new ExtendedMotionUiParameterAdapter(driveInUiTypeParameter, driveInUiTypeParameter))
                 {
                     result.AddRange(PlausiCheckUserUnits.CheckPlausibilitySystemUnitEqualsFeUserUnit(sdmParameterAdapter, inputParameterAdapter, unitViewMode));

@@ -135,12 +135,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
         {
             // Values are cast to uint before comparing. A zero value marks an unused slope and is
             // skipped below.
-            uint rampTimeValue = (uint)fe.DecSlope[slopeIndex].Value;
+            uint rampTimeValue = fe.DecSlope[slopeIndex].Value;
             // Compares against every later slope, not just the next one. For example, 50, 0, 60
             // fails at index 0 because 60 > 50, even though the zero slope in between is skipped.
             for (int i = (int)fe.DecSlope.Length - 1; i > slopeIndex; i--)
             {
-                uint valueOfNextSlope = (uint)fe.DecSlope[i].Value;
+                uint valueOfNextSlope = fe.DecSlope[i].Value;
 
                 // if next slope has no ramp time value, it's not used - so we don't need to check it
                 if (valueOfNextSlope > 0)
@@ -166,10 +166,10 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
             Nfsdmv2FE fe)
         {
             // Same rule as the SdmFE overload: no used later entry may exceed this one.
-            uint rampTimeValue = (uint)fe.SpeedRampStepWidth[slopeIndex].Value;
+            uint rampTimeValue = fe.SpeedRampStepWidth[slopeIndex].Value;
             for (int i = (int)fe.SpeedRampStepWidth.Length - 1; i > slopeIndex; i--)
             {
-                uint valueOfNextSlope = (uint)fe.SpeedRampStepWidth[i].Value;
+                uint valueOfNextSlope = fe.SpeedRampStepWidth[i].Value;
 
                 // if next slope has no ramp time value, it's not used - so we don't need to check it
                 if (valueOfNextSlope > 0)
@@ -195,10 +195,10 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.PlausiChecks
             NfsdpmFE fe)
         {
             // Same rule as the SdmFE overload: no used later entry may exceed this one.
-            uint rampTimeValue = (uint)fe.SpeedRampStepWidth[slopeIndex].Value;
+            uint rampTimeValue = fe.SpeedRampStepWidth[slopeIndex].Value;
             for (int i = (int)fe.SpeedRampStepWidth.Length - 1; i > slopeIndex; i--)
             {
-                uint valueOfNextSlope = (uint)fe.SpeedRampStepWidth[i].Value;
+                uint valueOfNextSlope = fe.SpeedRampStepWidth[i].Value;
 
                 // if next slope has no ramp time value, it's not used - so we don't need to check it
                 if (valueOfNextSlope > 0)

@@ -40,7 +40,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.View
         /// <summary>
         /// Name: RowCount (number of rows in the grid)
         /// </summary>
-        public static readonly DependencyProperty RowCountProperty = DependencyProperty.Register("RowCount", typeof(int), typeof(AutoGrid), new PropertyMetadata((int)0, OnRowCountChanged));
+        public static readonly DependencyProperty RowCountProperty = DependencyProperty.Register("RowCount", typeof(int), typeof(AutoGrid), new PropertyMetadata(0, OnRowCountChanged));
 
         /// <summary>
         /// Gets or sets the number of rows in the grid.
@@ -74,7 +74,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.View
         /// <summary>
         /// Name: ColumnCount (number of columns in the grid)
         /// </summary>
-        public static readonly DependencyProperty ColumnCountProperty = DependencyProperty.Register("ColumnCount", typeof(int), typeof(AutoGrid), new PropertyMetadata((int)0, OnColumnCountChanged));
+        public static readonly DependencyProperty ColumnCountProperty = DependencyProperty.Register("ColumnCount", typeof(int), typeof(AutoGrid), new PropertyMetadata(0, OnColumnCountChanged));
 
         /// <summary>
         /// Gets or sets the number of columns in the grid.

@@ -81,7 +81,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             // a UIData.
             get
             {
-                ((UIData) InOutBL.ForwardDirection).Label = string.Empty;
+                InOutBL.ForwardDirection.Label = string.Empty;
                 return InOutBL.ForwardDirection;
             }
         }
@@ -95,7 +95,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
             // it is returned.
             get
             {
-                ((UIData) InOutBL.BackwardDirection).Label = string.Empty;
+                InOutBL.BackwardDirection.Label = string.Empty;
                 return InOutBL.BackwardDirection;
             }
         }
@@ -209,7 +209,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
         {
             get
             {
-                ((UIData) ((InOutBL) InOutBL).MutePositionMon).Label = string.Empty;
+                ((InOutBL)InOutBL).MutePositionMon.Label = string.Empty;
                 return ((InOutBL) InOutBL).MutePositionMon;
             }
         }
@@ -226,7 +226,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
         {
             get
             {
-                ((UIData) InOutBL.InputSpeedEnable).Label = string.Empty;
+                InOutBL.InputSpeedEnable.Label = string.Empty;
                 return ((InOutBL) InOutBL).InputSpeedEnable;
             }
         }

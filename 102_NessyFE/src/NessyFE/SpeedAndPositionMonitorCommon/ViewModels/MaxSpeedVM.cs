@@ -26,7 +26,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.ViewModels
         /// Creates a new Speed Monitoring View-model.
         /// </summary>
         public MaxSpeedVM()
-            : base((IResourcePackage) SdmResourcePackage.Resources)
+            : base(SdmResourcePackage.Resources)
         { }
 
         /// <summary>

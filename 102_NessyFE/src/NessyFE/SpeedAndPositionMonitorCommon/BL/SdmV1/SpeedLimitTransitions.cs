@@ -48,7 +48,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             slopes.SetValueCallback = SetSlopeCount;
             slopes.GetValueCallback = GetSlopeCount;
             SlopeCount = slopes;
-            ((FEType)_fe.SlopesUI.Count).ValueChanged += SlopesUICount_ValueChanged;
+            _fe.SlopesUI.Count.ValueChanged += SlopesUICount_ValueChanged;
             BuildSlopeUIControls();
             UpdateSpeedLabels();
             // Reading WithDelay goes through GetWithDelay, so this branch runs only when the
@@ -74,7 +74,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             // Handlers are removed before the adapter and the binding are disposed, so no events
             // reach a disposed object.
             _motionAdapter.OnSelectedSpeedUnitChanged -= MotionAdapter_OnSelectedSpeedUnitChanged;
-            ((FEType)_fe.SlopesUI.Count).ValueChanged -= SlopesUICount_ValueChanged;
+            _fe.SlopesUI.Count.ValueChanged -= SlopesUICount_ValueChanged;
             _motionAdapter.Dispose();
             _slopeStartDelay.Dispose();
         }
@@ -386,7 +386,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
         private void SetSlopeSpeed(SetValue data)
         {
             int index = (int)data.UIData.Data;
-            UiValueToParameterConverter.SetSpeedValue(_fe.SlopesUI.Slopes[index].NormalizedSpeed, data, (BasicMotionUiParameterAdapter)_motionAdapter);
+            UiValueToParameterConverter.SetSpeedValue(_fe.SlopesUI.Slopes[index].NormalizedSpeed, data, _motionAdapter);
             uint? baseValue = SlopeCalculation.CalculateBaseSlopeValue(_fe.SlopesUI.Slopes[index].NormalizedSpeed.Value, _fe.SlopesUI.Slopes[index].TimeValue.Value);
             // If the result is out of range or null, the stored deceleration is left unchanged.
             // The mismatch then shows as an error through DoesSlopeMatchUserInput.

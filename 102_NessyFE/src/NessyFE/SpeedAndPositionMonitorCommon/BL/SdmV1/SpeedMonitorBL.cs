@@ -36,7 +36,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             _speedRanges = new SpeedRange[0];
             // The default value of the first slot is treated as the marker for a disabled speed in
             // every slot. Values equal to it are never inserted.
-            _defaultSpeedDisabledValue = (int)_fe.SpeedLimit[0].DefaultValue;
+            _defaultSpeedDisabledValue = _fe.SpeedLimit[0].DefaultValue;
 
             MotionUiParameterAdapter = new MotionUiParameterAdapter(_fe.MotionUI, _fe.InMotion1);
 
@@ -643,7 +643,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV1
             // Reset array size to allow inserting at the end for example
             _fe.SpeedLimit.Length = _fe.SpeedLimit.MaxLength;
 
-            RemoveSpeedID((int)speedId);
+            RemoveSpeedID(speedId);
             AdjustFeSpeedRanges();
         }
 

@@ -703,12 +703,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.SdmV2
 
             // The first slot has no previous element, so a speed at ID 2 is bounded only from
             // above.
-            ushort? prevElement = speedIndex - 1 < 0 ? (ushort?)null : _fe.SpeedLimit[speedIndex - 1].Value;
+            ushort? prevElement = speedIndex - 1 < 0 ? null : _fe.SpeedLimit[speedIndex - 1].Value;
             // A following slot that holds the default counts as empty and sets no upper bound.
             ushort? nextElement = speedIndex + 1 >= _fe.SpeedLimit.Length || _fe.SpeedLimit[speedIndex + 1].Value.Equals(_fe.SpeedLimit[speedIndex+1].DefaultValue)
-                                      ? (ushort?)null
+                                      ? null
                                       : _fe.SpeedLimit[speedIndex + 1].Value;
-            ushort? thisElementValue = speedIndex < _fe.SpeedLimit.Length ? _fe.SpeedLimit[speedIndex].Value : (ushort?) null;
+            ushort? thisElementValue = speedIndex < _fe.SpeedLimit.Length ? _fe.SpeedLimit[speedIndex].Value : null;
 
             if (!thisElementValue.HasValue)
             {

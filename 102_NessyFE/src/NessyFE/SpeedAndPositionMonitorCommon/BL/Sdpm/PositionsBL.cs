@@ -120,7 +120,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
 
     private void GetNewPositionUpperLimit(GetValue data)
     {
-      var value = MotionUiParameterAdapter.FromNormalizedPositionValue((double)_newPositionUpperLimitNormalizedValue.Value);
+      var value = MotionUiParameterAdapter.FromNormalizedPositionValue(_newPositionUpperLimitNormalizedValue.Value);
       data.OverrideReturnValue(value);
     }
 

@@ -377,7 +377,7 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.BL.Sdpm
             }
             else
             {
-                _fe.SpeedRampStartDelay.Value = (byte)4;
+                _fe.SpeedRampStartDelay.Value = 4;
                 ((NumericUIData<byte>)_slopeStartDelay.UIData).MinValue = 4;
                 AdjustSlopes(1, 0);
             }
