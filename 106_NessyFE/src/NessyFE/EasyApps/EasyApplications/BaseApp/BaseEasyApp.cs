@@ -37,8 +37,8 @@ namespace NessyFE.EasyApps.EasyApplications.BaseApp
             // Die Funktion EasyApp wird unterschiedlich beim Anlegen bzw beim Öffnen
             var configDialog =
                 new BaseFeConfigViewModel(baseFeConfigUi, functionBlockList,
-                                          functionBlockGroup != null ? SetExpertMode : (SetExpertMode)null,
-                                          functionBlockGroup != null ? GetExpertMode : (GetExpertMode)null);
+                                          functionBlockGroup != null ? SetExpertMode : null,
+                                          functionBlockGroup != null ? GetExpertMode : null);
 
             // The editor works on a clone of FunctionElementRI stored as TempFunctionElementRI, so
             // the dialog does not change the original directly.

@@ -108,11 +108,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeSpeed1 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction1.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction1.Value,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction1.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction1.Value,
                 MinValue = Double.MinValue,
                 MaxValue = Double.MaxValue,
-                Data = (Int32)0,
+                Data = 0,
                 SetValueCallback = SetSlopeSpeed,
                 GetValueCallback = GetSlopeSpeed 
             }; 
@@ -122,11 +122,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeTime1 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration1.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDuration1.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration1.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration1.MaxValue,
-                Data = (Int32)0,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDuration1.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDuration1.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDuration1.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDuration1.MaxValue,
+                Data = 0,
                 SetValueCallback = SetSlopeTime,
                 GetValueCallback = GetSlopeTime, 
             };
@@ -136,11 +136,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             BaseSlopeValue1 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration1.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration1.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration1.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration1.MaxValue,
-                Data = (Int32)0,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration1.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDeceleration1.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration1.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration1.MaxValue,
+                Data = 0,
                 IsReadOnly = true,
                 SetValueCallback = UIData.DontAllowValueChangeCallback,
                 GetValueCallback = GetBaseSlopeValue, 
@@ -151,11 +151,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeSpeed2 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction2.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction2.Value,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction2.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction2.Value,
                 MinValue = Double.MinValue,
                 MaxValue = Double.MaxValue,
-                Data = (Int32)1,
+                Data = 1,
                 SetValueCallback = SetSlopeSpeed,
                 GetValueCallback = GetSlopeSpeed, 
             };
@@ -165,11 +165,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeTime2 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration2.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDuration2.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration2.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration2.MaxValue,
-                Data = (Int32)1,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDuration2.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDuration2.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDuration2.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDuration2.MaxValue,
+                Data = 1,
                 SetValueCallback = SetSlopeTime,
                 GetValueCallback = GetSlopeTime, 
             }; 
@@ -179,11 +179,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             BaseSlopeValue2 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration2.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration2.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration2.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration2.MaxValue,
-                Data = (Int32)1,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration2.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDeceleration2.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration2.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration2.MaxValue,
+                Data = 1,
                 IsReadOnly = true,
                 SetValueCallback = UIData.DontAllowValueChangeCallback,
                 GetValueCallback = GetBaseSlopeValue, 
@@ -194,11 +194,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeSpeed3 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction3.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction3.Value,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction3.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction3.Value,
                 MinValue = Double.MinValue,
                 MaxValue = Double.MaxValue,
-                Data = (Int32)2,
+                Data = 2,
                 SetValueCallback = SetSlopeSpeed,
                 GetValueCallback = GetSlopeSpeed 
             }; 
@@ -208,11 +208,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeTime3 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration3.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDuration3.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration3.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration3.MaxValue,
-                Data = (Int32)2,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDuration3.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDuration3.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDuration3.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDuration3.MaxValue,
+                Data = 2,
                 SetValueCallback = SetSlopeTime,
                 GetValueCallback = GetSlopeTime 
             }; 
@@ -222,11 +222,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             BaseSlopeValue3 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration3.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration3.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration3.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration3.MaxValue,
-                Data = (Int32)2,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration3.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDeceleration3.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration3.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration3.MaxValue,
+                Data = 2,
                 IsReadOnly = true,
                 SetValueCallback = UIData.DontAllowValueChangeCallback,
                 GetValueCallback = GetBaseSlopeValue 
@@ -237,11 +237,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeSpeed4 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction4.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction4.Value,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction4.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsSpeedReduction4.Value,
                 MinValue = Double.MinValue,
                 MaxValue = Double.MaxValue,
-                Data = (Int32)3,
+                Data = 3,
                 SetValueCallback = SetSlopeSpeed,
                 GetValueCallback = GetSlopeSpeed,
             }; 
@@ -251,11 +251,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             SlopeTime4 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration4.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDuration4.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration4.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDuration4.MaxValue,
-                Data = (Int32)3,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDuration4.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDuration4.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDuration4.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDuration4.MaxValue,
+                Data = 3,
                 SetValueCallback = SetSlopeTime,
                 GetValueCallback = GetSlopeTime,
             };
@@ -265,11 +265,11 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             // 
             BaseSlopeValue4 = new NumericUIData<double>
             {
-                DefaultValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration4.DefaultValue,
-                Value = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration4.Value,
-                MinValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration4.MinValue,
-                MaxValue = (double)_appStationaryMachineFE.Parameters.StopRampsDeceleration4.MaxValue,
-                Data = (Int32)3,
+                DefaultValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration4.DefaultValue,
+                Value = _appStationaryMachineFE.Parameters.StopRampsDeceleration4.Value,
+                MinValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration4.MinValue,
+                MaxValue = _appStationaryMachineFE.Parameters.StopRampsDeceleration4.MaxValue,
+                Data = 3,
                 IsReadOnly = true,
                 SetValueCallback = UIData.DontAllowValueChangeCallback,
                 GetValueCallback = GetBaseSlopeValue,
@@ -342,16 +342,16 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             {
                 case 0:
                 default:
-                    value = _motionAdapter.FromNormalizedSpeedValue((double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction1.Value);
+                    value = _motionAdapter.FromNormalizedSpeedValue(_appStationaryMachineFE.Parameters.StopRampsSpeedReduction1.Value);
                     break;
                 case 1:
-                    value = _motionAdapter.FromNormalizedSpeedValue((double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction2.Value);
+                    value = _motionAdapter.FromNormalizedSpeedValue(_appStationaryMachineFE.Parameters.StopRampsSpeedReduction2.Value);
                     break;
                 case 2:
-                    value = _motionAdapter.FromNormalizedSpeedValue((double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction3.Value);
+                    value = _motionAdapter.FromNormalizedSpeedValue(_appStationaryMachineFE.Parameters.StopRampsSpeedReduction3.Value);
                     break;
                 case 3:
-                    value = _motionAdapter.FromNormalizedSpeedValue((double)_appStationaryMachineFE.Parameters.StopRampsSpeedReduction4.Value);
+                    value = _motionAdapter.FromNormalizedSpeedValue(_appStationaryMachineFE.Parameters.StopRampsSpeedReduction4.Value);
                     break;
             }
 
@@ -416,12 +416,12 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             if (valueNormalized < speedReductionParameter.MinValue)
             {
                 valueNormalized = speedReductionParameter.MinValue;
-                value = _motionAdapter.FromNormalizedSpeedValue((double)speedReductionParameter.MinValue);
+                value = _motionAdapter.FromNormalizedSpeedValue(speedReductionParameter.MinValue);
             }
             else if (valueNormalized > speedReductionParameter.MaxValue)
             {
                 valueNormalized = speedReductionParameter.MaxValue;
-                value = _motionAdapter.FromNormalizedSpeedValue((double)speedReductionParameter.MaxValue);
+                value = _motionAdapter.FromNormalizedSpeedValue(speedReductionParameter.MaxValue);
             }
 
             // A value that cannot be turned into an unsigned integer is dropped without
@@ -588,7 +588,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
                 // The displayed value is speed per millisecond in the selected unit. It is
                 // computed from speed and time, not taken from the fixed-point stored value, so it
                 // follows unit changes without any conversion of the stored value.
-                value = _motionAdapter.FromNormalizedSpeedValue((double)speedReductionValue) / time;
+                value = _motionAdapter.FromNormalizedSpeedValue(speedReductionValue) / time;
             }
             else
             {

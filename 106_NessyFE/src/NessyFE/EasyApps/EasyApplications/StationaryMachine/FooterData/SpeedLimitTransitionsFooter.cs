@@ -99,7 +99,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
             // footer then carries its type with a null document instead of an empty paragraph.
             return !string.IsNullOrEmpty(footerInfo)
                 ? new ContentFooterData(footerType, FlowDocumentFactory.CreateSimpleFlowDocument(FlowDocumentFactory.CreateParagraphSection(footerInfo)))
-                : new ContentFooterData(footerType, (FlowDocument)null);
+                : new ContentFooterData(footerType, null);
         }
 
         /// <summary>

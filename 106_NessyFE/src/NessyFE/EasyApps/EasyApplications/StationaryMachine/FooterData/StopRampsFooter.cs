@@ -27,7 +27,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
             _stopRampsBL = stopRampsBL;
             _appStationaryMachineFE = appStationaryMachineFE;
 
-            ((INotifyPropertyChanged)_stopRampsBL.SlopeCount).PropertyChanged += UpdateStopRampsFooter;
+            _stopRampsBL.SlopeCount.PropertyChanged += UpdateStopRampsFooter;
             _stopRampsBL.BaseSlopeValue1.PropertyChanged += UpdateStopRampsFooter;
         }
 
@@ -122,7 +122,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
                                         FlowDocumentFactory.CreateParagraphSection(footerInfo)));
             }
 
-            return new ContentFooterData(footerType, (FlowDocument)null);
+            return new ContentFooterData(footerType, null);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.FooterData
         /// </summary>
         public override void Dispose()
         {
-            ((INotifyPropertyChanged)_stopRampsBL.SlopeCount).PropertyChanged -= UpdateStopRampsFooter;
+            _stopRampsBL.SlopeCount.PropertyChanged -= UpdateStopRampsFooter;
             _stopRampsBL.BaseSlopeValue1.PropertyChanged -= UpdateStopRampsFooter;
         }
 

@@ -37,7 +37,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
             {
                 // The same motion type is passed twice; only the selected speed decides which
                 // template is used.
-                using (var adapter = new MotionUiParameterAdapter((GlbUI_MotionType)_stationaryMachineFE.MotionUI, (GlbUI_MotionType)_stationaryMachineFE.MotionUI))
+                using (var adapter = new MotionUiParameterAdapter(_stationaryMachineFE.MotionUI, _stationaryMachineFE.MotionUI))
                 {
                     var slopeDecelerationReportName = StringHelper.SafeFormat(strings.cl0EasyApp_StationaryMachine_SpeedLimitTransitionsDecelerationReport, "0-0");
                     string slopeDecelerationReportValue;

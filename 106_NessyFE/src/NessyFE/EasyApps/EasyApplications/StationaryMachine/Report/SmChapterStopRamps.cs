@@ -38,7 +38,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Report
             {
                 // MotionUI is passed as both adapter arguments, so the selected speed reflects the
                 // machine's configured motion type.
-                using (var adapter = new MotionUiParameterAdapter((GlbUI_MotionType)_stationaryMachineFE.MotionUI, (GlbUI_MotionType)_stationaryMachineFE.MotionUI))
+                using (var adapter = new MotionUiParameterAdapter(_stationaryMachineFE.MotionUI, _stationaryMachineFE.MotionUI))
                 {
                     // The ramp label is formatted with the fixed range text "0-0".
                     var stopRampsDecelerationReportName = StringHelper.SafeFormat(strings.cl0EasyApp_StationaryMachine_StopRampsRampDecelerationReport, "0-0");

@@ -52,17 +52,17 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         /// </summary>
         private void PrepareImages()
         {
-            var bitmap = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition1.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition1.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmap = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition1.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition1.xml", EasyAppsResourcePackage.Resources);
             RampsForSpeedLimitTransition1 = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmap);
 
-            var bitmapTooltip = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition1_Tooltip.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition1.Tooltip.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmapTooltip = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition1_Tooltip.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition1.Tooltip.xml", EasyAppsResourcePackage.Resources);
             RampsForSpeedLimitTransition1Tooltip = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmapTooltip);
 
-            var bitmap1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition2.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition2.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmap1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition2.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition2.xml", EasyAppsResourcePackage.Resources);
             RampsForSpeedLimitTransition2 = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmap1);
 
             var bitmapTooltip1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_RampsForSpeedLimitTransition2_Tooltip.OverlayImage("NessyFE.EasyApp.RampsForSpeedLimitTransition2.Tooltip.xml",
-                                                                                                                                   (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+                                                                                                                                   EasyAppsResourcePackage.Resources);
             RampsForSpeedLimitTransition2Tooltip = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmapTooltip1);
         }
         #endregion ctor

@@ -59,16 +59,16 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.ViewModels
         /// </summary>
         private void PrepareImages()
         {
-            var bitmap = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps2.OverlayImage("NessyFE.EasyApp.StopRamps.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmap = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps2.OverlayImage("NessyFE.EasyApp.StopRamps.xml", EasyAppsResourcePackage.Resources);
             StopRamps2Image = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmap);
 
-            var bitmapTooltip = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps2_Tooltip.OverlayImage("NessyFE.EasyApp.StopRamps.Tooltip.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmapTooltip = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps2_Tooltip.OverlayImage("NessyFE.EasyApp.StopRamps.Tooltip.xml", EasyAppsResourcePackage.Resources);
             StopRamps2ImageTooltip = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmapTooltip);
 
-            var bitmap1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps1.OverlayImage("NessyFE.EasyApp.StopRamps1.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmap1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps1.OverlayImage("NessyFE.EasyApp.StopRamps1.xml", EasyAppsResourcePackage.Resources);
             StopRamps1 = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmap1);
 
-            var bitmapTooltip1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps1_Tooltip.OverlayImage("NessyFE.EasyApp.StopRamps1.Tooltip.xml", (lib.ResourceManagement.DelegatingResourcePackage)EasyAppsResourcePackage.Resources);
+            var bitmapTooltip1 = EasyAppsResourcePackage.Resources.Bin.Diagramm_EasyApps_StationaryMachine_StopRamps1_Tooltip.OverlayImage("NessyFE.EasyApp.StopRamps1.Tooltip.xml", EasyAppsResourcePackage.Resources);
             StopRamps1ImageTooltip = Dorreren.AppEditor.LogicEditor.Common.Helper.ImageHelper.LoadBitmap(bitmapTooltip1);
         }
 
