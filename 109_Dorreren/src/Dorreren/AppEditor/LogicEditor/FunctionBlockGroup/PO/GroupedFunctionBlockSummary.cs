@@ -75,7 +75,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO
                 if (_originalFbGroup != null)
                 {
                     // The value must implement ICloneable, or the call throws.
-                    _functionBlockGroupForSummary = (value as ICloneable).Clone() as IFunctionBlockGroup;
+                    _functionBlockGroupForSummary = value.Clone() as IFunctionBlockGroup;
                     _btChangeFbGroupVisualStyle.Image = _functionBlockGroupForSummary.Description.FunctionBlockInfo.Icon;
                     _functionBlockGroupForSummary.ChangeableVisualItems = true;
                     // The Contains check keeps the button from being added twice when the group is
@@ -112,7 +112,7 @@ namespace Dorreren.AppEditor.LogicEditor.FunctionBlockGroup.PO
         {
             if (_functionBlockGroupForSummary != null)
             {
-                IDrawCommon drawCommon = _functionBlockGroupForSummary as IDrawCommon;
+                IDrawCommon drawCommon = _functionBlockGroupForSummary;
                 IDrawable drawable = _functionBlockGroupForSummary as IDrawable;
                 if (drawCommon != null)
                 {
