@@ -174,6 +174,19 @@ namespace Dorreren.Reporting.Tests
             Assert.Contains("Module states", full);
         }
 
+        [Fact]
+        public void AnAssignedTemplateIsFilledWithTheNewValuesOnEveryRun()
+        {
+            var line = new LineOfText("first")
+            {
+                Template = new ReportTemplate(typeof(LineOfText).Assembly, "Nessy.Reporting.ReportingTemplates.LineOfText.xml")
+            };
+            Assert.Contains("first", line.Generate());
+
+            line.Text = "second";
+            Assert.Contains("second", line.Generate());
+        }
+
         private static string PdfToText(string pdfFile)
         {
             var startInfo = new ProcessStartInfo("pdftotext", "-layout \"" + pdfFile + "\" -")

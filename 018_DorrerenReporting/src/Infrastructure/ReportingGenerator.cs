@@ -56,15 +56,18 @@ namespace Dorreren.Reporting.Infrastructure
         {
             if (template == null) { throw new ArgumentNullException("template"); }
 
+            // The values are filled into a copy of the template text, so an assigned Template keeps
+            // its placeholders and the next run fills the new values.
+            var text = template.ToString();
             if (variables != null)
             {
                 foreach (var variable in variables)
                 {
-                    template.FillVariable(variable.Name, variable.Value, variable.EscapeValue);
+                    text = text.Replace(variable.Name, variable.EscapeValue ? ReportHelper.EscapeXml(variable.Value) : (variable.Value ?? string.Empty));
                 }
             }
 
-            return template.ToString();
+            return text;
         }
 
         protected virtual string PostProcess(string result)
