@@ -140,21 +140,20 @@ namespace BelteVex.FSReporting.Infrastructure
         /// </summary>
         public static void RegisterTempFileCreator()
         {
-            // Only the increment is locked. The folder creation below runs outside the lock, so a
-            // second caller that sees a count of 2 can return before the first caller has finished
-            // creating the folder.
+            // The folder is created inside the lock, so a second caller that sees a count of 2
+            // returns only after the first caller has finished creating the folder.
             int counter;
             lock (_lock)
             {
                 counter = ++_counter;
-            }
-            // Only the first registration creates the folder. Later ones reuse it until the count
-            // drops back to zero.
-            if (counter == 1)
-            {
-                _tempFolder = GetUniqueTempFolder();
-                Directory.CreateDirectory(_tempFolder);
-                _log.Info("xfo: Created temp folder " + _tempFolder);
+                // Only the first registration creates the folder. Later ones reuse it until the count
+                // drops back to zero.
+                if (counter == 1)
+                {
+                    _tempFolder = GetUniqueTempFolder();
+                    Directory.CreateDirectory(_tempFolder);
+                    _log.Info("xfo: Created temp folder " + _tempFolder);
+                }
             }
         }
 
