@@ -169,29 +169,29 @@ namespace BelteVex.FSReporting.Infrastructure
                 // drives the count below zero, and the folder is then not recreated until the
                 // count reaches 1 again.
                 counter = --_counter;
-            }
-            if (counter == 0)
-            {
-                if (!_staticFolderForDevelopmentPurposes && Directory.Exists(_tempFolder))
+                if (counter == 0)
                 {
-                    try
+                    if (!_staticFolderForDevelopmentPurposes && Directory.Exists(_tempFolder))
                     {
-                        // Deletes the folder recursively, so every temp file and image handed out
-                        // is gone after this call.
-                        Directory.Delete(_tempFolder, true);
+                        try
+                        {
+                            // Deletes the folder recursively, so every temp file and image handed out
+                            // is gone after this call.
+                            Directory.Delete(_tempFolder, true);
+                        }
+                        catch (IOException ex)
+                        {
+                            // An IOException, for example from a file still held open by another
+                            // component, is only logged, and the folder is left behind. Any other
+                            // exception type propagates.
+                            _log.Warn("Temp folder or a file inside temp folder seems to be in usage, '" + _tempFolder + "'", ex);
+                        }
                     }
-                    catch (IOException ex)
-                    {
-                        // An IOException, for example from a file still held open by another
-                        // component, is only logged, and the folder is left behind. Any other
-                        // exception type propagates.
-                        _log.Warn("Temp folder or a file inside temp folder seems to be in usage, '" + _tempFolder + "'", ex);
-                    }
+                    _log.Debug("Cleaned up temp folder '" + _tempFolder + "'");
+                    // After this, the temp name helpers combine paths with null until the next
+                    // registration.
+                    _tempFolder = null;
                 }
-                _log.Debug("Cleaned up temp folder '" + _tempFolder + "'");
-                // After this, the temp name helpers combine paths with null until the next
-                // registration.
-                _tempFolder = null;
             }
         }
 
