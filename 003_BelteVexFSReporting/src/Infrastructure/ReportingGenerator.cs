@@ -72,17 +72,17 @@ namespace BelteVex.FSReporting.Infrastructure
                 throw new ArgumentNullException(nameof(template));
             }
 
+            var text = template.ToString();
             if (variables != null)
             {
                 foreach (IReportingGeneratorVariable variable in variables)
                 {
-                    // FillVariable changes the template in place. An assigned Template therefore
-                    // keeps the filled values after Generate, so a second run sees already
-                    // replaced placeholders.
-                    template.FillVariable(variable.Name, variable.Value, variable.EscapeValue);
+                    // The values are filled into a copy of the template text, so an assigned
+                    // Template keeps its placeholders and a second run fills the new values.
+                    text = text.Replace(variable.Name, variable.EscapeValue ? ReportHelper.EscapeXml(variable.Value) : (variable.Value ?? String.Empty));
                 }
             }
-            return template.ToString();
+            return text;
         }
 
         /// <summary>
