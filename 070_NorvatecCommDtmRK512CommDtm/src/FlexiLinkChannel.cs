@@ -713,18 +713,18 @@ namespace Norvatec.CommDtm.RK512CommDtm
     {
       try
       {
-        // This is a one-shot handler, so it unsubscribes first. The finally block releases the
-        // lock taken in IdentifyStation, whether or not the scan succeeded.
+        // This is a one-shot handler, so it unsubscribes first. The finally block ends the scan
+        // state and releases the lock taken in IdentifyStation, whether or not the scan succeeded.
         OwnerDtmModule.RK512CommServer.OnFunctionCallFinished -= HandleSingleStationScanFinished;
         if( success )
         {
           var stationSystemTag = GetFlexiLinkStationSystemTag( _currentStationForScan );
           OnScanningStation( new FlexiLinkStationEventArgs( stationSystemTag, _currentStationForScan ) );
-          CurrentStationScanFinished();
         }
       }
       finally
       {
+        CurrentStationScanFinished();
         OwnerDtmModule.RK512CommServer.Unlock();
       }
     }
