@@ -20,18 +20,17 @@ namespace Dorreren.Interfaces.V1.Implementations.Parameters.ChannelParameter
 				case Mode.DualChannelNormallyOpen:
 				case Mode.DualChannelNormallyClosed:
 				case Mode.StandAloneTest:
-				// Unlike IsInputMode, this also sorts the output-like modes (SingleChannel,
-				// DualChannel, DualChannelAntiValent) and the encoder modes as Input. Only
-				// CrossCircuitCheck yields Output.
+				// Unlike IsInputMode, this also sorts the encoder modes as Input. The output modes
+				// (see IsOutputMode) and CrossCircuitCheck yield Output.
 				case Mode.DualChannelAntiValentWithTest:
-				case Mode.SingleChannel:
-				case Mode.DualChannel:
 				case Mode.TripleSingleChannels:
-				case Mode.DualChannelAntiValent:
 				case Mode.EncoderSinCos:
 				case Mode.EncoderIncremental:
 				case Mode.SingleChannelAntiValentWithTest:
 					return ElementClass.Input;
+				case Mode.SingleChannel:
+				case Mode.DualChannel:
+				case Mode.DualChannelAntiValent:
 				case Mode.CrossCircuitCheck:
 					return ElementClass.Output;
 				default:
