@@ -1,9 +1,12 @@
 using System;
 using System.Text;
 using Dorreren.Interfaces.V1.Implementations.Hardware;
+using Dorreren.Interfaces.V1.Implementations.Parameters.ChannelParameter;
 using Dorreren.Interfaces.V1.Implementations.PI;
 using Dorreren.Interfaces.V1.Implementations.Station.FlexiLink;
 using Dorreren.Interfaces.V1.Implementations.TagName;
+using FSInterfaces.V1.ChannelParameter;
+using FSInterfaces.V1.Element;
 using FSInterfaces.V1.PI;
 using FSInterfaces.V1.Station.FlexiLink;
 using Norvatec.Nessy.Misc.Utils;
@@ -23,6 +26,14 @@ namespace Dorreren.Interfaces.V1.Implementations.Tests
             int id = FlexiLinkExtensions.CalculateFlexiLinkId(FlexiLinkMode.NormalRun, values);
             Assert.Equal(0x29B1 % 0x3FFF + 0x4000, id);
             Assert.Equal(id + 1, FlexiLinkExtensions.CalculateFlexiLinkId(FlexiLinkMode.EfiMode1, values));
+        }
+
+        [Fact]
+        public void ChannelsInAnOutputModeAreOutputElements()
+        {
+            Assert.True(ModeHelper.IsOutputMode(Mode.DualChannel));
+            Assert.Equal(ElementClass.Output, ModeHelper.GetElementClass(Mode.DualChannel));
+            Assert.Equal(ElementClass.Input, ModeHelper.GetElementClass(Mode.DualChannelNormallyClosed));
         }
 
         [Fact]
