@@ -6,12 +6,12 @@ using System.Linq;
 namespace lib.ResourceManagement
 {
     /// <summary>
-    /// Caches results by resource id alone. Disposing this package disposes every cached
+    /// Caches results by resource id and culture. Disposing this package disposes every cached
     /// IDisposable, so callers must not dispose objects they got from GetCachedObject.
     /// </summary>
     public class CachingResourcePackage : DelegatingResourcePackage, IDisposable
     {
-        private readonly Dictionary<string, object> _cache = new Dictionary<string, object>();
+        private readonly Dictionary<Tuple<string, CultureInfo>, object> _cache = new Dictionary<Tuple<string, CultureInfo>, object>();
 
         public CachingResourcePackage(IResourcePackage resourcePackage)
             : base(resourcePackage)
@@ -53,12 +53,13 @@ namespace lib.ResourceManagement
             lock (this._cache)
             {
                 object cachedValue;
+                var key = Tuple.Create(resourceId, culture);
                 // A null result is stored too, so a missing resource is looked up only once.
                 // Asking later for the same id with an incompatible T throws InvalidCastException.
-                if (!this._cache.TryGetValue(resourceId, out cachedValue))
+                if (!this._cache.TryGetValue(key, out cachedValue))
                 {
                     cachedValue = GetObject<T>(resourceId, culture);
-                    this._cache.Add(resourceId, cachedValue);
+                    this._cache.Add(key, cachedValue);
                 }
                 return (T)cachedValue;
             }

@@ -62,6 +62,18 @@ namespace lib.ResourceManagement.Tests
         }
 
         [Fact]
+        public void CachingPackageFollowsCultureChange()
+        {
+            var package = new CachingResourcePackage(Load());
+            package.ChangeCulture(new CultureInfo("en-US"));
+            Assert.Equal("Hello", package.GetCachedObject<string>("Title"));
+
+            package.ChangeCulture(new CultureInfo("de-DE"));
+
+            Assert.Equal("Hallo", package.GetCachedObject<string>("Title"));
+        }
+
+        [Fact]
         public void MissingTextAndImageFallBack()
         {
             IResourcePackage package = Load();
