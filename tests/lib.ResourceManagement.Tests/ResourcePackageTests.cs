@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Resources;
 using lib.ResourceManagement;
+using lib.ResourceManagement.Localization;
 using Xunit;
 
 namespace lib.ResourceManagement.Tests
@@ -71,6 +72,20 @@ namespace lib.ResourceManagement.Tests
             package.ChangeCulture(new CultureInfo("de-DE"));
 
             Assert.Equal("Hallo", package.GetCachedObject<string>("Title"));
+        }
+
+        [Fact]
+        public void FormattingLocalizableCloneKeepsItsOwnResourceId()
+        {
+            IResourcePackage package = Load();
+            package.ChangeCulture(new CultureInfo("en-US"));
+            var original = new FormattingResourceLocalizable(package, "Title");
+
+            var clone = (FormattingResourceLocalizable)original.Clone();
+            clone.ResourceId = "Nope";
+
+            Assert.Equal("Hello", original.Current);
+            Assert.Equal("#Nope", clone.Current);
         }
 
         [Fact]

@@ -7,7 +7,7 @@ namespace lib.ResourceManagement.Localization
     {
         #region ++ Constructors ++
 
-        private readonly ResourceLocalizable<string> _innerLocalizable;
+        private ResourceLocalizable<string> _innerLocalizable;
 
         public FormattingResourceLocalizable(IResourcePackage resourcePackage)
             : base(resourcePackage)
@@ -81,6 +81,19 @@ namespace lib.ResourceManagement.Localization
             // culture, not the package's culture.
             IFormatProvider formatProvider = FormatProvider ?? CultureInfo.CurrentCulture;
             return SafeFormat(formatProvider, value, FormatArguments);
+        }
+
+        #endregion
+
+        #region ++ Clone ++
+
+        public override Localizable<string> Clone()
+        {
+            FormattingResourceLocalizable result = (FormattingResourceLocalizable)base.Clone();
+            // The inner localizable is copied so setting ResourceId on the clone leaves the
+            // original unchanged.
+            result._innerLocalizable = (ResourceLocalizable<string>)_innerLocalizable.Clone();
+            return result;
         }
 
         #endregion
