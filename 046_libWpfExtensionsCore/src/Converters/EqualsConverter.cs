@@ -20,8 +20,8 @@ namespace lib.WpfExtensions.Core.Converters
         public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Only a true value, such as a checked radio button, writes ValueToCompare back. Any
-            // other value gives null.
-            if (!object.Equals(value, true)) return null;
+            // other value, such as the radio button unchecked by it, leaves the source unchanged.
+            if (!object.Equals(value, true)) return Binding.DoNothing;
 
             return ValueToCompare;
         }
