@@ -58,10 +58,10 @@ namespace lib.SD.LineAlgorithm.HelpLines
         {
             get
             {
-                Debug.Assert((int)EHelpLineDirectionType.low >= 1 && (int)EHelpLineDirectionType.low <= 3);
-                Debug.Assert((int)EHelpLineDirectionType.high >= 1 && (int)EHelpLineDirectionType.high <= 3);
-                Debug.Assert((int)EHelpLineDirectionType.both >= 1 && (int)EHelpLineDirectionType.both <= 3);
-                // Maps the directions, valued 1 to 3, to offsets 0 to 2.
+                Debug.Assert((int)EHelpLineDirectionType.low >= 0 && (int)EHelpLineDirectionType.low <= 2);
+                Debug.Assert((int)EHelpLineDirectionType.high >= 0 && (int)EHelpLineDirectionType.high <= 2);
+                Debug.Assert((int)EHelpLineDirectionType.both >= 0 && (int)EHelpLineDirectionType.both <= 2);
+                // Maps the directions, valued 0 to 2, to offsets -1 (low), 0 (both) and 1 (high).
                 return ((int)this.Direction - 1);
             }
         }
@@ -76,10 +76,10 @@ namespace lib.SD.LineAlgorithm.HelpLines
             Debug.Assert(helpLineTwo != null);
             if (this.Coordinate == helpLineTwo.Coordinate)
             {
-                // At equal coordinates lines are ordered high, then low, then both, which relies
+                // At equal coordinates lines are ordered low, then both, then high, which relies
                 // on these enum values.
-                Debug.Assert((int)EHelpLineDirectionType.both > (int)EHelpLineDirectionType.low
-                    && (int)EHelpLineDirectionType.low > (int)EHelpLineDirectionType.high);
+                Debug.Assert((int)EHelpLineDirectionType.high > (int)EHelpLineDirectionType.both
+                    && (int)EHelpLineDirectionType.both > (int)EHelpLineDirectionType.low);
                 return (int)this.Direction - (int)helpLineTwo.Direction;
             }
             else
