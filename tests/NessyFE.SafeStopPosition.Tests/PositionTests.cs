@@ -129,6 +129,19 @@ namespace NessyFE.SafeStopPosition.Tests
         }
 
         [Fact]
+        public void CrossCheckReport_InterpolationRowFollowsInterpolationMode_NotDelayMode()
+        {
+            var (block, fe) = Place<NFpccFE>("NessyFE.PositionCrossCheck.dll");
+            fe.CheckMode.DelayMode.Value = true;
+            fe.CheckMode.InterpolationMode.Value = false;
+
+            // The interpolation row of the report's delay and interpolation chapter: its label, then its value.
+            var snippet = block.Description.GetReportSnippet(block);
+            var row = snippet.Substring(snippet.IndexOf("PccDelayAndInterpolationPageParamInterpolationMode\""));
+            Assert.Contains("Caption=\"#cl0DorrerenFunctionElementsGeneralReportValueDisabled\"", row.Substring(0, row.IndexOf("</Lines>")));
+        }
+
+        [Fact]
         public void ReferencePosition_OutsideTheWrapAroundRange_AndAnOffsetBelowMinusThePeriod_AreReported()
         {
             var (block, fe) = Place<NfpbrFE>("NessyFE.PositionByReference.dll");

@@ -121,9 +121,7 @@ namespace NessyFE.PositionCrossCheck.Report
         {
             var enabled = this._generalStrings.cl0DorrerenFunctionElementsGeneralReportValueEnabled;
             var disabled = Dorreren.FE.Common.FeResourcePackage.Resources.Strings.cl0DorrerenFunctionElementsGeneralReportValueDisabled;
-            // Shown as enabled when either delay mode or interpolation mode is set, so the report
-            // does not tell the two apart.
-            var isInterpolationEnabled = this._fe.CheckMode.DelayMode.Value || this._fe.CheckMode.InterpolationMode.Value;
+            var isInterpolationEnabled = this._fe.CheckMode.InterpolationMode.Value;
 
             // Check config
             var check = new NameValueCollection 
