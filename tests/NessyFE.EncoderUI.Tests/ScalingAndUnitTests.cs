@@ -1,7 +1,10 @@
 using System.Linq;
 using NessyFE.BasicEncoder;
 using NessyFE.BasicEncoder.Parameters;
+using NessyFE.Encoder.Contracts;
+using NessyFE.EncoderUI.Contracts;
 using NessyFE.EncoderUI.BL;
+using NessyFE.SsiEncoderV2;
 using NessyFETypes.DMonMotionTypes;
 using NessyFETypes.DMonUIMotionTypes;
 using Xunit;
@@ -89,6 +92,18 @@ namespace NessyFE.EncoderUI.Tests
 
             Assert.NotEmpty(assistant.GearFactorDenominator.Errors);
             Assert.Equal(100000u, fe.UIMotionParam.PosDenominator.Value);
+        }
+
+        [Fact]
+        public void System_type_rotation_on_an_extended_motion_encoder_gives_an_angular_speed_dimension()
+        {
+            var fe = new Nfssiv2FE();
+            var page = new SystemTypeViewAdapter(fe);
+
+            page.SystemType.Value = EncoderSystemType.Rotation;
+
+            Assert.Equal(EncoderSystemType.Rotation, page.SystemType.Value);
+            Assert.False(((IEncoderFeV2)fe).UISpeedDimensionIsLinear.Value);
         }
 
         [Fact]

@@ -59,7 +59,7 @@ namespace NessyFE.EncoderUI.BL
                     {
                         uiSpeedUnit.Value = GlbUI_MotionSpeedUnitValues.RotPerMinute;
                         uiPositionUnit.Value = GlbUI_MotionPositionUnitValues.Deg;
-                        ((IEncoderFeV2)_fe).UISpeedDimensionIsLinear.Value = true;
+                        ((IEncoderFeV2)_fe).UISpeedDimensionIsLinear.Value = false;
                     }
                     else
                         Debug.Fail("Couldn't set the system type: unsupported motion parameter.");
