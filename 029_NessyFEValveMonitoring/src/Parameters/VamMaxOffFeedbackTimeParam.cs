@@ -12,7 +12,7 @@ namespace NessyFE.ValveMonitoring.Parameters {
 	[Category("Parameter")]
 	public partial class VamMaxOffFeedbackTimeParam : FENumericType<UInt16>, IFEParameter, IFETypedObjectWithBuffering {
 		public VamMaxOffFeedbackTimeParam()
-			: base(60000, 60000, 0, 60000, 16) {
+			: base(100, 100, 0, 10000, 16) {
 			this.Name = "MaxOffFeedbackTime";
 			this.Description = "Max. Switch Off Feedback Delay Time 50..10000 ms 0 = inactive";
 			this.TypeId = TypeIdValue;
