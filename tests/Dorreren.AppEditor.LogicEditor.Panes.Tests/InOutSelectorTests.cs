@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
@@ -8,6 +11,7 @@ using Dorreren.AppEditor.LogicEditor.GlobalConfiguration;
 using Dorreren.AppEditor.LogicEditor.InOutSelector;
 using Dorreren.AppEditor.LogicEditor.InOutSelector.PO;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
+using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinTree;
 using Moq;
 using Xunit;
@@ -77,5 +81,39 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
                 Assert.Equal(Color.Black, Tree(frame, "InputSelector").Nodes[0].Nodes[1].Override.NodeAppearance.ForeColor);
             }
         }
+
+        [Fact]
+        public void ABitDraggedFromTheExplorerBarStartsADragWithTheBit()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>());
+                frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress>()));
+                var data = new DataObject();
+                var factory = frame.Add(Mock.Of<IFactory>(f => f.CreateDragDropDataObject(It.IsAny<object>(), It.IsAny<object>()) == data));
+                var selector = frame.WorkItem.SmartParts.AddNew<InOutSelectorUltraExplorerBarPO>();
+                selector.TreeType = EditorAreaSettings.CLASSIFICATION_INPUT;
+                selector.Size = new Size(200, 300);
+                var bar = selector.Find<UltraExplorerBar>().Single();
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+                SpinWait.SpinUntil(() => bar.GetItemByKey(piProvider["Door closed"].Id.ToString()) != null, 5000);
+                bar.Groups[0].Expanded = true;
+                IDataObject started = null;
+                selector.DragStarting += (s, e) => started = e.Data;
+
+                var door = bar.GetItemByKey(piProvider["Door closed"].Id.ToString());
+                var at = Enumerable.Range(0, bar.Height).Select(y => new Point(20, y)).First(p => bar.ItemFromPoint(p) == door);
+                Mouse(bar, "OnMouseDown", at, MouseButtons.Left);
+                Mouse(bar, "OnMouseMove", new Point(at.X + 20, at.Y + 20), MouseButtons.Left);
+
+                Assert.Same(data, started);
+                Mock.Get(factory).Verify(f => f.CreateDragDropDataObject(It.Is<IList<IProcessImageBit>>(l => l.Single() == piProvider["Door closed"]), selector));
+            }
+        }
+
+        private static void Mouse(Control control, string handler, Point at, MouseButtons button) =>
+            control.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new MouseEventArgs(button, 1, at.X, at.Y, 0) });
     }
 }

@@ -246,6 +246,10 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
             if (((ItemType)dragItem.Tag) == ItemType.ProcessImageBit)
             {
                 IProcessImageBit imageBit = _processImageProvider.GetProcessImageBit(Convert.ToInt32(e.Item.Key));
+                if (imageBit != null)
+                {
+                    data = _workItem.Services.Get<IFactory>().CreateDragDropDataObject(new List<IProcessImageBit> { imageBit }, this);
+                }
             }
 
             // No drag is started and no DragStarting is published without a data object.
