@@ -166,13 +166,13 @@ namespace Dorreren.FE.StreamViewer.PO
             }
             if (disposing)
             {
+                // UnRegister the Workspace, so we don't get  an ObjectDisposedException
+                UnRegisterWorkspaces();
+
                 // The dock manager is created with components as its container, so it is disposed
                 // here too; the explicit call below then disposes it a second time through
                 // MemberDisposer.
                 MemberDisposer.Dispose(ref components);
-
-                // UnRegister the Workspace, so we don't get  an ObjectDisposedException
-                UnRegisterWorkspaces();
 
                 //Dispose the UltraDockManager
                 MemberDisposer.Dispose(ref _ultraDockManager);
