@@ -55,14 +55,17 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.Factory
             {
                 FooterProvider = new MachineParameterFooter(_fe)
             };
+            // The units page shows the same adapters as the machine parameter page's unit footer.
+            _unitsVM = new UnitVM(_motion, _referenceMotion, UnitViewMode.SpeedAndPositions, false);
         }
 
         /// <summary>
-        /// The motion adapters are owned by this factory and released here, after the base cleanup.
+        /// The units page and the motion adapters are owned by this factory and released here, after the base cleanup.
         /// </summary>
         public override void Dispose()
         {
             base.Dispose();
+            _unitsVM.Dispose();
             _referenceMotion.Dispose();
             _motion.Dispose();
         }
