@@ -146,7 +146,8 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
                 SetValueCallback = SetSpeedUnit
             };
 
-            // Position units are bound to the linear position list.
+            // Position units start on the linear position list; UpdatePossibleUnitValues replaces it
+            // as it does the speed list.
             PositionUnits = new ChoiceUIData<PositionUnit>
             {
                 PossibleValues = _motionUiParameterAdapter.LinearPositionUnitList,
@@ -163,14 +164,14 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             appStationaryMachineFE.Parameters.ExpertMode.ValueChanged += UpdateMotionErrorState;
             appStationaryMachineFE.Parameters.Coupling.ValueChanged += UpdateMotionErrorState;
 
-            // Called once with a null event argument so the speed list and adapter selection match
+            // Called once with a null event argument so the unit lists and adapter selection match
             // the stored motion type before the first binding reads them; the handler ignores both
             // arguments.
             UpdatePossibleUnitValues(this, null);
         }
 
         /// <summary>
-        /// Points the speed choice list at the linear or rotary set and loads the adapter with the
+        /// Points the speed and position choice lists at the linear or rotary set and loads the adapter with the
         /// units stored for that motion type, since linear and rotary keep separate stored unit
         /// values.
         /// </summary>
@@ -179,6 +180,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             if (MotionLinear.Value)
             {
                 SpeedUnits.PossibleValues = _motionUiParameterAdapter.LinearSpeedUnitList;
+                PositionUnits.PossibleValues = _motionUiParameterAdapter.LinearPositionUnitList;
                 // The adapter is fed the stored linear units; a null first argument leaves the
                 // adapter's other selection untouched, as the unit setters below do for whichever
                 // unit they do not change.
@@ -187,6 +189,7 @@ namespace NessyFE.EasyApps.EasyApplications.StationaryMachine.BL
             else
             {
                 SpeedUnits.PossibleValues = _motionUiParameterAdapter.RotatorySpeedUnitList;
+                PositionUnits.PossibleValues = _motionUiParameterAdapter.RotatoryPositionUnitList;
                 _motionUiParameterAdapter.Change(null, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionPositionUnitValues)_appStationaryMachineFE.Parameters.PositionUnitRotatory.Value, (NessyFETypes.DMonUIMotionTypes.GlbUI_MotionSpeedUnitValues)_appStationaryMachineFE.Parameters.SpeedUnitRotatory.Value);
             }
             // Value is raised before PossibleValues so the bound selectors re-read the adapter's
