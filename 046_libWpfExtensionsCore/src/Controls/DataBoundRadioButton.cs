@@ -10,11 +10,12 @@ namespace lib.WpfExtensions.Core.Controls
     public class DataBoundRadioButton : RadioButton
     {
         /// <summary>
-        /// base.OnChecked is not called, so the Checked event is not raised and group unchecking
-        /// from the RadioButton base is skipped. Only the binding is refreshed.
+        /// The RadioButton base unchecks the other buttons of the group and raises the Checked
+        /// event; then the binding is refreshed.
         /// </summary>
         protected override void OnChecked(RoutedEventArgs e)
         {
+            base.OnChecked(e);
             ControlExtensions.ForceUpdateOfBoundProperty(this, ToggleButton.IsCheckedProperty);
         }
     }
