@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Globalization;
 using FSInterfaces.V1.Misc;
+using FSInterfaces.V1.Module.Online;
 using FSInterfaces.V1.PlausibilityCheck;
+using FSInterfaces.V1.Station.Fdt.ModuleList;
 using Xunit;
 using TypeCode = FSInterfaces.V1.Module.ModuleType.TypeCode;
 
@@ -46,6 +48,18 @@ namespace FSInterfaces.Tests
             Assert.True(text == new FixedLocalizable("Open"));
             Assert.False(text == new FixedLocalizable("Close"));
             Assert.Equal("Open", text.ToString());
+        }
+
+        /// <summary>
+        /// An identify result handed to a method that fills it keeps the modules that the method added.
+        /// </summary>
+        [Fact]
+        public void IdentifyResult_FilledWhereItWasHandedTo_KeepsTheEntries()
+        {
+            System.Action<IdentifyResult> fill = r => r.SdlElements.Add(new InsertDtmInfo());
+            var result = new IdentifyResult();
+            fill(result);
+            Assert.Single(result.SdlElements);
         }
 
         private sealed class FixedLocalizable : Localizable<string>

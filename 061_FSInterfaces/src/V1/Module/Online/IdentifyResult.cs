@@ -6,7 +6,7 @@ namespace FSInterfaces.V1.Module.Online
     /// <summary>
     /// Server infos retrieved by an 'identify' action.
     /// </summary>
-    public struct IdentifyResult : System.IEquatable<IdentifyResult>
+    public class IdentifyResult : System.IEquatable<IdentifyResult>
     {
         /// <summary>
         /// The module list.
@@ -25,8 +25,8 @@ namespace FSInterfaces.V1.Module.Online
         {
             get
             {
-                // Created on first access, so a default value never returns null. The list is
-                // stored in the struct instance the getter runs on.
+                // Created on first access, so a new result never returns null. The list is
+                // stored in the result, so every reference to it sees the same list.
                 if (_pml == null)
                     _pml = new ModuleDataList(ListType.Pml);
                 return _pml;
@@ -81,7 +81,7 @@ namespace FSInterfaces.V1.Module.Online
         /// <returns>The result of the operator.</returns>
         public static bool operator ==(IdentifyResult obj1, IdentifyResult obj2)
         {
-            return obj1.Equals(obj2);
+            return object.Equals(obj1, obj2);
         }
 
         /// <summary>
@@ -107,9 +107,9 @@ namespace FSInterfaces.V1.Module.Online
         public bool Equals(IdentifyResult other)
         {
             // Neither ModuleDataList nor List<T> overrides Equals, so both lists are compared by
-            // reference. Copies of one value are equal; separately built results with the same
+            // reference. References to one result are equal; separately built results with the same
             // contents are not.
-            return object.Equals(_pml, other._pml) && object.Equals(_sdlElements, other._sdlElements);
+            return (object)other != null && object.Equals(_pml, other._pml) && object.Equals(_sdlElements, other._sdlElements);
         }
     }
 }
