@@ -83,5 +83,28 @@ namespace BelteVex.TcpIpSocketMonitor.Tests
             client.StopAutoRead();
             client.Disconnect();
         }
+
+        [Fact]
+        public void ClientReadsAgainAfterDisconnectAndConnect()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            var clientGot = new BlockingCollection<byte[]>();
+            var client = new TcpIpClient();
+            client.ClientReceiveComplete += clientGot.Add;
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.True(client.Connect("127.0.0.1", "127.0.0.1", port));
+                client.StartAutoRead();
+                using (var peer = listener.AcceptTcpClient())
+                {
+                    peer.GetStream().Write(new byte[] { 0x00, 0x2F }, 0, 2);
+                    Assert.True(clientGot.TryTake(out _, 5000));
+                }
+                client.Disconnect();
+            }
+            listener.Stop();
+        }
     }
 }

@@ -152,6 +152,8 @@ namespace BelteVex.TcpIpSocketMonitor.TcpIp
 
                     _tcpClient = null;
                 }
+
+                _tcpClientThread = null;
             }
         }
 
