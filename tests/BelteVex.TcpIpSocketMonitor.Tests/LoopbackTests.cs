@@ -106,5 +106,25 @@ namespace BelteVex.TcpIpSocketMonitor.Tests
             }
             listener.Stop();
         }
+
+        [Fact]
+        public void ServerReadsAgainAfterStopAndStart()
+        {
+            var serverGot = new BlockingCollection<byte[]>();
+            var server = new TcpIpServer();
+            server.ServerReceiveComplete += serverGot.Add;
+            for (int i = 0; i < 2; i++)
+            {
+                int port = FreePort();
+                Assert.True(server.StartServer("127.0.0.1", port));
+                server.StartAutoRead();
+                using (var peer = new TcpClient("127.0.0.1", port))
+                {
+                    peer.GetStream().Write(new byte[] { 0x00, 0xF1 }, 0, 2);
+                    Assert.True(serverGot.TryTake(out _, 5000));
+                }
+                server.StopServer();
+            }
+        }
     }
 }

@@ -320,6 +320,8 @@ namespace BelteVex.TcpIpSocketMonitor.TcpIp
                 _server.Stop();
 
                 _server = null;
+
+                _tcpServerThread = null;
             }
         }
 
