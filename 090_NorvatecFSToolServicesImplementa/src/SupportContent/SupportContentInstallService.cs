@@ -218,8 +218,14 @@ namespace Norvatec.FSTool.Services.Implementations.SupportContent
                 _logger.Debug(string.Format("Update couldn't be started because the process synchronization."));
                 return;
             }
-            PerformUpdateCore();
-            EndUpdate();
+            try
+            {
+                PerformUpdateCore();
+            }
+            finally
+            {
+                EndUpdate();
+            }
             _logger.Debug(string.Format("Update completed"));
         }
 
