@@ -7,6 +7,7 @@ using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.LogicEditor.Resources;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
+using Dorreren.AppEditor.LogicEditor.EditorArea.BL;
 using Xunit;
 
 namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
@@ -81,6 +82,24 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.Tests
                 editor.Click("toolStripButtonRemovePage");
                 Assert.Equal(new[] { first }, pages.WorkSpaceList);
                 Assert.Equal(new[] { source }, jumps);
+            }
+        }
+
+        [Fact]
+        public void ADestination_IsInsertedWhenTheSourcesAreAtTheirLimit()
+        {
+            using (var editor = new Editor())
+            {
+                var jumps = editor.Get<IConfiguredFloatingJumpAddressListProvider>();
+                var page = editor.Pages.GetPageNumberFromWorkspace(editor.Pages.WorkSpaceList[0]);
+                for (int i = 0; i < 128; i++)
+                {
+                    jumps.InsertJumpAddress(new FloatingJumpAddress("Stop" + i, false) { IsSource = true, PageNumber = page }, false, true);
+                }
+
+                Assert.NotEqual(-1, jumps.InsertJumpAddress(new FloatingJumpAddress("Stop0", false) { IsSource = false, PageNumber = page }, true, false));
+                Assert.Equal(129, jumps.FloatingJumpAddressList.Count);
+                editor.NoDialogs();
             }
         }
     

@@ -133,10 +133,10 @@ namespace Dorreren.AppEditor.LogicEditor.LogicEditor.JumpAddress
     /// <returns>Zero-based index of inserted floating jump address</returns>
     public int InsertJumpAddress(IFloatingJumpAddress jumpAddress, bool saveStepInUndoRedo, bool muteMessages)
     {
-      // The limit is checked against the number of sources, whatever kind is being inserted; on
-      // refusal a message box is shown even when muteMessages is true, and -1 is returned without
-      // any change or undo step.
-      if (GetCountOfJumpAddresse(true) >= EditorAreaSettings.MaxJumpAddressDestination)
+      // Only a source is checked against the limit on the number of sources; on refusal a message
+      // box is shown even when muteMessages is true, and -1 is returned without any change or undo
+      // step.
+      if (jumpAddress.IsSource && GetCountOfJumpAddresse(true) >= EditorAreaSettings.MaxJumpAddressDestination)
       {
         MessageBox.Show(ResourceHelper.cl0AppGenLeCouldNotAddNewJumpAddressSource, ResourceHelper.cl0AppGenLeCouldNotAddNewJumpAddressSourceTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         return -1;
