@@ -547,10 +547,9 @@ namespace Dorreren.AppEditor.LogicEditor.EditorArea.PO
                         IDrawCommon drawable = configurable;
                         if ((drawable != null) && (drawable.PageNumber == _pageNumber))
                         {
-                            // This test uses e.Location without the scroll offset, while the other
-                            // hit tests use ptWithOffset. If several blocks contain the point, the
-                            // last one in the list becomes _functionBlockToEdit.
-                            if (drawable.BoundingRectangle.Contains(e.Location))
+                            // Like the other hit tests, this one uses ptWithOffset. If several blocks
+                            // contain the point, the last one in the list becomes _functionBlockToEdit.
+                            if (drawable.BoundingRectangle.Contains(ptWithOffset))
                             {
                                 if (configurable is IFunctionBlockGroup)
                                 {
