@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
@@ -111,6 +112,45 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
                 Mock.Get(factory).Verify(f => f.CreateDragDropDataObject(It.Is<IList<IProcessImageBit>>(l => l.Single() == piProvider["Door closed"]), selector));
             }
         }
+
+        [Fact]
+        public void AJumpAddressChangeWhileTheExplorerBarIsBuiltKeepsTheJumpAddressGroup()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>());
+                var jumpAddress = Mock.Of<IFloatingJumpAddress>(j => j.TagName == "To page 2");
+                var jumpAddresses = frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress> { jumpAddress }));
+                var bar = InputBar(frame);
+                var raised = false;
+                // The jump addresses change (on another thread) while the first pass reads the bits.
+                piProvider.ListLocked = () =>
+                {
+                    if (!raised)
+                    {
+                        raised = true;
+                        Task.Run(() => Mock.Get(jumpAddresses).Raise(p => p.SourceJumpAddressChanged += null)).Wait();
+                    }
+                    return false;
+                };
+
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+
+                SpinWait.SpinUntil(() => Items(bar).Contains("E-stop"), 5000);
+                Assert.Equal(new[] { ResourceHelper.cl0AppGenLeInOutSelectorJumpAddressItemTitleInTree, "XTIO[3]" }, bar.Groups.Select(g => g.Text));
+                Assert.Equal(new[] { "To page 2", "Door closed", "E-stop" }, Items(bar));
+            }
+        }
+
+        private static UltraExplorerBar InputBar(MainFrame frame)
+        {
+            var selector = frame.WorkItem.SmartParts.AddNew<InOutSelectorUltraExplorerBarPO>();
+            selector.TreeType = EditorAreaSettings.CLASSIFICATION_INPUT;
+            return selector.Find<UltraExplorerBar>().Single();
+        }
+
+        private static IEnumerable<string> Items(UltraExplorerBar bar) => bar.Groups.SelectMany(g => g.Items).Select(i => i.Text);
 
         private static void Mouse(Control control, string handler, Point at, MouseButtons button) =>
             control.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)

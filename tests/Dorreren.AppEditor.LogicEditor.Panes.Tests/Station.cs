@@ -134,7 +134,10 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
 
         public IList<LogicBit> ProcessImageBitList { get; } = new List<LogicBit>();
 
-        public bool IsListLocked => false;
+        public bool IsListLocked => ListLocked();
+
+        /// <summary>Answers IsListLocked (the list is never locked unless a test says so).</summary>
+        public Func<bool> ListLocked { get; set; } = () => false;
 
         public bool LoadProcessImage(IProcessImage processImage, IProcessImageEvents piEvents, bool loadInOwnThread)
         {

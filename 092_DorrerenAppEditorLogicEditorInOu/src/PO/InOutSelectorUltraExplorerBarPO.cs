@@ -319,10 +319,6 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
         }
         private void ReloadTree()
         {
-            // The group list is emptied before the rebuild, so groups of the previous
-            // configuration are not carried over.
-            _moduleListItem.Clear();
-
             //always create the tree inside a separate thread to avoid frozen GUI
             this._shouldReloadTreeThread = true;
             // Only one worker runs at a time. If a worker is already running, the flag set above
@@ -393,9 +389,6 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
 
         private void CreateTree()
         {
-            // The jump address group is created first, so it is the first group in the bar. Module
-            // groups are appended after it.
-            CreateJumpAddressTreeItems();
             UltraExplorerBarGroup itemToExpand;
             CreateImageBitsTreeItems(out itemToExpand);
             // Control changes are passed to the UI thread through IUiSyncronizer, because
@@ -416,10 +409,14 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
 
             // Each pass clears the flag first. A ReloadTree call that arrives while the pass runs
             // sets it again, and then the whole list is scanned again before the groups are
-            // filled.
+            // filled. Each pass starts from an empty group list, so groups of the previous
+            // configuration are not carried over, and creates the jump address group first, so it
+            // is the first group in the bar. Module groups are appended after it.
             while (_shouldReloadTreeThread)
             {
                 _shouldReloadTreeThread = false;
+                _moduleListItem.Clear();
+                CreateJumpAddressTreeItems();
 
                 for (int i = 0; i < _processImageProvider.ProcessImageBitList.Count; i++)
                 {
