@@ -143,6 +143,35 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
             }
         }
 
+        [Fact]
+        public void AProcessImageChangeWhileTheExplorerBarIsFilledIsShownAfterwards()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                var configured = new Mock<IConfiguredProcessImageBitListProvider>();
+                frame.Add(configured.Object);
+                var jumpAddresses = frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress>()));
+                var bar = InputBar(frame);
+                var raised = false;
+                // E-stop leaves the process image while the built groups are put into the bar.
+                configured.Setup(c => c.IsImageBitInstanceInList(It.IsAny<int>())).Callback(() =>
+                {
+                    if (!raised)
+                    {
+                        raised = true;
+                        piProvider.ProcessImageBitList.Remove(piProvider["E-stop"]);
+                        Mock.Get(jumpAddresses).Raise(p => p.SourceJumpAddressChanged += null);
+                    }
+                });
+
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+
+                SpinWait.SpinUntil(() => Items(bar).SequenceEqual(new[] { "Door closed" }), 5000);
+                Assert.Equal(new[] { "Door closed" }, Items(bar));
+            }
+        }
+
         private static UltraExplorerBar InputBar(MainFrame frame)
         {
             var selector = frame.WorkItem.SmartParts.AddNew<InOutSelectorUltraExplorerBarPO>();

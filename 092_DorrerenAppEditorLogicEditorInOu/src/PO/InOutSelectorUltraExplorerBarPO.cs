@@ -45,6 +45,7 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
         private List<UltraExplorerBarGroup> _moduleListItem = new List<UltraExplorerBarGroup>();
         private Thread _reloadTreeThread;
         private bool _shouldReloadTreeThread;
+        private readonly object _reloadTreeLock = new object();
         /// <summary>
         /// -1 means no classification has been set yet. No bit matches it, so the tree stays empty
         /// until TreeType is assigned.
@@ -320,13 +321,16 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
         private void ReloadTree()
         {
             //always create the tree inside a separate thread to avoid frozen GUI
-            this._shouldReloadTreeThread = true;
-            // Only one worker runs at a time. If a worker is already running, the flag set above
-            // makes its loop run another pass instead of starting a second thread.
-            if (_reloadTreeThread == null)
+            lock (_reloadTreeLock)
             {
-                _reloadTreeThread = new Thread(CreateTree);
-                _reloadTreeThread.Start();
+                this._shouldReloadTreeThread = true;
+                // Only one worker runs at a time. If a worker is already running, the flag set above
+                // makes it run another pass instead of starting a second thread.
+                if (_reloadTreeThread == null)
+                {
+                    _reloadTreeThread = new Thread(CreateTree);
+                    _reloadTreeThread.Start();
+                }
             }
         }
 
@@ -397,8 +401,17 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
             // Groups start collapsed, and this opens the one chosen in CreateImageBitsTreeItems,
             // if any.
             ExpandGroup(itemToExpand);
-            // Clearing the reference is what lets a later ReloadTree start a new worker thread.
-            _reloadTreeThread = null;
+            // Clearing the reference is what lets a later ReloadTree start a new worker thread. A
+            // ReloadTree that came after the loop last read the flag left it set, and starts the
+            // new worker here.
+            lock (_reloadTreeLock)
+            {
+                _reloadTreeThread = null;
+                if (_shouldReloadTreeThread)
+                {
+                    ReloadTree();
+                }
+            }
         }
 
 
