@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Dorreren.AppEditor.LogicEditor.Common.Interfaces;
 using Dorreren.AppEditor.LogicEditor.Common.JumpAddress;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
 using Dorreren.AppEditor.LogicEditor.Common.ProcessImage;
@@ -169,6 +170,41 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
 
                 SpinWait.SpinUntil(() => Items(bar).SequenceEqual(new[] { "Door closed" }), 5000);
                 Assert.Equal(new[] { "Door closed" }, Items(bar));
+            }
+        }
+
+        [Fact]
+        public void AChangeAfterALockedProcessImageListWaitsForTheRunningExplorerBarBuild()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>());
+                var jumpAddresses = frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress>()));
+                var bar = InputBar(frame);
+                var locked = true;
+                piProvider.ListLocked = () => locked;
+                int running = 0;
+                var overlapped = false;
+                // The provider unlocks its list and reports the change while the build it stopped is put into the bar.
+                Mock.Get(frame.WorkItem.Services.Get<IUiSyncronizer>()).Setup(s => s.Send(It.IsAny<MethodInvoker>())).Callback<MethodInvoker>(m =>
+                {
+                    overlapped |= Interlocked.Increment(ref running) > 1;
+                    if (locked)
+                    {
+                        locked = false;
+                        Mock.Get(jumpAddresses).Raise(p => p.SourceJumpAddressChanged += null);
+                        SpinWait.SpinUntil(() => overlapped, 1000);
+                    }
+                    m();
+                    Interlocked.Decrement(ref running);
+                });
+
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+
+                SpinWait.SpinUntil(() => Items(bar).Contains("E-stop"), 5000);
+                Assert.False(overlapped);
+                Assert.Equal(new[] { "Door closed", "E-stop" }, Items(bar));
             }
         }
 

@@ -433,11 +433,10 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
 
                 for (int i = 0; i < _processImageProvider.ProcessImageBitList.Count; i++)
                 {
-                    // While the provider holds its list locked, the scan stops. Clearing the
-                    // thread reference and the flag lets the next ReloadTree start a fresh worker.
+                    // While the provider holds its list locked, the scan stops. Clearing the flag
+                    // ends the loop; the next ReloadTree makes this worker or a fresh one scan again.
                     if (_processImageProvider.IsListLocked)
                     {
-                        this._reloadTreeThread = null;
                         this._shouldReloadTreeThread = false;
                         break;
                     }
