@@ -208,6 +208,37 @@ namespace Dorreren.AppEditor.LogicEditor.Panes.Tests
             }
         }
 
+        [Fact]
+        public void TheGroupOfABitThatReportsExpandedIsOpenedThroughTheUiSynchronizer()
+        {
+            using (var frame = new MainFrame())
+            {
+                var piProvider = (ProcessImageProviderStandIn)frame.Add<IProcessImageProvider>(new ProcessImageProviderStandIn());
+                frame.Add(Mock.Of<IConfiguredProcessImageBitListProvider>());
+                var jumpAddresses = frame.Add(Mock.Of<IConfiguredFloatingJumpAddressListProvider>(p => p.SelectableJumpAddressList == new List<IFloatingJumpAddress>()));
+                piProvider.LoadProcessImage(new StationPI(frame.WorkItem), null, false);
+                var door = piProvider["Door closed"];
+                piProvider.ProcessImageBitList.Add(new ExpandedBit { Id = 99, TagName = "Reset", Parent = door.Parent, Classification = door.Classification, IsValid = true, IsReachable = true });
+                var bar = InputBar(frame);
+                var openedInSend = false;
+                // The bar is the UI thread's: a group opened outside Send is opened from the worker thread.
+                Mock.Get(frame.WorkItem.Services.Get<IUiSyncronizer>()).Setup(s => s.Send(It.IsAny<MethodInvoker>())).Callback<MethodInvoker>(m =>
+                {
+                    m();
+                    openedInSend |= bar.Groups.Any(g => g.Expanded);
+                });
+
+                Mock.Get(jumpAddresses).Raise(p => p.SourceJumpAddressChanged += null);
+
+                Assert.True(SpinWait.SpinUntil(() => openedInSend, 5000));
+            }
+        }
+
+        private sealed class ExpandedBit : ProcessImageBit, ITreeFunctions
+        {
+            public bool Expanded { get; set; } = true;
+        }
+
         private static UltraExplorerBar InputBar(MainFrame frame)
         {
             var selector = frame.WorkItem.SmartParts.AddNew<InOutSelectorUltraExplorerBarPO>();

@@ -399,8 +399,8 @@ namespace Dorreren.AppEditor.LogicEditor.InOutSelector.PO
             // CreateTree runs on the worker thread.
             InsertItems();
             // Groups start collapsed, and this opens the one chosen in CreateImageBitsTreeItems,
-            // if any.
-            ExpandGroup(itemToExpand);
+            // if any, on the UI thread too.
+            _workItem.Services.Get<IUiSyncronizer>().Send(new MethodInvoker(delegate() { ExpandGroup(itemToExpand); }));
             // Clearing the reference is what lets a later ReloadTree start a new worker thread. A
             // ReloadTree that came after the loop last read the flag left it set, and starts the
             // new worker here.
