@@ -249,9 +249,8 @@ namespace NessyFE.SpeedDirMon.BL.V2
         /// </summary>
         public override IEnumerable<FunctionElementOnlineElement> GetInputOnlineElements(IFunctionBlock functionBlock, int number)
         {
-            // This casts to SdmFE, not Nfsdmv2FE. When the element is not an SdmFE, the base
-            // implementation handles every input.
-            var sdm = functionBlock.FunctionBlockConfiguration.FunctionElementRI as SdmFE;
+            // When the element is not an Nfsdmv2FE, the base implementation handles every input.
+            var sdm = functionBlock.FunctionBlockConfiguration.FunctionElementRI as Nfsdmv2FE;
             var fbParam = functionBlock.GetInputPoint(number) as IInOutParamter;
             if (sdm == null || fbParam == null)
             {
@@ -261,7 +260,7 @@ namespace NessyFE.SpeedDirMon.BL.V2
             {
                 // Only input 0, the motion input, gets its online values split into motion UI
                 // data, with speed and position synced to electronic time.
-                return OnlineElementsFactory.MotionTypeToUiData(sdm.MotionIn, fbParam, new MotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
+                return OnlineElementsFactory.MotionTypeToUiData(sdm.Motion, fbParam, new ExtendedMotionUiParameterAdapter(sdm.MotionUI, sdm.MotionUI, SpeedPositionSync.None));
             }
 
             return base.GetInputOnlineElements(functionBlock, number);
