@@ -4,11 +4,14 @@ using System.Linq;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionBlock;
 using Dorreren.AppEditor.LogicEditor.Common.FunctionElement;
 using Dorreren.AppEditor.LogicEditor.Common.LogicEditor;
+using Dorreren.FE.Common.BL;
 using Dorreren.FE.ExtensionPackages;
 using Dorreren.FE.Interfaces;
+using NessyFE.SpeedAndPositionMonitorCommon.OnlineElement.Sdm;
 using NessyFE.SpeedDirMon;
 using NessyFE.SpeedDirMonV2;
 using NessyFE.SpeedDirPosMon;
+using NessyFETypes.DMonUIMotionTypes;
 using Xunit;
 using Nessy.FE.Common.Tests;
 
@@ -51,6 +54,19 @@ namespace NessyFE.SpeedMonitors.Tests
             Assert.False(monitor.IsFeInErrorState(fe));
             fe.Diagspace.Info.Error.Value = NessyFE.SpeedDirMonV2.Diagspace.Nfsdmv2DiagspaceInfoErrorValues.True;
             Assert.True(monitor.IsFeInErrorState(fe));
+        }
+
+        [Fact]
+        public void SdmDiagSpeedLimit_WithAnExtendedMotionAdapter_IsShownInTheSelectedUnit()
+        {
+            FeHost.EnsureResources();
+            var fe = new Nfsdmv2FE();
+            fe.MotionUI.SpeedUnit.Value = GlbUI_MotionSpeedUnitValues.CmPerSecond;
+            fe.Diagspace.SpeedLimit.Value = 900;
+            using (var element = new OnlineElementDiagSpeedLimit(new ExtendedMotionUiParameterAdapter(fe.MotionUI, fe.MotionUI), fe.Diagspace.SpeedLimit))
+            {
+                Assert.Equal(90.0, element.OnlineElement.UIData.Label);
+            }
         }
 
         /// <summary>Non-default parameters of each FE, and the routing of its first input.</summary>

@@ -41,12 +41,12 @@ namespace NessyFE.SpeedAndPositionMonitorCommon.OnlineElement.Sdm
 
             var uIData = (UIData)sender;
             var elementOnlineElementDataMotion = uIData.Data as FunctionElementOnlineElementDataMotion;
-            // Only a MotionUiParameterAdapter can convert the value; for an
-            // ExtendedMotionUiParameterAdapter or missing data the label is left unchanged.
-            if (elementOnlineElementDataMotion == null || !(elementOnlineElementDataMotion.MotionUiAdapter is MotionUiParameterAdapter))
+            // Either adapter kind converts the value; without motion data or an adapter the label
+            // is left unchanged.
+            if (elementOnlineElementDataMotion == null || !(elementOnlineElementDataMotion.MotionUiAdapter is BasicMotionUiParameterAdapter))
                 return;
 
-            var adapter = (MotionUiParameterAdapter)elementOnlineElementDataMotion.MotionUiAdapter;
+            var adapter = (BasicMotionUiParameterAdapter)elementOnlineElementDataMotion.MotionUiAdapter;
 
             // A direct unboxing cast, so Value must be a boxed ushort, or it throws.
             uIData.Label = adapter.FromNormalizedSpeedValue((ushort)uIData.Value);
