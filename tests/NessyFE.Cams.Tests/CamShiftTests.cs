@@ -97,6 +97,19 @@ namespace NessyFE.Cams.Tests
         }
 
         [Fact]
+        public void Wrap_around_flags_hold_when_the_input_has_the_same_offset_and_period()
+        {
+            var fe = RotaryInDegrees();
+            fe.ExtendedMotionScaling.WrapAround.Offset.Value = -7500;
+            fe.MotionUI.MotionScaling.WrapAround.Offset.Value = -7500;
+            fe.MotionUI.MotionScaling.WrapAround.Period.Value = 30000;
+            var bl = Bl(fe);
+
+            Assert.True(bl.WrapAroundOffsetCorrect.Value);
+            Assert.True(bl.WrapAroundPeriodCorrect.Value);
+        }
+
+        [Fact]
         public void Plausibility_reports_a_motion_input_that_is_not_rotary()
         {
             var description = SharedPathTests.Description("CamShift");

@@ -161,12 +161,12 @@ namespace NessyFE.CamShift.BL
         {
             // Read-only flag; true only when the configured wrap-around offset equals the one
             // coming from the motion input.
-            data.OverrideReturnValue(WrapAroundOffset.Value == MotionInWrapAroundOffset.Value);
+            data.OverrideReturnValue(_fe.ExtendedMotionScaling.WrapAround.Offset.Value == MotionInWrapAroundOffset.Value);
         }
 
         private void GetWrapAroundPeriodCorrect(GetValue data)
         {
-            data.OverrideReturnValue(WrapAroundPeriod.Value == MotionInWrapAroundPeriod.Value);
+            data.OverrideReturnValue(_fe.ExtendedMotionScaling.WrapAround.Period.Value == MotionInWrapAroundPeriod.Value);
         }
 
         /// <summary>
