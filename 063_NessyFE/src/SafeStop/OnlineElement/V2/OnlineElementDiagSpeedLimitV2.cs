@@ -42,12 +42,12 @@ namespace NessyFE.SafeStop.OnlineElement.V2
             {
                 var uiData = (UIData)sender;
                 var data = uiData.Data as FunctionElementOnlineElementDataMotion;
-                // The handler checks for the base MotionUiParameterAdapter type, and the stored
-                // adapter passes that check only if it derives from it.
-                if (data == null || !(data.MotionUiAdapter is MotionUiParameterAdapter))
+                // Either adapter kind converts the value; without motion data or an adapter the label
+                // is left unchanged.
+                if (data == null || !(data.MotionUiAdapter is BasicMotionUiParameterAdapter))
                     return;
 
-                var adapter = data.MotionUiAdapter as MotionUiParameterAdapter;
+                var adapter = data.MotionUiAdapter as BasicMotionUiParameterAdapter;
                 uiData.Label = adapter.FromNormalizedSpeedValue((ushort)uiData.Value);
             }
         }
