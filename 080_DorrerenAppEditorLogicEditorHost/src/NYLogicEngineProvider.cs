@@ -266,6 +266,7 @@ namespace Dorreren.AppEditor.LogicEditorHost
       }
       catch (Exception ex)
       {
+        configurationSucceeded = false;
         Norvatec.Nessy.Misc.UIControls.MBox.Error(Norvatec.Nessy.Misc.UIControls.UIContext.MainWindow, ex.Message);
       }
 

@@ -120,5 +120,20 @@ namespace Dorreren.AppEditor.LogicEditorHost.Tests
             Assert.Equal(25, Device().executionTime);
             Assert.All(new[] { refused, configured }, r => Assert.Equal(2, r.ErrorEntryList.Count()));
         }
+
+        [Fact]
+        public void ConfiguringTheSimulatorReportsAFailureWhenAStepThrows()
+        {
+            _config.Setup(c => c.DorrerenSequenceByteArray).Throws(new InvalidOperationException("no program stream"));
+            // The exception's message box is closed as soon as it shows; its owner is looked up anew, not a form an
+            // earlier test kept as the main window and closed.
+            typeof(Norvatec.Nessy.Misc.UIControls.UIContext).GetField("_mainWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            using (var closer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                closer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                closer.Start();
+                Assert.False(new NYLogicEngineProvider(_workItem).SetConfigToSimulationDll(out _, false));
+            }
+        }
     }
 }
