@@ -198,6 +198,8 @@ namespace Dorreren.AppEditor.LogicEditorHost
       diagStream.Position = 0;
 
       var configStreamProvider = _workItem.Services.Get<IDorrerenConfigStreamProvider>();
+      if (configStreamProvider == null)
+        return;
 
       configStreamProvider.SetDorrerenOutputDiagnosisStream(FE.Data.Alignment.NessyCompacted, processStream);
       configStreamProvider.SetDorrerenDiagnosisStream(FE.Data.Alignment.NessyCompacted, diagStream);

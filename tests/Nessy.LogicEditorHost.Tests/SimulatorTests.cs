@@ -135,5 +135,14 @@ namespace Dorreren.AppEditor.LogicEditorHost.Tests
                 Assert.False(new NYLogicEngineProvider(_workItem).SetConfigToSimulationDll(out _, false));
             }
         }
+
+        [Fact]
+        public void ConfiguringTheSimulatorWithoutAConfigurationStreamProviderDoesNotThrow()
+        {
+            using (var workItem = new WorkItem())
+            {
+                Assert.Null(Record.Exception(() => new NYLogicEngineProvider(workItem).SetConfigToSimulationDll(out _, false)));
+            }
+        }
     }
 }
