@@ -37,8 +37,8 @@ namespace NessyFE.SafeStop.OnlineElement.V1
             if (propertyChangedEventArgs.PropertyName == "Value")
             {
                 var uiData = (UIData)sender;
-                // The value is cast to the enum without a range check. The enum has no member 3,
-                // so raw 3 and any value above 7 get the default label.
+                // The value is cast to the enum without a range check. The enum has no member 0,
+                // so raw 0 and any value above 7 get the default label.
                 var uiDataValue = (SSDiagspaceInfoStateValues)uiData.Value;
                 var strings = Strings;
                 switch(uiDataValue)
